@@ -1,0 +1,440 @@
+using UnityEngine;
+using Melnoro;
+using Phoenix.FX;
+using Phoenix.Objects;
+using Phoenix.Modules.Interactions;
+using Phoenix.Objects.Characters;
+using AlvoDor;
+
+namespace AlvoDor.Generated {
+	public partial class Diagram_3581ec45bb71d654096cdc696d1b6e62 : Context {
+		/// <summary>
+		/// Scene state for the hotel lobby and coffee stand, kept as public fields. The sceneVar_
+		/// fields hold sequences and clickable objects, the localVar_ fields hold conversation and
+		/// coffee counters and flags, and the flow_ fields hold script nodes. Nothing in this class
+		/// assigns them, so each keeps its C# default until something sets it.
+		/// </summary>
+		public GlobalVariableContext _GlobalVariables_;
+		public Sequence sceneVar_Global_FadeIn;
+		/// <summary>
+		/// This is a UnityEngine.Object reference, like every GameObject field here. Its == null is
+		/// overloaded and is also true for a destroyed object. ReferenceEquals, ?? and ?. skip that
+		/// overload and only catch a missing reference.
+		/// </summary>
+		public UnityEngine.GameObject sceneVar_Exit_Interaction;
+		public Sequence sceneVar_Paris_HotelLobby_ExitToMap;
+		public UnityEngine.GameObject sceneVar_ExitCloseupButton;
+		public Sequence sceneVar_Global_SwitchToMainCam;
+		public UnityEngine.GameObject sceneVar_Plant1_Interaction;
+		public UnityEngine.GameObject sceneVar_Plant2_Interaction;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_Plants_Look;
+		public UnityEngine.GameObject sceneVar_EspressoCounter_Interaction;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_EspressoStand_Look;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_EspressoStand_Operate_StillHaveCoffee;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiBarista_EspressoStand_Operate_OtherTime;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiBarista_EspressoStand_FinishTransaction;
+		public UnityEngine.GameObject sceneVar_CoffeeFixins_Interaction;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounter_Look;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounter_Operate_NoNeed;
+		public UnityEngine.GameObject sceneVar_Trash_Interaction;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_Trash_Look;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_Trash_UseItem_Other;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_RightCoffee;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_WrongCoffee;
+		public UnityEngine.GameObject sceneVar_Furniture_Interaction;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_Furniture_Look;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_Furniture_Operate;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_Ch4Beginning;
+		public UnityEngine.GameObject sceneVar_BaristaDavid;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_Barista_Look_AfterCataphileResearch;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_Barista_Look_BeforeCataphileResearch;
+		/// <summary>
+		/// Starts false. Every bool flag in this class starts the same way, including
+		/// localVar_DavidTopicsExhausted, localVar_CanTalkToBarista,
+		/// localVar_ToldDavidAboutMarkham, localVar_ToldDavidAboutCaroline and
+		/// localVar_DavidPissed.
+		/// </summary>
+		public bool localVar_BaristaTopicsExhausted;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_Barista_Talk_NoNeed;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiBarista_Greeting;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiBarista_TopicTattoo;
+		public Sequence sceneVar_EvaToB_Crossroads;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiBarista_TopicCatacombs;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiBarista_TopicStAmand;
+		public UnityEngine.GameObject sceneVar_David;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_David_Look_AfterDataPoints;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_David_Look_BeforeDataPoints;
+		public bool localVar_DavidTopicsExhausted;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_David_Talk_DialogExhausted;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_GeneralGreeting;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicArmy;
+		/// <summary>
+		/// Starts at 0, as do localVar_DavidTopics, localVar_JokesCounter and
+		/// localVar_CoffeesPurchased. These are plain ints, so an increment past int.MaxValue wraps
+		/// to int.MinValue unless it runs in a checked context.
+		/// </summary>
+		public int localVar_ArmyTopics;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicArmy_HowOldWereYouWhenYouJoined;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicArmy_HowLongDidYouServe;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicArmy_WhatDidYouStudyInCollege;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicArmy_WhyDidYouLeave;
+		public int localVar_DavidTopics;
+		public int localVar_JokesCounter;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicHometown;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicFIST;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicFIST_HeresWhatIKnow;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicFIST_ICantTrustAnyoneYet;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicFIST_NoItsConfidential;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicGoodbye;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicGirlfriend;
+		/// <summary>
+		/// The joke replies are five separate fields, First through Fifth, not a collection. Adding
+		/// a sixth means adding a new field.
+		/// </summary>
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicJokes_FirstTime;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicJokes_SecondTime;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicJokes_ThirdTime;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicJokes_FourthTime;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicJokes_FifthTime;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiBarista_TopicCataphile;
+		public bool localVar_CanTalkToBarista;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_EspressoStand_Operate_NoNeed;
+		public Sequence sceneVar_Paris_HotelLobby_FixingsCounterInset_ZoomIn;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_MoebiusTheory_Abstract;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_MoebiusTheory_Section1;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_DavidWalker_Abstract;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_DavidWalker_Section1;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_DavidWalker_Section2;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_DavidWalker_Section3;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Assassins;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_SpecialForces;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Traveled;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Samaritan;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_JoinedArmy;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_BachelorArts;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_LeftArmy;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_SmallTown;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Unmarried;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_CarolineAlfonse_Abstract;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_CarolineAlfonse_Section1;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_CarolineAlfonse_Section2;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_CarolineAlfonse_Section3;
+		public Sequence sceneVar_Global_AutoWalkOnly;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiBarista_EspressoStand_Operate_FirstTime_MalachiWalks;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiBarista_EspressoStand_Operate_FirstTime_Part1;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiBarista_EspressoStand_Operate_FirstTime_Part2;
+		public Sequence sceneVar_Global_CellphoneTextBuzz;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_EnterAfterCarolineAnalysis;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicCarolineResults;
+		/// <summary>
+		/// These two flags are independent and both start false. Setting one never sets the other.
+		/// </summary>
+		public bool localVar_ToldDavidAboutMarkham;
+		public bool localVar_ToldDavidAboutCaroline;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_ToldDavidAboutCarolineAndMarkham;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Estranged;
+		public bool localVar_DavidPissed;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicCarolineResults_TellHimTheMinimum;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicCarolineResults_TellHimEverything;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicSenatorMarkham;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicSenatorMarkham_CantTellYou;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicFamily_DavidNotPissed;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicFamily_DavidPissed;
+		public Sequence sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister;
+		public Sequence sceneVar_EvaToB_WeHaveTixetsToParis;
+		public Sequence sceneVar_HintBook_AddPage_Paris_CarolineAlfonse_ResearchCaroline;
+		public Sequence sceneVar_HintBook_AddPage_Paris_CarolineAlfonse_InterviewAlfonses;
+		public Sequence sceneVar_HintBook_AddPage_Paris_Walker_AnalyzeDavid;
+		public Sequence sceneVar_HintBook_AddPage_Paris_CarolineAlfonse_AnalyzeCaroline;
+		/// <summary>
+		/// Adding and removing this page are two separate sequence fields, and each is assigned on
+		/// its own.
+		/// </summary>
+		public Sequence sceneVar_HintBook_AddPage_Paris_Walker_TellAboutMarkham;
+		public Sequence sceneVar_HintBook_RemovePage_Paris_Walker_TellAboutMarkham;
+		public Sequence sceneVar_HintBook_AddPage_Paris_MoebiusTheory_ReadFile;
+		public Sequence sceneVar_HintBook_RemovePage_Paris_Catacombs_AskBarista;
+		public Sequence sceneVar_EvaToB_OrleansJoinsTeam_Missions2Part4;
+		public Sequence sceneVar_EvaToB_LeBourgetIsOpenNowThanks;
+		public Sequence sceneVar_EvaToB_RiceIsAtLeBourget;
+		public Sequence sceneVar_EvaToB_Ch8MalachiIsAStoodge;
+		public Sequence sceneVar_Manhattan_MalachiTakeMedication;
+		public Sequence sceneVar_EvaToB_AtStAmand;
+		/// <summary>
+		/// Exactly two choice objects are held, as two fixed fields.
+		/// </summary>
+		public UnityEngine.GameObject sceneVar_Interaction_Choice1;
+		public UnityEngine.GameObject sceneVar_Interaction_Choice2;
+		public Sequence sceneVar_EvaToB_WhyDidYouLetThemGo_PerfectDave;
+		public int localVar_CoffeesPurchased;
+		public Sequence sceneVar_Qatar_UndergroundMazeNE_PlayElectricMusic;
+		public Sequence sceneVar_Qatar_UndergroundMazeNE_StopElectricMusic;
+		public UnityEngine.GameObject sceneVar_CoffeeCloseupCoffee_Interaction;
+		public UnityEngine.GameObject sceneVar_CoffeeCloseupCreamDispenser_Interaction;
+		public UnityEngine.GameObject sceneVar_CoffeeCloseupCutterApple_Interaction;
+		public UnityEngine.GameObject sceneVar_CoffeeCloseupCutterHeart_Interaction;
+		public UnityEngine.GameObject sceneVar_CoffeeCloseupCutterP_Interaction;
+		public UnityEngine.GameObject sceneVar_CoffeeCloseupCutterStar_Interaction;
+		public UnityEngine.GameObject sceneVar_CoffeeCloseupStirs_Interaction;
+		public UnityEngine.GameObject sceneVar_CoffeeCloseupSugar_Interaction;
+		public UnityEngine.GameObject sceneVar_CoffeeCloseupTrash_interaction;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_NoShape;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cream_Look;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look;
+		public Sequence sceneVar_EvaToB_Ch8CoffeeShop_GoToFixingsCounter;
+		public Sequence sceneVar_EvaToB_Ch8CoffeeShop_FixingsOperateSugar;
+		public Sequence sceneVar_EvaToB_Ch8CoffeeShop_FillSugar;
+		public Sequence sceneVar_EvaToB_Ch8CoffeeShop_SugarTooMuch;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Sugar_Look;
+		public Sequence sceneVar_EvaToB_Ch8CoffeeShop_SugarOperateStirs;
+		/// <summary>
+		/// The sugar, stir and cream counts each start at 0 on a new instance. The cutter type
+		/// declared among them is a string, not a count.
+		/// </summary>
+		public int localVar_CoffeeSugarCounter;
+		public int localVar_CoffeeStirCounter;
+		/// <summary>
+		/// Starts null, not empty. A test against "" is false for it while string.IsNullOrEmpty is
+		/// true, so a "no cutter chosen" check has to allow for null.
+		/// </summary>
+		public string localVar_CoffeeCutterType;
+		public int localVar_CoffeeCreamCounter;
+		public Sequence sceneVar_EvaToB_Ch8CoffeeShop_Coffee_StillHaveCup;
+		public Sequence sceneVar_Paris_HotelLobby_FixingsCounterInset_Coffee_TrashUse;
+		public Sequence sceneVar_EvaToB_Ch8CoffeeShop_CreamOperateApple;
+		public Sequence sceneVar_EvaToB_Ch8CoffeeShop_CreamOperateHeart;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_WrongCream;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_TooMuchSugar;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_NotEnoughSugar;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightShape;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_WrongShape;
+		public Sequence sceneVar_Paris_HotelLobby_FixingsCounterInset_CreamDispenserUse;
+		/// <summary>
+		/// Also starts null. String concatenation with + or string.Concat treats a null operand as
+		/// empty, but reading an instance member such as Length on it throws
+		/// NullReferenceException.
+		/// </summary>
+		public string localVar_tempString1;
+		public Sequence sceneVar_Paris_HotelLobby_FixingsCounterInset_Coffee_ColorChange;
+		public Sequence sceneVar_Paris_HotelLobby_FixingsCounterInset_Cutter_Use;
+		public Sequence sceneVar_Paris_HotelLobby_FixingsCounterInset_CutterShape_SetupOnRestore;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightSugar;
+		public Sequence sceneVar_Paris_HotelLobby_FixingsCounterInset_Sugar_Use;
+		public UnityEngine.GameObject sceneVar_CoffeeCloseupCoffeeLibrarian_Interaction;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_LibrarianCoffee_Look;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_LibrarianCoffee_Operate;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightCream;
+		public Sequence sceneVar_EvaToB_Ch8CoffeeShop_OtherKeepsTrying;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightTasteWrongShape;
+		public Sequence sceneVar_EvaToB_Ch8CoffeeShop_ServeCoffee;
+		public Sequence sceneVar_Paris_HotelLobby_FixingsCounterInset_Coffee_ResetPosition;
+		/// <summary>
+		/// Script flow nodes, one field per node. Many nodes share a type:
+		/// PosScriptTopic_FirstHello alone is used by more than ten of these fields. The type
+		/// therefore does not identify a node; only the identifier in the field name does.
+		/// </summary>
+		public PosScriptInv_AddItem flow_c6395105_eb18_4052_86d2_6a266797e3f8_;
+		public PosScriptAct_Concat2Strings flow_24439a8f_d44e_485a_9154_521ad1e85d3f_;
+		public PosScriptSubroutine_Add flow_30f405b5_4626_4ff0_bc2e_694c88160108_;
+		public PosScriptSubroutine_Call flow_48910a6d_38fc_4941_94dd_7ea3e045a9a1_;
+		public PosScriptMeta_DisableCollider flow_32c13e8d_62a4_48f7_99ba_c26e978d82c5_;
+		public PosScriptAct_Concat3Strings flow_b3518e85_bbb1_478a_b549_8902a930d373_;
+		public PosScriptTopic_FirstHello flow_e2526db6_5049_4710_b478_de31badc08c8_;
+		public PosScriptCellphone_NewMessage flow_bb2b2890_1332_4be6_abab_e06856bb1bfb_;
+		public PosScriptMeta_EnableCollider flow_888b0405_e3ee_40d2_8e23_a75041ade85c_;
+		public PosScriptMenuBar_AddPoints flow_749d1e0a_9cec_4c6f_a8ef_cb92434f359f_;
+		public PosScriptTopic_FirstHello flow_dbe593c5_8ae7_458b_9bfa_d5b33a37e631_;
+		public PosScriptTopic_FirstHello flow_e51272fe_0672_4644_9340_e0c431ba6603_;
+		public PosScriptSubroutine_Add flow_8c7cc5aa_ea01_4861_a608_d1b5da193d8f_;
+		public PosScriptEvent_HoverGameObject flow_633ff216_57c9_4d47_ac92_d63d8c330929_;
+		public PosScriptAct_Concat3Strings flow_716a142f_fb82_41d7_bd33_dfab0c262c28_;
+		public PosScriptSubroutine_Add flow_1cca768a_ca4f_419a_ad76_90dad26a2260_;
+		public PosScriptEvent_HoverGameObject flow_6577c9b9_ab5a_4f8e_9868_ce006f531236_;
+		public PosScriptAw_Build flow_7a1fe9e8_e813_4a8c_a1e6_0557f5115e50_;
+		public PosScriptEvent_HoverGameObject flow_fea7b91f_92bf_4740_be8c_5c07eb0be319_;
+		public PosScriptAw_ProposeLook flow_8f80ae4a_c3e4_4a2a_8903_515d7829646f_;
+		public PosScriptEvent_HoverGameObject flow_6991483e_8058_43a9_81ab_9779efc93745_;
+		public PosScriptAw_Build flow_df0476e3_ab7a_4f1a_b6b2_2f41dcdaeae3_;
+		public PosScriptAw_ProposeLook flow_3c9df55e_f2b1_48ee_970d_d35907cb24ed_;
+		public PosScriptEvent_HoverGameObject flow_488273aa_9d00_41e4_bffa_090c3b376f8a_;
+		public PosScriptAw_ProposeOperate flow_046ed386_a8d0_43ac_980e_a182dbbdeed1_;
+		public PosScriptEvent_HoverGameObject flow_1edcd941_e85a_47f9_add0_3d235e31a40a_;
+		public PosScriptAw_Build flow_11f515a6_3c4b_4a74_90d6_3b49b34daec5_;
+		public PosScriptAw_ProposeLook flow_fd49f6ed_b0ad_4ba4_9141_70de3ebfad4b_;
+		public PosScriptAw_ProposeLook flow_9dc3e2d9_8c0d_493d_82aa_d045f686a4d1_;
+		public PosScriptAw_ProposeOperate flow_171986f0_b23d_4e46_b167_1ff825a1ba8a_;
+		public PosScriptAw_Build flow_93838444_882d_4c50_b4c2_25375621cdf7_;
+		public PosScriptEvent_HoverGameObject flow_630980e1_b207_4f40_b49e_83e9d4b7f398_;
+		public PosScriptTopic_FirstHello flow_99b4e938_e25e_482e_a8ae_83466a798486_;
+		public PosScriptMenuBar_AddPoints flow_c05545e8_881e_46d0_9961_46840c172431_;
+		public PosScriptAw_ProposeOperate flow_e2204b19_4cc8_4197_b478_b12a05a9e917_;
+		public PosScriptTopic_FirstHello flow_3170a039_bc43_4f7a_bc2c_a7cc6b7c27d9_;
+		public PosScriptMeta_QuantumProxyRight flow_1c41172a_dd6a_4122_8332_bfe937359e1e_;
+		public PosScriptTopic_FirstHello flow_b1961078_2064_4133_a9ae_f0d40ec465be_;
+		public PosScriptMenuBar_AddPoints flow_93f4c1cc_618e_460e_b243_930bc01cdd82_;
+		public PosScriptInv_AddItem flow_2e6e869a_6176_4490_8183_2f559ba12c51_;
+		public PosScriptAw_Build flow_074696ae_31d4_44f9_98d0_8b1eb44459ac_;
+		public PosScriptAw_ProposeLook flow_2dc1a0ff_d5eb_4f96_98b7_4d369523aac1_;
+		public PosScriptEvent_HoverGameObject flow_b36deb63_2e10_437c_ad82_a0645a08e429_;
+		public PosScriptSteam_UnlockAchievement flow_7ce37d18_2851_4eeb_b8f6_824cb60f7668_;
+		public PosScriptAw_Build flow_ed4ec759_1214_4e19_ad21_c7af8f123189_;
+		public PosScriptEvent_HoverGameObject flow_352a09b8_0825_4862_9048_eb06f7bcc922_;
+		public PosScriptAw_ProposeLook flow_6f0f87e4_56dc_4b2d_93ba_752b7e9fc752_;
+		public PosScriptSubroutine_Call flow_085a2c2d_dbc8_4dc3_baae_8b3af9cb0d1e_;
+		public PosScriptAct_Concat2Strings flow_9b584b65_525d_4293_9a1f_0e2110c59c14_;
+		public PosScriptAw_ProposeOperate flow_56b99aee_391b_432b_8545_032fecf5efd5_;
+		public PosScriptSubroutine_Call flow_88797b2e_f252_4cc5_bc87_d466dff495e6_;
+		public PosScriptAw_ProposeOperate flow_112ddace_3ec4_4742_a5c8_3881ee4349df_;
+		public PosScriptEvent_HoverGameObject flow_c942b10a_bbef_4417_be85_d2d013a1363b_;
+		public PosScriptAw_ProposeLook flow_7c211035_243f_49ba_8df2_f806d835ff36_;
+		public PosScriptAw_Build flow_b44630c8_cc74_4273_b99d_9c451ce4a282_;
+		public PosScriptAct_Concat3Strings flow_0d21e2e2_e5e2_4e9f_b02b_19300e9381e3_;
+		public PosScriptAct_Concat3Strings flow_588378ea_488a_478a_be4d_9447426387cf_;
+		public PosScriptSubroutine_Call flow_67a326fd_4bd1_4549_a9b2_e0dcb711802a_;
+		public PosScriptMeta_QuantumProxyRight flow_a8b75883_0678_4db2_897c_e8e2c3a44042_;
+		public PosScriptAw_ProposeDefaultUseItem flow_a5eec566_4d6c_4756_9924_0e6892347bc8_;
+		public PosScriptAw_ProposeUseItem flow_d83006fb_cc84_4a9c_b482_191e67272149_;
+		public PosScriptAw_ProposeLook flow_c95b06e2_63b8_4219_9443_9636c61d076e_;
+		public PosScriptAw_Build flow_0961888f_ccc1_441b_8589_37920ea8ff63_;
+		public PosScriptEvent_HoverGameObject flow_76fb65b3_5e58_454a_b05d_74e842490ef7_;
+		public PosScriptInv_RemoveItem flow_3090af78_9d4e_4a4a_9e5d_29ce8a0131b8_;
+		public PosScriptSubroutine_Call flow_6e82985c_e7eb_47bf_83e9_f7415e727676_;
+		public PosScriptAw_ProposeOperate flow_17b7da5d_0909_4377_b96c_0c42fc289758_;
+		public PosScriptMeta_QuantumProxyLeft flow_b8887d5e_e372_41d9_a317_cd007e7a8d8c_;
+		public PosScriptEvent_HoverGameObject flow_142b1bf9_6044_4b0e_9bb3_6a4e0c4ade2f_;
+		public PosScriptAw_ProposeLook flow_0339ddfe_1872_48f4_8b64_ecdb4f43dd6e_;
+		public PosScriptAw_Build flow_dd2262da_e582_49af_9133_133b04966ac0_;
+		public PosScriptAw_ProposeOperate flow_7597375b_1d05_454c_ad47_40b05bea43d7_;
+		public PosScriptAw_ProposeLook flow_6331272c_cd63_4b55_bc84_097a148af03e_;
+		public PosScriptAw_Build flow_fd75bfa4_4965_43c7_9e68_be3feec8fb03_;
+		public PosScriptEvent_HoverGameObject flow_5e98d833_924f_47e6_8c2f_402bdcbeed43_;
+		public PosScriptAw_ProposeAnalyze flow_fd56527e_c6d5_4eb5_b440_c56113ba3245_;
+		public PosScriptAnalysis_ShowInset flow_b5c27eb3_283d_4c6a_a1cf_5c3ddfc58801_;
+		public PosScriptEvent_HoverGameObject flow_b5bdba72_472b_4cdf_98af_011e8507fc34_;
+		public PosScriptAw_Build flow_3f6d09e5_b7b5_4932_9dc5_025069eeb988_;
+		public PosScriptAw_ProposeLook flow_77e4a080_2cf5_4fb7_89f0_d4fada552e12_;
+		public PosScriptMeta_QuantumProxyLeft flow_e07be65c_0ea3_4be3_9b92_b04f0035f97b_;
+		public PosScriptAw_ProposeOperate flow_070938c7_9812_4fb8_9e71_639a1d479ff7_;
+		public PosScriptAw_Build flow_6963b1d6_0a5a_4491_b47e_13b021742533_;
+		public PosScriptEvent_HoverGameObject flow_c0386547_5c8a_4fa9_b2f8_cd2cd60a1f36_;
+		public PosScriptAw_ProposeTalk flow_4a0d62bb_57d1_4215_b275_ba9a1fdd7d47_;
+		public PosScriptAw_ProposeLook flow_44245a8c_2a11_43e1_8de0_233fa779e074_;
+		public PosScriptMeta_QuantumProxyLeft flow_9d849185_0b99_484e_8fc3_aca65662388d_;
+		public PosScriptMeta_QuantumProxyLeft flow_7f1b4e27_bfa6_4d43_a7e6_0cbcee006b5a_;
+		public PosScriptAw_ProposeOperate flow_f65f3bb2_5384_4e90_b161_2558a0e1df13_;
+		public PosScriptMeta_QuantumProxyRight flow_83fc14f7_6694_4f03_b10d_bf8961d66a60_;
+		public PosScriptAw_Build flow_d9eb44b8_8579_47b6_a00c_eb21a94fb7dd_;
+		public PosScriptEvent_HoverGameObject flow_f5b3dc19_a53d_4bcc_9a2e_dd86d43610f6_;
+		public PosScriptTopic_AddAndShow flow_632d5e4a_3e19_425c_9ca2_70b33983f71b_;
+		public PosScriptTopic_AddAndShow flow_d85f481a_3503_49b6_ae45_aa9e356210c4_;
+		public PosScriptTopic_AddAndShow flow_026ceeb5_f951_4273_93df_60ba1f853a1f_;
+		public PosScriptTopic_Clear flow_a4a49a3b_2048_4b59_8684_c5b8c5570947_;
+		public PosScriptAw_ProposeLook flow_4f92fc23_1f08_4d46_8c1c_89c3b98e67de_;
+		public PosScriptTopic_AddAndShow flow_ae03b1f0_903c_4315_beef_251864439bf9_;
+		public PosScriptCellphone_NotifyLocation flow_9307f394_cd50_46cf_9828_46b28f5a82d1_;
+		public PosScriptMenuBar_AddPoints flow_01fe9e55_6014_404e_a595_d45c95c13547_;
+		public PosScriptMeta_QuantumProxyLeft flow_219306e4_d789_499e_ae9e_870d6f874600_;
+		public PosScriptMeta_QuantumProxyLeft flow_674e37d1_609f_4152_979b_ce5a0abc5680_;
+		public PosScriptAw_ProposeOperate flow_3f1a1095_5f75_474d_abeb_5c0b05f2add6_;
+		public PosScriptEvent_HoverGameObject flow_d7ccec64_264c_4d18_9534_6bacedc206c2_;
+		public PosScriptAw_Build flow_d361bbe0_37c1_4ba6_8d44_58b1354fc7f0_;
+		public PosScriptTopic_AddAndShow flow_05d2ffaf_4e64_4182_9d2f_d359c1d9fd2a_;
+		public PosScriptAw_ProposeLook flow_6b671140_f472_472b_ba58_1dc908f20274_;
+		public PosScriptMenuBar_AddPoints flow_513ca84d_5694_4297_bc63_14d8b843b379_;
+		public PosScriptEvent_HoverGameObject flow_b302186b_f129_48a0_a23c_99a9c7f4272e_;
+		public PosScriptAw_Build flow_36c56794_8caa_45e9_954c_9d0b946e6c44_;
+		public PosScriptAw_ProposeLook flow_05db12ea_89a4_4aeb_abe2_92ccaa978687_;
+		public PosScriptSubroutine_Call flow_c8d7dd5c_a408_4362_97f8_ee680dbb244d_;
+		public PosScriptAw_ProposeOperate flow_58c9c3ec_1dd6_415c_9b31_33224dc5a334_;
+		public PosScriptTopic_AddAndShow flow_45262c61_6482_4ed8_9ea6_ef514706e1df_;
+		public PosScriptTopic_AddAndShow flow_290a697a_0214_4999_9a0a_7f96f0e6a8f9_;
+		public PosScriptAw_Build flow_429295c4_a7fe_42b5_aff4_e313289ed443_;
+		public PosScriptEvent_HoverGameObject flow_be895e59_0802_47d5_a9eb_e6b087aa827b_;
+		public PosScriptMenuBar_AddPoints flow_62053bd7_5ac9_4b93_aa48_a23d93923207_;
+		public PosScriptAw_ProposeLook flow_0504bb91_082f_45be_8f58_f2a315b90570_;
+		public PosScriptTopic_AddAndShow flow_ab5aa171_9b0c_4d6c_9deb_2e74837d0963_;
+		public PosScriptMeta_QuantumProxyLeft flow_89ce6cc5_a403_4bc2_a7a1_2f1e5ccbe2e7_;
+		public PosScriptTopic_FirstHello flow_63ea4d34_738b_4c19_bcb1_4d728dfeb693_;
+		public PosScriptTopic_AddAndShow flow_3b9bcc2d_3447_4291_a35c_97395b583797_;
+		public PosScriptTopic_Clear flow_c7060590_c078_46d6_a765_12f4c31c9f78_;
+		public PosScriptTopic_Show flow_b8e4604d_c367_482e_be0d_95a3d27158f5_;
+		public PosScriptAw_ProposeTalk flow_d1f42553_c262_44f8_8450_1781d2c7c794_;
+		public PosScriptTopic_AddAndShow flow_f78a4f88_1e10_428d_b575_8b4f65bc12d1_;
+		public PosScriptMenuBar_AddPoints flow_069794f2_672e_4e12_816c_57e0b1a26706_;
+		public PosScriptSubroutine_Call flow_9509f61c_7982_4a12_920e_9c72e591ac6a_;
+		public PosScriptAw_ProposeOperate flow_21b0f522_189f_4916_833d_340794b049ae_;
+		public PosScriptAw_Build flow_b1e51d8f_7d2b_4b48_8619_f11bede688ae_;
+		public PosScriptEvent_HoverGameObject flow_196d1d30_73e5_4773_aa31_bafc9f735756_;
+		public PosScriptMeta_QuantumProxyLeft flow_c823a009_db98_4d38_9090_66765d3a8621_;
+		public PosScriptTopic_AddAndShow flow_6c62bdde_26e9_4293_a925_e82594891f51_;
+		public PosScriptMenuBar_AddPoints flow_d3b6cbd7_e49d_47a1_9249_0c4db5d3f209_;
+		public PosScriptMeta_QuantumProxyRight flow_55928a3a_1b53_4249_8ef9_c5e9dd7c0a4e_;
+		public PosScriptTopic_AddAndShow flow_480bd227_323f_485b_8b7f_c787b3b83ee4_;
+		public PosScriptMeta_QuantumProxyLeft flow_005bc7d8_b895_409c_b888_24464f40d988_;
+		public PosScriptAw_ProposeLook flow_8f14be18_c2f9_4e31_929d_0bded97f9005_;
+		public PosScriptTopic_Clear flow_8ef4c298_4566_46de_94b3_ff5b982190a0_;
+		public PosScriptTopic_AddAndShow flow_30b0678e_bffd_4a5a_8591_d01e2b228681_;
+		public PosScriptMenuBar_AddPoints flow_ea60151a_ef1b_417b_a5b8_f5cd62e14587_;
+		public PosScriptMeta_QuantumProxyLeft flow_0654698c_c1db_439d_9a25_88593076309e_;
+		public PosScriptAw_ProposeOperate flow_70625f0f_8fc3_417e_83fc_acbbd9537b12_;
+		public PosScriptTopic_AddAndShow flow_9c70a684_6979_4048_8749_efcb09afef03_;
+		public PosScriptTopic_AddAndShow flow_da01ba52_36de_405f_9236_8b34532dd74f_;
+		public PosScriptMeta_QuantumProxyRight flow_aed9de41_3c9c_4838_ba16_a60fc6802ee0_;
+		public PosScriptTopic_Clear flow_3f5fcdb0_080b_45f1_84c6_81e3b9b5778e_;
+		public PosScriptMeta_QuantumProxyLeft flow_182363a9_ce9d_42fb_a6e4_491c18698a2e_;
+		public PosScriptMenuBar_AddPoints flow_64e4a817_bc44_4da2_9347_3320537e87b6_;
+		public PosScriptTopic_FirstHello flow_c8e07498_385c_4ade_9c95_ef0aaadc757e_;
+		public PosScriptMenuBar_AddPoints flow_14de55ef_c497_45c1_9008_2fe3f4680072_;
+		public PosScriptMeta_QuantumProxyLeft flow_982020b2_2a31_40da_8775_eeb973914fa7_;
+		public PosScriptSteam_UnlockAchievement flow_a4a7b85b_1476_49c3_a453_5396d939a8ba_;
+		public PosScriptTopic_AddAndShow flow_8c156de7_dbef_4463_8073_e162f11bd48d_;
+		public PosScriptMeta_QuantumProxyRight flow_f7c91e4a_9e7b_4b6a_bbef_87f688801745_;
+		public PosScriptMeta_QuantumProxyLeft flow_eac959ca_764f_4dd9_8337_65051947ba17_;
+		public PosScriptSubroutine_Call flow_5944d54e_bf66_46d0_a84a_31caaf8e37f0_;
+		public PosScriptInv_RemoveItem flow_12a9ca9f_43a3_46f0_bc36_b45717887e30_;
+		public PosScriptMeta_QuantumProxyLeft flow_9898471b_f366_4614_9d12_154e15472b8b_;
+		public PosScriptMeta_QuantumProxyLeft flow_393e597b_b7dd_4d30_8c45_a31b246f6b71_;
+		public PosScriptTopic_AddAndShow flow_05d01602_7aaf_4121_b2d6_b605eb5c5c92_;
+		public PosScriptTopic_AddAndShow flow_c193ca0f_9809_4996_a3ae_46babdbd6382_;
+		public PosScriptMenuBar_AddPoints flow_a6647625_49fe_408e_ae5a_6f604508691b_;
+		public PosScriptMenuBar_AddPoints flow_a032d466_b005_47be_9897_107cdf649fd3_;
+		public PosScriptTopic_AddAndShow flow_9946389a_2e50_455a_ba8a_5bb671756459_;
+		public PosScriptMeta_QuantumProxyLeft flow_9d09bc8c_1973_4f51_842e_a229130fd754_;
+		public PosScriptTopic_FirstHello flow_08f30976_801a_47b8_b9a2_4217f55fcb9e_;
+		public PosScriptTopic_FirstHello flow_768e5a62_0321_48f6_b75b_9a7a0058376e_;
+		public PosScriptMeta_QuantumProxyLeft flow_b840d566_1921_485a_8a43_0dea7931770d_;
+		public PosScriptTopic_FirstHello flow_def54cd1_7eaf_4120_b72c_284ccdf22384_;
+		public PosScriptMeta_QuantumProxyLeft flow_eac12473_6d3e_4fce_a427_757c66765328_;
+		public PosScriptMeta_QuantumProxyLeft flow_212fa38e_e37f_4bfe_8c02_e8a4a7e3ff41_;
+		public PosScriptMeta_QuantumProxyRight flow_91d80adc_13f7_43dd_aa5b_ae62b122a1bc_;
+		public PosScriptTopic_FirstHello flow_ab95dd18_af8f_42df_ae49_3ec6407f436a_;
+		public PosScriptMeta_QuantumProxyLeft flow_5bc8de19_0614_40d8_8268_4ab083a56d90_;
+		public PosScriptMenuBar_AddPoints flow_8aa4b37f_5864_4ccd_a4b3_6166edd70ea5_;
+		public PosScriptTopic_FirstHello flow_35e87a94_8091_4231_9d12_ea2ea3a340c3_;
+		public PosScriptMeta_QuantumProxyLeft flow_aaddc974_43a2_4b6f_803a_81151991b51f_;
+		public PosScriptTopic_AddAndShow flow_884a0961_34c1_44c9_a6fa_48d0e40ba3fb_;
+		public PosScriptTopic_AddAndShow flow_60ba1421_4791_4da4_b98b_00cdab795e51_;
+		public PosScriptTopic_Clear flow_b12ad6a4_a0a8_4364_8280_22e224db8304_;
+		public PosScriptMeta_QuantumProxyLeft flow_85fafcf4_5d27_40e7_aaf7_9709e4ae8c20_;
+		public PosScriptTopic_AddAndShow flow_5bf17262_5d96_4a05_b030_2d45088f2944_;
+		public PosScriptTopic_AddAndShow flow_b33fe74a_a4f9_4060_8f82_aaf5c9afc6e2_;
+		public PosScriptTopic_Clear flow_3cd48d9a_9fdc_41d4_b93a_79ab520d3e57_;
+		public PosScriptTopic_AddAndShow flow_fa816f20_840b_413b_bb15_654872de00be_;
+		public PosScriptMeta_QuantumProxyLeft flow_0dd5c3c7_9e7e_483e_845a_9fc0bf1ce886_;
+		public PosScriptMeta_QuantumProxyLeft flow_f0a24ffc_39aa_4e79_8050_be5780ace38b_;
+		public PosScriptTopic_AddAndShow flow_30df34a8_4cf1_4d46_af14_bbc094374b69_;
+		public PosScriptTopic_FirstHello flow_84b64153_917b_497e_b348_7af748c32be2_;
+		public PosScriptMeta_QuantumProxyRight flow_7af6d41a_6b7f_4cfc_a473_cf71a47efb73_;
+		public PosScriptMeta_QuantumProxyLeft flow_a92156c0_d26c_4cf7_bb79_a5a1b1aa06d3_;
+		public PosScriptMenuBar_AddPoints flow_11c3e623_5c5a_406f_b93d_7bc7ac44797c_;
+		public PosScriptMeta_QuantumProxyLeft flow_690ca45a_83d7_47ae_affe_e63ba01f2d0c_;
+		/// <summary>
+		/// Does no work. The fields keep their defaults until assigned: null for references and
+		/// strings, 0 for ints and false for bools.
+		/// </summary>
+		public Diagram_3581ec45bb71d654096cdc696d1b6e62()
+		{
+
+		}
+	}
+}
