@@ -3,7 +3,7 @@ namespace AlvoDor.Generated
     /// <summary>
     /// Class Diagram_45fb1fea968391749bc2569e1e6013aa.
     /// </summary>
-    public class Diagram_45fb1fea968391749bc2569e1e6013aa : global::Context
+    public class Diagram_45fb1fea968391749bc2569e1e6013aa : global::AlvoDor.Context
     {
         /// <summary>
         /// The _ global variables_
@@ -61,7 +61,7 @@ namespace AlvoDor.Generated
         /// Save this instance.
         /// </summary>
         /// <param name="saver">The saver.</param>
-        public override void Save([System.Runtime.InteropServices.In] global::IContextSaver saver)
+        public override void Save([System.Runtime.InteropServices.In] global::AlvoDor.IContextSaver saver)
         {
         }
 
@@ -69,7 +69,7 @@ namespace AlvoDor.Generated
         /// Load the specified loader.
         /// </summary>
         /// <param name="loader">The loader.</param>
-        public override void Load([System.Runtime.InteropServices.In] global::IContextLoader loader)
+        public override void Load([System.Runtime.InteropServices.In] global::AlvoDor.IContextLoader loader)
         {
         }
 
@@ -87,7 +87,7 @@ namespace AlvoDor.Generated
         /// Sets the global variables.
         /// </summary>
         /// <param name="context">The context.</param>
-        public override void SetGlobalVariables([System.Runtime.InteropServices.In] global::Context context)
+        public override void SetGlobalVariables([System.Runtime.InteropServices.In] global::AlvoDor.Context context)
         {
             // Double cast through object: this throws at runtime when the context passed in is not
             // a GlobalVariableContext.

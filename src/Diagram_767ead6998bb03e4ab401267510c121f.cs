@@ -3,7 +3,7 @@ namespace AlvoDor.Generated
     /// <summary>
     /// Class Diagram_767ead6998bb03e4ab401267510c121f.
     /// </summary>
-    public class Diagram_767ead6998bb03e4ab401267510c121f : global::Context
+    public class Diagram_767ead6998bb03e4ab401267510c121f : global::AlvoDor.Context
     {
         /// <summary>
         /// The _ global variables_
@@ -30,7 +30,7 @@ namespace AlvoDor.Generated
         /// Save this instance.
         /// </summary>
         /// <param name="saver">The saver.</param>
-        public override void Save([System.Runtime.InteropServices.In] global::IContextSaver saver)
+        public override void Save([System.Runtime.InteropServices.In] global::AlvoDor.IContextSaver saver)
         {
         }
 
@@ -38,7 +38,7 @@ namespace AlvoDor.Generated
         /// Load the specified loader.
         /// </summary>
         /// <param name="loader">The loader.</param>
-        public override void Load([System.Runtime.InteropServices.In] global::IContextLoader loader)
+        public override void Load([System.Runtime.InteropServices.In] global::AlvoDor.IContextLoader loader)
         {
         }
 
@@ -53,7 +53,7 @@ namespace AlvoDor.Generated
         /// Sets the global variables.
         /// </summary>
         /// <param name="context">The context.</param>
-        public override void SetGlobalVariables([System.Runtime.InteropServices.In] global::Context context)
+        public override void SetGlobalVariables([System.Runtime.InteropServices.In] global::AlvoDor.Context context)
         {
             // Keeps the shared global context; the cast throws when the context passed in is a
             // different type.

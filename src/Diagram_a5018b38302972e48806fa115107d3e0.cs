@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Melnoro;
 using AlvoDor;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated
 {

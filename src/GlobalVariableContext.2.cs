@@ -14,7 +14,7 @@ namespace AlvoDor.Generated
         public override void Save([In] IContextSaver saver)
         {
             // The first argument must be the field's declared type. In this file that is bool,
-            // string, int, float or Phoenix.Gameplay.InventoryItem.
+            // string, int, float or Melnoro.Gameplay.InventoryItem.
             saver.Save(typeof(bool), "Analysis_AlessandraLorraine_IsSolvable", true, this.Analysis_AlessandraLorraine_IsSolvable);
             saver.Save(typeof(bool), "Analysis_AlessandraLorraine_IsSolved", true, this.Analysis_AlessandraLorraine_IsSolved);
             saver.Save(typeof(bool), "Analysis_BiancaCardolo_IsSolvable", true, this.Analysis_BiancaCardolo_IsSolvable);
@@ -84,11 +84,13 @@ namespace AlvoDor.Generated
             saver.Save(typeof(bool), "Cairo_General_NeedHanger", true, this.Cairo_General_NeedHanger);
             saver.Save(typeof(bool), "Cairo_General_NeedOil", true, this.Cairo_General_NeedOil);
             saver.Save(typeof(bool), "Cairo_General_TalkedAboutTimer", true, this.Cairo_General_TalkedAboutTimer);
+            saver.Save(typeof(string), "Cairo_HostelRoom_DavidJobState", true, this.Cairo_HostelRoom_DavidJobState);
             saver.Save(typeof(bool), "Cairo_MasriOffice_DavidJoining", true, this.Cairo_MasriOffice_DavidJoining);
             saver.Save(typeof(bool), "Cairo_MasriOffice_DavidKnowsAboutGun", true, this.Cairo_MasriOffice_DavidKnowsAboutGun);
             saver.Save(typeof(bool), "Cairo_MasriOffice_HasimJoining", true, this.Cairo_MasriOffice_HasimJoining);
             saver.Save(typeof(bool), "Cairo_MasriOffice_MalachiDied", true, this.Cairo_MasriOffice_MalachiDied);
             saver.Save(typeof(bool), "Cairo_Street_LoadingRetry", true, this.Cairo_Street_LoadingRetry);
+            saver.Save(typeof(string), "CanClimbDespiteSnake", true, this.CanClimbDespiteSnake);
             // Inventory entries pass the InventoryItem field itself, not a name or id. How it is
             // written out is left to the saver.
             saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "Ch1_AntiqueBoatPole", true, this.Ch1_AntiqueBoatPole);
@@ -210,6 +212,7 @@ namespace AlvoDor.Generated
             saver.Save(typeof(string), "EventArg9", true, this.EventArg9);
             saver.Save(typeof(string), "FlirtLevelPreviousString", true, this.FlirtLevelPreviousString);
             saver.Save(typeof(string), "FlirtLevelString", true, this.FlirtLevelString);
+            saver.Save(typeof(string), "FlowerHedgesAchievement", true, this.FlowerHedgesAchievement);
             saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "General_Aspirin", true, this.General_Aspirin);
             saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "General_Change", true, this.General_Change);
             saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "General_DavidKnife", true, this.General_DavidKnife);
@@ -217,6 +220,7 @@ namespace AlvoDor.Generated
             saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "General_MalachiPassport", true, this.General_MalachiPassport);
             saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "General_Smartphone", true, this.General_Smartphone);
             saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "General_Wallet", true, this.General_Wallet);
+            saver.Save(typeof(string), "General_Xanax", true, this.General_Xanax);
             saver.Save(typeof(Melnoro.Gameplay.InventoryItem), "General_XanaxBottle", true, this.General_XanaxBottle);
             saver.Save(typeof(bool), "Global_BeginCh1", true, this.Global_BeginCh1);
             saver.Save(typeof(bool), "Global_BeginCh2", true, this.Global_BeginCh2);
@@ -419,6 +423,7 @@ namespace AlvoDor.Generated
             saver.Save(typeof(float), "Telescope_Declination", true, this.Telescope_Declination);
             saver.Save(typeof(float), "Telescope_RightAscension", true, this.Telescope_RightAscension);
             saver.Save(typeof(string), "TextArgument", true, this.TextArgument);
+            saver.Save(typeof(string), "ThirdCoffeeReward", true, this.ThirdCoffeeReward);
             saver.Save(typeof(bool), "Venice_BarozziAntiqueShop_FelonePhotoSeen", true, this.Venice_BarozziAntiqueShop_FelonePhotoSeen);
             saver.Save(typeof(bool), "Venice_BiancaBedroom_InsetPhotoSeen", true, this.Venice_BiancaBedroom_InsetPhotoSeen);
             saver.Save(typeof(bool), "Venice_BiancaBedroom_MedicalCreamFound", true, this.Venice_BiancaBedroom_MedicalCreamFound);
@@ -501,6 +506,26 @@ namespace AlvoDor.Generated
             saver.Save(typeof(bool), "Zurich_Library_MetKarl", true, this.Zurich_Library_MetKarl);
             saver.Save(typeof(bool), "Zurich_Library_SawHelene", true, this.Zurich_Library_SawHelene);
             saver.Save(typeof(bool), "Zurich_Library_TalkedAboutHelene", true, this.Zurich_Library_TalkedAboutHelene);
+            saver.Save(typeof(string), "aa", true, this.aa);
+            saver.Save(typeof(string), "ad", true, this.ad);
+            saver.Save(typeof(string), "af", true, this.af);
+            saver.Save(typeof(int), "b", true, this.b);
+            saver.Save(typeof(string), "c", true, this.c);
+            saver.Save(typeof(string), "d", true, this.d);
+            saver.Save(typeof(string), "f", true, this.f);
+            saver.Save(typeof(string), "g", true, this.g);
+            saver.Save(typeof(string), "i", true, this.i);
+            saver.Save(typeof(string), "k", true, this.k);
+            saver.Save(typeof(string), "l", true, this.l);
+            saver.Save(typeof(string), "n", true, this.n);
+            saver.Save(typeof(string), "o", true, this.o);
+            saver.Save(typeof(string), "p", true, this.p);
+            saver.Save(typeof(string), "q", true, this.q);
+            saver.Save(typeof(string), "r", true, this.r);
+            saver.Save(typeof(string), "s", true, this.s);
+            saver.Save(typeof(string), "t", true, this.t);
+            saver.Save(typeof(string), "u", true, this.u);
+            saver.Save(typeof(string), "w", true, this.w);
         }
     }
 }

@@ -1,6 +1,5 @@
 using Melnoro;
-using Phoenix.Dialogue;
-using Phoenix.Gameplay;
+using Melnoro.Gameplay;
 using AlvoDor;
 
 namespace AlvoDor.Generated
@@ -75,11 +74,13 @@ public partial class GlobalVariableContext : Context
     public bool Cairo_General_NeedHanger;
     public bool Cairo_General_NeedOil;
     public bool Cairo_General_TalkedAboutTimer;
+    public string Cairo_HostelRoom_DavidJobState;
     public bool Cairo_MasriOffice_DavidJoining;
     public bool Cairo_MasriOffice_DavidKnowsAboutGun;
     public bool Cairo_MasriOffice_HasimJoining;
     public bool Cairo_MasriOffice_MalachiDied;
     public bool Cairo_Street_LoadingRetry;
+    public string CanClimbDespiteSnake;
     public InventoryItem Ch1_AntiqueBoatPole;
     public InventoryItem Ch1_BiancaCardoloFile;
     public InventoryItem Ch1_BiancaGloves;
@@ -195,6 +196,7 @@ public partial class GlobalVariableContext : Context
     public string EventArg9;
     public string FlirtLevelPreviousString;
     public string FlirtLevelString;
+    public string FlowerHedgesAchievement;
     public InventoryItem General_Aspirin;
     public InventoryItem General_Change;
     public InventoryItem General_DavidKnife;
@@ -202,6 +204,7 @@ public partial class GlobalVariableContext : Context
     public InventoryItem General_MalachiPassport;
     public InventoryItem General_Smartphone;
     public InventoryItem General_Wallet;
+    public string General_Xanax;
     public InventoryItem General_XanaxBottle;
     public bool Global_BeginCh1;
     public bool Global_BeginCh2;
@@ -395,6 +398,7 @@ public partial class GlobalVariableContext : Context
     public float Telescope_Declination;
     public float Telescope_RightAscension;
     public string TextArgument;
+    public string ThirdCoffeeReward;
     public bool Venice_BarozziAntiqueShop_FelonePhotoSeen;
     public bool Venice_BiancaBedroom_InsetPhotoSeen;
     public bool Venice_BiancaBedroom_MedicalCreamFound;
@@ -475,6 +479,26 @@ public partial class GlobalVariableContext : Context
     public bool Zurich_Library_MetKarl;
     public bool Zurich_Library_SawHelene;
     public bool Zurich_Library_TalkedAboutHelene;
+    public string aa;
+    public string ad;
+    public string af;
+    public int b;
+    public string c;
+    public string d;
+    public string f;
+    public string g;
+    public string i;
+    public string k;
+    public string l;
+    public string n;
+    public string o;
+    public string p;
+    public string q;
+    public string r;
+    public string s;
+    public string t;
+    public string u;
+    public string w;
 
     /// <summary>
     /// Restores every global variable from a saved game by looking it up under its key. The value
@@ -560,11 +584,13 @@ public partial class GlobalVariableContext : Context
         Cairo_General_NeedHanger =  (bool) loader.Load (typeof (bool), "Cairo_General_NeedHanger", true, Cairo_General_NeedHanger);
         Cairo_General_NeedOil =  (bool) loader.Load (typeof (bool), "Cairo_General_NeedOil", true, Cairo_General_NeedOil);
         Cairo_General_TalkedAboutTimer =  (bool) loader.Load (typeof (bool), "Cairo_General_TalkedAboutTimer", true, Cairo_General_TalkedAboutTimer);
+        Cairo_HostelRoom_DavidJobState =  (string) loader.Load (typeof (string), "Cairo_HostelRoom_DavidJobState", true, Cairo_HostelRoom_DavidJobState);
         Cairo_MasriOffice_DavidJoining =  (bool) loader.Load (typeof (bool), "Cairo_MasriOffice_DavidJoining", true, Cairo_MasriOffice_DavidJoining);
         Cairo_MasriOffice_DavidKnowsAboutGun =  (bool) loader.Load (typeof (bool), "Cairo_MasriOffice_DavidKnowsAboutGun", true, Cairo_MasriOffice_DavidKnowsAboutGun);
         Cairo_MasriOffice_HasimJoining =  (bool) loader.Load (typeof (bool), "Cairo_MasriOffice_HasimJoining", true, Cairo_MasriOffice_HasimJoining);
         Cairo_MasriOffice_MalachiDied =  (bool) loader.Load (typeof (bool), "Cairo_MasriOffice_MalachiDied", true, Cairo_MasriOffice_MalachiDied);
         Cairo_Street_LoadingRetry =  (bool) loader.Load (typeof (bool), "Cairo_Street_LoadingRetry", true, Cairo_Street_LoadingRetry);
+        CanClimbDespiteSnake =  (string) loader.Load (typeof (string), "CanClimbDespiteSnake", true, CanClimbDespiteSnake);
         // InventoryItem fields hold object references. What the loader passes back for them is up
         // to the loader, so this method makes no claim about whether the item is shared or copied.
         Ch1_AntiqueBoatPole =  (InventoryItem) loader.Load (typeof (InventoryItem), "Ch1_AntiqueBoatPole", true, Ch1_AntiqueBoatPole);
@@ -687,6 +713,7 @@ public partial class GlobalVariableContext : Context
         EventArg9 =  (string) loader.Load (typeof (string), "EventArg9", true, EventArg9);
         FlirtLevelPreviousString =  (string) loader.Load (typeof (string), "FlirtLevelPreviousString", true, FlirtLevelPreviousString);
         FlirtLevelString =  (string) loader.Load (typeof (string), "FlirtLevelString", true, FlirtLevelString);
+        FlowerHedgesAchievement =  (string) loader.Load (typeof (string), "FlowerHedgesAchievement", true, FlowerHedgesAchievement);
         General_Aspirin =  (InventoryItem) loader.Load (typeof (InventoryItem), "General_Aspirin", true, General_Aspirin);
         General_Change =  (InventoryItem) loader.Load (typeof (InventoryItem), "General_Change", true, General_Change);
         General_DavidKnife =  (InventoryItem) loader.Load (typeof (InventoryItem), "General_DavidKnife", true, General_DavidKnife);
@@ -694,6 +721,7 @@ public partial class GlobalVariableContext : Context
         General_MalachiPassport =  (InventoryItem) loader.Load (typeof (InventoryItem), "General_MalachiPassport", true, General_MalachiPassport);
         General_Smartphone =  (InventoryItem) loader.Load (typeof (InventoryItem), "General_Smartphone", true, General_Smartphone);
         General_Wallet =  (InventoryItem) loader.Load (typeof (InventoryItem), "General_Wallet", true, General_Wallet);
+        General_Xanax =  (string) loader.Load (typeof (string), "General_Xanax", true, General_Xanax);
         General_XanaxBottle =  (InventoryItem) loader.Load (typeof (InventoryItem), "General_XanaxBottle", true, General_XanaxBottle);
         Global_BeginCh1 =  (bool) loader.Load (typeof (bool), "Global_BeginCh1", true, Global_BeginCh1);
         Global_BeginCh2 =  (bool) loader.Load (typeof (bool), "Global_BeginCh2", true, Global_BeginCh2);
@@ -898,6 +926,7 @@ public partial class GlobalVariableContext : Context
         Telescope_Declination =  (float) loader.Load (typeof (float), "Telescope_Declination", true, Telescope_Declination);
         Telescope_RightAscension =  (float) loader.Load (typeof (float), "Telescope_RightAscension", true, Telescope_RightAscension);
         TextArgument =  (string) loader.Load (typeof (string), "TextArgument", true, TextArgument);
+        ThirdCoffeeReward =  (string) loader.Load (typeof (string), "ThirdCoffeeReward", true, ThirdCoffeeReward);
         Venice_BarozziAntiqueShop_FelonePhotoSeen =  (bool) loader.Load (typeof (bool), "Venice_BarozziAntiqueShop_FelonePhotoSeen", true, Venice_BarozziAntiqueShop_FelonePhotoSeen);
         Venice_BiancaBedroom_InsetPhotoSeen =  (bool) loader.Load (typeof (bool), "Venice_BiancaBedroom_InsetPhotoSeen", true, Venice_BiancaBedroom_InsetPhotoSeen);
         Venice_BiancaBedroom_MedicalCreamFound =  (bool) loader.Load (typeof (bool), "Venice_BiancaBedroom_MedicalCreamFound", true, Venice_BiancaBedroom_MedicalCreamFound);
@@ -980,6 +1009,26 @@ public partial class GlobalVariableContext : Context
         Zurich_Library_MetKarl =  (bool) loader.Load (typeof (bool), "Zurich_Library_MetKarl", true, Zurich_Library_MetKarl);
         Zurich_Library_SawHelene =  (bool) loader.Load (typeof (bool), "Zurich_Library_SawHelene", true, Zurich_Library_SawHelene);
         Zurich_Library_TalkedAboutHelene =  (bool) loader.Load (typeof (bool), "Zurich_Library_TalkedAboutHelene", true, Zurich_Library_TalkedAboutHelene);
+        aa =  (string) loader.Load (typeof (string), "aa", true, aa);
+        ad =  (string) loader.Load (typeof (string), "ad", true, ad);
+        af =  (string) loader.Load (typeof (string), "af", true, af);
+        b =  (int) loader.Load (typeof (int), "b", true, b);
+        c =  (string) loader.Load (typeof (string), "c", true, c);
+        d =  (string) loader.Load (typeof (string), "d", true, d);
+        f =  (string) loader.Load (typeof (string), "f", true, f);
+        g =  (string) loader.Load (typeof (string), "g", true, g);
+        i =  (string) loader.Load (typeof (string), "i", true, i);
+        k =  (string) loader.Load (typeof (string), "k", true, k);
+        l =  (string) loader.Load (typeof (string), "l", true, l);
+        n =  (string) loader.Load (typeof (string), "n", true, n);
+        o =  (string) loader.Load (typeof (string), "o", true, o);
+        p =  (string) loader.Load (typeof (string), "p", true, p);
+        q =  (string) loader.Load (typeof (string), "q", true, q);
+        r =  (string) loader.Load (typeof (string), "r", true, r);
+        s =  (string) loader.Load (typeof (string), "s", true, s);
+        t =  (string) loader.Load (typeof (string), "t", true, t);
+        u =  (string) loader.Load (typeof (string), "u", true, u);
+        w =  (string) loader.Load (typeof (string), "w", true, w);
     }
 }
 }

@@ -85,11 +85,13 @@ namespace AlvoDor.Generated {
 			this.Cairo_General_NeedHanger = false;
 			this.Cairo_General_NeedOil = false;
 			this.Cairo_General_TalkedAboutTimer = false;
+			this.Cairo_HostelRoom_DavidJobState = null;
 			this.Cairo_MasriOffice_DavidJoining = false;
 			this.Cairo_MasriOffice_DavidKnowsAboutGun = false;
 			this.Cairo_MasriOffice_HasimJoining = false;
 			this.Cairo_MasriOffice_MalachiDied = false;
 			this.Cairo_Street_LoadingRetry = false;
+			this.CanClimbDespiteSnake = null;
 			// Each inventory item is rebuilt from scratch rather than having its status changed,
 			// so any other code that still holds the old item object will no longer see updates
 			// after a reset. The string passed in matches the field name, and Unavailable with -1
@@ -197,7 +199,7 @@ namespace AlvoDor.Generated {
 			// year keywords and the other names all start unknown.
 			this.Crypto_HasKeyword_Reichart = true;
 			this.Crypto_HasKeyword_Sorbonne = false;
-			this.CurrentCamera = null;
+			this.CurrentInventoryItemName = null;
 			// The map scene and the current scene start in different places: the map is
 			// Manhattan's while the current scene is Venice's. Code that assumes the two always
 			// match would fail on a new game.
@@ -223,6 +225,7 @@ namespace AlvoDor.Generated {
 			// Both flirt-level strings start as null rather than as an empty string.
 			this.FlirtLevelPreviousString = null;
 			this.FlirtLevelString = null;
+			this.FlowerHedgesAchievement = null;
 			this.General_Aspirin = new Melnoro.Gameplay.InventoryItem("General_Aspirin", Melnoro.Gameplay.InventoryItemStatus.Unavailable, -1);
 			this.General_Change = new Melnoro.Gameplay.InventoryItem("General_Change", Melnoro.Gameplay.InventoryItemStatus.Unavailable, -1);
 			this.General_DavidKnife = new Melnoro.Gameplay.InventoryItem("General_DavidKnife", Melnoro.Gameplay.InventoryItemStatus.Unavailable, -1);
@@ -230,6 +233,7 @@ namespace AlvoDor.Generated {
 			this.General_MalachiPassport = new Melnoro.Gameplay.InventoryItem("General_MalachiPassport", Melnoro.Gameplay.InventoryItemStatus.Unavailable, -1);
 			this.General_Smartphone = new Melnoro.Gameplay.InventoryItem("General_Smartphone", Melnoro.Gameplay.InventoryItemStatus.Unavailable, -1);
 			this.General_Wallet = new Melnoro.Gameplay.InventoryItem("General_Wallet", Melnoro.Gameplay.InventoryItemStatus.Unavailable, -1);
+			this.General_Xanax = null;
 			this.General_XanaxBottle = new Melnoro.Gameplay.InventoryItem("General_XanaxBottle", Melnoro.Gameplay.InventoryItemStatus.Unavailable, -1);
 			// Only chapter 1's begin flag starts true. Each later chapter flag has to be set by
 			// story progress before that chapter can begin.
@@ -267,9 +271,9 @@ namespace AlvoDor.Generated {
 			this.Hotspots_Qatar_MilitaryCamp_Grate_Interaction_Index = 0;
 			this.Hotspots_Qatar_MilitaryCamp_Rations_Interaction_Index = 0;
 			this.Hotspots_Qatar_MilitaryCamp_Tools_Interaction_Index = 0;
-			// The shared interaction index is reset together with the per-hotspot indices so that
+			// The Catarina Felone index is reset together with the other per-hotspot indices so that
 			// no stale position carries over into the new game.
-			this.CurrentInteractionIndex = 0;
+			this.Hotspots_Venice_MurderBridge_CatarinaFelone_Index = 0;
 			this.InCloseup = false;
 			this.InCloseup_InventoryItems = false;
 			this.Inventory_LookingAtMontFroiPhoto = false;
@@ -449,6 +453,7 @@ namespace AlvoDor.Generated {
 			this.Telescope_Declination = 50f;
 			this.Telescope_RightAscension = 325f;
 			this.TextArgument = null;
+			this.ThirdCoffeeReward = null;
 			this.Venice_BarozziAntiqueShop_FelonePhotoSeen = false;
 			this.Venice_BiancaBedroom_InsetPhotoSeen = false;
 			this.Venice_BiancaBedroom_MedicalCreamFound = false;
@@ -533,6 +538,26 @@ namespace AlvoDor.Generated {
 			this.Zurich_Library_MetKarl = false;
 			this.Zurich_Library_SawHelene = false;
 			this.Zurich_Library_TalkedAboutHelene = false;
+			this.aa = null;
+			this.ad = null;
+			this.af = null;
+			this.b = 0;
+			this.c = null;
+			this.d = null;
+			this.f = null;
+			this.g = null;
+			this.i = null;
+			this.k = null;
+			this.l = null;
+			this.n = null;
+			this.o = null;
+			this.p = null;
+			this.q = null;
+			this.r = null;
+			this.s = null;
+			this.t = null;
+			this.u = null;
+			this.w = null;
 		}
 	}
 }

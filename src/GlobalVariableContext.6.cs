@@ -1,14 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
-using Phoenix.Graph;
 using UnityEngine;
-using Phoenix.Check;
-using Phoenix.Gameplay;
-using Phoenix.Interpreter;
 using AlvoDor;
-using AlvoDor.UnityPlus;
 using Melnoro;
-using Random = UnityEngine.Random;
 namespace AlvoDor.Generated
 {
 	public partial class GlobalVariableContext : Context
@@ -574,6 +568,14 @@ namespace AlvoDor.Generated
 							return (T)(object)Cairo_General_TalkedAboutTimer;
 						}
 					}
+					else if ("Cairo_HostelRoom_DavidJobState" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("Cairo_HostelRoom_DavidJobState", t, typeof(string));
+						}
+						else {
+							return (T)(object)Cairo_HostelRoom_DavidJobState;
+						}
+					}
 					else if ("Cairo_MasriOffice_DavidJoining" == name) {
 						if (t != typeof(bool)) {
 							VariableTypeMismatch("Cairo_MasriOffice_DavidJoining", t, typeof(bool));
@@ -614,8 +616,16 @@ namespace AlvoDor.Generated
 							return (T)(object)Cairo_Street_LoadingRetry;
 						}
 					}
+					else if ("CanClimbDespiteSnake" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("CanClimbDespiteSnake", t, typeof(string));
+						}
+						else {
+							return (T)(object)CanClimbDespiteSnake;
+						}
+					}
 					else if ("Ch1_AntiqueBoatPole" == name) {
-						// Inventory items are checked against Phoenix.Gameplay.InventoryItem
+						// Inventory items are checked against Melnoro.Gameplay.InventoryItem
 						// exactly. Asking with a subclass or an interface type is reported as a
 						// mismatch, even if the stored object would fit.
 						if (t != typeof(Melnoro.Gameplay.InventoryItem)) {
@@ -1400,7 +1410,7 @@ namespace AlvoDor.Generated
 							VariableTypeMismatch("Current Inventory Item Name", t, typeof(string));
 						}
 						else {
-							return (T)(object)Current_Inventory_Item_Name;
+							return (T)(object)CurrentInventoryItemName;
 						}
 					}
 					else if ("CurrentMapScene" == name) {
@@ -1539,6 +1549,14 @@ namespace AlvoDor.Generated
 							return (T)(object)FlirtLevelString;
 						}
 					}
+					else if ("FlowerHedgesAchievement" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("FlowerHedgesAchievement", t, typeof(string));
+						}
+						else {
+							return (T)(object)FlowerHedgesAchievement;
+						}
+					}
 					else if ("General_Aspirin" == name) {
 						if (t != typeof(Melnoro.Gameplay.InventoryItem)) {
 							VariableTypeMismatch("General_Aspirin", t, typeof(Melnoro.Gameplay.InventoryItem));
@@ -1593,6 +1611,14 @@ namespace AlvoDor.Generated
 						}
 						else {
 							return (T)(object)General_Wallet;
+						}
+					}
+					else if ("General_Xanax" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("General_Xanax", t, typeof(string));
+						}
+						else {
+							return (T)(object)General_Xanax;
 						}
 					}
 					else if ("General_XanaxBottle" == name) {
@@ -1856,7 +1882,7 @@ namespace AlvoDor.Generated
 							VariableTypeMismatch("Hotspots_Venice_MurderBridge_Catarina Felone_Index", t, typeof(int));
 						}
 						else {
-							return (T)(object)Hotspots_Venice_MurderBridge_Catarina_Felone_Index;
+							return (T)(object)Hotspots_Venice_MurderBridge_CatarinaFelone_Index;
 						}
 					}
 					else if ("InCloseup" == name) {
@@ -3142,6 +3168,14 @@ namespace AlvoDor.Generated
 							return (T)(object)TextArgument;
 						}
 					}
+					else if ("ThirdCoffeeReward" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("ThirdCoffeeReward", t, typeof(string));
+						}
+						else {
+							return (T)(object)ThirdCoffeeReward;
+						}
+					}
 					else if ("Venice_BarozziAntiqueShop_FelonePhotoSeen" == name) {
 						if (t != typeof(bool)) {
 							VariableTypeMismatch("Venice_BarozziAntiqueShop_FelonePhotoSeen", t, typeof(bool));
@@ -3780,6 +3814,166 @@ namespace AlvoDor.Generated
 						}
 						else {
 							return (T)(object)Zurich_Library_TalkedAboutHelene;
+						}
+					}
+					else if ("aa" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("aa", t, typeof(string));
+						}
+						else {
+							return (T)(object)aa;
+						}
+					}
+					else if ("ad" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("ad", t, typeof(string));
+						}
+						else {
+							return (T)(object)ad;
+						}
+					}
+					else if ("af" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("af", t, typeof(string));
+						}
+						else {
+							return (T)(object)af;
+						}
+					}
+					else if ("b" == name) {
+						if (t != typeof(int)) {
+							VariableTypeMismatch("b", t, typeof(int));
+						}
+						else {
+							return (T)(object)b;
+						}
+					}
+					else if ("c" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("c", t, typeof(string));
+						}
+						else {
+							return (T)(object)c;
+						}
+					}
+					else if ("d" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("d", t, typeof(string));
+						}
+						else {
+							return (T)(object)d;
+						}
+					}
+					else if ("f" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("f", t, typeof(string));
+						}
+						else {
+							return (T)(object)f;
+						}
+					}
+					else if ("g" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("g", t, typeof(string));
+						}
+						else {
+							return (T)(object)g;
+						}
+					}
+					else if ("i" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("i", t, typeof(string));
+						}
+						else {
+							return (T)(object)i;
+						}
+					}
+					else if ("k" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("k", t, typeof(string));
+						}
+						else {
+							return (T)(object)k;
+						}
+					}
+					else if ("l" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("l", t, typeof(string));
+						}
+						else {
+							return (T)(object)l;
+						}
+					}
+					else if ("n" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("n", t, typeof(string));
+						}
+						else {
+							return (T)(object)n;
+						}
+					}
+					else if ("o" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("o", t, typeof(string));
+						}
+						else {
+							return (T)(object)o;
+						}
+					}
+					else if ("p" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("p", t, typeof(string));
+						}
+						else {
+							return (T)(object)p;
+						}
+					}
+					else if ("q" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("q", t, typeof(string));
+						}
+						else {
+							return (T)(object)q;
+						}
+					}
+					else if ("r" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("r", t, typeof(string));
+						}
+						else {
+							return (T)(object)r;
+						}
+					}
+					else if ("s" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("s", t, typeof(string));
+						}
+						else {
+							return (T)(object)s;
+						}
+					}
+					else if ("t" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("t", t, typeof(string));
+						}
+						else {
+							return (T)(object)this.t;
+						}
+					}
+					else if ("u" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("u", t, typeof(string));
+						}
+						else {
+							return (T)(object)u;
+						}
+					}
+					else if ("w" == name) {
+						if (t != typeof(string)) {
+							VariableTypeMismatch("w", t, typeof(string));
+						}
+						else {
+							return (T)(object)w;
 						}
 					}
 					else {

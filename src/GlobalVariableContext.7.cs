@@ -1,6 +1,7 @@
 namespace AlvoDor.Generated
 {
-    using Phoenix.Gameplay;
+    using Melnoro.Gameplay;
+    using System.Runtime.InteropServices;
     using AlvoDor;
 
     /// <summary>
@@ -9,7 +10,7 @@ namespace AlvoDor.Generated
     public partial class GlobalVariableContext: Context
     {
     /// <summary>Sets a global variable by name.</summary>
-    public override void Set<T>(in string name, in T value)
+    public override void Set<T>([In] string name, [In] T value)
     {
         // T is compared by exact identity, so no conversions are made. Passing an int for a float
         // variable, a long for an int one, or a subclass of InventoryItem for an item slot all
@@ -500,6 +501,13 @@ namespace AlvoDor.Generated
             else
                 Cairo_General_TalkedAboutTimer = (bool)(object)value;
         }
+        else if ("Cairo_HostelRoom_DavidJobState" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("Cairo_HostelRoom_DavidJobState", type, typeof(string));
+            else
+                Cairo_HostelRoom_DavidJobState = (string)(object)value;
+        }
         else if ("Cairo_MasriOffice_DavidJoining" == name)
         {
             if (typeof(bool) != type)
@@ -534,6 +542,13 @@ namespace AlvoDor.Generated
                 VariableTypeMismatch("Cairo_Street_LoadingRetry", type, typeof(bool));
             else
                 Cairo_Street_LoadingRetry = (bool)(object)value;
+        }
+        else if ("CanClimbDespiteSnake" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("CanClimbDespiteSnake", type, typeof(string));
+            else
+                CanClimbDespiteSnake = (string)(object)value;
         }
         else if ("Ch1_AntiqueBoatPole" == name)
         {
@@ -1224,12 +1239,12 @@ namespace AlvoDor.Generated
         }
         else if ("Current Inventory Item Name" == name)
         {
-            // The key contains spaces, while the property uses underscores. Callers must pass the
+            // The key contains spaces, while the field name has none. Callers must pass the
             // spaced form; "Current_Inventory_Item_Name" is reported as not found.
             if (typeof(string) != type)
                 VariableTypeMismatch("Current Inventory Item Name", type, typeof(string));
             else
-                Current_Inventory_Item_Name = (string)(object)value;
+                CurrentInventoryItemName = (string)(object)value;
         }
         else if ("CurrentMapScene" == name)
         {
@@ -1357,6 +1372,13 @@ namespace AlvoDor.Generated
             else
                 FlirtLevelString = (string)(object)value;
         }
+        else if ("FlowerHedgesAchievement" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("FlowerHedgesAchievement", type, typeof(string));
+            else
+                FlowerHedgesAchievement = (string)(object)value;
+        }
         else if ("General_Aspirin" == name)
         {
             if (typeof(InventoryItem) != type)
@@ -1405,6 +1427,13 @@ namespace AlvoDor.Generated
                 VariableTypeMismatch("General_Wallet", type, typeof(InventoryItem));
             else
                 General_Wallet = (InventoryItem)(object)value;
+        }
+        else if ("General_Xanax" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("General_Xanax", type, typeof(string));
+            else
+                General_Xanax = (string)(object)value;
         }
         else if ("General_XanaxBottle" == name)
         {
@@ -1636,12 +1665,12 @@ namespace AlvoDor.Generated
         }
         else if ("Hotspots_Venice_MurderBridge_Catarina Felone_Index" == name)
         {
-            // The key holds a space before "Felone", and the property has an underscore there.
+            // The key holds a space before "Felone", and the field name has nothing there.
             // Only the spaced name reaches this branch.
             if (typeof(int) != type)
                 VariableTypeMismatch("Hotspots_Venice_MurderBridge_Catarina Felone_Index", type, typeof(int));
             else
-                Hotspots_Venice_MurderBridge_Catarina_Felone_Index = (int)(object)value;
+                Hotspots_Venice_MurderBridge_CatarinaFelone_Index = (int)(object)value;
         }
         else if ("InCloseup" == name)
         {
@@ -2780,6 +2809,13 @@ namespace AlvoDor.Generated
             else
                 TextArgument = (string)(object)value;
         }
+        else if ("ThirdCoffeeReward" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("ThirdCoffeeReward", type, typeof(string));
+            else
+                ThirdCoffeeReward = (string)(object)value;
+        }
         else if ("Venice_BarozziAntiqueShop_FelonePhotoSeen" == name)
         {
             if (typeof(bool) != type)
@@ -3338,12 +3374,152 @@ namespace AlvoDor.Generated
         }
         else if ("Zurich_Library_TalkedAboutHelene" == name)
         {
-            // This is the last known name. Anything after it in the chain is reported as unknown,
-            // and no value is stored.
             if (typeof(bool) != type)
                 VariableTypeMismatch("Zurich_Library_TalkedAboutHelene", type, typeof(bool));
             else
                 Zurich_Library_TalkedAboutHelene = (bool)(object)value;
+        }
+        else if ("aa" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("aa", type, typeof(string));
+            else
+                aa = (string)(object)value;
+        }
+        else if ("ad" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("ad", type, typeof(string));
+            else
+                ad = (string)(object)value;
+        }
+        else if ("af" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("af", type, typeof(string));
+            else
+                af = (string)(object)value;
+        }
+        else if ("b" == name)
+        {
+            if (typeof(int) != type)
+                VariableTypeMismatch("b", type, typeof(int));
+            else
+                b = (int)(object)value;
+        }
+        else if ("c" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("c", type, typeof(string));
+            else
+                c = (string)(object)value;
+        }
+        else if ("d" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("d", type, typeof(string));
+            else
+                d = (string)(object)value;
+        }
+        else if ("f" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("f", type, typeof(string));
+            else
+                f = (string)(object)value;
+        }
+        else if ("g" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("g", type, typeof(string));
+            else
+                g = (string)(object)value;
+        }
+        else if ("i" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("i", type, typeof(string));
+            else
+                i = (string)(object)value;
+        }
+        else if ("k" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("k", type, typeof(string));
+            else
+                k = (string)(object)value;
+        }
+        else if ("l" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("l", type, typeof(string));
+            else
+                l = (string)(object)value;
+        }
+        else if ("n" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("n", type, typeof(string));
+            else
+                n = (string)(object)value;
+        }
+        else if ("o" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("o", type, typeof(string));
+            else
+                o = (string)(object)value;
+        }
+        else if ("p" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("p", type, typeof(string));
+            else
+                p = (string)(object)value;
+        }
+        else if ("q" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("q", type, typeof(string));
+            else
+                q = (string)(object)value;
+        }
+        else if ("r" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("r", type, typeof(string));
+            else
+                r = (string)(object)value;
+        }
+        else if ("s" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("s", type, typeof(string));
+            else
+                s = (string)(object)value;
+        }
+        else if ("t" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("t", type, typeof(string));
+            else
+                t = (string)(object)value;
+        }
+        else if ("u" == name)
+        {
+            if (typeof(string) != type)
+                VariableTypeMismatch("u", type, typeof(string));
+            else
+                u = (string)(object)value;
+        }
+        else if ("w" == name)
+        {
+            // This is the last known name. Anything after it in the chain is reported as unknown,
+            // and no value is stored.
+            if (typeof(string) != type)
+                VariableTypeMismatch("w", type, typeof(string));
+            else
+                w = (string)(object)value;
         }
         else
             VariableNotFound(name);

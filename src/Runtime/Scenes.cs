@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using AlvoDor.Generated;
+
+namespace Melnoro.LogicManager
+{
+	/// <summary>The diagram of each scene of the game, by scene name.</summary>
+	public static class Scenes
+	{
+		public const string First = "LogoScene";
+
+		public static readonly Dictionary<string, Type> ByName = new Dictionary<string, Type>
+		{
+			{ "LogoScene", typeof(Diagram_a5018b38302972e48806fa115107d3e0) },
+			{ "Splash", typeof(Diagram_45fb1fea968391749bc2569e1e6013aa) },
+			{ "DemoStart", typeof(Melnoro.Script.Generated.Diagram_98290d8fd97b9e7459f397fe3109168f) },
+			{ "DemoEnd", typeof(Melnoro.Script.Generated.Diagram_9079f85c566489b40b087617705fceb5) },
+		};
+
+		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
+		public static Type Find(string name)
+		{
+			if (ByName.TryGetValue(name, out Type type))
+				return type;
+			foreach (Type diagram in typeof(Scenes).Assembly.GetTypes())
+				if (diagram.Name == name && diagram.IsSubclassOf(typeof(AlvoDor.Context)) && diagram != typeof(GlobalVariableContext))
+					return diagram;
+			return null;
+		}
+	}
+}

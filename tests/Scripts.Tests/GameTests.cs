@@ -1,0 +1,154 @@
+using System;
+using System.IO;
+using System.Linq;
+using Melnoro.Gameplay;
+using Melnoro.LogicManager;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Scripts.Tests
+{
+	/// <summary>The game as the start joins it: through the LogicManager.</summary>
+	public class GameTests
+	{
+		/// <summary>What the game prints while act runs.</summary>
+		static string Output(Action act)
+		{
+			TextWriter console = Console.Out;
+			StringWriter output = new StringWriter();
+			Console.SetOut(output);
+			try
+			{
+				act();
+			}
+			finally
+			{
+				Console.SetOut(console);
+			}
+			return output.ToString();
+		}
+
+		[Fact]
+		public void LogoSceneSequencesPlayOneAfterAnother()
+		{
+			LogicManager game = new LogicManager();
+			string log = Output(() => game.LoadScene(Scenes.First));
+			Assert.Contains("Play Sequence: LogoScene_PlayLogos", log);
+			Assert.DoesNotContain("Global_MapInstantFadeOut", log);
+
+			log = Output(() => game.Step());
+			Assert.Contains("Sequence ended: LogoScene_PlayLogos", log);
+			Assert.Contains("Play Sequence: Global_MapInstantFadeOut", log);
+			Assert.DoesNotContain("LogoScene_ToSplash", log);
+
+			Assert.Contains("Play Sequence: LogoScene_ToSplash", Output(() => game.Step()));
+			Assert.True(game.Step());
+			Assert.False(game.Step());
+		}
+
+		[Fact]
+		public void MenuSceneRunsItsStart()
+		{
+			LogicManager game = new LogicManager();
+			string log = Output(() => game.LoadScene("Splash"));
+			Assert.Contains("Play Sequence: Global_FadeIn", log);
+			Assert.Contains("Main menu: New game starts at VideoScene", log);
+			Assert.False(game.OverlayVisible);
+			Assert.Equal("Splash", game.SplashLevel);
+		}
+
+		[Fact]
+		public void DemoStartGivesTheStartingItemsAndItsClickSetsTheLevels()
+		{
+			LogicManager game = new LogicManager();
+			Output(() => game.LoadScene("DemoStart"));
+			Assert.Equal(new[] { "General_Aspirin", "General_MalachiPassport", "General_Smartphone", "General_Wallet", "General_XanaxBottle" },
+				game.Inventory.Select(item => item.Name).OrderBy(name => name));
+			Assert.True(game.GlobalVariables.DemoVersion);
+			Assert.Null(game.SplashLevel);
+
+			string log = Output(() => Assert.True(game.Click("DemoStartPlane")));
+			Assert.Contains("Play Sequence: DemoStart_ToVideoScene", log);
+			Assert.Contains("Play Sequence: Global_FadeIn", log);
+			Assert.Equal("DemoStart", game.SplashLevel);
+			Assert.Equal("DemoStart", game.StartLevel);
+			Assert.False(game.Click("Nothing"));
+		}
+
+		[Fact]
+		public void DemoEndClickRestartsTheGameAfterTheFade()
+		{
+			LogicManager game = new LogicManager();
+			Output(() => game.LoadScene("DemoStart"));
+			Output(() => game.Click("DemoStartPlane"));
+			Output(() => game.LoadScene("DemoEnd"));
+			game.GlobalVariables.AutoWalkMarker = "Before the restart";
+
+			Assert.Contains("Play Sequence: Global_MapInstantFadeOut", Output(() => game.Click("DemoEndPlane")));
+			Assert.Equal("DemoEnd", game.SceneName);
+
+			string log = Output(() => game.Step());
+			Assert.Contains("Restart game", log);
+			Assert.Equal("DemoStart", game.SceneName);
+			Assert.Null(game.GlobalVariables.AutoWalkMarker);
+			Assert.Equal(5, game.Inventory.Count());
+		}
+
+		[Fact]
+		public void SaveAndLoadRoundTripTheGlobalsAndTheScene()
+		{
+			string path = Path.GetTempFileName();
+			LogicManager game = new LogicManager();
+			Output(() => game.LoadScene("DemoStart"));
+			game.GlobalVariables.Set("AutoWalkMarker", "Saved");
+			game.GlobalVariables.Set("Ch1_AntiqueBoatPole", new InventoryItem("Ch1_AntiqueBoatPole", InventoryItemStatus.Used, 3));
+			Output(() => game.SaveGame(path));
+
+			game.GlobalVariables.Set("AutoWalkMarker", "Changed");
+			Output(() => game.LoadScene("Splash"));
+			string log = Output(() => game.LoadGame(path));
+
+			Assert.Equal("Saved", game.GlobalVariables.Get<string>("AutoWalkMarker"));
+			InventoryItem pole = game.GlobalVariables.Get<InventoryItem>("Ch1_AntiqueBoatPole");
+			Assert.Equal(InventoryItemStatus.Used, pole.Status);
+			Assert.Equal(3, pole.Index);
+			Assert.Equal("DemoStart", game.SceneName);
+			Assert.True(game.SceneLoadedFromSave);
+			Assert.Contains("Enter scene: DemoStart", log);
+		}
+
+		[Fact]
+		public void LoadLeavesTheValueOfANameTheSaveDoesNotHold()
+		{
+			string path = Path.GetTempFileName();
+			LogicManager game = new LogicManager();
+			Output(() => game.LoadScene("DemoStart"));
+			Output(() => game.SaveGame(path));
+			File.WriteAllLines(path, File.ReadAllLines(path).Where(line => !line.StartsWith("AutoWalkMarker=")));
+
+			game.GlobalVariables.Set("AutoWalkMarker", "Kept");
+			game.GlobalVariables.Set("DemoVersion", false);
+			Output(() => game.LoadGame(path));
+			Assert.Equal("Kept", game.GlobalVariables.Get<string>("AutoWalkMarker"));
+			Assert.True(game.GlobalVariables.DemoVersion);
+		}
+
+		[Fact]
+		public void GetOfAnUnknownNameOrTheWrongTypeReportsItAndGivesTheDefault()
+		{
+			LogicManager game = new LogicManager();
+			Output(() => game.LoadScene("DemoStart"));
+			int value = 1;
+			string log = Output(() => value = game.GlobalVariables.Get<int>("NoSuchVariable"));
+			Assert.Equal(0, value);
+			Assert.Contains("warning: Variable not found: NoSuchVariable", log);
+
+			log = Output(() => value = game.GlobalVariables.Get<int>("DemoVersion"));
+			Assert.Equal(0, value);
+			Assert.Contains("warning: Variable type mismatch: DemoVersion is Boolean, asked for as Int32", log);
+
+			Assert.Contains("Variable not found: DemoVersion", Output(() => game.Diagram.Get<bool>("DemoVersion")));
+		}
+	}
+}
