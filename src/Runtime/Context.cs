@@ -64,7 +64,7 @@ namespace AlvoDor
 
 		public void VariableTypeMismatch(string name, Type have, Type wanted)
 		{
-			Debug.LogWarning("Variable type mismatch: " + name + " is " + wanted.Name + ", asked for as " + have.Name);
+			Debug.LogWarning("Variable type mismatch: " + name + " is " + wanted.Name + ", not " + have.Name);
 		}
 
 		public void VariableNotFound(string name)

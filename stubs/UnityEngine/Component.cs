@@ -6,11 +6,7 @@ namespace UnityEngine
 		public GameObject gameObject;
 	}
 
-	public class Behaviour : Component
-	{
-	}
-
-	public class MonoBehaviour : Behaviour
+	public class MonoBehaviour : Component
 	{
 		public static void print(object message)
 		{

@@ -135,7 +135,7 @@ namespace Scripts.Tests
 		}
 
 		[Fact]
-		public void GetOfAnUnknownNameOrTheWrongTypeReportsItAndGivesTheDefault()
+		public void GetAndSetOfAnUnknownNameOrTheWrongTypeReportIt()
 		{
 			LogicManager game = new LogicManager();
 			Output(() => game.LoadScene("DemoStart"));
@@ -146,9 +146,13 @@ namespace Scripts.Tests
 
 			log = Output(() => value = game.GlobalVariables.Get<int>("DemoVersion"));
 			Assert.Equal(0, value);
-			Assert.Contains("warning: Variable type mismatch: DemoVersion is Boolean, asked for as Int32", log);
+			Assert.Contains("warning: Variable type mismatch: DemoVersion is Boolean, not Int32", log);
 
 			Assert.Contains("Variable not found: DemoVersion", Output(() => game.Diagram.Get<bool>("DemoVersion")));
+
+			log = Output(() => game.GlobalVariables.Set("DemoVersion", 0));
+			Assert.Contains("warning: Variable type mismatch: DemoVersion is Boolean, not Int32", log);
+			Assert.True(game.GlobalVariables.DemoVersion);
 		}
 	}
 }
