@@ -14,7 +14,7 @@ namespace Melnoro.LogicManager
 	/// The game's manager: it holds the global state and the current scene's diagram, enters
 	/// scenes, lets time pass, and saves and loads the game.
 	/// </summary>
-	public class LogicManager
+	public partial class LogicManager
 	{
 		const string SceneKey = "LogicManager.Scene";
 
