@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Melnoro.Gameplay;
 using UnityEngine;
 
 namespace Melnoro.LogicManager
