@@ -108,6 +108,7 @@ namespace Melnoro.LogicManager
 		{
 			Debug.Log("Restart game");
 			GlobalVariables.Reset();
+			ResetPhone();
 			LoadScene(SplashLevel ?? Scenes.First);
 		}
 
