@@ -15,6 +15,9 @@ namespace Melnoro.LogicManager
 			{ "Splash", typeof(Diagram_45fb1fea968391749bc2569e1e6013aa) },
 			{ "DemoStart", typeof(Melnoro.Script.Generated.Diagram_98290d8fd97b9e7459f397fe3109168f) },
 			{ "DemoEnd", typeof(Melnoro.Script.Generated.Diagram_9079f85c566489b40b087617705fceb5) },
+			{ "Qatar_PrisonCell", typeof(Diagram_0e380fbd937227e4fbbe9589f03d1423) },
+			{ "Venice_DogePlaza", typeof(Diagram_97557301f9300e3468c65c6dcd2351d3) },
+			{ "Venice_Map", typeof(Diagram_1296df5701b32844eb9beff576333bb7) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
