@@ -10,11 +10,11 @@ namespace AlvoDor.Generated {
     /// story flags, wires hover handlers for each place, and routes each pick through a fade-out to
     /// its travel sequence.
     /// </summary>
-    public class Diagram_2f3fae1cda9ea9d48860c09fa14ef2ed : global::Context {
+    public class Diagram_2f3fae1cda9ea9d48860c09fa14ef2ed : global::AlvoDor.Context {
         /// <summary>
         /// Reference to all of our global variables
         /// </summary>
-        public global::GlobalVariableContext _GlobalVariables_;
+        public global::AlvoDor.Generated.GlobalVariableContext _GlobalVariables_;
 
         // Variables accessed by this diagram, but set somewhere
         // else. We setup a reference to this ahead of time
@@ -134,13 +134,13 @@ namespace AlvoDor.Generated {
         /// <summary>
         /// Nothing is written here.
         /// </summary>
-        public override void Save([In] global::IContextSaver saver) {
+        public override void Save([In] global::AlvoDor.IContextSaver saver) {
         }
 
         /// <summary>
         /// Nothing is read here.
         /// </summary>
-        public override void Load([In] global::IContextLoader loader) {
+        public override void Load([In] global::AlvoDor.IContextLoader loader) {
         }
 
         /// <summary>
@@ -180,9 +180,9 @@ namespace AlvoDor.Generated {
             return;
         }
 
-        public override void SetGlobalVariables([In] global::Context context) {
+        public override void SetGlobalVariables([In] global::AlvoDor.Context context) {
             // A direct cast, so a context of any other type throws InvalidCastException.
-            this._GlobalVariables_ = (global::GlobalVariableContext)context;
+            this._GlobalVariables_ = (global::AlvoDor.Generated.GlobalVariableContext)context;
             return;
         }
 

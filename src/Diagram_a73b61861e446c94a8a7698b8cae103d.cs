@@ -209,7 +209,7 @@ namespace AlvoDor.Generated
         /// loaded. The card choice happens later, when the timer fires, so it always comes after
         /// every card has been disabled here.
         /// </summary>
-        public override void Init(in UnityEngine.GameObject go)
+        public override void Init(UnityEngine.GameObject go)
         {
             var me = this;
             flow_595a098d_6987_4cae_881f_64666ac66488_ = new PosScriptSeq_Wait();
@@ -437,14 +437,14 @@ namespace AlvoDor.Generated
         /// Nothing is saved. This diagram's state is rebuilt from the scene and the global flags
         /// every time it starts.
         /// </summary>
-        public override void Save(in IContextSaver saver)
+        public override void Save(IContextSaver saver)
         {
         }
         
         /// <summary>
         /// Nothing is restored, which matches Save writing nothing.
         /// </summary>
-        public override void Load(in IContextLoader loader)
+        public override void Load(IContextLoader loader)
         {
         }
         
@@ -512,7 +512,7 @@ namespace AlvoDor.Generated
             objVar_IntermissionFG_Qatar_Qatar = FindSceneObject("IntermissionFG_Qatar_Qatar");
         }
         
-        public override void SetGlobalVariables(in Context context)
+        public override void SetGlobalVariables(Context context)
         {
             _GlobalVariables_ = (GlobalVariableContext)context;
         }
@@ -521,7 +521,7 @@ namespace AlvoDor.Generated
         /// The diagram has no named variables of its own. Every lookup reports the name as not
         /// found and returns the type's default value.
         /// </summary>
-        public override T Get<T>(in string name)
+        public override T Get<T>(string name)
         {
             var variableType = typeof (T);
             VariableNotFound(name);
@@ -531,7 +531,7 @@ namespace AlvoDor.Generated
         /// <summary>
         /// Every write is reported as not found, and the value is dropped.
         /// </summary>
-        public override void Set<T>(in string name, in T value)
+        public override void Set<T>(string name, T value)
         {
             var variableType = typeof (T);
             VariableNotFound(name);
@@ -542,7 +542,7 @@ namespace AlvoDor.Generated
         /// is shown. That includes the case where Ch7 is the flag set, and the case where no flag
         /// is set at all. Flags are only read here and are cleared on the play press.
         /// </summary>
-        public void point_76634bc3_36c0_4c14_9565_9a2bbb1b165b_In(in object sender, in System.EventArgs args)
+        public void point_76634bc3_36c0_4c14_9565_9a2bbb1b165b_In(object sender, System.EventArgs args)
         {
             var me = this;
             if (_GlobalVariables_.Global_BeginCh1)
@@ -850,14 +850,14 @@ namespace AlvoDor.Generated
         /// <summary>
         /// Opens the mini menu on a menu-cube event. It takes no arguments.
         /// </summary>
-        public void point_f3a89fe3_ae55_42f6_b878_2f0f1ebb4a44_In(in object sender, in System.EventArgs args)
+        public void point_f3a89fe3_ae55_42f6_b878_2f0f1ebb4a44_In(object sender, System.EventArgs args)
         {
             flow_f3a89fe3_ae55_42f6_b878_2f0f1ebb4a44_.In();
         }
         /// <summary>
         /// Opens the mini save screen on a save-cube event.
         /// </summary>
-        public void point_74fd5b83_a744_4c49_98a5_8865cbbf12d9_In(in object sender, in System.EventArgs args)
+        public void point_74fd5b83_a744_4c49_98a5_8865cbbf12d9_In(object sender, System.EventArgs args)
         {
             flow_74fd5b83_a744_4c49_98a5_8865cbbf12d9_.In();
         }
@@ -868,7 +868,7 @@ namespace AlvoDor.Generated
         /// story state advances even when the sequence is missing. When no Ch1 to Ch7 flag is set,
         /// the press does nothing here. The map-button setter still runs on that press.
         /// </summary>
-        public void point_027fd900_ec29_4abe_a449_c7177381750c_In(in object sender, in System.EventArgs args)
+        public void point_027fd900_ec29_4abe_a449_c7177381750c_In(object sender, System.EventArgs args)
         {
             var me = this;
             // Chapter 1 start. Nothing is removed. It only plays the exterior video and sets its
@@ -1037,7 +1037,7 @@ namespace AlvoDor.Generated
         /// Second subscriber on the play cube. It runs on every press, including presses that
         /// matched no Begin flag.
         /// </summary>
-        public void point_61a65150_e6e0_4dd1_ae53_783f42267991_Set(in object sender, in System.EventArgs args)
+        public void point_61a65150_e6e0_4dd1_ae53_783f42267991_Set(object sender, System.EventArgs args)
         {
             _GlobalVariables_.IsMapButtonEnabled = true;
         }
@@ -1188,7 +1188,7 @@ namespace AlvoDor.Generated
         /// Completion callback of the remove-page sequence. The solved flag and the rest of the
         /// chain follow whether or not the add-page sequence exists.
         /// </summary>
-        public void point_d54d63a5_04ea_42b2_9b59_a01de2aaff34_After(in object sender, in System.EventArgs args)
+        public void point_d54d63a5_04ea_42b2_9b59_a01de2aaff34_After(object sender, System.EventArgs args)
         {
             var me = this;
             if (((object)sceneVar_HintBook_AddPage_Dossier_DavidWalker_Section5 != default))

@@ -59,62 +59,62 @@ namespace AlvoDor.Generated {
 		public global::Sequence sceneVar_Cairo_MasriOffice_TalkMalachiMasri_EnterFirstTime_Alone_Part2;
 		public global::Sequence sceneVar_Cairo_MasriOffice_TalkMalachiMasri_EnterFirstTime_HiredHasimSaa_Part2;
 		public global::Sequence sceneVar_Cairo_MasriOffice_TalkMalachiMasri_EnterFirstTime_Walk_HasimSaa;
-		public global::TorbenixScriptEvent_LoadCheck flow_e8d5417f_604f_479e_9310_a37e13bc0194_;
-		public global::TorbenixScriptTopic_FirstHello flow_f66e24ef_cd00_44be_8984_2af9f86f5a14_;
-		public global::TorbenixScriptAw_ProposeLook flow_7675bbbd_2556_4557_b592_641e04c83bab_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_a42d9a33_ae45_43a4_a6dc_aebcc845d164_;
-		public global::TorbenixScriptAw_Build flow_746514e4_8874_4f88_99d5_cc081fa61f5e_;
-		public global::TorbenixScriptAw_ProposeTalk flow_4a30ed39_7d76_46ef_bd0b_754491c82f6e_;
-		public global::TorbenixScriptAw_ProposeAnalyze flow_fdad2d01_225d_4595_a6eb_cfb1a8d1e23a_;
-		public global::TorbenixScriptAnalysis_ShowInset flow_481239a3_7375_4269_88cb_f2a51ebc8a1a_;
-		public global::TorbenixScriptAw_ProposeLook flow_a2d5cee9_a640_4c5c_adc9_5d17bd1bb911_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_1fd5507f_158f_4544_9d94_efa74630574d_;
-		public global::TorbenixScriptAw_Build flow_f0c8cebe_fdf2_44b7_89a1_31978502c54f_;
-		public global::TorbenixScriptAnalysis_ShowItem flow_0f42aa70_d607_455c_9694_df65c777663c_;
-		public global::TorbenixScriptAw_ProposeAnalyze flow_2ad9b67d_8653_41d4_bfc2_16083d519751_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_03614334_5064_41dd_9a63_abc3f4a2a76d_;
-		public global::TorbenixScriptAw_Build flow_75fb42ce_da0e_4b88_994e_a4410e81c5a7_;
-		public global::TorbenixScriptAw_ProposeLook flow_949f14ea_3993_4e98_814e_01b618740c80_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_688f62b5_81e6_4e59_9f42_c062d9da4ff8_;
-		public global::TorbenixScriptAw_ProposeLook flow_705afa5a_fc52_4d10_a3f8_c2a6c759f27c_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_ecd8f926_46f6_47e6_8d57_d76f667b44e5_;
-		public global::TorbenixScriptAw_Build flow_2bdbbb72_c81a_41fb_8150_d4b4d85b15ef_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_51ef0a7f_4304_469c_8662_ed412f10faad_;
-		public global::TorbenixScriptAw_ProposeOperate flow_da00b335_302b_463b_9100_8c0cea18cc84_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_6b1e75b6_2e08_4046_8432_bc9b4af8d9c7_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_49e64a2d_853c_465d_b426_2b99267cc0f2_;
-		public global::TorbenixScriptAw_ProposeLook flow_a58d6c3a_fafb_4f1f_b2e0_ee3457784636_;
-		public global::TorbenixScriptAw_Build flow_dea1470b_f960_4f83_869d_b2606afe0433_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_90062d34_155e_4529_a47d_c2d32f8319d9_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_ccaa8668_a667_4690_992f_20d42c6311fc_;
-		public global::TorbenixScriptAw_Build flow_9f71d194_177d_4985_b658_1dfd3d36a3c2_;
-		public global::TorbenixScriptAw_ProposeLook flow_4268c86b_a035_49a8_a778_ddf6c8000c4c_;
-		public global::TorbenixScriptAw_ProposeLook flow_7652dda0_8257_4789_ab87_aa56a19aeac7_;
-		public global::TorbenixScriptAw_Build flow_16b95924_7b5e_4ebc_bbc4_cd0b353f3721_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_9a7fd111_be37_496c_ab39_88691f0ff289_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_a5f344c9_c3f7_4ce8_bb81_26b3b579d249_;
-		public global::TorbenixScriptAw_Build flow_f7ce50d5_8009_4d0a_a401_552baa3d710b_;
-		public global::TorbenixScriptAw_ProposeLook flow_e3f719ec_bd77_4a61_a3ca_173f1a42e641_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_e48894a0_02de_4ce7_8e1f_617010b54aef_;
-		public global::TorbenixScriptAw_ProposeLook flow_8378b3a2_6068_4d8e_a3e0_63bcb0c422c2_;
-		public global::TorbenixScriptAw_Build flow_8bf9f63b_3245_4547_bc5b_e864768e359d_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_f1ef7e81_ee6b_44f2_9d4c_2a54fa1e5369_;
-		public global::TorbenixScriptMenuBar_AddPoints flow_4c7f2a25_4f7d_4751_9c85_e311a58ecab6_;
-		public global::TorbenixScriptSubroutine_Add flow_5967d8bf_35c0_474b_a3a9_d6f5c21b0dbb_;
-		public global::TorbenixScriptAnalysis_Dismiss flow_d550b648_9c9c_4793_82b4_7fa1f7d3d75e_;
-		public global::TorbenixMoeGameOver_Show flow_c2f1ede6_2357_4041_b5e6_f0127c6ee515_;
-		public global::TorbenixScriptMainMenu_AutoLoad flow_3b54bae4_f7a8_48de_adc3_60bc01d85afe_;
-		public global::TorbenixMoeGameOver_Show flow_800d27b5_8ce1_4b38_a4cc_ca9e5322b3ae_;
-		public global::TorbenixScriptMainMenu_AutoLoad flow_c5e95ada_1e2b_47a3_8d1e_feb4a5e5ec42_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_ab1435ca_5d4b_423f_82ce_7a40c7fa1bdf_;
-		public global::TorbenixScriptAw_ProposeLook flow_b5d77fae_59a4_447c_82f0_e2910ac44c6b_;
-		public global::TorbenixScriptAw_Build flow_77ee52c5_2b54_4f98_a5bc_7702aa9d18db_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_aa19ebc7_6d00_490f_97eb_c8879a3cf87f_;
-		public global::TorbenixScriptAw_ProposeTalk flow_d5f1986b_5a11_400a_9ee9_825684eb7298_;
-		public global::TorbenixScriptEvent_HoverGameObject flow_29b9e069_6c38_436d_b06a_2068812dc5d8_;
-		public global::TorbenixScriptAw_Build flow_b744dd8c_eefe_4aaa_a9f1_7e27c1061e2b_;
-		public global::TorbenixScriptAw_ProposeLook flow_b3113617_a938_458d_9cac_361e16674c25_;
-		public global::TorbenixScriptAw_ProposeTalk flow_fa1dca51_452b_47ae_9a3e_9942b2ce3b41_;
+		public global::PosScriptEvent_LoadCheck flow_e8d5417f_604f_479e_9310_a37e13bc0194_;
+		public global::PosScriptTopic_FirstHello flow_f66e24ef_cd00_44be_8984_2af9f86f5a14_;
+		public global::PosScriptAw_ProposeLook flow_7675bbbd_2556_4557_b592_641e04c83bab_;
+		public global::PosScriptEvent_HoverGameObject flow_a42d9a33_ae45_43a4_a6dc_aebcc845d164_;
+		public global::PosScriptAw_Build flow_746514e4_8874_4f88_99d5_cc081fa61f5e_;
+		public global::PosScriptAw_ProposeTalk flow_4a30ed39_7d76_46ef_bd0b_754491c82f6e_;
+		public global::PosScriptAw_ProposeAnalyze flow_fdad2d01_225d_4595_a6eb_cfb1a8d1e23a_;
+		public global::PosScriptAnalysis_ShowInset flow_481239a3_7375_4269_88cb_f2a51ebc8a1a_;
+		public global::PosScriptAw_ProposeLook flow_a2d5cee9_a640_4c5c_adc9_5d17bd1bb911_;
+		public global::PosScriptEvent_HoverGameObject flow_1fd5507f_158f_4544_9d94_efa74630574d_;
+		public global::PosScriptAw_Build flow_f0c8cebe_fdf2_44b7_89a1_31978502c54f_;
+		public global::PosScriptAnalysis_ShowItem flow_0f42aa70_d607_455c_9694_df65c777663c_;
+		public global::PosScriptAw_ProposeAnalyze flow_2ad9b67d_8653_41d4_bfc2_16083d519751_;
+		public global::PosScriptEvent_HoverGameObject flow_03614334_5064_41dd_9a63_abc3f4a2a76d_;
+		public global::PosScriptAw_Build flow_75fb42ce_da0e_4b88_994e_a4410e81c5a7_;
+		public global::PosScriptAw_ProposeLook flow_949f14ea_3993_4e98_814e_01b618740c80_;
+		public global::PosScriptEvent_HoverGameObject flow_688f62b5_81e6_4e59_9f42_c062d9da4ff8_;
+		public global::PosScriptAw_ProposeLook flow_705afa5a_fc52_4d10_a3f8_c2a6c759f27c_;
+		public global::PosScriptEvent_HoverGameObject flow_ecd8f926_46f6_47e6_8d57_d76f667b44e5_;
+		public global::PosScriptAw_Build flow_2bdbbb72_c81a_41fb_8150_d4b4d85b15ef_;
+		public global::PosScriptEvent_HoverGameObject flow_51ef0a7f_4304_469c_8662_ed412f10faad_;
+		public global::PosScriptAw_ProposeOperate flow_da00b335_302b_463b_9100_8c0cea18cc84_;
+		public global::PosScriptEvent_HoverGameObject flow_6b1e75b6_2e08_4046_8432_bc9b4af8d9c7_;
+		public global::PosScriptEvent_HoverGameObject flow_49e64a2d_853c_465d_b426_2b99267cc0f2_;
+		public global::PosScriptAw_ProposeLook flow_a58d6c3a_fafb_4f1f_b2e0_ee3457784636_;
+		public global::PosScriptAw_Build flow_dea1470b_f960_4f83_869d_b2606afe0433_;
+		public global::PosScriptEvent_HoverGameObject flow_90062d34_155e_4529_a47d_c2d32f8319d9_;
+		public global::PosScriptEvent_HoverGameObject flow_ccaa8668_a667_4690_992f_20d42c6311fc_;
+		public global::PosScriptAw_Build flow_9f71d194_177d_4985_b658_1dfd3d36a3c2_;
+		public global::PosScriptAw_ProposeLook flow_4268c86b_a035_49a8_a778_ddf6c8000c4c_;
+		public global::PosScriptAw_ProposeLook flow_7652dda0_8257_4789_ab87_aa56a19aeac7_;
+		public global::PosScriptAw_Build flow_16b95924_7b5e_4ebc_bbc4_cd0b353f3721_;
+		public global::PosScriptEvent_HoverGameObject flow_9a7fd111_be37_496c_ab39_88691f0ff289_;
+		public global::PosScriptEvent_HoverGameObject flow_a5f344c9_c3f7_4ce8_bb81_26b3b579d249_;
+		public global::PosScriptAw_Build flow_f7ce50d5_8009_4d0a_a401_552baa3d710b_;
+		public global::PosScriptAw_ProposeLook flow_e3f719ec_bd77_4a61_a3ca_173f1a42e641_;
+		public global::PosScriptEvent_HoverGameObject flow_e48894a0_02de_4ce7_8e1f_617010b54aef_;
+		public global::PosScriptAw_ProposeLook flow_8378b3a2_6068_4d8e_a3e0_63bcb0c422c2_;
+		public global::PosScriptAw_Build flow_8bf9f63b_3245_4547_bc5b_e864768e359d_;
+		public global::PosScriptEvent_HoverGameObject flow_f1ef7e81_ee6b_44f2_9d4c_2a54fa1e5369_;
+		public global::PosScriptMenuBar_AddPoints flow_4c7f2a25_4f7d_4751_9c85_e311a58ecab6_;
+		public global::PosScriptSubroutine_Add flow_5967d8bf_35c0_474b_a3a9_d6f5c21b0dbb_;
+		public global::PosScriptAnalysis_Dismiss flow_d550b648_9c9c_4793_82b4_7fa1f7d3d75e_;
+		public global::PosMoeGameOver_Show flow_c2f1ede6_2357_4041_b5e6_f0127c6ee515_;
+		public global::PosScriptMainMenu_AutoLoad flow_3b54bae4_f7a8_48de_adc3_60bc01d85afe_;
+		public global::PosMoeGameOver_Show flow_800d27b5_8ce1_4b38_a4cc_ca9e5322b3ae_;
+		public global::PosScriptMainMenu_AutoLoad flow_c5e95ada_1e2b_47a3_8d1e_feb4a5e5ec42_;
+		public global::PosScriptEvent_HoverGameObject flow_ab1435ca_5d4b_423f_82ce_7a40c7fa1bdf_;
+		public global::PosScriptAw_ProposeLook flow_b5d77fae_59a4_447c_82f0_e2910ac44c6b_;
+		public global::PosScriptAw_Build flow_77ee52c5_2b54_4f98_a5bc_7702aa9d18db_;
+		public global::PosScriptEvent_HoverGameObject flow_aa19ebc7_6d00_490f_97eb_c8879a3cf87f_;
+		public global::PosScriptAw_ProposeTalk flow_d5f1986b_5a11_400a_9ee9_825684eb7298_;
+		public global::PosScriptEvent_HoverGameObject flow_29b9e069_6c38_436d_b06a_2068812dc5d8_;
+		public global::PosScriptAw_Build flow_b744dd8c_eefe_4aaa_a9f1_7e27c1061e2b_;
+		public global::PosScriptAw_ProposeLook flow_b3113617_a938_458d_9cac_361e16674c25_;
+		public global::PosScriptAw_ProposeTalk flow_fa1dca51_452b_47ae_9a3e_9942b2ce3b41_;
 
 		/// <summary>
 		/// Reset runs here so the scene references are looked up before Init needs them. Without
@@ -134,176 +134,176 @@ namespace AlvoDor.Generated {
 			// LoadCheck's False event drives the first-entry cutscene branch. Only False is wired,
 			// so nothing in this diagram reacts to the other outcome.
 			this.flow_e8d5417f_604f_479e_9310_a37e13bc0194_ = new global::
-				TorbenixScriptEvent_LoadCheck();
+				PosScriptEvent_LoadCheck();
 			// The FirstHello topic is keyed by the diagram name and its own id. Its FirstTime flag
 			// decides whether the hint page is added, so changing either string would make the
 			// room count as a first visit again.
 			this.flow_f66e24ef_cd00_44be_8984_2af9f86f5a14_ = new global::
-				TorbenixScriptTopic_FirstHello(this, "Cairo_MasriOffice",
+				PosScriptTopic_FirstHello(this, "Cairo_MasriOffice",
 					"f66e24ef-cd00-44be-8984-2af9f86f5a14");
 			this.flow_7675bbbd_2556_4557_b592_641e04c83bab_ = new global::
-				TorbenixScriptAw_ProposeLook();
+				PosScriptAw_ProposeLook();
 			// Each hover component is attached to the diagram's host object but targets one
 			// interactable. SetDiagramName ties it to this room, and each one follows the same
 			// pattern below.
 			this.flow_a42d9a33_ae45_43a4_a6dc_aebcc845d164_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go, sceneVar_Masri);
+				global::PosScriptEvent_HoverGameObject>(go, sceneVar_Masri);
 			this.flow_a42d9a33_ae45_43a4_a6dc_aebcc845d164_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_746514e4_8874_4f88_99d5_cc081fa61f5e_ = new global::
-				TorbenixScriptAw_Build();
+				PosScriptAw_Build();
 			this.flow_4a30ed39_7d76_46ef_bd0b_754491c82f6e_ = new global::
-				TorbenixScriptAw_ProposeTalk();
+				PosScriptAw_ProposeTalk();
 			this.flow_fdad2d01_225d_4595_a6eb_cfb1a8d1e23a_ = new global::
-				TorbenixScriptAw_ProposeAnalyze();
+				PosScriptAw_ProposeAnalyze();
 			this.flow_481239a3_7375_4269_88cb_f2a51ebc8a1a_ = new global::
-				TorbenixScriptAnalysis_ShowInset();
+				PosScriptAnalysis_ShowInset();
 			this.flow_a2d5cee9_a640_4c5c_adc9_5d17bd1bb911_ = new global::
-				TorbenixScriptAw_ProposeLook();
+				PosScriptAw_ProposeLook();
 			this.flow_1fd5507f_158f_4544_9d94_efa74630574d_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go,
+				global::PosScriptEvent_HoverGameObject>(go,
 				sceneVar_CanopicChest_Interaction);
 			this.flow_1fd5507f_158f_4544_9d94_efa74630574d_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_f0c8cebe_fdf2_44b7_89a1_31978502c54f_ = new global::
-				TorbenixScriptAw_Build();
+				PosScriptAw_Build();
 			this.flow_0f42aa70_d607_455c_9694_df65c777663c_ = new global::
-				TorbenixScriptAnalysis_ShowItem();
+				PosScriptAnalysis_ShowItem();
 			this.flow_2ad9b67d_8653_41d4_bfc2_16083d519751_ = new global::
-				TorbenixScriptAw_ProposeAnalyze();
+				PosScriptAw_ProposeAnalyze();
 			this.flow_03614334_5064_41dd_9a63_abc3f4a2a76d_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go,
+				global::PosScriptEvent_HoverGameObject>(go,
 				sceneVar_CatStatue_Interaction);
 			this.flow_03614334_5064_41dd_9a63_abc3f4a2a76d_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_75fb42ce_da0e_4b88_994e_a4410e81c5a7_ = new global::
-				TorbenixScriptAw_Build();
+				PosScriptAw_Build();
 			this.flow_949f14ea_3993_4e98_814e_01b618740c80_ = new global::
-				TorbenixScriptAw_ProposeLook();
+				PosScriptAw_ProposeLook();
 			// The four chair hover components all feed the same Build node, so Chair1a, Chair1b,
 			// Chair2a and Chair2b offer the same look and operate actions.
 			this.flow_688f62b5_81e6_4e59_9f42_c062d9da4ff8_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go,
+				global::PosScriptEvent_HoverGameObject>(go,
 				sceneVar_Chair1a_Interaction);
 			this.flow_688f62b5_81e6_4e59_9f42_c062d9da4ff8_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_705afa5a_fc52_4d10_a3f8_c2a6c759f27c_ = new global::
-				TorbenixScriptAw_ProposeLook();
+				PosScriptAw_ProposeLook();
 			this.flow_ecd8f926_46f6_47e6_8d57_d76f667b44e5_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go,
+				global::PosScriptEvent_HoverGameObject>(go,
 				sceneVar_Chair1b_Interaction);
 			this.flow_ecd8f926_46f6_47e6_8d57_d76f667b44e5_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_2bdbbb72_c81a_41fb_8150_d4b4d85b15ef_ = new global::
-				TorbenixScriptAw_Build();
+				PosScriptAw_Build();
 			this.flow_51ef0a7f_4304_469c_8662_ed412f10faad_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go,
+				global::PosScriptEvent_HoverGameObject>(go,
 				sceneVar_Chair2a_Interaction);
 			this.flow_51ef0a7f_4304_469c_8662_ed412f10faad_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_da00b335_302b_463b_9100_8c0cea18cc84_ = new global::
-				TorbenixScriptAw_ProposeOperate();
+				PosScriptAw_ProposeOperate();
 			this.flow_6b1e75b6_2e08_4046_8432_bc9b4af8d9c7_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go,
+				global::PosScriptEvent_HoverGameObject>(go,
 				sceneVar_Chair2b_Interaction);
 			this.flow_6b1e75b6_2e08_4046_8432_bc9b4af8d9c7_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_49e64a2d_853c_465d_b426_2b99267cc0f2_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go,
+				global::PosScriptEvent_HoverGameObject>(go,
 				sceneVar_Desk_Interaction);
 			this.flow_49e64a2d_853c_465d_b426_2b99267cc0f2_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_a58d6c3a_fafb_4f1f_b2e0_ee3457784636_ = new global::
-				TorbenixScriptAw_ProposeLook();
+				PosScriptAw_ProposeLook();
 			this.flow_dea1470b_f960_4f83_869d_b2606afe0433_ = new global::
-				TorbenixScriptAw_Build();
+				PosScriptAw_Build();
 			this.flow_90062d34_155e_4529_a47d_c2d32f8319d9_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go,
+				global::PosScriptEvent_HoverGameObject>(go,
 				sceneVar_Exit_Interaction);
 			this.flow_90062d34_155e_4529_a47d_c2d32f8319d9_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_ccaa8668_a667_4690_992f_20d42c6311fc_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go,
+				global::PosScriptEvent_HoverGameObject>(go,
 				sceneVar_FloorPillows_Interaction);
 			this.flow_ccaa8668_a667_4690_992f_20d42c6311fc_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_9f71d194_177d_4985_b658_1dfd3d36a3c2_ = new global::
-				TorbenixScriptAw_Build();
+				PosScriptAw_Build();
 			this.flow_4268c86b_a035_49a8_a778_ddf6c8000c4c_ = new global::
-				TorbenixScriptAw_ProposeLook();
+				PosScriptAw_ProposeLook();
 			this.flow_7652dda0_8257_4789_ab87_aa56a19aeac7_ = new global::
-				TorbenixScriptAw_ProposeLook();
+				PosScriptAw_ProposeLook();
 			this.flow_16b95924_7b5e_4ebc_bbc4_cd0b353f3721_ = new global::
-				TorbenixScriptAw_Build();
+				PosScriptAw_Build();
 			this.flow_9a7fd111_be37_496c_ab39_88691f0ff289_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go,
+				global::PosScriptEvent_HoverGameObject>(go,
 				sceneVar_LiquorBottle_Interaction);
 			this.flow_9a7fd111_be37_496c_ab39_88691f0ff289_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_a5f344c9_c3f7_4ce8_bb81_26b3b579d249_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go,
+				global::PosScriptEvent_HoverGameObject>(go,
 				sceneVar_Window_Interaction);
 			this.flow_a5f344c9_c3f7_4ce8_bb81_26b3b579d249_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_f7ce50d5_8009_4d0a_a401_552baa3d710b_ = new global::
-				TorbenixScriptAw_Build();
+				PosScriptAw_Build();
 			this.flow_e3f719ec_bd77_4a61_a3ca_173f1a42e641_ = new global::
-				TorbenixScriptAw_ProposeLook();
+				PosScriptAw_ProposeLook();
 			// Both winged statues share one Build node and one look sequence.
 			this.flow_e48894a0_02de_4ce7_8e1f_617010b54aef_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go,
+				global::PosScriptEvent_HoverGameObject>(go,
 				sceneVar_WingedStatue1_Interaction);
 			this.flow_e48894a0_02de_4ce7_8e1f_617010b54aef_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_8378b3a2_6068_4d8e_a3e0_63bcb0c422c2_ = new global::
-				TorbenixScriptAw_ProposeLook();
+				PosScriptAw_ProposeLook();
 			this.flow_8bf9f63b_3245_4547_bc5b_e864768e359d_ = new global::
-				TorbenixScriptAw_Build();
+				PosScriptAw_Build();
 			this.flow_f1ef7e81_ee6b_44f2_9d4c_2a54fa1e5369_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go,
+				global::PosScriptEvent_HoverGameObject>(go,
 				sceneVar_WingedStatue2_Interaction);
 			this.flow_f1ef7e81_ee6b_44f2_9d4c_2a54fa1e5369_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_4c7f2a25_4f7d_4751_9c85_e311a58ecab6_ = new global::
-				TorbenixScriptMenuBar_AddPoints();
+				PosScriptMenuBar_AddPoints();
 			this.flow_5967d8bf_35c0_474b_a3a9_d6f5c21b0dbb_ = new global::
-				TorbenixScriptSubroutine_Add();
+				PosScriptSubroutine_Add();
 			this.flow_d550b648_9c9c_4793_82b4_7fa1f7d3d75e_ = new global::
-				TorbenixScriptAnalysis_Dismiss();
+				PosScriptAnalysis_Dismiss();
 			// There are two game-over nodes, one per failure ending. Each one's Retry event has
 			// its own auto-load node, so the two endings stay independent.
 			this.flow_c2f1ede6_2357_4041_b5e6_f0127c6ee515_ = new global::
-				TorbenixMoeGameOver_Show();
+				PosMoeGameOver_Show();
 			this.flow_3b54bae4_f7a8_48de_adc3_60bc01d85afe_ = new global::
-				TorbenixScriptMainMenu_AutoLoad();
+				PosScriptMainMenu_AutoLoad();
 			this.flow_800d27b5_8ce1_4b38_a4cc_ca9e5322b3ae_ = new global::
-				TorbenixMoeGameOver_Show();
+				PosMoeGameOver_Show();
 			this.flow_c5e95ada_1e2b_47a3_8d1e_feb4a5e5ec42_ = new global::
-				TorbenixScriptMainMenu_AutoLoad();
+				PosScriptMainMenu_AutoLoad();
 			this.flow_ab1435ca_5d4b_423f_82ce_7a40c7fa1bdf_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go, sceneVar_HasimAssad);
+				global::PosScriptEvent_HoverGameObject>(go, sceneVar_HasimAssad);
 			this.flow_ab1435ca_5d4b_423f_82ce_7a40c7fa1bdf_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_b5d77fae_59a4_447c_82f0_e2910ac44c6b_ = new global::
-				TorbenixScriptAw_ProposeLook();
+				PosScriptAw_ProposeLook();
 			this.flow_77ee52c5_2b54_4f98_a5bc_7702aa9d18db_ = new global::
-				TorbenixScriptAw_Build();
+				PosScriptAw_Build();
 			this.flow_aa19ebc7_6d00_490f_97eb_c8879a3cf87f_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go, sceneVar_SaaKahled);
+				global::PosScriptEvent_HoverGameObject>(go, sceneVar_SaaKahled);
 			this.flow_aa19ebc7_6d00_490f_97eb_c8879a3cf87f_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_d5f1986b_5a11_400a_9ee9_825684eb7298_ = new global::
-				TorbenixScriptAw_ProposeTalk();
+				PosScriptAw_ProposeTalk();
 			this.flow_29b9e069_6c38_436d_b06a_2068812dc5d8_ = this.AddComponent<
-				global::TorbenixScriptEvent_HoverGameObject>(go, sceneVar_David);
+				global::PosScriptEvent_HoverGameObject>(go, sceneVar_David);
 			this.flow_29b9e069_6c38_436d_b06a_2068812dc5d8_.SetDiagramName(
 				"Cairo_MasriOffice");
 			this.flow_b744dd8c_eefe_4aaa_a9f1_7e27c1061e2b_ = new global::
-				TorbenixScriptAw_Build();
+				PosScriptAw_Build();
 			this.flow_b3113617_a938_458d_9cac_361e16674c25_ = new global::
-				TorbenixScriptAw_ProposeLook();
+				PosScriptAw_ProposeLook();
 			this.flow_fa1dca51_452b_47ae_9a3e_9942b2ce3b41_ = new global::
-				TorbenixScriptAw_ProposeTalk();
+				PosScriptAw_ProposeTalk();
 			// Load check False leads to the companion-dependent entry cutscenes.
 			this.flow_e8d5417f_604f_479e_9310_a37e13bc0194_.False +=
 				new System.EventHandler(point_66ad6b7e_d37d_4aeb_8401_9652db8b4255_In)
@@ -445,95 +445,95 @@ namespace AlvoDor.Generated {
 			thisDiagram.point_cbeb9780_fc7a_43b0_ab3a_8d5b63e2353b_Out(null, null);
 			// This fires the load check before the check is marked Loaded.
 			thisDiagram.point_7eee5c81_8def_4a60_b9c0_de3293752404_Out(null, null);
-			((global::TorbenixScriptLogic)this.flow_e8d5417f_604f_479e_9310_a37e13bc0194_).
+			((global::PosScriptLogic)this.flow_e8d5417f_604f_479e_9310_a37e13bc0194_).
 				Loaded();
 			// The global fade-in starts before FirstHello is processed, so the hint-page sequence
 			// can play during the fade.
 			thisDiagram.point_ef615cf9_4909_489a_8b9e_4ed1d53692cc_Out(null, null);
-			((global::TorbenixScriptLogic)this.flow_f66e24ef_cd00_44be_8984_2af9f86f5a14_).
+			((global::PosScriptLogic)this.flow_f66e24ef_cd00_44be_8984_2af9f86f5a14_).
 				Loaded();
 			// This processes FirstHello, which may add the appraise-chest hint page on the first
 			// visit.
 			thisDiagram.point_dbe7fcfd_c514_4261_b292_9e2bf50f3695_Out(null, null);
-			((global::TorbenixScriptLogic)this.flow_7675bbbd_2556_4557_b592_641e04c83bab_).
+			((global::PosScriptLogic)this.flow_7675bbbd_2556_4557_b592_641e04c83bab_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_746514e4_8874_4f88_99d5_cc081fa61f5e_).
+			((global::PosScriptLogic)this.flow_746514e4_8874_4f88_99d5_cc081fa61f5e_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_4a30ed39_7d76_46ef_bd0b_754491c82f6e_).
+			((global::PosScriptLogic)this.flow_4a30ed39_7d76_46ef_bd0b_754491c82f6e_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_fdad2d01_225d_4595_a6eb_cfb1a8d1e23a_).
+			((global::PosScriptLogic)this.flow_fdad2d01_225d_4595_a6eb_cfb1a8d1e23a_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_481239a3_7375_4269_88cb_f2a51ebc8a1a_).
+			((global::PosScriptLogic)this.flow_481239a3_7375_4269_88cb_f2a51ebc8a1a_).
 				Loaded();
 			// The map button is switched off while the player is in the room. It comes back on
 			// only when the chest analysis is dismissed successfully.
 			thisDiagram.point_42a64167_ed42_4c93_9f4d_17ea1f72b261_Out(null, null);
-			((global::TorbenixScriptLogic)this.flow_a2d5cee9_a640_4c5c_adc9_5d17bd1bb911_).
+			((global::PosScriptLogic)this.flow_a2d5cee9_a640_4c5c_adc9_5d17bd1bb911_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_f0c8cebe_fdf2_44b7_89a1_31978502c54f_).
+			((global::PosScriptLogic)this.flow_f0c8cebe_fdf2_44b7_89a1_31978502c54f_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_0f42aa70_d607_455c_9694_df65c777663c_).
+			((global::PosScriptLogic)this.flow_0f42aa70_d607_455c_9694_df65c777663c_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_2ad9b67d_8653_41d4_bfc2_16083d519751_).
+			((global::PosScriptLogic)this.flow_2ad9b67d_8653_41d4_bfc2_16083d519751_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_75fb42ce_da0e_4b88_994e_a4410e81c5a7_).
+			((global::PosScriptLogic)this.flow_75fb42ce_da0e_4b88_994e_a4410e81c5a7_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_949f14ea_3993_4e98_814e_01b618740c80_).
+			((global::PosScriptLogic)this.flow_949f14ea_3993_4e98_814e_01b618740c80_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_705afa5a_fc52_4d10_a3f8_c2a6c759f27c_).
+			((global::PosScriptLogic)this.flow_705afa5a_fc52_4d10_a3f8_c2a6c759f27c_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_2bdbbb72_c81a_41fb_8150_d4b4d85b15ef_).
+			((global::PosScriptLogic)this.flow_2bdbbb72_c81a_41fb_8150_d4b4d85b15ef_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_da00b335_302b_463b_9100_8c0cea18cc84_).
+			((global::PosScriptLogic)this.flow_da00b335_302b_463b_9100_8c0cea18cc84_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_a58d6c3a_fafb_4f1f_b2e0_ee3457784636_).
+			((global::PosScriptLogic)this.flow_a58d6c3a_fafb_4f1f_b2e0_ee3457784636_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_dea1470b_f960_4f83_869d_b2606afe0433_).
+			((global::PosScriptLogic)this.flow_dea1470b_f960_4f83_869d_b2606afe0433_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_9f71d194_177d_4985_b658_1dfd3d36a3c2_).
+			((global::PosScriptLogic)this.flow_9f71d194_177d_4985_b658_1dfd3d36a3c2_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_4268c86b_a035_49a8_a778_ddf6c8000c4c_).
+			((global::PosScriptLogic)this.flow_4268c86b_a035_49a8_a778_ddf6c8000c4c_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_7652dda0_8257_4789_ab87_aa56a19aeac7_).
+			((global::PosScriptLogic)this.flow_7652dda0_8257_4789_ab87_aa56a19aeac7_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_16b95924_7b5e_4ebc_bbc4_cd0b353f3721_).
+			((global::PosScriptLogic)this.flow_16b95924_7b5e_4ebc_bbc4_cd0b353f3721_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_f7ce50d5_8009_4d0a_a401_552baa3d710b_).
+			((global::PosScriptLogic)this.flow_f7ce50d5_8009_4d0a_a401_552baa3d710b_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_e3f719ec_bd77_4a61_a3ca_173f1a42e641_).
+			((global::PosScriptLogic)this.flow_e3f719ec_bd77_4a61_a3ca_173f1a42e641_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_8378b3a2_6068_4d8e_a3e0_63bcb0c422c2_).
+			((global::PosScriptLogic)this.flow_8378b3a2_6068_4d8e_a3e0_63bcb0c422c2_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_8bf9f63b_3245_4547_bc5b_e864768e359d_).
+			((global::PosScriptLogic)this.flow_8bf9f63b_3245_4547_bc5b_e864768e359d_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_4c7f2a25_4f7d_4751_9c85_e311a58ecab6_).
+			((global::PosScriptLogic)this.flow_4c7f2a25_4f7d_4751_9c85_e311a58ecab6_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_5967d8bf_35c0_474b_a3a9_d6f5c21b0dbb_).
+			((global::PosScriptLogic)this.flow_5967d8bf_35c0_474b_a3a9_d6f5c21b0dbb_).
 				Loaded();
 			// This registers the "CanopicChestComplete" subroutine at load time, so the puzzle can
 			// return into this diagram.
 			thisDiagram.point_182deedd_a298_4af3_8776_20c62ef1ceb1_Out(null, null);
-			((global::TorbenixScriptLogic)this.flow_d550b648_9c9c_4793_82b4_7fa1f7d3d75e_).
+			((global::PosScriptLogic)this.flow_d550b648_9c9c_4793_82b4_7fa1f7d3d75e_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_c2f1ede6_2357_4041_b5e6_f0127c6ee515_).
+			((global::PosScriptLogic)this.flow_c2f1ede6_2357_4041_b5e6_f0127c6ee515_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_3b54bae4_f7a8_48de_adc3_60bc01d85afe_).
+			((global::PosScriptLogic)this.flow_3b54bae4_f7a8_48de_adc3_60bc01d85afe_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_800d27b5_8ce1_4b38_a4cc_ca9e5322b3ae_).
+			((global::PosScriptLogic)this.flow_800d27b5_8ce1_4b38_a4cc_ca9e5322b3ae_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_c5e95ada_1e2b_47a3_8d1e_feb4a5e5ec42_).
+			((global::PosScriptLogic)this.flow_c5e95ada_1e2b_47a3_8d1e_feb4a5e5ec42_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_b5d77fae_59a4_447c_82f0_e2910ac44c6b_).
+			((global::PosScriptLogic)this.flow_b5d77fae_59a4_447c_82f0_e2910ac44c6b_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_77ee52c5_2b54_4f98_a5bc_7702aa9d18db_).
+			((global::PosScriptLogic)this.flow_77ee52c5_2b54_4f98_a5bc_7702aa9d18db_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_d5f1986b_5a11_400a_9ee9_825684eb7298_).
+			((global::PosScriptLogic)this.flow_d5f1986b_5a11_400a_9ee9_825684eb7298_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_b744dd8c_eefe_4aaa_a9f1_7e27c1061e2b_).
+			((global::PosScriptLogic)this.flow_b744dd8c_eefe_4aaa_a9f1_7e27c1061e2b_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_b3113617_a938_458d_9cac_361e16674c25_).
+			((global::PosScriptLogic)this.flow_b3113617_a938_458d_9cac_361e16674c25_).
 				Loaded();
-			((global::TorbenixScriptLogic)this.flow_fa1dca51_452b_47ae_9a3e_9942b2ce3b41_).
+			((global::PosScriptLogic)this.flow_fa1dca51_452b_47ae_9a3e_9942b2ce3b41_).
 				Loaded();
 		}
 

@@ -1,18 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using UnityEngine.Events;
 using Melnoro;
-using Phoenix.AI;
-using Phoenix.Editor;
-using Phoenix.Sequence;
-using Phoenix.Utilities;
-using Phoenix.UI;
-using Phoenix.Abilities;
-using Phoenix.Inventory;
-using Phoenix.Abilities.Diseases;
-using Phoenix.Scripts;
-using Phoenix.Scripts.Generated;
+using AlvoDor;
+using AlvoDor.Generated;
 
 namespace Melnoro
 {

@@ -15,6 +15,10 @@ namespace Melnoro.LogicManager
 			{ "Splash", typeof(Diagram_45fb1fea968391749bc2569e1e6013aa) },
 			{ "DemoStart", typeof(Melnoro.Script.Generated.Diagram_98290d8fd97b9e7459f397fe3109168f) },
 			{ "DemoEnd", typeof(Melnoro.Script.Generated.Diagram_9079f85c566489b40b087617705fceb5) },
+			{ "WashingtonDC_Map", typeof(Diagram_2f3fae1cda9ea9d48860c09fa14ef2ed) },
+			{ "Cairo_MasriOffice", typeof(Diagram_e676bf36672603e418e9825607dd1961) },
+			{ "IntermissionScene", typeof(Diagram_a73b61861e446c94a8a7698b8cae103d) },
+			{ "EndCredits", typeof(Melnoro.Script.Generated.Diagram_d672ec86f3b44a947a10a6923e3df255) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
