@@ -2,28 +2,10 @@ namespace AlvoDor.Generated
 {
 	using System.Runtime.CompilerServices;
 	using Melnoro;
-	using Phoenix.Aptitude;
-	using Phoenix.Audio;
-	using Phoenix.Core;
-	using Phoenix.Debugging;
-	using Phoenix.Dialogue;
-	using Phoenix.Diagram;
-	using Phoenix.Inventory;
-	using Phoenix.Localization;
-	using Phoenix.PersistentState;
-	using Phoenix.SaveLoad;
-	using Phoenix.Scene;
-	using Phoenix.Sequence;
-	using Phoenix.UI;
-	using Phoenix.Utility;
-	using Phoenix.Variable;
 	using UnityEngine;
 	using Debug = System.Diagnostics.Debug;
 	using Phx = Melnoro;
 	using ST = System.Text;
-	using TP = Phoenix.TransactionFlags.Profile;
-	using TT = Phoenix.TransactionFlags.Triggered;
-	using TV = Phoenix.TransactionFlags.Volatile;
 	
 	/// <summary>A scene diagram.</summary>
 	public partial class GlobalDiagrams : Context
@@ -430,6 +412,209 @@ namespace AlvoDor.Generated
 			this.sceneVar_HintBook_RemovePage_Manhattan_Reichart_AnalyzeBeforePC = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Manhattan_Reichart_AnalyzeBeforePC");
 			this.sceneVar_HintBook_RemovePage_Manhattan_Reichart_ViewKeyContents = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Manhattan_Reichart_ViewKeyContents");
 			this.sceneVar_Manhattan_FISTReichartOffice_TalkMalachi_ComputerInset_Lewis = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTReichartOffice_TalkMalachi_ComputerInset_Lewis");
+		}
+
+		public GlobalDiagrams() {
+			this.Reset();
+		}
+
+		public override void Save(IContextSaver saver) {
+			saver.Save(typeof(bool), "BiancaPrompt1Played", true, this.localVar_BiancaPrompt1Played);
+			saver.Save(typeof(bool), "BiancaPrompt2Played", true, this.localVar_BiancaPrompt2Played);
+			saver.Save(typeof(bool), "TempGabCheck", true, this.localVar_TempGabCheck);
+			saver.Save(typeof(int), "CarterDaughterInfoFound", true, this.localVar_CarterDaughterInfoFound);
+			saver.Save(typeof(int), "AlessandraInterviews", true, this.localVar_AlessandraInterviews);
+			saver.Save(typeof(int), "CowsFound", true, this.localVar_CowsFound);
+			saver.Save(typeof(int), "LocalsMingled", true, this.localVar_LocalsMingled);
+			saver.Save(typeof(bool), "RodgersFaceAnalyzed", true, this.localVar_RodgersFaceAnalyzed);
+			saver.Save(typeof(bool), "RodgersHandAnalyzed", true, this.localVar_RodgersHandAnalyzed);
+			saver.Save(typeof(int), "HelenePointsFound", true, this.localVar_HelenePointsFound);
+			saver.Save(typeof(int), "FreyrePointsFound", true, this.localVar_FreyrePointsFound);
+		}
+
+		public override void Load(IContextLoader loader) {
+			this.localVar_BiancaPrompt1Played = (bool)loader.Load(typeof(bool), "BiancaPrompt1Played", true, this.localVar_BiancaPrompt1Played);
+			this.localVar_BiancaPrompt2Played = (bool)loader.Load(typeof(bool), "BiancaPrompt2Played", true, this.localVar_BiancaPrompt2Played);
+			this.localVar_TempGabCheck = (bool)loader.Load(typeof(bool), "TempGabCheck", true, this.localVar_TempGabCheck);
+			this.localVar_CarterDaughterInfoFound = (int)loader.Load(typeof(int), "CarterDaughterInfoFound", true, this.localVar_CarterDaughterInfoFound);
+			this.localVar_AlessandraInterviews = (int)loader.Load(typeof(int), "AlessandraInterviews", true, this.localVar_AlessandraInterviews);
+			this.localVar_CowsFound = (int)loader.Load(typeof(int), "CowsFound", true, this.localVar_CowsFound);
+			this.localVar_LocalsMingled = (int)loader.Load(typeof(int), "LocalsMingled", true, this.localVar_LocalsMingled);
+			this.localVar_RodgersFaceAnalyzed = (bool)loader.Load(typeof(bool), "RodgersFaceAnalyzed", true, this.localVar_RodgersFaceAnalyzed);
+			this.localVar_RodgersHandAnalyzed = (bool)loader.Load(typeof(bool), "RodgersHandAnalyzed", true, this.localVar_RodgersHandAnalyzed);
+			this.localVar_HelenePointsFound = (int)loader.Load(typeof(int), "HelenePointsFound", true, this.localVar_HelenePointsFound);
+			this.localVar_FreyrePointsFound = (int)loader.Load(typeof(int), "FreyrePointsFound", true, this.localVar_FreyrePointsFound);
+		}
+
+		public override void SetGlobalVariables(Context context) {
+			this._GlobalVariables_ = (GlobalVariableContext)context;
+		}
+
+		public override T Get<T>(string name) {
+			var type = typeof(T);
+			if (name == "BiancaPrompt1Played") {
+				if (type != typeof(bool)) {
+					VariableTypeMismatch("BiancaPrompt1Played", type, typeof(bool));
+				} else {
+					return (T)(object)this.localVar_BiancaPrompt1Played;
+				}
+			} else if (name == "BiancaPrompt2Played") {
+				if (type != typeof(bool)) {
+					VariableTypeMismatch("BiancaPrompt2Played", type, typeof(bool));
+				} else {
+					return (T)(object)this.localVar_BiancaPrompt2Played;
+				}
+			} else if (name == "TempGabCheck") {
+				if (type != typeof(bool)) {
+					VariableTypeMismatch("TempGabCheck", type, typeof(bool));
+				} else {
+					return (T)(object)this.localVar_TempGabCheck;
+				}
+			} else if (name == "CarterDaughterInfoFound") {
+				if (type != typeof(int)) {
+					VariableTypeMismatch("CarterDaughterInfoFound", type, typeof(int));
+				} else {
+					return (T)(object)this.localVar_CarterDaughterInfoFound;
+				}
+			} else if (name == "AlessandraInterviews") {
+				if (type != typeof(int)) {
+					VariableTypeMismatch("AlessandraInterviews", type, typeof(int));
+				} else {
+					return (T)(object)this.localVar_AlessandraInterviews;
+				}
+			} else if (name == "CowsFound") {
+				if (type != typeof(int)) {
+					VariableTypeMismatch("CowsFound", type, typeof(int));
+				} else {
+					return (T)(object)this.localVar_CowsFound;
+				}
+			} else if (name == "LocalsMingled") {
+				if (type != typeof(int)) {
+					VariableTypeMismatch("LocalsMingled", type, typeof(int));
+				} else {
+					return (T)(object)this.localVar_LocalsMingled;
+				}
+			} else if (name == "RodgersFaceAnalyzed") {
+				if (type != typeof(bool)) {
+					VariableTypeMismatch("RodgersFaceAnalyzed", type, typeof(bool));
+				} else {
+					return (T)(object)this.localVar_RodgersFaceAnalyzed;
+				}
+			} else if (name == "RodgersHandAnalyzed") {
+				if (type != typeof(bool)) {
+					VariableTypeMismatch("RodgersHandAnalyzed", type, typeof(bool));
+				} else {
+					return (T)(object)this.localVar_RodgersHandAnalyzed;
+				}
+			} else if (name == "HelenePointsFound") {
+				if (type != typeof(int)) {
+					VariableTypeMismatch("HelenePointsFound", type, typeof(int));
+				} else {
+					return (T)(object)this.localVar_HelenePointsFound;
+				}
+			} else if (name == "FreyrePointsFound") {
+				if (type != typeof(int)) {
+					VariableTypeMismatch("FreyrePointsFound", type, typeof(int));
+				} else {
+					return (T)(object)this.localVar_FreyrePointsFound;
+				}
+			} else {
+				VariableNotFound(name);
+			}
+			return default(T);
+		}
+
+		public override void Set<T>(string name, T value) {
+			var type = typeof(T);
+			if (name == "BiancaPrompt1Played") {
+				if (type != typeof(bool)) {
+					VariableTypeMismatch("BiancaPrompt1Played", type, typeof(bool));
+					return;
+				}
+				this.localVar_BiancaPrompt1Played = (bool)(object)value;
+				return;
+			}
+			if (name == "BiancaPrompt2Played") {
+				if (type != typeof(bool)) {
+					VariableTypeMismatch("BiancaPrompt2Played", type, typeof(bool));
+					return;
+				}
+				this.localVar_BiancaPrompt2Played = (bool)(object)value;
+				return;
+			}
+			if (name == "TempGabCheck") {
+				if (type != typeof(bool)) {
+					VariableTypeMismatch("TempGabCheck", type, typeof(bool));
+					return;
+				}
+				this.localVar_TempGabCheck = (bool)(object)value;
+				return;
+			}
+			if (name == "CarterDaughterInfoFound") {
+				if (type != typeof(int)) {
+					VariableTypeMismatch("CarterDaughterInfoFound", type, typeof(int));
+					return;
+				}
+				this.localVar_CarterDaughterInfoFound = (int)(object)value;
+				return;
+			}
+			if (name == "AlessandraInterviews") {
+				if (type != typeof(int)) {
+					VariableTypeMismatch("AlessandraInterviews", type, typeof(int));
+					return;
+				}
+				this.localVar_AlessandraInterviews = (int)(object)value;
+				return;
+			}
+			if (name == "CowsFound") {
+				if (type != typeof(int)) {
+					VariableTypeMismatch("CowsFound", type, typeof(int));
+					return;
+				}
+				this.localVar_CowsFound = (int)(object)value;
+				return;
+			}
+			if (name == "LocalsMingled") {
+				if (type != typeof(int)) {
+					VariableTypeMismatch("LocalsMingled", type, typeof(int));
+					return;
+				}
+				this.localVar_LocalsMingled = (int)(object)value;
+				return;
+			}
+			if (name == "RodgersFaceAnalyzed") {
+				if (type != typeof(bool)) {
+					VariableTypeMismatch("RodgersFaceAnalyzed", type, typeof(bool));
+					return;
+				}
+				this.localVar_RodgersFaceAnalyzed = (bool)(object)value;
+				return;
+			}
+			if (name == "RodgersHandAnalyzed") {
+				if (type != typeof(bool)) {
+					VariableTypeMismatch("RodgersHandAnalyzed", type, typeof(bool));
+					return;
+				}
+				this.localVar_RodgersHandAnalyzed = (bool)(object)value;
+				return;
+			}
+			if (name == "HelenePointsFound") {
+				if (type != typeof(int)) {
+					VariableTypeMismatch("HelenePointsFound", type, typeof(int));
+					return;
+				}
+				this.localVar_HelenePointsFound = (int)(object)value;
+				return;
+			}
+			if (name == "FreyrePointsFound") {
+				if (type != typeof(int)) {
+					VariableTypeMismatch("FreyrePointsFound", type, typeof(int));
+					return;
+				}
+				this.localVar_FreyrePointsFound = (int)(object)value;
+				return;
+			}
+			VariableNotFound(name);
 		}
 	}
 }

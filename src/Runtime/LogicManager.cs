@@ -23,6 +23,9 @@ namespace Melnoro.LogicManager
 
 		public GlobalVariableContext GlobalVariables { get; }
 
+		/// <summary>The global subroutines, held beside every scene.</summary>
+		public GlobalDiagrams GlobalDiagrams { get; }
+
 		public Context Diagram { get; private set; }
 
 		public string SceneName { get; private set; }
@@ -45,6 +48,8 @@ namespace Melnoro.LogicManager
 			InterfaceManager = this;
 			GlobalVariables = new GlobalVariableContext();
 			Melnoro.GlobalVariables._GlobalVariables_ = GlobalVariables;
+			GlobalDiagrams = new GlobalDiagrams();
+			GlobalDiagrams.SetGlobalVariables(GlobalVariables);
 		}
 
 		public void LoadScene(string name)
@@ -108,6 +113,7 @@ namespace Melnoro.LogicManager
 		{
 			Debug.Log("Restart game");
 			GlobalVariables.Reset();
+			GlobalDiagrams.Reset();
 			LoadScene(SplashLevel ?? Scenes.First);
 		}
 
@@ -118,6 +124,8 @@ namespace Melnoro.LogicManager
 				SaveGameWriter saver = new SaveGameWriter(file);
 				saver.Save(typeof(string), SceneKey, true, SceneName);
 				GlobalVariables.Save(saver);
+				saver.Scope = "GlobalDiagrams";
+				GlobalDiagrams.Save(saver);
 				saver.Scope = SceneName;
 				Diagram.Save(saver);
 			}
@@ -130,6 +138,8 @@ namespace Melnoro.LogicManager
 			using (StreamReader file = new StreamReader(path))
 				loader = new SaveGameReader(file);
 			GlobalVariables.Load(loader);
+			loader.Scope = "GlobalDiagrams";
+			GlobalDiagrams.Load(loader);
 			Debug.Log("Game loaded: " + path);
 			EnterScene((string)loader.Load(typeof(string), SceneKey, true, SceneName), loader);
 		}
