@@ -18,6 +18,10 @@ namespace Melnoro.LogicManager
 			{ "Qatar_PrisonCell", typeof(Diagram_0e380fbd937227e4fbbe9589f03d1423) },
 			{ "Venice_DogePlaza", typeof(Diagram_97557301f9300e3468c65c6dcd2351d3) },
 			{ "Venice_Map", typeof(Diagram_1296df5701b32844eb9beff576333bb7) },
+			{ "WashingtonDC_Map", typeof(Diagram_2f3fae1cda9ea9d48860c09fa14ef2ed) },
+			{ "Cairo_MasriOffice", typeof(Diagram_e676bf36672603e418e9825607dd1961) },
+			{ "IntermissionScene", typeof(Diagram_a73b61861e446c94a8a7698b8cae103d) },
+			{ "EndCredits", typeof(Melnoro.Script.Generated.Diagram_d672ec86f3b44a947a10a6923e3df255) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
