@@ -108,6 +108,7 @@ namespace Melnoro.LogicManager
 		{
 			Debug.Log("Restart game");
 			GlobalVariables.Reset();
+			ResetTalk();
 			LoadScene(SplashLevel ?? Scenes.First);
 		}
 
@@ -118,6 +119,7 @@ namespace Melnoro.LogicManager
 				SaveGameWriter saver = new SaveGameWriter(file);
 				saver.Save(typeof(string), SceneKey, true, SceneName);
 				GlobalVariables.Save(saver);
+				SaveTalk(saver);
 				saver.Scope = SceneName;
 				Diagram.Save(saver);
 			}
@@ -130,14 +132,20 @@ namespace Melnoro.LogicManager
 			using (StreamReader file = new StreamReader(path))
 				loader = new SaveGameReader(file);
 			GlobalVariables.Load(loader);
+			LoadTalk(loader);
 			Debug.Log("Game loaded: " + path);
 			EnterScene((string)loader.Load(typeof(string), SceneKey, true, SceneName), loader);
 		}
 
-		/// <summary>A subroutine's graph has come to its end; the caller goes on.</summary>
+		/// <summary>A subroutine's graph has come to its end; each of its callers goes on, once.</summary>
 		public void ReturnFromSubroutine(string name)
 		{
 			Debug.Log("Return from subroutine: " + name);
+			SceneTalk talk = Talk;
+			var callers = talk.Calls.Where(call => call.name == name).ToArray();
+			talk.Calls.RemoveAll(call => call.name == name);
+			foreach (var call in callers)
+				call.caller.Return();
 		}
 	}
 }
