@@ -113,6 +113,7 @@ namespace Melnoro.LogicManager
 		{
 			Debug.Log("Restart game");
 			GlobalVariables.Reset();
+			ResetTalk();
 			ResetPhone();
 			GlobalDiagrams.Reset();
 			LoadScene(SplashLevel ?? Scenes.First);
@@ -125,6 +126,7 @@ namespace Melnoro.LogicManager
 				SaveGameWriter saver = new SaveGameWriter(file);
 				saver.Save(typeof(string), SceneKey, true, SceneName);
 				GlobalVariables.Save(saver);
+				SaveTalk(saver);
 				saver.Scope = "GlobalDiagrams";
 				GlobalDiagrams.Save(saver);
 				saver.Scope = SceneName;
@@ -139,16 +141,22 @@ namespace Melnoro.LogicManager
 			using (StreamReader file = new StreamReader(path))
 				loader = new SaveGameReader(file);
 			GlobalVariables.Load(loader);
+			LoadTalk(loader);
 			loader.Scope = "GlobalDiagrams";
 			GlobalDiagrams.Load(loader);
 			Debug.Log("Game loaded: " + path);
 			EnterScene((string)loader.Load(typeof(string), SceneKey, true, SceneName), loader);
 		}
 
-		/// <summary>A subroutine's graph has come to its end; the caller goes on.</summary>
+		/// <summary>A subroutine's graph has come to its end; each of its callers goes on, once.</summary>
 		public void ReturnFromSubroutine(string name)
 		{
 			Debug.Log("Return from subroutine: " + name);
+			SceneTalk talk = Talk;
+			var callers = talk.Calls.Where(call => call.name == name).ToArray();
+			talk.Calls.RemoveAll(call => call.name == name);
+			foreach (var call in callers)
+				call.caller.Return();
 		}
 	}
 }
