@@ -77,16 +77,16 @@ namespace Melnoro.LogicManager
 			return global::Sequence.EndPlaying();
 		}
 
-		/// <summary>The clickable nodes of the current scene.</summary>
+		/// <summary>The clickable nodes of the current scene whose objects are active and take clicks.</summary>
 		public PosClickableObject[] Clickables
 		{
-			get { return SceneObject.GetComponents<PosClickableObject>(); }
+			get { return SceneObject.GetComponents<PosClickableObject>().Where(node => node.Target != null && node.Target.activeSelf && node.Target.colliderEnabled).ToArray(); }
 		}
 
 		/// <summary>Clicks the scene object of that name; false when nothing in the scene reacts to it.</summary>
 		public bool Click(string objectName)
 		{
-			PosClickableObject[] bound = Clickables.Where(node => node.Target != null && node.Target.name == objectName).ToArray();
+			PosClickableObject[] bound = Clickables.Where(node => node.Target.name == objectName).ToArray();
 			foreach (PosClickableObject node in bound)
 				node.Click();
 			return bound.Length > 0;

@@ -9,6 +9,14 @@ namespace UnityEngine
 	{
 		readonly List<Component> components = new List<Component>();
 
+		/// <summary>Whether the object's collider takes clicks.</summary>
+		public bool colliderEnabled = true;
+
+		/// <summary>Whether the object is drawn.</summary>
+		public bool rendererEnabled = true;
+
+		public bool activeSelf { get; private set; } = true;
+
 		public GameObject(string name)
 		{
 			this.name = name;
@@ -22,6 +30,11 @@ namespace UnityEngine
 		public static GameObject Find(string name)
 		{
 			return SceneManager.Find(name) ?? new GameObject(name);
+		}
+
+		public void SetActive(bool value)
+		{
+			activeSelf = value;
 		}
 
 		public T AddComponent<T>() where T : Component, new()
