@@ -602,7 +602,7 @@ namespace AlvoDor.Generated
             // The locked check reads EventArg1, which point_4f134854..._Set writes just before
             // calling this method. Run it from anywhere else and it sees whatever EventArg1 last
             // held. The result goes straight into PuzzlePieceLocked through the out parameter.
-            flow_12ef9c80_7028_4a70_bd1b_28101b5930ec_.In(@"ManhattanPuzzleBoxCheckPieceLocked", _GlobalVariables_.EventArg1, null, null, null, out localVar_PuzzlePieceLocked);
+            flow_12ef9c80_7028_4a70_bd1b_28101b5930ec_.In(@"ManhattanPuzzleBoxCheckPieceLocked", _GlobalVariables_.EventArg1, null, null, null, ref localVar_PuzzlePieceLocked);
             // Check Sequence Output
             if (flow_12ef9c80_7028_4a70_bd1b_28101b5930ec_.Out)
             {
@@ -773,7 +773,7 @@ namespace AlvoDor.Generated
             var ctx = this;
             
             // Custom_Function
-            flow_d16fe29b_2b9d_4502_ac73_9f21bbce80cc_.In(@"ManhattanPuzzleBoxGetPiece", ctx.localVar_PuzzleSelectedItemType, ctx.localVar_PuzzleSelectedSlot, null, null, out localVar_PuzzleSelectedItem);
+            flow_d16fe29b_2b9d_4502_ac73_9f21bbce80cc_.In(@"ManhattanPuzzleBoxGetPiece", ctx.localVar_PuzzleSelectedItemType, ctx.localVar_PuzzleSelectedSlot, null, null, ref localVar_PuzzleSelectedItem);
             // Check Sequence Output
             if (flow_d16fe29b_2b9d_4502_ac73_9f21bbce80cc_.Out)
             {
@@ -788,7 +788,7 @@ namespace AlvoDor.Generated
             var ctx = this;
             
             // Set Custom Action Event parameters
-            flow_4f134854_557a_4b19_9fec_cc555ef546ed_.Set(@"PuzzleboxPiece", ctx.localVar_PuzzleSelectedItemType, ctx.localVar_PuzzleSelectedItem, out _GlobalVariables_.EventArg1);
+            flow_4f134854_557a_4b19_9fec_cc555ef546ed_.Set(@"PuzzleboxPiece", ctx.localVar_PuzzleSelectedItemType, ctx.localVar_PuzzleSelectedItem, ref _GlobalVariables_.EventArg1);
             ctx.
             point_12ef9c80_7028_4a70_bd1b_28101b5930ec_In(flow_4f134854_557a_4b19_9fec_cc555ef546ed_, null);
             // This logs EventArg1 only after the whole check chain has run, so anything that chain
@@ -936,7 +936,7 @@ namespace AlvoDor.Generated
             var ctx = this;
             
             // Custom_Function
-            flow_9fe47dc8_6d45_4e6f_adc2_f669e61ee015_.In(@"ManhattanPuzzleBoxGetPiece", ctx.localVar_PuzzleSelectedItemType, ctx.localVar_PuzzleSelectedSwapSlot, null, null, out localVar_PuzzleSelectedSwapItem);
+            flow_9fe47dc8_6d45_4e6f_adc2_f669e61ee015_.In(@"ManhattanPuzzleBoxGetPiece", ctx.localVar_PuzzleSelectedItemType, ctx.localVar_PuzzleSelectedSwapSlot, null, null, ref localVar_PuzzleSelectedSwapItem);
             // Check Sequence Output
             if (flow_9fe47dc8_6d45_4e6f_adc2_f669e61ee015_.Out)
             {

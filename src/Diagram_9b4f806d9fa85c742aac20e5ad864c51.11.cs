@@ -323,7 +323,7 @@ namespace AlvoDor.Generated {
       // Joins the prefix with the balance string into localVar_tempString4. For example, "2" gives
       // "ClimbLoseBalance_2" when the node concatenates. That result is passed on by the next
       // call.
-      flow_149fb273_b20d_46d7_9908_c2ce8931aee9_.Set("ClimbLoseBalance_", localVar_tempString3, out localVar_tempString4);
+      flow_149fb273_b20d_46d7_9908_c2ce8931aee9_.Set("ClimbLoseBalance_", localVar_tempString3, ref localVar_tempString4);
       diagram.point_c92fdc83_c503_4ca7_be95_ae630958eea5_In(flow_149fb273_b20d_46d7_9908_c2ce8931aee9_, null);
     }
 

@@ -490,7 +490,7 @@ namespace AlvoDor.Generated
 			// tempString1 is both the input and the out target. After this call it no longer holds
 			// the counter text but whatever "QatarWheelPuzzleGetImage" produced. Any code that
 			// reads it later sees the lookup result.
-			flow_0d3ab216_ef2a_49f7_9c85_5d17616258aa_.In("QatarWheelPuzzleGetImage", localVar_tempString1, (string)null, (string)null, (string)null, out localVar_tempString1);
+			flow_0d3ab216_ef2a_49f7_9c85_5d17616258aa_.In("QatarWheelPuzzleGetImage", localVar_tempString1, (string)null, (string)null, (string)null, ref localVar_tempString1);
 			// The subroutine returns only when the flow reports Out. Otherwise
 			// "IncreaseImageCounter" stays open and no warning is logged.
 			if (flow_0d3ab216_ef2a_49f7_9c85_5d17616258aa_.Out)

@@ -123,7 +123,7 @@ namespace AlvoDor.Generated
             Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb self = this;
             // This is the last of three chained checks. Each passes a different key with the same
             // fade-out mode and writes its result into its own event argument, 1 to 3.
-            flow_17b01de5_5dd1_431c_934a_ded4c3663ea5_.In("QatarWheelPuzzleCheckImageFound", "Pa3", "FadeOut", null, null, out _GlobalVariables_.EventArg3);
+            flow_17b01de5_5dd1_431c_934a_ded4c3663ea5_.In("QatarWheelPuzzleCheckImageFound", "Pa3", "FadeOut", null, null, ref _GlobalVariables_.EventArg3);
             if(flow_17b01de5_5dd1_431c_934a_ded4c3663ea5_.Out)
             {
                 self.point_5961ee2a_c5dc_4d3d_bec9_6379fd1316d1_In(flow_17b01de5_5dd1_431c_934a_ded4c3663ea5_, null);
@@ -133,7 +133,7 @@ namespace AlvoDor.Generated
         public void point_0abe9af8_0bd5_477f_871d_ba184a322392_In ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
         {
             Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb self = this;
-            flow_0abe9af8_0bd5_477f_871d_ba184a322392_.In("QatarWheelPuzzleCheckImageFound", "Pa2", "FadeOut", null, null, out _GlobalVariables_.EventArg2);
+            flow_0abe9af8_0bd5_477f_871d_ba184a322392_.In("QatarWheelPuzzleCheckImageFound", "Pa2", "FadeOut", null, null, ref _GlobalVariables_.EventArg2);
             // The chain continues only when the check reports its output, so a failed check stops
             // the later ones.
             if(flow_0abe9af8_0bd5_477f_871d_ba184a322392_.Out)
@@ -147,7 +147,7 @@ namespace AlvoDor.Generated
             Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb self = this;
             // First check in the chain. It writes EventArg1 and leads on to the Pa2 and Pa3
             // checks.
-            flow_0f8516ca_1851_459b_bebd_6eb513037329_.In("QatarWheelPuzzleCheckImageFound", "Pa1", "FadeOut", null, null, out _GlobalVariables_.EventArg1);
+            flow_0f8516ca_1851_459b_bebd_6eb513037329_.In("QatarWheelPuzzleCheckImageFound", "Pa1", "FadeOut", null, null, ref _GlobalVariables_.EventArg1);
             if(flow_0f8516ca_1851_459b_bebd_6eb513037329_.Out)
             {
                 self.point_0abe9af8_0bd5_477f_871d_ba184a322392_In(flow_0f8516ca_1851_459b_bebd_6eb513037329_, null);
@@ -229,7 +229,7 @@ namespace AlvoDor.Generated
         {
             // The index string goes in and the lookup result overwrites the same field. After this
             // call it holds the lookup result, not the index.
-            flow_792d0cc8_3a07_49e7_86b9_5891f58e03bf_.In("QatarWheelPuzzleGetImage", localVar_tempString4, null, null, null, out localVar_tempString4);
+            flow_792d0cc8_3a07_49e7_86b9_5891f58e03bf_.In("QatarWheelPuzzleGetImage", localVar_tempString4, null, null, null, ref localVar_tempString4);
             if(flow_792d0cc8_3a07_49e7_86b9_5891f58e03bf_.Out)
             {
                 // Control returns to the caller of the named subroutine only when the lookup
@@ -305,7 +305,7 @@ namespace AlvoDor.Generated
             Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb self = this;
             // The list size is fetched again before every counter step, so a list that changes
             // size is picked up on the next increment.
-            flow_ff0643e3_af67_4793_aa40_cf38f92d202d_.In("QatarWheelPuzzleGetImagesAvailableListSize", null, null, null, null, out localVar_DisplayImageMax);
+            flow_ff0643e3_af67_4793_aa40_cf38f92d202d_.In("QatarWheelPuzzleGetImagesAvailableListSize", null, null, null, null, ref localVar_DisplayImageMax);
             if(flow_ff0643e3_af67_4793_aa40_cf38f92d202d_.Out)
             {
                 self.point_734a5c21_a1cd_4927_a01d_2a1b62731eee_In(flow_ff0643e3_af67_4793_aa40_cf38f92d202d_, null);
@@ -328,7 +328,7 @@ namespace AlvoDor.Generated
             Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb self = this;
             // The mesh name is built from a fixed prefix, the current image string and a fixed
             // suffix. The result goes to EventArg8, and display 2 uses EventArg9.
-            flow_4cb3f6ae_07a2_40eb_a5af_89b74c12f713_.Set("WheelPuzzle_DisplayImage", localVar_tempString1, "_mesh", out _GlobalVariables_.EventArg8);
+            flow_4cb3f6ae_07a2_40eb_a5af_89b74c12f713_.Set("WheelPuzzle_DisplayImage", localVar_tempString1, "_mesh", ref _GlobalVariables_.EventArg8);
             // Mount, then fade in, then the 250 wait. A missing sequence skips straight to the
             // next step so the loop still arms its timer.
             if(sceneVar_Qatar_WheelPuzzle_Wheel_DisplayImage1_Mount != null)
@@ -597,7 +597,7 @@ namespace AlvoDor.Generated
             Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb self = this;
             // Display 2 refreshes the list size the same way before entering its own counter
             // subroutine.
-            flow_172f14ee_c075_409d_8ab4_5ef4ca0fd7cd_.In("QatarWheelPuzzleGetImagesAvailableListSize", null, null, null, null, out localVar_DisplayImageMax);
+            flow_172f14ee_c075_409d_8ab4_5ef4ca0fd7cd_.In("QatarWheelPuzzleGetImagesAvailableListSize", null, null, null, null, ref localVar_DisplayImageMax);
             if(flow_172f14ee_c075_409d_8ab4_5ef4ca0fd7cd_.Out)
             {
                 self.point_002da3f6_45a6_42c3_b81d_04f27a22e793_In(flow_172f14ee_c075_409d_8ab4_5ef4ca0fd7cd_, null);
@@ -613,7 +613,7 @@ namespace AlvoDor.Generated
         {
             Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb self = this;
             // Same as display 1, with display 2's image string and its own event argument.
-            flow_0a201ee8_924f_4d96_92c9_41e980a00352_.Set("WheelPuzzle_DisplayImage", localVar_tempString2, "_mesh", out _GlobalVariables_.EventArg9);
+            flow_0a201ee8_924f_4d96_92c9_41e980a00352_.Set("WheelPuzzle_DisplayImage", localVar_tempString2, "_mesh", ref _GlobalVariables_.EventArg9);
             // Display 2 mirrors display 1: mount, then fade in, then wait, with the same null
             // fallbacks.
             if(sceneVar_Qatar_WheelPuzzle_Wheel_DisplayImage2_Mount != null)
