@@ -1,0 +1,71 @@
+using System.Linq;
+using UnityEngine;
+
+namespace Melnoro.LogicManager
+{
+	public partial class LogicManager
+	{
+		/// <summary>What the meta nodes keep for the current scene; the scene object is new for each scene.</summary>
+		class MetaState : Component
+		{
+			public bool HotspotButtonDisabled;
+			public float? FlashBangTimer;
+			public PosMoeGameOver_Show GameOverShown;
+			public string GameOverName;
+		}
+
+		MetaState Meta
+		{
+			get { return SceneObject.GetComponent<MetaState>() ?? SceneObject.AddComponent<MetaState>(); }
+		}
+
+		/// <summary>Whether the button that shows the scene's hotspots is on; a scene may turn it off.</summary>
+		public bool HotspotButtonEnabled
+		{
+			get { return !Meta.HotspotButtonDisabled; }
+			internal set { Meta.HotspotButtonDisabled = !value; }
+		}
+
+		/// <summary>The seconds the flashbang's timer is set to in this scene, or null.</summary>
+		internal float? FlashBangTimer
+		{
+			get { return Meta.FlashBangTimer; }
+			set { Meta.FlashBangTimer = value; }
+		}
+
+		/// <summary>The game-over shown in this scene, or null.</summary>
+		public string GameOver
+		{
+			get { return Meta.GameOverName; }
+		}
+
+		internal void ShowGameOver(PosMoeGameOver_Show node, string name)
+		{
+			Meta.GameOverShown = node;
+			Meta.GameOverName = name;
+		}
+
+		/// <summary>The player chooses to retry the game-over shown; false when none is.</summary>
+		public bool Retry()
+		{
+			MetaState meta = Meta;
+			PosMoeGameOver_Show shown = meta.GameOverShown;
+			if (shown == null)
+				return false;
+			Debug.Log("Retry: " + meta.GameOverName);
+			meta.GameOverShown = null;
+			meta.GameOverName = null;
+			shown.ChooseRetry();
+			return true;
+		}
+
+		/// <summary>Throws a dart at the dartboard object of that name, hitting or missing; false when there is none.</summary>
+		public bool ThrowDart(string objectName, bool hit)
+		{
+			PosMoeDartboard[] boards = Clickables.OfType<PosMoeDartboard>().Where(board => board.Target.name == objectName).ToArray();
+			foreach (PosMoeDartboard board in boards)
+				board.Throw(hit);
+			return boards.Length > 0;
+		}
+	}
+}
