@@ -17,7 +17,16 @@ public static class Program
   objects                              list the scene's clickable objects
   click OBJECT                         click a scene object
   wait                                 let time pass: the playing sequences end
+  time SECONDS                         let game time pass: the waits that fall due run
+  verbs                                list the verbs on the open action wheel
+  choose VERB                          choose a verb on the open wheel
+  use ITEM                             use a held item on the open wheel
+  topics / topic TOPIC                 list the topics of the dialog menu, pick one
+  subroutines / call NAME              list the scene's subroutines, call one as a screen would
+  retry                                retry after a game over
+  screen / close / hint                name the screen shown, close it, read a hint
   inventory                            list the items the player holds
+  status                               score, chapter, phone, hints and achievements
   get global|scene TYPE NAME           read a variable (TYPE: bool int float string item)
   set global|scene TYPE NAME VALUE     set a variable (an item's VALUE is its status)
   save FILE / load FILE                save the game to a file, load it back
@@ -70,6 +79,57 @@ public static class Program
 			case "wait":
 				if (!game.Step())
 					Console.WriteLine("Nothing is playing.");
+				break;
+			case "time":
+				if (!game.PassTime(double.Parse(rest, CultureInfo.InvariantCulture)))
+					Console.WriteLine("Nothing is waiting.");
+				break;
+			case "verbs":
+				Console.WriteLine("Verbs: " + string.Join(", ", game.Verbs));
+				break;
+			case "choose":
+				if (!game.Choose(rest))
+					Console.WriteLine("Not offered: " + rest);
+				break;
+			case "use":
+				if (!game.Use(rest))
+					Console.WriteLine("Can't use " + rest + " here.");
+				break;
+			case "topics":
+				Console.WriteLine("Topics: " + string.Join(", ", game.Topics));
+				break;
+			case "topic":
+				if (!game.ChooseTopic(rest))
+					Console.WriteLine("Not on the menu: " + rest);
+				break;
+			case "subroutines":
+				Console.WriteLine("Subroutines: " + string.Join(", ", game.Subroutines));
+				break;
+			case "call":
+				game.CallSubroutine(rest);
+				break;
+			case "retry":
+				if (!game.Retry())
+					Console.WriteLine("No game over is shown.");
+				break;
+			case "screen":
+				Console.WriteLine("Screen: " + (game.Screen ?? "none"));
+				break;
+			case "close":
+				if (game.Screen == null)
+					Console.WriteLine("No screen is shown.");
+				else
+					game.CloseScreen();
+				break;
+			case "hint":
+				game.UseHint();
+				break;
+			case "status":
+				Console.WriteLine("Score: " + game.Score + ", chapter: " + game.Chapter + ", saving " + (game.SaveEnabled ? "on" : "off"));
+				Console.WriteLine("Phone: " + game.LocationNotices + " location(s), " + game.DataPointNotices + " data point(s), hints " + (game.HintsUsed ? "used" : "unused"));
+				foreach (string message in game.PhoneMessages)
+					Console.WriteLine("  " + message);
+				Console.WriteLine("Achievements: " + string.Join(", ", game.Achievements));
 				break;
 			case "inventory":
 				foreach (InventoryItem item in game.Inventory)

@@ -1,4 +1,3 @@
-using System.Linq;
 using UnityEngine;
 
 namespace Melnoro.LogicManager
@@ -57,15 +56,6 @@ namespace Melnoro.LogicManager
 			meta.GameOverName = null;
 			shown.ChooseRetry();
 			return true;
-		}
-
-		/// <summary>Throws a dart at the dartboard object of that name, hitting or missing; false when there is none.</summary>
-		public bool ThrowDart(string objectName, bool hit)
-		{
-			PosMoeDartboard[] boards = Clickables.OfType<PosMoeDartboard>().Where(board => board.Target.name == objectName).ToArray();
-			foreach (PosMoeDartboard board in boards)
-				board.Throw(hit);
-			return boards.Length > 0;
 		}
 	}
 }

@@ -92,6 +92,7 @@ namespace Melnoro.LogicManager
 		public bool Click(string objectName)
 		{
 			PosClickableObject[] bound = Clickables.Where(node => node.Target.name == objectName).ToArray();
+			SceneInteraction.Wheel = null;
 			foreach (PosClickableObject node in bound)
 				node.Click();
 			return bound.Length > 0;

@@ -30,7 +30,7 @@ public class PosMoeFlashBangTimer_StartTimer : PosScriptLogic
 	}
 }
 
-/// <summary>The player throws a dart at the object the node is bound to: True fires on a hit, False on a miss.</summary>
+/// <summary>The player throws a dart at the object the node is bound to; a click hits, and True fires.</summary>
 public class PosMoeDartboard : PosClickableObject
 {
 	public event EventHandler True;
@@ -39,13 +39,8 @@ public class PosMoeDartboard : PosClickableObject
 
 	public override void Click()
 	{
-		Throw(true);
-	}
-
-	public void Throw(bool hit)
-	{
-		Debug.Log((hit ? "Dart hits: " : "Dart misses: ") + Target.name);
-		(hit ? True : False)?.Invoke(this, EventArgs.Empty);
+		Debug.Log("Dart hits: " + Target.name);
+		True?.Invoke(this, EventArgs.Empty);
 	}
 }
 
