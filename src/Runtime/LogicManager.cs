@@ -108,6 +108,9 @@ namespace Melnoro.LogicManager
 		{
 			Debug.Log("Restart game");
 			GlobalVariables.Reset();
+			Score = 0;
+			Chapter = FirstChapter;
+			SaveEnabled = true;
 			LoadScene(SplashLevel ?? Scenes.First);
 		}
 
@@ -117,6 +120,9 @@ namespace Melnoro.LogicManager
 			{
 				SaveGameWriter saver = new SaveGameWriter(file);
 				saver.Save(typeof(string), SceneKey, true, SceneName);
+				saver.Save(typeof(int), ScoreKey, true, Score);
+				saver.Save(typeof(int), ChapterKey, true, Chapter);
+				saver.Save(typeof(bool), SaveEnabledKey, true, SaveEnabled);
 				GlobalVariables.Save(saver);
 				saver.Scope = SceneName;
 				Diagram.Save(saver);
@@ -130,6 +136,9 @@ namespace Melnoro.LogicManager
 			using (StreamReader file = new StreamReader(path))
 				loader = new SaveGameReader(file);
 			GlobalVariables.Load(loader);
+			Score = (int)loader.Load(typeof(int), ScoreKey, true, Score);
+			Chapter = (int)loader.Load(typeof(int), ChapterKey, true, Chapter);
+			SaveEnabled = (bool)loader.Load(typeof(bool), SaveEnabledKey, true, SaveEnabled);
 			Debug.Log("Game loaded: " + path);
 			EnterScene((string)loader.Load(typeof(string), SceneKey, true, SceneName), loader);
 		}

@@ -1,3 +1,4 @@
+using System.IO;
 using UnityEngine;
 using Melnoro.LogicManager;
 
@@ -36,5 +37,47 @@ public class PosScriptMainMenu_Show : PosScriptLogic
 	public void In(string newGameLevel)
 	{
 		Debug.Log("Main menu: New game starts at " + newGameLevel);
+	}
+}
+
+/// <summary>Saves the game to an auto-save slot, unless saving is disabled.</summary>
+public class PosScriptMainMenu_AutoSave : PosScriptLogic
+{
+	public void In(int slot)
+	{
+		LogicManager game = LogicManager.InterfaceManager;
+		if (!game.SaveEnabled)
+		{
+			Debug.Log("Auto-save: slot " + slot + " skipped, saving is disabled");
+			return;
+		}
+		Debug.Log("Auto-save: slot " + slot);
+		game.SaveGame(LogicManager.AutoSaveFile(slot));
+	}
+}
+
+/// <summary>Loads the game from an auto-save slot.</summary>
+public class PosScriptMainMenu_AutoLoad : PosScriptLogic
+{
+	public void In(int slot)
+	{
+		string file = LogicManager.AutoSaveFile(slot);
+		if (!File.Exists(file))
+		{
+			Debug.Log("Auto-load: slot " + slot + " is empty");
+			return;
+		}
+		Debug.Log("Auto-load: slot " + slot);
+		LogicManager.InterfaceManager.LoadGame(file);
+	}
+}
+
+/// <summary>Allows or forbids saving the game.</summary>
+public class PosScriptMainMenu_SetSaveEnabled : PosScriptLogic
+{
+	public void In(bool enabled)
+	{
+		LogicManager.InterfaceManager.SaveEnabled = enabled;
+		Debug.Log(enabled ? "Saving enabled" : "Saving disabled");
 	}
 }
