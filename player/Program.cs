@@ -129,7 +129,7 @@ public static class Program
 				Console.WriteLine("Phone: " + game.LocationNotices + " location(s), " + game.DataPointNotices + " data point(s), hints " + (game.HintsUsed ? "used" : "unused"));
 				foreach (string message in game.PhoneMessages)
 					Console.WriteLine("  " + message);
-				Console.WriteLine("Achievements: " + string.Join(", ", game.Achievements));
+				Console.WriteLine("Achievements: " + string.Join(", ", game.UnlockedAchievements));
 				break;
 			case "inventory":
 				foreach (InventoryItem item in game.Inventory)

@@ -114,6 +114,9 @@ namespace Melnoro.LogicManager
 		{
 			Debug.Log("Restart game");
 			GlobalVariables.Reset();
+			Score = 0;
+			Chapter = FirstChapter;
+			SaveEnabled = true;
 			ResetTalk();
 			ResetPhone();
 			GlobalDiagrams.Reset();
@@ -126,6 +129,9 @@ namespace Melnoro.LogicManager
 			{
 				SaveGameWriter saver = new SaveGameWriter(file);
 				saver.Save(typeof(string), SceneKey, true, SceneName);
+				saver.Save(typeof(int), ScoreKey, true, Score);
+				saver.Save(typeof(int), ChapterKey, true, Chapter);
+				saver.Save(typeof(bool), SaveEnabledKey, true, SaveEnabled);
 				GlobalVariables.Save(saver);
 				SaveTalk(saver);
 				saver.Scope = "GlobalDiagrams";
@@ -142,6 +148,9 @@ namespace Melnoro.LogicManager
 			using (StreamReader file = new StreamReader(path))
 				loader = new SaveGameReader(file);
 			GlobalVariables.Load(loader);
+			Score = (int)loader.Load(typeof(int), ScoreKey, true, Score);
+			Chapter = (int)loader.Load(typeof(int), ChapterKey, true, Chapter);
+			SaveEnabled = (bool)loader.Load(typeof(bool), SaveEnabledKey, true, SaveEnabled);
 			LoadTalk(loader);
 			loader.Scope = "GlobalDiagrams";
 			GlobalDiagrams.Load(loader);
