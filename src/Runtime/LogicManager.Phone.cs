@@ -7,7 +7,9 @@ namespace Melnoro.LogicManager
 	/// <summary>The phone, the hint book and the screens shown over the scene.</summary>
 	public partial class LogicManager
 	{
-		readonly List<string> phoneMessages = new List<string>();
+		const string HintsUsedKey = "LogicManager.HintsUsed";
+		const string PhoneMessagesKey = "LogicManager.PhoneMessages";
+		List<string> phoneMessages = new List<string>();
 		Context screenDiagram;
 		string screen;
 

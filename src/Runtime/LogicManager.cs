@@ -132,6 +132,8 @@ namespace Melnoro.LogicManager
 				saver.Save(typeof(int), ScoreKey, true, Score);
 				saver.Save(typeof(int), ChapterKey, true, Chapter);
 				saver.Save(typeof(bool), SaveEnabledKey, true, SaveEnabled);
+				saver.Save(typeof(bool), HintsUsedKey, true, HintsUsed);
+				saver.Save(typeof(List<string>), PhoneMessagesKey, true, phoneMessages);
 				GlobalVariables.Save(saver);
 				SaveTalk(saver);
 				saver.Scope = "GlobalDiagrams";
@@ -151,6 +153,8 @@ namespace Melnoro.LogicManager
 			Score = (int)loader.Load(typeof(int), ScoreKey, true, Score);
 			Chapter = (int)loader.Load(typeof(int), ChapterKey, true, Chapter);
 			SaveEnabled = (bool)loader.Load(typeof(bool), SaveEnabledKey, true, SaveEnabled);
+			HintsUsed = (bool)loader.Load(typeof(bool), HintsUsedKey, true, HintsUsed);
+			phoneMessages = (List<string>)loader.Load(typeof(List<string>), PhoneMessagesKey, true, phoneMessages);
 			LoadTalk(loader);
 			loader.Scope = "GlobalDiagrams";
 			GlobalDiagrams.Load(loader);
