@@ -13,7 +13,7 @@ namespace Scripts.Tests
 	public class GameTests
 	{
 		/// <summary>What the game prints while act runs.</summary>
-		static string Output(Action act)
+		internal static string Output(Action act)
 		{
 			TextWriter console = Console.Out;
 			StringWriter output = new StringWriter();
