@@ -186,6 +186,12 @@ public static class Program
 
 	static string Format(object value)
 	{
-		return value == null ? "null" : value is InventoryItem item ? item.Status.ToString() : Convert.ToString(value, CultureInfo.InvariantCulture);
+		return value == null ? "null" : value is InventoryItem item ? Status(item.Status) : Convert.ToString(value, CultureInfo.InvariantCulture);
+	}
+
+	/// <summary>The state's own name: the scripts call each state by several names.</summary>
+	static string Status(InventoryItemStatus status)
+	{
+		return status == InventoryItemStatus.Unavailable ? "Unavailable" : status == InventoryItemStatus.InInventory ? "InInventory" : status == InventoryItemStatus.Used ? "Used" : "Unlocked";
 	}
 }
