@@ -30,7 +30,7 @@ namespace Melnoro.LogicManager
 			if (ByName.TryGetValue(name, out Type type))
 				return type;
 			foreach (Type diagram in typeof(Scenes).Assembly.GetTypes())
-				if (diagram.Name == name && diagram.IsSubclassOf(typeof(AlvoDor.Context)) && diagram != typeof(GlobalVariableContext))
+				if (diagram.Name == name && diagram.IsSubclassOf(typeof(AlvoDor.Context)) && diagram != typeof(GlobalVariableContext) && diagram != typeof(GlobalDiagrams))
 					return diagram;
 			return null;
 		}
