@@ -7,7 +7,6 @@ namespace Melnoro.LogicManager
 		/// <summary>What the meta nodes keep for the current scene; the scene object is new for each scene.</summary>
 		class MetaState : Component
 		{
-			public bool HotspotButtonDisabled;
 			public float? FlashBangTimer;
 			public PosMoeGameOver_Show GameOverShown;
 			public string GameOverName;
@@ -15,14 +14,7 @@ namespace Melnoro.LogicManager
 
 		MetaState Meta
 		{
-			get { return SceneObject.GetComponent<MetaState>() ?? SceneObject.AddComponent<MetaState>(); }
-		}
-
-		/// <summary>Whether the button that shows the scene's hotspots is on; a scene may turn it off.</summary>
-		public bool HotspotButtonEnabled
-		{
-			get { return !Meta.HotspotButtonDisabled; }
-			internal set { Meta.HotspotButtonDisabled = !value; }
+			get { return SceneState<MetaState>(); }
 		}
 
 		/// <summary>The seconds the flashbang's timer is set to in this scene, or null.</summary>

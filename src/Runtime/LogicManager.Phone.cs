@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using AlvoDor;
 using UnityEngine;
 
 namespace Melnoro.LogicManager
@@ -10,8 +9,12 @@ namespace Melnoro.LogicManager
 		const string HintsUsedKey = "LogicManager.HintsUsed";
 		const string PhoneMessagesKey = "LogicManager.PhoneMessages";
 		List<string> phoneMessages = new List<string>();
-		Context screenDiagram;
-		string screen;
+
+		/// <summary>The screen shown over the current scene; the scene's object is new with each scene.</summary>
+		class SceneScreen : Component
+		{
+			public string Name;
+		}
 
 		/// <summary>The text messages of the phone, oldest first, as "From Dexter: LINE" or "To Dexter: LINE".</summary>
 		public IReadOnlyList<string> PhoneMessages
@@ -30,7 +33,7 @@ namespace Melnoro.LogicManager
 		/// <summary>The screen shown over the current scene ("Biblio", "Analysis: Masri", "Dossier: X"), or null.</summary>
 		public string Screen
 		{
-			get { return screenDiagram == Diagram ? screen : null; }
+			get { return SceneState<SceneScreen>().Name; }
 		}
 
 		internal void AddPhoneMessage(string message)
@@ -50,15 +53,14 @@ namespace Melnoro.LogicManager
 
 		internal void ShowScreen(string name)
 		{
-			screen = name;
-			screenDiagram = Diagram;
+			SceneState<SceneScreen>().Name = name;
 		}
 
 		/// <summary>The player closes the screen shown.</summary>
 		public void CloseScreen()
 		{
 			Debug.Log("Screen closed: " + Screen);
-			screenDiagram = null;
+			SceneState<SceneScreen>().Name = null;
 		}
 
 		/// <summary>The player reads a hint of the hint book.</summary>
@@ -74,7 +76,6 @@ namespace Melnoro.LogicManager
 			LocationNotices = 0;
 			DataPointNotices = 0;
 			HintsUsed = false;
-			screenDiagram = null;
 		}
 	}
 }

@@ -35,7 +35,7 @@ namespace Melnoro.LogicManager
 
 		SceneTalk Talk
 		{
-			get { return SceneObject.GetComponent<SceneTalk>() ?? SceneObject.AddComponent<SceneTalk>(); }
+			get { return SceneState<SceneTalk>(); }
 		}
 
 		/// <summary>The topic menu as shown; empty when it is hidden.</summary>
@@ -48,11 +48,6 @@ namespace Melnoro.LogicManager
 		public IEnumerable<string> Subroutines
 		{
 			get { return Talk.Subroutines.Keys; }
-		}
-
-		public IReadOnlyCollection<int> RevealedCutscenes
-		{
-			get { return revealedCutscenes; }
 		}
 
 		/// <summary>The player picks a topic of the menu; false when it is not on the menu shown.</summary>

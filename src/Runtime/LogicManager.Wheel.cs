@@ -20,7 +20,7 @@ namespace Melnoro.LogicManager
 
 		Interaction SceneInteraction
 		{
-			get { return SceneObject.GetComponent<Interaction>() ?? SceneObject.AddComponent<Interaction>(); }
+			get { return SceneState<Interaction>(); }
 		}
 
 		/// <summary>The verbs offered on the open action wheel.</summary>

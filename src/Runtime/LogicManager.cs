@@ -76,6 +76,12 @@ namespace Melnoro.LogicManager
 			Diagram.Init(SceneObject);
 		}
 
+		/// <summary>What a part of the runtime keeps for the current scene: a component of the scene's object, new with each scene.</summary>
+		T SceneState<T>() where T : Component, new()
+		{
+			return SceneObject.GetComponent<T>() ?? SceneObject.AddComponent<T>();
+		}
+
 		/// <summary>Lets time pass: each sequence that was playing ends. False when none was.</summary>
 		public bool Step()
 		{

@@ -74,12 +74,11 @@ public class PosScriptMeta_DisableGameObject : PosScriptLogic
 	}
 }
 
-/// <summary>Turns off the button that shows the scene's hotspots, for the rest of this scene.</summary>
+/// <summary>Turns off the host's button that shows the scene's hotspots; the start has no such button, so it only says so.</summary>
 public class PosScriptMeta_DisableHotspotButton : PosScriptLogic
 {
 	public void In()
 	{
-		LogicManager.InterfaceManager.HotspotButtonEnabled = false;
 		Debug.Log("Hotspot button disabled");
 	}
 }

@@ -26,11 +26,6 @@ public class PosScriptMeta_QuantumProxyRight : PosScriptLogic
 		LogicManager.InterfaceManager.AddQuantumProxy(this);
 	}
 
-	public override void Loaded()
-	{
-		LogicManager.InterfaceManager.AddQuantumProxy(this);
-	}
-
 	internal void Fire()
 	{
 		Out?.Invoke(this, EventArgs.Empty);
