@@ -1,13 +1,10 @@
-using Phoenix.LogicManager;
 using AlvoDor.Generated;
-using Phoenix.Sequence;
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 
 namespace AlvoDor.Generated 
 {
-    using LogicManager = Phoenix.LogicManager.LogicManager;
 
     public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
     {
@@ -88,9 +85,9 @@ namespace AlvoDor.Generated
             {
                 // If the interface manager is missing, the subroutine is never exited. Only a
                 // warning is logged.
-                if (LogicManager.InterfaceManager != null)
+                if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                 {
-                    LogicManager.InterfaceManager.ReturnFromSubroutine("WireInteractionCheckConnection");
+                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireInteractionCheckConnection");
                 }
                 else
                 {
@@ -173,9 +170,9 @@ namespace AlvoDor.Generated
             {
                 Debug.Log("Play Sequence: null sequence");
 
-                if (LogicManager.InterfaceManager != null)
+                if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                 {
-                    LogicManager.InterfaceManager.ReturnFromSubroutine("WireInteractionCheckConnection");
+                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireInteractionCheckConnection");
                 }
                 else
                 {
@@ -186,9 +183,9 @@ namespace AlvoDor.Generated
 
         public void point_d27e4feb_b11f_4969_8546_824f581d39e2_After([In]System.Object sender, [In]System.EventArgs args)
         {
-            if (LogicManager.InterfaceManager != null)
+            if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
             {
-                LogicManager.InterfaceManager.ReturnFromSubroutine("WireInteractionCheckConnection");
+                Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireInteractionCheckConnection");
             }
             else
             {
@@ -311,9 +308,9 @@ namespace AlvoDor.Generated
                 {
                     Debug.Log("Play Sequence: null sequence");
 
-                    if (LogicManager.InterfaceManager != null)
+                    if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                     {
-                        LogicManager.InterfaceManager.ReturnFromSubroutine("WirePickupInteraction");
+                        Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WirePickupInteraction");
                     }
                     else
                     {
@@ -329,9 +326,9 @@ namespace AlvoDor.Generated
             {
                 Debug.Log("Play Sequence: null sequence");
 
-                if (LogicManager.InterfaceManager != null)
+                if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                 {
-                    LogicManager.InterfaceManager.ReturnFromSubroutine("WirePickupInteraction");
+                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WirePickupInteraction");
                 }
                 else
                 {
@@ -342,9 +339,9 @@ namespace AlvoDor.Generated
 
         public void point_c59a92fc_3163_4d6f_8083_de3b3c8021b5_After([In]System.Object sender, [In]System.EventArgs args)
         {
-            if (LogicManager.InterfaceManager != null)
+            if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
             {
-                LogicManager.InterfaceManager.ReturnFromSubroutine("WirePickupInteraction");
+                Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WirePickupInteraction");
             }
             else
             {
@@ -354,9 +351,9 @@ namespace AlvoDor.Generated
 
         public void point_8f111466_15d6_4f49_ba2d_7a6f047b1142_After([In]System.Object sender, [In]System.EventArgs args)
         {
-            if (LogicManager.InterfaceManager != null)
+            if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
             {
-                LogicManager.InterfaceManager.ReturnFromSubroutine("WirePickupInteraction");
+                Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WirePickupInteraction");
             }
             else
             {
@@ -441,9 +438,9 @@ namespace AlvoDor.Generated
                 // The assignment comes before the return so the resumed caller can already read
                 // the new connection.
                 localVar_Wire4Connection = localVar_CurrentConnectingWire;
-                if (LogicManager.InterfaceManager != null)
+                if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                 {
-                    LogicManager.InterfaceManager.ReturnFromSubroutine("WireStoreConnection");
+                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireStoreConnection");
                 }
                 else
                 {
@@ -455,9 +452,9 @@ namespace AlvoDor.Generated
                 if (relop1.Equals("5"))
                 {
                     localVar_Wire5Connection = localVar_CurrentConnectingWire;
-                    if (LogicManager.InterfaceManager != null)
+                    if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                     {
-                        LogicManager.InterfaceManager.ReturnFromSubroutine("WireStoreConnection");
+                        Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireStoreConnection");
                     }
                     else
                     {
@@ -469,18 +466,18 @@ namespace AlvoDor.Generated
                     if (relop2.Equals("6"))
                     {
                         localVar_Wire6Connection = localVar_CurrentConnectingWire;
-                        if (LogicManager.InterfaceManager != null)
+                        if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                         {
-                            LogicManager.InterfaceManager.ReturnFromSubroutine("WireStoreConnection");
+                            Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireStoreConnection");
                         }
                         else
                         {
                             Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
                         }
                     }
-                    else if (LogicManager.InterfaceManager != null)
+                    else if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                     {
-                        LogicManager.InterfaceManager.ReturnFromSubroutine("WireStoreConnection");
+                        Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireStoreConnection");
                     }
                     else
                     {

@@ -2,44 +2,8 @@ using System;
 using System.Linq;
 using AlvoDor;
 using Melnoro;
-using Phoenix.Orders;
-using Phoenix.Sequence;
-using Phoenix.Sequence.Audio;
-using Phoenix.Sequence.Event;
-using Phoenix.Sequence.Impulse;
-using Phoenix.Sequence.InterfaceModeAction;
-using Phoenix.Sequence.Inventory;
-using Phoenix.Sequence.Lightbox;
-using Phoenix.Sequence.Loading;
-using Phoenix.Sequence.LogicAction;
-using Phoenix.Sequence.Notetaking;
-using Phoenix.Sequence.Order;
-using Phoenix.Sequence.Phone;
-using Phoenix.Sequence.Subroutine;
-using Phoenix.Sequence.Time;
-using Phoenix.Sequence.Verb;
-using Phoenix.Sequence.View;
+using Melnoro.Sequence;
 using UnityEngine;
-using Phoenix.Sequence.GameLogic;
-using Phoenix.Sequence.GameLogic.Audio;
-using Phoenix.Sequence.GameLogic.Dialog;
-using Phoenix.Sequence.GameLogic.ImpulseSystem;
-using Phoenix.Sequence.GameLogic.Inventory;
-using Phoenix.Sequence.GameLogic.Notetaking;
-using Phoenix.Sequence.GameLogic.Order;
-using Phoenix.Sequence.GameLogic.Region;
-using Phoenix.Sequence.GameLogic.StateMachine;
-using Phoenix.Sequence.GameLogic.Time;
-using Phoenix.Sequence.GameLogic.UI;
-using Phoenix.Sequence.GameLogic.Verb;
-using Phoenix.Sequence.GameLogic.Vignette;
-using Phoenix.Sequence.GameLogic.Achievement;
-using Phoenix.Sequence.GameLogic.ActionSetter;
-using Phoenix.Sequence.GameLogic.CurrentRefresh;
-using Phoenix.Sequence.GameLogic.Sets;
-using Phoenix.Sequence.GameLogic.Video;
-using Phoenix.Sequence.Generated;
-using Phoenix.LogicManager;
 
 namespace AlvoDor.Generated {
 	public partial class Diagram_430768365afcda7429a4abebda0d3f2a: Context {
@@ -177,8 +141,8 @@ namespace AlvoDor.Generated {
 				localVar_Wire4Connection = "0";
 				// Without an interface manager the subroutine return is skipped and only a warning
 				// is logged. The connection has already been cleared at this point.
-				if (LogicManager.LogicManager.InterfaceManager != null) {
-					LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireRemoveConnection");
+				if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) {
+					Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireRemoveConnection");
 				} else {
 					UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 				}
@@ -186,8 +150,8 @@ namespace AlvoDor.Generated {
 			} else {
 				if ((localVar_CurrentWire == null ? "" : localVar_CurrentWire).Equals(("5") )) {
 					localVar_Wire5Connection = "0";
-					if (LogicManager.LogicManager.InterfaceManager != null) {
-						LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireRemoveConnection");
+					if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) {
+						Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireRemoveConnection");
 					} else {
 						UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 					}
@@ -195,15 +159,15 @@ namespace AlvoDor.Generated {
 				} else {
 					if ((localVar_CurrentWire == null ? "" : localVar_CurrentWire).Equals(("6") )) {
 						localVar_Wire6Connection = "0";
-						if (LogicManager.LogicManager.InterfaceManager != null) {
-							LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireRemoveConnection");
+						if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) {
+							Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireRemoveConnection");
 						} else {
 							UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 						}
 						
 					} else {
-						if (LogicManager.LogicManager.InterfaceManager != null) {
-							LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireRemoveConnection");
+						if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) {
+							Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireRemoveConnection");
 						} else {
 							UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 						}
@@ -415,8 +379,8 @@ namespace AlvoDor.Generated {
 			localVar_CurrentVerfiedWire = "4";
 			if ((localVar_Wire4Connection == null ? "" : localVar_Wire4Connection).Equals((localVar_CurrentConnectingWire == null ? "" : localVar_CurrentConnectingWire))) {
 				localVar_WireConnectionFound = true;
-				if (LogicManager.LogicManager.InterfaceManager != null) {
-					LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireVerifyConnection");
+				if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) {
+					Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireVerifyConnection");
 				} else {
 					UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 				}
@@ -425,8 +389,8 @@ namespace AlvoDor.Generated {
 				localVar_CurrentVerfiedWire = "5";
 				if ((localVar_Wire5Connection == null ? "" : localVar_Wire5Connection).Equals((localVar_CurrentConnectingWire == null ? "" : localVar_CurrentConnectingWire))) {
 					localVar_WireConnectionFound = true;
-					if (LogicManager.LogicManager.InterfaceManager != null) {
-						LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireVerifyConnection");
+					if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) {
+						Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireVerifyConnection");
 					} else {
 						UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 					}
@@ -435,16 +399,16 @@ namespace AlvoDor.Generated {
 					localVar_CurrentVerfiedWire = "6";
 					if ((localVar_Wire6Connection == null ? "" : localVar_Wire6Connection).Equals((localVar_CurrentConnectingWire == null ? "" : localVar_CurrentConnectingWire))) {
 						localVar_WireConnectionFound = true;
-						if (LogicManager.LogicManager.InterfaceManager != null) {
-							LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireVerifyConnection");
+						if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) {
+							Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireVerifyConnection");
 						} else {
 							UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 						}
 						
 					} else {
 						localVar_WireConnectionFound = false;
-						if (LogicManager.LogicManager.InterfaceManager != null) {
-							LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireVerifyConnection");
+						if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) {
+							Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireVerifyConnection");
 						} else {
 							UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 						}

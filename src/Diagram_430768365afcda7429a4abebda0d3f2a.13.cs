@@ -117,7 +117,7 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 	public void point_c646603b_eab8_489d_a216_2d76ff334f63_In (object sender, EventArgs args)
 	{
 		AlvoDor.Generated.Diagram_430768365afcda7429a4abebda0d3f2a that = this;
-		that.flow_c646603b_eab8_489d_a216_2d76ff334f63_.In(AlvoDor.Generated._GlobalVariables_.Ch2_HostelCard);
+		that.flow_c646603b_eab8_489d_a216_2d76ff334f63_.In(Melnoro.GlobalVariables._GlobalVariables_.Ch2_HostelCard);
 		that.point_8db45e17_2714_4dd7_8bb9_43d43ff3434b_In(that.flow_c646603b_eab8_489d_a216_2d76ff334f63_, null);
 	}
 
@@ -163,7 +163,7 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 	public void point_42c4cd05_355f_4477_ba80_f881e9a02eb8_Set (object sender, EventArgs args)
 	{
 		AlvoDor.Generated.Diagram_430768365afcda7429a4abebda0d3f2a that = this;
-		AlvoDor.Generated._GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiCardPickup";
+		Melnoro.GlobalVariables._GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiCardPickup";
 		if (that.ch != null)
 			that.ch.Play(that.point_9287af72_b7db_4abb_9c31_3e5e4ec4e0ae_After);
 		else
@@ -244,7 +244,7 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 		if (that.localVar_WirePickedUp == true)
 		{
 			that.localVar_CurrentConnectingWire = "2";
-			AlvoDor.Generated._GlobalVariables_.Hotspots_Cairo_AlleyWay_Wire2_Interaction_Index = 1;
+			Melnoro.GlobalVariables._GlobalVariables_.Hotspots_Cairo_AlleyWay_Wire2_Interaction_Index = 1;
 			that.point_ecebd4c9_c341_4447_858b_9e792810c52a_In(sender, null);
 		}
 		else
@@ -336,7 +336,7 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 	/// </summary>
 	public void point_99d0c19f_a479_460d_94f8_bf05fc69863c_Set (object sender, EventArgs args)
 	{
-		AlvoDor.Generated._GlobalVariables_.Hotspots_Cairo_AlleyWay_Wire2_Interaction_Index = 0;
+		Melnoro.GlobalVariables._GlobalVariables_.Hotspots_Cairo_AlleyWay_Wire2_Interaction_Index = 0;
 	}
 
 	/// <summary>
@@ -442,7 +442,7 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 		if (that.localVar_WirePickedUp == true)
 		{
 			that.localVar_CurrentConnectingWire = "3";
-			AlvoDor.Generated._GlobalVariables_.Hotspots_Cairo_AlleyWay_Wire3_Interaction_Index = 1;
+			Melnoro.GlobalVariables._GlobalVariables_.Hotspots_Cairo_AlleyWay_Wire3_Interaction_Index = 1;
 			that.point_95a9b89b_2ba5_4839_a7ed_cd8cc2343b0f_In(sender, null);
 		}
 		else
@@ -522,7 +522,7 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 	/// </summary>
 	public void point_f331b7d8_b449_4651_959e_336235742e45_Set (object sender, EventArgs args)
 	{
-		AlvoDor.Generated._GlobalVariables_.Hotspots_Cairo_AlleyWay_Wire3_Interaction_Index = 0;
+		Melnoro.GlobalVariables._GlobalVariables_.Hotspots_Cairo_AlleyWay_Wire3_Interaction_Index = 0;
 	}
 
 	public void point_59809b9c_13fa_4b66_9de6_be7bf2c997ac_In (object sender, EventArgs args)
@@ -663,10 +663,10 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 	public void point_95da4f20_bef7_44a3_bcd7_4363cab3b1d8_Out (object sender, EventArgs args)
 	{
 		AlvoDor.Generated.Diagram_430768365afcda7429a4abebda0d3f2a that = this;
-		if (AlvoDor.Generated._GlobalVariables_.IsTesting == true)
+		if (Melnoro.GlobalVariables._GlobalVariables_.IsTesting == true)
 		{
 			that.point_2f54e1e0_04eb_41db_9025_c75fb2298a35_In(sender, null);
-			AlvoDor.Generated._GlobalVariables_.Cairo_AlleyWay_AttackStarted = true;
+			Melnoro.GlobalVariables._GlobalVariables_.Cairo_AlleyWay_AttackStarted = true;
 		}
 	}
 
@@ -712,7 +712,7 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 	public void point_624b9672_2f27_4f2b_b057_248f3d0e1789_Out (object sender, EventArgs args)
 	{
 		AlvoDor.Generated.Diagram_430768365afcda7429a4abebda0d3f2a that = this;
-		if (AlvoDor.Generated._GlobalVariables_.Cairo_Alleyway_VentFlowChanged == true)
+		if (Melnoro.GlobalVariables._GlobalVariables_.Cairo_Alleyway_VentFlowChanged == true)
 		{
 			if (that.sceneVar_Cairo_AlleyWay_DestroyVentCrateInteractions != null)
 				that.sceneVar_Cairo_AlleyWay_DestroyVentCrateInteractions.Play();

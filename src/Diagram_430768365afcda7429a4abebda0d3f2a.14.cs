@@ -1,6 +1,4 @@
 using System.Runtime.InteropServices;
-using Phoenix.Sequence;
-using Phoenix.Gameplay;
 namespace AlvoDor.Generated
 {
 	public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context	{

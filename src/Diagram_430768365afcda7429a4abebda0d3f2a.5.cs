@@ -1,22 +1,6 @@
 namespace AlvoDor.Generated {
     using Melnoro;
-    using Phoenix.Animations;
-    using Phoenix.Characters;
-    using Phoenix.Data;
-    using Phoenix.Dialogue.ViewCamera;
-    using Phoenix.Dialogue;
-    using Phoenix.DialogueInterjections;
-    using Phoenix.Events;
-    using Phoenix.General;
-    using Phoenix.Inventory;
-    using Phoenix.Minigame;
-    using Phoenix.Player;
-    using Phoenix.PlayerView;
-    using AlvoDor.CustomExpressions;
     using AlvoDor;
-    using Phoenix.Sequence;
-    using Phoenix.Transitions;
-    using Scotland.Discovery;
     using UnityEngine;
     
     public partial class Diagram_430768365afcda7429a4abebda0d3f2a : global::AlvoDor.Context {

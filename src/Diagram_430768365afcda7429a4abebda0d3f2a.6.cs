@@ -1,7 +1,6 @@
 #pragma warning disable 108
 namespace AlvoDor.Generated {
     using AlvoDor;
-    using Phoenix.Sequence;
     using System;
     using UnityEngine;
     
@@ -12,7 +11,7 @@ namespace AlvoDor.Generated {
         /// InvalidCastException if the context passed in is not a GlobalVariableContext. If this is
         /// never called, the handlers that read _GlobalVariables_ fail on a null reference.
         /// </summary>
-        public override void SetGlobalVariables(in Context context) {
+        public override void SetGlobalVariables(Context context) {
             _GlobalVariables_ = ((GlobalVariableContext)(context));
         }
         
@@ -22,7 +21,7 @@ namespace AlvoDor.Generated {
         /// counts as a mismatch even though bool converts to object. Bool variables must be read as
         /// bool and string variables as string.
         /// </summary>
-        public override T Get<T>(in string name) {
+        public override T Get<T>(string name) {
             System.Type ItemType = typeof(T);
             if (("CrateMoved" == name)) {
                 if ((ItemType != typeof(bool))) {
@@ -288,7 +287,7 @@ namespace AlvoDor.Generated {
         /// Writes a scene variable by name, using the same exact name and type rules as Get. On a
         /// type mismatch the stored value is left unchanged. A null string is stored as given.
         /// </summary>
-        public override void Set<T>(in string name, in T value) {
+        public override void Set<T>(string name, T value) {
             System.Type ItemType = typeof(T);
             if (("CrateMoved" == name)) {
                 if ((ItemType != typeof(bool))) {
@@ -495,7 +494,7 @@ namespace AlvoDor.Generated {
             this.VariableNotFound(name);
         }
         
-        public void point_96ec6daf_f9b3_4d60_9d23_003992e855f3_In(in object sender, [System.Runtime.InteropServices.In] in System.EventArgs args) {
+        public void point_96ec6daf_f9b3_4d60_9d23_003992e855f3_In(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             // Only this one sequence is played. No callback is passed, so nothing in this diagram
             // runs when it ends.
             if ((sceneVar_Cairo_AlleyWay_TalkMalachi_ReturnAfterAbandoningDavid != null)) {
@@ -506,13 +505,13 @@ namespace AlvoDor.Generated {
             }
         }
         
-        public void point_f6c078aa_397b_409d_97a8_58042ccf38b8_Wait(in object sender, [System.Runtime.InteropServices.In] in System.EventArgs args) {
+        public void point_f6c078aa_397b_409d_97a8_58042ccf38b8_Wait(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             // The only wait point whose third argument is not zero. It follows the alleyway-clues
             // hint page.
             flow_f6c078aa_397b_409d_97a8_58042ccf38b8_.Wait(((int)(0)), ((int)(2)), ((int)(500)), false);
         }
         
-        public void point_2f54e1e0_04eb_41db_9025_c75fb2298a35_In(in object sender, [System.Runtime.InteropServices.In] in System.EventArgs args) {
+        public void point_2f54e1e0_04eb_41db_9025_c75fb2298a35_In(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             // This alias only calls the next handler in the chain. It behaves the same as calling
             // through this.
             Diagram_430768365afcda7429a4abebda0d3f2a @this = this;
@@ -523,14 +522,14 @@ namespace AlvoDor.Generated {
             @this.point_f84c22ed_47b5_47cc_adce_c4c55ee90c5d_In(flow_2f54e1e0_04eb_41db_9025_c75fb2298a35_, null);
         }
         
-        public void point_f84c22ed_47b5_47cc_adce_c4c55ee90c5d_In(in object sender, [System.Runtime.InteropServices.In] in System.EventArgs args) {
+        public void point_f84c22ed_47b5_47cc_adce_c4c55ee90c5d_In(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             flow_f84c22ed_47b5_47cc_adce_c4c55ee90c5d_.In(_GlobalVariables_.Ch2_Gun);
             // Both flags are set together on every entry, whatever their earlier values were.
             localVar_LightTurnedOn = true;
             localVar_CrateMoved = true;
         }
         
-        public void point_6d4fe7f8_2e78_4b2c_b3d9_7021046eb56f_In(in object sender, [System.Runtime.InteropServices.In] in System.EventArgs args) {
+        public void point_6d4fe7f8_2e78_4b2c_b3d9_7021046eb56f_In(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             // The flow node, the map button and the escape flag are all updated on every entry.
             // Nothing here checks whether the escape already happened.
             flow_6d4fe7f8_2e78_4b2c_b3d9_7021046eb56f_.In(true);
@@ -538,7 +537,7 @@ namespace AlvoDor.Generated {
             localVar_DavidEscaped = true;
         }
         
-        public void point_290db153_e6af_4818_94b7_fc6b268cbc5b_In(in object sender, [System.Runtime.InteropServices.In] in System.EventArgs args) {
+        public void point_290db153_e6af_4818_94b7_fc6b268cbc5b_In(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             Diagram_430768365afcda7429a4abebda0d3f2a @this = this;
             // de, df and ShowExit are played in that order. Each missing one is logged and
             // skipped. All eight branches end by calling
@@ -597,13 +596,13 @@ namespace AlvoDor.Generated {
             }
         }
         
-        public void point_9d0fc0d9_c58a_4ef1_b8f3_850d9a33edbb_Wait(in object sender, [System.Runtime.InteropServices.In] in System.EventArgs args) {
+        public void point_9d0fc0d9_c58a_4ef1_b8f3_850d9a33edbb_Wait(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             // Takes the same middle argument as the hint-page wait above, but with a third
             // argument of zero.
             flow_9d0fc0d9_c58a_4ef1_b8f3_850d9a33edbb_.Wait(((int)(0)), ((int)(2)), ((int)(0)), false);
         }
         
-        public void point_ab70f723_2173_46c5_aacc_8b065e23c77f_In(in object sender, [System.Runtime.InteropServices.In] in System.EventArgs args) {
+        public void point_ab70f723_2173_46c5_aacc_8b065e23c77f_In(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             Diagram_430768365afcda7429a4abebda0d3f2a @this = this;
             flow_ab70f723_2173_46c5_aacc_8b065e23c77f_.In();
             // The hint page and the wait after it run only when the flow node reports FirstTime.
@@ -622,7 +621,7 @@ namespace AlvoDor.Generated {
             }
         }
         
-        public void point_44898417_30d1_4dd8_b9b0_844413657e0c_In(in object sender, [System.Runtime.InteropServices.In] in System.EventArgs args) {
+        public void point_44898417_30d1_4dd8_b9b0_844413657e0c_In(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             Diagram_430768365afcda7429a4abebda0d3f2a @this = this;
             // The three fight parts are chained through SequenceEnded callbacks. Each part's end
             // handler starts the next part. A missing part is logged and skipped straight to the
@@ -654,7 +653,7 @@ namespace AlvoDor.Generated {
         /// Runs when Part1 ends. It repeats the fallback chain used in the In handler above,
         /// starting from Part2.
         /// </summary>
-        public void point_44898417_30d1_4dd8_b9b0_844413657e0c_After(in object sender, [System.Runtime.InteropServices.In] in System.EventArgs args) {
+        public void point_44898417_30d1_4dd8_b9b0_844413657e0c_After(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             Diagram_430768365afcda7429a4abebda0d3f2a @this = this;
             if ((sceneVar_Cairo_AlleyWay_FightAlleyway_Cutscene_Part2 != null)) {
                 sceneVar_Cairo_AlleyWay_FightAlleyway_Cutscene_Part2.Play(new Melnoro.Sequence.SequenceEnded(this.point_d4584f6e_210e_47be_9d60_1c2a88b94009_After));
@@ -674,7 +673,7 @@ namespace AlvoDor.Generated {
         /// <summary>
         /// Runs when Part2 ends. Its next step is Part3, or the wait if Part3 is null.
         /// </summary>
-        public void point_d4584f6e_210e_47be_9d60_1c2a88b94009_After(in object sender, [System.Runtime.InteropServices.In] in System.EventArgs args) {
+        public void point_d4584f6e_210e_47be_9d60_1c2a88b94009_After(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             Diagram_430768365afcda7429a4abebda0d3f2a @this = this;
             if ((sceneVar_Cairo_AlleyWay_FightAlleyway_Cutscene_Part3 != null)) {
                 sceneVar_Cairo_AlleyWay_FightAlleyway_Cutscene_Part3.Play(new Melnoro.Sequence.SequenceEnded(this.point_06ae46dd_8d86_4295_874f_756cd62140d4_After));
@@ -688,18 +687,18 @@ namespace AlvoDor.Generated {
         /// <summary>
         /// Runs when Part3 ends. It only leads into the final wait.
         /// </summary>
-        public void point_06ae46dd_8d86_4295_874f_756cd62140d4_After(in object sender, [System.Runtime.InteropServices.In] in System.EventArgs args) {
+        public void point_06ae46dd_8d86_4295_874f_756cd62140d4_After(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             Diagram_430768365afcda7429a4abebda0d3f2a @this = this;
             @this.point_b207bd83_a0cf_4aad_8461_2c04db63377c_Wait(sender, null);
         }
         
-        public void point_b207bd83_a0cf_4aad_8461_2c04db63377c_Wait(in object sender, [System.Runtime.InteropServices.In] in System.EventArgs args) {
+        public void point_b207bd83_a0cf_4aad_8461_2c04db63377c_Wait(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             // The same Wait call shape as the other wait points, but with a different middle
             // argument. Only this point follows the fight chain.
             flow_b207bd83_a0cf_4aad_8461_2c04db63377c_.Wait(((int)(0)), ((int)(60)), ((int)(0)), false);
         }
         
-        public void point_58b74776_be18_40ec_9fc8_23f3933a4c4d_In(in object sender, [System.Runtime.InteropServices.In] in System.EventArgs args) {
+        public void point_58b74776_be18_40ec_9fc8_23f3933a4c4d_In(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             Diagram_430768365afcda7429a4abebda0d3f2a @this = this;
             // When the walking-disable sequence exists, the crate, dj and dc steps run later, from
             // its end handler point_58b74776_be18_40ec_9fc8_23f3933a4c4d_After. The hint page is
@@ -784,7 +783,7 @@ namespace AlvoDor.Generated {
         /// skipping any that are null and logging each one. It ends either in dc's end handler or,
         /// when dc is missing, in the wait.
         /// </summary>
-        public void point_58b74776_be18_40ec_9fc8_23f3933a4c4d_After(in object sender, [System.Runtime.InteropServices.In] in System.EventArgs args) {
+        public void point_58b74776_be18_40ec_9fc8_23f3933a4c4d_After(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             Diagram_430768365afcda7429a4abebda0d3f2a @this = this;
             if ((sceneVar_Cairo_AlleyWay_Crate_MovedNearVent != null)) {
                 sceneVar_Cairo_AlleyWay_Crate_MovedNearVent.Play(null);

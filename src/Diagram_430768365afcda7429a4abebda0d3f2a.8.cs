@@ -2,36 +2,8 @@ using System;
 using System.Linq;
 using UnityEngine;
 using Melnoro;
-using Phoenix.Dialog;
-using Phoenix.Log;
-using Phoenix.Core;
 using AlvoDor;
-using Phoenix.Callback;
-using Phoenix.Characters;
-using Phoenix.Sequence;
-using Phoenix.Animation;
-using Phoenix.Fading;
-using Phoenix.DynamicObjects;
-using Phoenix.LogicManager;
-using Phoenix.MouseLook;
-using Phoenix.CutScene;
-using Phoenix.Event;
-using Phoenix.KeyControl;
-using Phoenix.SpatialManager;
-using Phoenix.Objects;
-using Phoenix.StateSystem;
-using Phoenix.StateFactory;
 using System.Runtime.InteropServices;
-using Phoenix.Inventory;
-using Phoenix.WorldState;
-using Phoenix.Series;
-using Phoenix.GUI;
-using Phoenix.Cutscene;
-using Phoenix.Modifier;
-using Phoenix.Prefetch;
-using Phoenix.GameCore;
-using Phoenix.StateSystemKeys;
-using Phoenix.Flow;
 
 namespace AlvoDor.Generated
 {
@@ -83,9 +55,9 @@ namespace AlvoDor.Generated
 		{
 			// If the interface manager is unavailable, the subroutine is not returned from and
 			// only a warning is logged, so WireInitialize stays active.
-			if(LogicManager.LogicManager.InterfaceManager != null)
+			if(Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 			{
-				LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireInitialize");
+				Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireInitialize");
 			}
 			else
 			{
@@ -203,9 +175,9 @@ namespace AlvoDor.Generated
 		{
 			// The same rule applies to WireDisconnect: without the manager, nothing returns and
 			// only a warning is logged.
-			if(LogicManager.LogicManager.InterfaceManager != null)
+			if(Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 			{
-				LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireDisconnect");
+				Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireDisconnect");
 			}
 			else
 			{
@@ -326,9 +298,9 @@ namespace AlvoDor.Generated
 		{
 			// The same rule applies to WireUnSelect: without the manager, nothing returns and only
 			// a warning is logged.
-			if(LogicManager.LogicManager.InterfaceManager != null)
+			if(Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 			{
-				LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireUnSelect");
+				Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireUnSelect");
 			}
 			else
 			{

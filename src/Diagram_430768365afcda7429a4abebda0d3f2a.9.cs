@@ -5,31 +5,6 @@ namespace AlvoDor.Generated {
     using System.Xml.Serialization;
     using UnityEngine;
     using Melnoro;
-    using Phoenix.About;
-    using Phoenix.Actions;
-    using Phoenix.Animation;
-    using Phoenix.Components;
-    using Phoenix.Debugging;
-    using Phoenix.Dialog;
-    using Phoenix.EditMode;
-    using Phoenix.EditMode.Behaviours;
-    using Phoenix.Fonts;
-    using Phoenix.Graphics;
-    using Phoenix.Interactions;
-    using Phoenix.Localization;
-    using Phoenix.Loop;
-    using Phoenix.Rooms;
-    using Phoenix.Options;
-    using Phoenix.Pck;
-    using Phoenix.Save;
-    using Phoenix.Sequence;
-    using Phoenix.Speech;
-    using Phoenix.Licence;
-    using Phoenix.Gui;
-    using Phoenix.Video;
-    using Phoenix.LogicManager;
-    using Phoenix.LogicManager.Data.Speech;
-    using Phoenix.Flow.Runtime;
     
     public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context {
         
@@ -84,8 +59,8 @@ namespace AlvoDor.Generated {
         /// logs a warning, so the player may stay inside the wire view.
         /// </summary>
         public void point_dd4aeed1_9ffe_4058_a015_f4f3feb61804_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
-            if ((LogicManager.InterfaceManager != null)) {
-                LogicManager.InterfaceManager.ReturnFromSubroutine("WireInteraction");
+            if ((Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+                Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WireInteraction");
             }
             else {
                 Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
@@ -230,8 +205,8 @@ namespace AlvoDor.Generated {
                     Debug.Log("Play Sequence: null sequence");
                     _GlobalVariables_.Cairo_Alleyway_AttackEnded = true;
                     diagramRef.point_4bb90f9c_cf9b_4663_8725_b2e31e1cf46a_In(sender, null);
-                    if ((sceneVar_AttackEndedSequence != null)) {
-                        sceneVar_AttackEndedSequence.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_1777dfdd_419b_4735_8d66_a5c02b826395_After));
+                    if ((dg != null)) {
+                        dg.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_1777dfdd_419b_4735_8d66_a5c02b826395_After));
                     }
                     else {
                         Debug.Log("Play Sequence: null sequence");
@@ -244,8 +219,8 @@ namespace AlvoDor.Generated {
                             // The walk marker must be set before the auto-walk sequence plays,
                             // because that sequence reads AutoWalkMarker to find its target.
                             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiDavidApproach";
-                            if ((sceneVar_AutoWalkToDavid != null)) {
-                                sceneVar_AutoWalkToDavid.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_440569c9_ade6_4191_8508_58e92142c83c_After));
+                            if ((dh != null)) {
+                                dh.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_440569c9_ade6_4191_8508_58e92142c83c_After));
                             }
                             else {
                                 Debug.Log("Play Sequence: null sequence");
@@ -277,8 +252,8 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_1e9e66f8_d219_4307_80a3_055effe5d130_After([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
             Diagram_430768365afcda7429a4abebda0d3f2a diagramRef = this;
-            if ((sceneVar_AttackEndedSequence != null)) {
-                sceneVar_AttackEndedSequence.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_1777dfdd_419b_4735_8d66_a5c02b826395_After));
+            if ((dg != null)) {
+                dg.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_1777dfdd_419b_4735_8d66_a5c02b826395_After));
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -291,8 +266,8 @@ namespace AlvoDor.Generated {
                 else {
                     Debug.Log("Play Sequence: null sequence");
                     _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiDavidApproach";
-                    if ((sceneVar_AutoWalkToDavid != null)) {
-                        sceneVar_AutoWalkToDavid.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_440569c9_ade6_4191_8508_58e92142c83c_After));
+                    if ((dh != null)) {
+                        dh.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_440569c9_ade6_4191_8508_58e92142c83c_After));
                     }
                     else {
                         Debug.Log("Play Sequence: null sequence");
@@ -319,8 +294,8 @@ namespace AlvoDor.Generated {
             else {
                 Debug.Log("Play Sequence: null sequence");
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiDavidApproach";
-                if ((sceneVar_AutoWalkToDavid != null)) {
-                    sceneVar_AutoWalkToDavid.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_440569c9_ade6_4191_8508_58e92142c83c_After));
+                if ((dh != null)) {
+                    dh.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_440569c9_ade6_4191_8508_58e92142c83c_After));
                 }
                 else {
                     Debug.Log("Play Sequence: null sequence");
@@ -340,8 +315,8 @@ namespace AlvoDor.Generated {
         public void point_f99626b2_2655_47e4_ac6a_8d8c77579b19_After([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
             Diagram_430768365afcda7429a4abebda0d3f2a diagramRef = this;
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiDavidApproach";
-            if ((sceneVar_AutoWalkToDavid != null)) {
-                sceneVar_AutoWalkToDavid.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_440569c9_ade6_4191_8508_58e92142c83c_After));
+            if ((dh != null)) {
+                dh.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_440569c9_ade6_4191_8508_58e92142c83c_After));
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -459,8 +434,8 @@ namespace AlvoDor.Generated {
                                 // The marker must be set before AutoWalkToCrate plays. The climb
                                 // itself runs in point_9908e850_After once the walk has finished.
                                 _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiCrateClimbUp";
-                                if ((sceneVar_AutoWalkToCrate != null)) {
-                                    sceneVar_AutoWalkToCrate.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_9908e850_01f0_48ab_ae9c_6b8ead2042a1_After));
+                                if ((cd != null)) {
+                                    cd.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_9908e850_01f0_48ab_ae9c_6b8ead2042a1_After));
                                 }
                                 else {
                                     Debug.Log("Play Sequence: null sequence");

@@ -1,7 +1,7 @@
 namespace AlvoDor.Generated
 {
     using System.Runtime.InteropServices;
-    using Phoenix.Sequence;
+    using Melnoro.Sequence;
     using UnityEngine;
     
     public partial class Diagram_82e1eeecc76070f439d1b69fdeec8381 : Context

@@ -1,8 +1,7 @@
 namespace AlvoDor.Generated
 {
 	using System.Runtime.InteropServices;
-	using LogicManager = Phoenix.LogicManager.LogicManager;
-	using Phoenix.Sequence;
+	using Melnoro.Sequence;
 	using AlvoDor;
 	using System;
 	using UnityEngine;
@@ -243,8 +242,8 @@ namespace AlvoDor.Generated
 				// animation played.
 				MonoBehaviour.print("WARNING, incorrect location selected");
 				localVar_CurrentLocation = localVar_CurrentDestination;
-				if ((LogicManager.InterfaceManager != null)) {
-					LogicManager.InterfaceManager.ReturnFromSubroutine("WalkToDestination");
+				if ((Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+					Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WalkToDestination");
 				} else {
 					Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
 				}
@@ -273,8 +272,8 @@ namespace AlvoDor.Generated
 		public void point_93888892_19f7_4711_9996_da2bdd50ca64_In(object sender, EventArgs args)
 		{
 			localVar_CurrentLocation = localVar_CurrentDestination;
-			if ((LogicManager.InterfaceManager != null)) {
-				LogicManager.InterfaceManager.ReturnFromSubroutine("WalkToDestination");
+			if ((Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+				Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WalkToDestination");
 			} else {
 				Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
 			}
@@ -337,8 +336,8 @@ namespace AlvoDor.Generated
 					((ISequence)sceneVar_Cairo_AmmonsBar_Malachi_WalkToBarFromDoor).Play(new SequenceEnded(this.point_391a17c3_cd12_452f_837f_707e7c9d2e58_After));
 				} else {
 					MonoBehaviour.print("Play Sequence: null sequence");
-					if ((LogicManager.InterfaceManager != null)) {
-						LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
+					if ((Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+						Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
 					} else {
 						Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
 					}
@@ -348,8 +347,8 @@ namespace AlvoDor.Generated
 					((ISequence)sceneVar_Cairo_AmmonsBar_Malachi_WalkToDoorFromDoor).Play(new SequenceEnded(this.point_8cc6278e_6181_4bd2_88f7_0900b08cd085_After));
 				} else {
 					MonoBehaviour.print("Play Sequence: null sequence");
-					if ((LogicManager.InterfaceManager != null)) {
-						LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
+					if ((Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+						Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
 					} else {
 						Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
 					}
@@ -359,8 +358,8 @@ namespace AlvoDor.Generated
 					((ISequence)sceneVar_Cairo_AmmonsBar_Malachi_WalkToLoungeFromDoor).Play(new SequenceEnded(this.point_82e250f2_c85e_4d80_a930_6092085c80b3_After));
 				} else {
 					MonoBehaviour.print("Play Sequence: null sequence");
-					if ((LogicManager.InterfaceManager != null)) {
-						LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
+					if ((Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+						Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
 					} else {
 						Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
 					}
@@ -374,8 +373,8 @@ namespace AlvoDor.Generated
 					// here and after the walk completes, so CurrentLocation later becomes "Door",
 					// not "Dartboard".
 					localVar_CurrentDestination = "Door";
-					if ((LogicManager.InterfaceManager != null)) {
-						LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
+					if ((Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+						Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
 					} else {
 						Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
 					}
@@ -384,8 +383,8 @@ namespace AlvoDor.Generated
 				// Unknown destination: nothing plays, but the subroutine still returns so the
 				// caller is not left waiting.
 				MonoBehaviour.print("WARNING, incorrect destination selected");
-				if ((LogicManager.InterfaceManager != null)) {
-					LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
+				if ((Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+					Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
 				} else {
 					Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
 				}
@@ -394,8 +393,8 @@ namespace AlvoDor.Generated
 		
 		public void point_391a17c3_cd12_452f_837f_707e7c9d2e58_After(object sender, EventArgs args)
 		{
-			if ((LogicManager.InterfaceManager != null)) {
-				LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
+			if ((Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+				Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
 			} else {
 				Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
 			}
@@ -403,8 +402,8 @@ namespace AlvoDor.Generated
 		
 		public void point_8cc6278e_6181_4bd2_88f7_0900b08cd085_After(object sender, EventArgs args)
 		{
-			if ((LogicManager.InterfaceManager != null)) {
-				LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
+			if ((Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+				Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
 			} else {
 				Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
 			}
@@ -412,8 +411,8 @@ namespace AlvoDor.Generated
 		
 		public void point_82e250f2_c85e_4d80_a930_6092085c80b3_After(object sender, EventArgs args)
 		{
-			if ((LogicManager.InterfaceManager != null)) {
-				LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
+			if ((Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+				Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
 			} else {
 				Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
 			}
@@ -426,8 +425,8 @@ namespace AlvoDor.Generated
 		public void point_3850bbbc_efec_4789_8cea_88bcbd7c81bd_After(object sender, EventArgs args)
 		{
 			localVar_CurrentDestination = "Door";
-			if ((LogicManager.InterfaceManager != null)) {
-				LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
+			if ((Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+				Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("WalkDoorDestinations");
 			} else {
 				Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
 			}
@@ -489,8 +488,8 @@ namespace AlvoDor.Generated
 					// When playing alone, the exit sequence plays, and if it is missing the flags
 					// are reset to the first dart before continuing.
 					if (localVar_IsPlayingDartsWithHasim) {
-						if ((dv != null)) {
-							((ISequence)dv).Play(null);
+						if ((sceneVar_Cairo_AmmonsBar_DartsHide_3 != null)) {
+							((ISequence)sceneVar_Cairo_AmmonsBar_DartsHide_3).Play(null);
 							this.point_674f71b5_8484_4767_b205_38d6aacc04eb_In(sender, null);
 						} else {
 							MonoBehaviour.print("Play Sequence: null sequence");
@@ -558,8 +557,8 @@ namespace AlvoDor.Generated
 		public void point_d6e859ad_db2e_4422_b0a4_85d4b473ed08_After(object sender, EventArgs args)
 		{
 			if (localVar_IsPlayingDartsWithHasim) {
-				if ((dv != null)) {
-					((ISequence)dv).Play(null);
+				if ((sceneVar_Cairo_AmmonsBar_DartsHide_3 != null)) {
+					((ISequence)sceneVar_Cairo_AmmonsBar_DartsHide_3).Play(null);
 					this.point_674f71b5_8484_4767_b205_38d6aacc04eb_In(sender, null);
 				} else {
 					MonoBehaviour.print("Play Sequence: null sequence");

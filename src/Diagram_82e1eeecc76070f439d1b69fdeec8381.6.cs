@@ -1,35 +1,11 @@
 using System;
 using System.Linq;
 using Melnoro;
-using Phoenix.Logic;
-using Phoenix.ActionSystem;
-using Phoenix.CameraGraphSystem;
-using Phoenix.CutScenes;
-using Phoenix.WorldGraphSystem;
-using Phoenix.SpeechGraphSystem;
-using Phoenix.Communication;
-using Phoenix.Dialogues;
-using Phoenix.Rewards;
-using Phoenix.Perceptions;
-using Phoenix.Minigames.Sortables;
-using Phoenix.Sound;
-using Phoenix.Sequence;
-using Phoenix.FunctionLibraries;
-using Phoenix.Scene;
-using Phoenix.MathUtils;
-using Phoenix.GameObjects;
-using Phoenix.PopupWindows;
-using Phoenix.WorldGraphSystem.Paths;
-using Phoenix.Blocks;
-using Phoenix.InheritableObjects;
-using Phoenix.SaveStates;
-using Phoenix.SaveStates.Scripts;
+using Melnoro.Sequence;
 using Convert = System.Convert;
-using Random = UnityEngine.Random;
 using Debug = UnityEngine.Debug;
 using Object = UnityEngine.Object;
 using UnityEngine;
-using LogicDebug = Phoenix.LogicDebug.ContextDebugger;
 
 using AlvoDor.Generated;
 namespace AlvoDor.Generated {
@@ -361,9 +337,9 @@ namespace AlvoDor.Generated {
 						else
 						{
 							Debug.Log("Play Sequence: null sequence");
-							if (dk != null)
+							if (sceneVar_Cairo_AmmonsBar_Ammon_IdleGlassClean_2 != null)
 							{
-								dk.Play((SequenceEnded)null);
+								sceneVar_Cairo_AmmonsBar_Ammon_IdleGlassClean_2.Play((SequenceEnded)null);
 							}
 							else
 							{
@@ -381,9 +357,9 @@ namespace AlvoDor.Generated {
 						else
 						{
 							Debug.Log("Play Sequence: null sequence");
-							if (dk != null)
+							if (sceneVar_Cairo_AmmonsBar_Ammon_IdleGlassClean_2 != null)
 							{
-								dk.Play((SequenceEnded)null);
+								sceneVar_Cairo_AmmonsBar_Ammon_IdleGlassClean_2.Play((SequenceEnded)null);
 							}
 							else
 							{
@@ -407,9 +383,9 @@ namespace AlvoDor.Generated {
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
-					if (dk != null)
+					if (sceneVar_Cairo_AmmonsBar_Ammon_IdleGlassClean_2 != null)
 					{
-						dk.Play((SequenceEnded)null);
+						sceneVar_Cairo_AmmonsBar_Ammon_IdleGlassClean_2.Play((SequenceEnded)null);
 					}
 					else
 					{
@@ -427,9 +403,9 @@ namespace AlvoDor.Generated {
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
-					if (dk != null)
+					if (sceneVar_Cairo_AmmonsBar_Ammon_IdleGlassClean_2 != null)
 					{
-						dk.Play((SequenceEnded)null);
+						sceneVar_Cairo_AmmonsBar_Ammon_IdleGlassClean_2.Play((SequenceEnded)null);
 					}
 					else
 					{
@@ -454,9 +430,9 @@ namespace AlvoDor.Generated {
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
-					if (dk != null)
+					if (sceneVar_Cairo_AmmonsBar_Ammon_IdleGlassClean_2 != null)
 					{
-						dk.Play((SequenceEnded)null);
+						sceneVar_Cairo_AmmonsBar_Ammon_IdleGlassClean_2.Play((SequenceEnded)null);
 					}
 					else
 					{
@@ -474,9 +450,9 @@ namespace AlvoDor.Generated {
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
-					if (dk != null)
+					if (sceneVar_Cairo_AmmonsBar_Ammon_IdleGlassClean_2 != null)
 					{
-						dk.Play((SequenceEnded)null);
+						sceneVar_Cairo_AmmonsBar_Ammon_IdleGlassClean_2.Play((SequenceEnded)null);
 					}
 					else
 					{
@@ -492,9 +468,9 @@ namespace AlvoDor.Generated {
 		/// overlapping it.
 		/// </summary>
 		public void point_b7fcea8f_6072_4b67_8768_381664a8882f_After( [System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
-			if (dk != null)
+			if (sceneVar_Cairo_AmmonsBar_Ammon_IdleGlassClean_2 != null)
 			{
-				dk.Play((SequenceEnded)null);
+				sceneVar_Cairo_AmmonsBar_Ammon_IdleGlassClean_2.Play((SequenceEnded)null);
 			}
 			else
 			{
@@ -586,9 +562,9 @@ namespace AlvoDor.Generated {
 							// dw is started alongside the walk, not after it. The subroutine
 							// returns when the walk ends, whatever dw is doing.
 							sceneVar_Cairo_AmmonsBar_Malachi_WalkToLoungeFromLounge.Play(point_c338685e_a8bf_4582_beff_a4cad86c2632_After);
-							if (dw != null)
+							if (sceneVar_Cairo_AmmonsBar_Malachi_WalkToLoungeFromDoorCameraOnly_2 != null)
 							{
-								dw.Play((SequenceEnded)null);
+								sceneVar_Cairo_AmmonsBar_Malachi_WalkToLoungeFromDoorCameraOnly_2.Play((SequenceEnded)null);
 							}
 							else
 							{
@@ -598,9 +574,9 @@ namespace AlvoDor.Generated {
 						else
 						{
 							Debug.Log("Play Sequence: null sequence");
-							if (dw != null)
+							if (sceneVar_Cairo_AmmonsBar_Malachi_WalkToLoungeFromDoorCameraOnly_2 != null)
 							{
-								dw.Play((SequenceEnded)null);
+								sceneVar_Cairo_AmmonsBar_Malachi_WalkToLoungeFromDoorCameraOnly_2.Play((SequenceEnded)null);
 							}
 							else
 							{

@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using AlvoDor;
-using Phoenix.Threading;
 using UnityEngine;
-using Vectrosity;
 
 
 namespace AlvoDor.Generated
@@ -63,7 +61,6 @@ namespace AlvoDor.Generated
             // point_662c5f69, so the two are only ever added as a pair.
             if (!localVar_HasimFired) {
                 this.point_53ca6cb9_2347_4b40_b140_712fbe03263c_In(sender, null);
-                this.point_662c5f69_f4e8_4e5c_b83e_828016709d05_In(sender, null);
             }
         }
         
@@ -131,8 +128,8 @@ namespace AlvoDor.Generated
             }
             else {
                 // dm is played only when the names are not known. A null dm only logs.
-                if ((dm != null)) {
-                    this.dm.Play(null);
+                if ((sceneVar_Cairo_AmmonsBar_TalkMalachi_HasimSaa_Look_DontKnowNames_2 != null)) {
+                    this.sceneVar_Cairo_AmmonsBar_TalkMalachi_HasimSaa_Look_DontKnowNames_2.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -158,8 +155,8 @@ namespace AlvoDor.Generated
                 this.point_37115109_2598_48a2_a7e9_db230928a310_In(sender, null);
                 localVar_IsPlayingDartsWithHasim = false;
                 _GlobalVariables_.Cairo_AmmonsBar_LostAtDarts = true;
-                if ((dt != null)) {
-                    this.dt.Play(null);
+                if ((sceneVar_Cairo_AmmonsBar_DartsHasimHide_2 != null)) {
+                    this.sceneVar_Cairo_AmmonsBar_DartsHasimHide_2.Play(null);
                     // CurrentLocation is set after dt starts and is set in the null case too, so
                     // the location update never depends on the asset.
                     localVar_CurrentLocation = "Door";
@@ -174,8 +171,8 @@ namespace AlvoDor.Generated
                 this.point_37115109_2598_48a2_a7e9_db230928a310_In(sender, null);
                 localVar_IsPlayingDartsWithHasim = false;
                 _GlobalVariables_.Cairo_AmmonsBar_LostAtDarts = true;
-                if ((dt != null)) {
-                    this.dt.Play(null);
+                if ((sceneVar_Cairo_AmmonsBar_DartsHasimHide_2 != null)) {
+                    this.sceneVar_Cairo_AmmonsBar_DartsHasimHide_2.Play(null);
                     localVar_CurrentLocation = "Door";
                 }
                 else {
@@ -211,8 +208,8 @@ namespace AlvoDor.Generated
                     // inline. This keeps the aim from overlapping the setup animation.
                     if ((sceneVar_Cairo_AmmonsBar_SetMalachiHasimDartGame != null)) {
                         this.sceneVar_Cairo_AmmonsBar_SetMalachiHasimDartGame.Play(new Melnoro.Sequence.SequenceEnded(this.point_054c93aa_8290_4bb6_b20d_3d60d1e7bbf4_After));
-                        if ((dr != null)) {
-                            this.dr.Play(null);
+                        if ((sceneVar_Cairo_AmmonsBar_DartsHide_2 != null)) {
+                            this.sceneVar_Cairo_AmmonsBar_DartsHide_2.Play(null);
                             if ((sceneVar_Cairo_AmmonsBar_DartsHasimHide != null)) {
                                 this.sceneVar_Cairo_AmmonsBar_DartsHasimHide.Play(null);
                             }
@@ -232,8 +229,8 @@ namespace AlvoDor.Generated
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if ((dr != null)) {
-                            this.dr.Play(null);
+                        if ((sceneVar_Cairo_AmmonsBar_DartsHide_2 != null)) {
+                            this.sceneVar_Cairo_AmmonsBar_DartsHide_2.Play(null);
                             if ((sceneVar_Cairo_AmmonsBar_DartsHasimHide != null)) {
                                 this.sceneVar_Cairo_AmmonsBar_DartsHasimHide.Play(null);
                             }
@@ -278,8 +275,8 @@ namespace AlvoDor.Generated
                     this.point_4076e95c_6d66_4e1a_8563_07d1eee8ca20_In(sender, null);
                     if ((sceneVar_Cairo_AmmonsBar_SetMalachiHasimDartGame != null)) {
                         this.sceneVar_Cairo_AmmonsBar_SetMalachiHasimDartGame.Play(new Melnoro.Sequence.SequenceEnded(this.point_054c93aa_8290_4bb6_b20d_3d60d1e7bbf4_After));
-                        if ((dr != null)) {
-                            this.dr.Play(null);
+                        if ((sceneVar_Cairo_AmmonsBar_DartsHide_2 != null)) {
+                            this.sceneVar_Cairo_AmmonsBar_DartsHide_2.Play(null);
                             if ((sceneVar_Cairo_AmmonsBar_DartsHasimHide != null)) {
                                 this.sceneVar_Cairo_AmmonsBar_DartsHasimHide.Play(null);
                             }
@@ -299,8 +296,8 @@ namespace AlvoDor.Generated
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if ((dr != null)) {
-                            this.dr.Play(null);
+                        if ((sceneVar_Cairo_AmmonsBar_DartsHide_2 != null)) {
+                            this.sceneVar_Cairo_AmmonsBar_DartsHide_2.Play(null);
                             if ((sceneVar_Cairo_AmmonsBar_DartsHasimHide != null)) {
                                 this.sceneVar_Cairo_AmmonsBar_DartsHasimHide.Play(null);
                             }
@@ -334,8 +331,8 @@ namespace AlvoDor.Generated
         {
             if ((sceneVar_Cairo_AmmonsBar_SetMalachiHasimDartGame != null)) {
                 this.sceneVar_Cairo_AmmonsBar_SetMalachiHasimDartGame.Play(new Melnoro.Sequence.SequenceEnded(this.point_054c93aa_8290_4bb6_b20d_3d60d1e7bbf4_After));
-                if ((dr != null)) {
-                    this.dr.Play(null);
+                if ((sceneVar_Cairo_AmmonsBar_DartsHide_2 != null)) {
+                    this.sceneVar_Cairo_AmmonsBar_DartsHide_2.Play(null);
                     if ((sceneVar_Cairo_AmmonsBar_DartsHasimHide != null)) {
                         this.sceneVar_Cairo_AmmonsBar_DartsHasimHide.Play(null);
                     }
@@ -355,8 +352,8 @@ namespace AlvoDor.Generated
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if ((dr != null)) {
-                    this.dr.Play(null);
+                if ((sceneVar_Cairo_AmmonsBar_DartsHide_2 != null)) {
+                    this.sceneVar_Cairo_AmmonsBar_DartsHide_2.Play(null);
                     if ((sceneVar_Cairo_AmmonsBar_DartsHasimHide != null)) {
                         this.sceneVar_Cairo_AmmonsBar_DartsHasimHide.Play(null);
                     }
@@ -408,8 +405,8 @@ namespace AlvoDor.Generated
         {
             if ((sceneVar_Cairo_AmmonsBar_SetMalachiHasimDartGame != null)) {
                 this.sceneVar_Cairo_AmmonsBar_SetMalachiHasimDartGame.Play(new Melnoro.Sequence.SequenceEnded(this.point_054c93aa_8290_4bb6_b20d_3d60d1e7bbf4_After));
-                if ((dr != null)) {
-                    this.dr.Play(null);
+                if ((sceneVar_Cairo_AmmonsBar_DartsHide_2 != null)) {
+                    this.sceneVar_Cairo_AmmonsBar_DartsHide_2.Play(null);
                     if ((sceneVar_Cairo_AmmonsBar_DartsHasimHide != null)) {
                         this.sceneVar_Cairo_AmmonsBar_DartsHasimHide.Play(null);
                     }
@@ -429,8 +426,8 @@ namespace AlvoDor.Generated
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if ((dr != null)) {
-                    this.dr.Play(null);
+                if ((sceneVar_Cairo_AmmonsBar_DartsHide_2 != null)) {
+                    this.sceneVar_Cairo_AmmonsBar_DartsHide_2.Play(null);
                     if ((sceneVar_Cairo_AmmonsBar_DartsHasimHide != null)) {
                         this.sceneVar_Cairo_AmmonsBar_DartsHasimHide.Play(null);
                     }
@@ -493,7 +490,6 @@ namespace AlvoDor.Generated
             this.point_c4525b20_0e0c_4882_9005_1e6154aff9f7_In(this.flow_7e29a52f_0a65_4269_8da1_bc57eb95d4a8_, null);
             this.point_3a0f67b7_ade9_4612_a8a9_29b803080ca5_In(this.flow_7e29a52f_0a65_4269_8da1_bc57eb95d4a8_, null);
             this.point_78e0c4b2_15d6_46e4_bd54_c2a7752b3809_In(this.flow_7e29a52f_0a65_4269_8da1_bc57eb95d4a8_, null);
-            this.point_42d6018e_1726_449a_8c72_b79fd947f355_In(this.flow_7e29a52f_0a65_4269_8da1_bc57eb95d4a8_, null);
         }
         
         public void point_3a0f67b7_ade9_4612_a8a9_29b803080ca5_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
@@ -594,7 +590,6 @@ namespace AlvoDor.Generated
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 this.point_0dd71e00_2428_4aea_94a7_5bc2be4f24c8_In(sender, null);
-                this.point_b9bbf667_055f_49c2_b95d_4b06274b7152_In(sender, null);
             }
         }
     }

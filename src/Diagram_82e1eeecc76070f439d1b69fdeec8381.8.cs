@@ -13,7 +13,6 @@ namespace AlvoDor.Generated {
     
     Diagram_82e1eeecc76070f439d1b69fdeec8381 diagram_82e1eeecc76070f439d1b69fdeec8381 = this;
     diagram_82e1eeecc76070f439d1b69fdeec8381.point_0dd71e00_2428_4aea_94a7_5bc2be4f24c8_In(sender, null);
-    diagram_82e1eeecc76070f439d1b69fdeec8381.point_b9bbf667_055f_49c2_b95d_4b06274b7152_In(sender, null);
   }
   
   public void point_0dd71e00_2428_4aea_94a7_5bc2be4f24c8_In([In] object sender, [In] System.EventArgs args) {
@@ -263,7 +262,6 @@ namespace AlvoDor.Generated {
     } else {
       UnityEngine.Debug.Log((object) "Play Sequence: null sequence");
       localVar_HasimFired = true;
-      diagram_82e1eeecc76070f439d1b69fdeec8381.point_b9bbf667_055f_49c2_b95d_4b06274b7152_In(sender, null);
       // Rebuild first, then send the reset. This matches the order in the After handler and in the
       // hire path.
       diagram_82e1eeecc76070f439d1b69fdeec8381.point_27bb2fc6_65f1_4ad8_8d3b_8cb1d7b06c64_In(sender, null);
@@ -272,7 +270,6 @@ namespace AlvoDor.Generated {
   
   public void point_6eb77d80_6161_493e_8c62_33deb92de9a4_After([In] object sender, [In] System.EventArgs args) {
     Diagram_82e1eeecc76070f439d1b69fdeec8381 diagram_82e1eeecc76070f439d1b69fdeec8381 = this;
-    diagram_82e1eeecc76070f439d1b69fdeec8381.point_b9bbf667_055f_49c2_b95d_4b06274b7152_In(sender, null);
     diagram_82e1eeecc76070f439d1b69fdeec8381.point_27bb2fc6_65f1_4ad8_8d3b_8cb1d7b06c64_In(sender, null);
   }
   
@@ -328,7 +325,6 @@ namespace AlvoDor.Generated {
       // This branch repeats the After handler step for step. Keep the two in sync if either one
       // changes.
       _GlobalVariables_.Cairo_MasriOffice_HasimJoining = true;
-      diagram_82e1eeecc76070f439d1b69fdeec8381.point_b9bbf667_055f_49c2_b95d_4b06274b7152_In(sender, null);
       diagram_82e1eeecc76070f439d1b69fdeec8381.point_27bb2fc6_65f1_4ad8_8d3b_8cb1d7b06c64_In(sender, null);
       if ((object)sceneVar_HintBook_RemovePage_Cairo_Masri_HireSecurity != null) {
         sceneVar_HintBook_RemovePage_Cairo_Masri_HireSecurity.Play(null);
@@ -341,7 +337,6 @@ namespace AlvoDor.Generated {
   public void point_53aa1338_3ace_4ccf_8df5_fe10b0bdc625_After([In] object sender, [In] System.EventArgs args) {
     Diagram_82e1eeecc76070f439d1b69fdeec8381 diagram_82e1eeecc76070f439d1b69fdeec8381 = this;
     _GlobalVariables_.Cairo_MasriOffice_HasimJoining = true;
-    diagram_82e1eeecc76070f439d1b69fdeec8381.point_b9bbf667_055f_49c2_b95d_4b06274b7152_In(sender, null);
     diagram_82e1eeecc76070f439d1b69fdeec8381.point_27bb2fc6_65f1_4ad8_8d3b_8cb1d7b06c64_In(sender, null);
     if ((object)sceneVar_HintBook_RemovePage_Cairo_Masri_HireSecurity != null) {
       sceneVar_HintBook_RemovePage_Cairo_Masri_HireSecurity.Play(null);
@@ -403,8 +398,8 @@ namespace AlvoDor.Generated {
       // HasimFired is set before du plays, so it is already true while du runs. HasimJoining stays
       // true until du finishes.
       localVar_HasimFired = true;
-      if ((object)du != null) {
-        du.Play(point_a3c680de_83ad_4922_92f0_56784e1559e7_After);
+      if ((object)sceneVar_Cairo_AmmonsBar_MalachiWalkAwayFromHasim_2 != null) {
+        sceneVar_Cairo_AmmonsBar_MalachiWalkAwayFromHasim_2.Play(point_a3c680de_83ad_4922_92f0_56784e1559e7_After);
       } else {
         UnityEngine.Debug.Log((object) "Play Sequence: null sequence");
         _GlobalVariables_.Cairo_MasriOffice_HasimJoining = false;
@@ -415,8 +410,8 @@ namespace AlvoDor.Generated {
   public void point_04120681_21d8_4aa3_9f6e_8b1f4e8defc1_After([In] object sender, [In] System.EventArgs args) {
     // This is the same tail as the null branch of point_04120681. Keep them identical.
     localVar_HasimFired = true;
-    if ((object)du != null) {
-      du.Play(point_a3c680de_83ad_4922_92f0_56784e1559e7_After);
+    if ((object)sceneVar_Cairo_AmmonsBar_MalachiWalkAwayFromHasim_2 != null) {
+      sceneVar_Cairo_AmmonsBar_MalachiWalkAwayFromHasim_2.Play(point_a3c680de_83ad_4922_92f0_56784e1559e7_After);
     } else {
       UnityEngine.Debug.Log((object) "Play Sequence: null sequence");
       _GlobalVariables_.Cairo_MasriOffice_HasimJoining = false;

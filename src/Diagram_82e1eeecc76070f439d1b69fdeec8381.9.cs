@@ -2,11 +2,7 @@ namespace AlvoDor.Generated
 {
     using System;
     using System.Linq;
-    using Melnoro.Framework;
-    using Melnoro.Logic.Actions;
-    using Melnoro.Logic.Expressions;
     using Melnoro.LogicManager;
-    using Melnoro.Logic.Actors;
     using Melnoro.Sequence;
     using AlvoDor;
     using UnityEngine;
@@ -206,8 +202,8 @@ namespace AlvoDor.Generated
                 // Fallback chain: when the hide sequence is missing, the next step that would have
                 // run on its completion is started directly, so the darts round still reaches its
                 // end state.
-                if ( dp != null)
-                ((ISequence)( dp)).Play( new SequenceEnded( point_0b0b94ff_1827_4fa2_91c4_10ff50047ad9_After));
+                if ( sceneVar_Cairo_AmmonsBar_Malachi_DartAim_2 != null)
+                ((ISequence)( sceneVar_Cairo_AmmonsBar_Malachi_DartAim_2)).Play( new SequenceEnded( point_0b0b94ff_1827_4fa2_91c4_10ff50047ad9_After));
                 else {
                     Debug.Log("Play Sequence: null sequence");
                     // Same end state as the normal completion path: the dart is marked thrown, the
@@ -228,8 +224,8 @@ namespace AlvoDor.Generated
             ((ISequence)( sceneVar_Cairo_AmmonsBar_DartsHide)).Play( new SequenceEnded( point_32fc54f0_8297_4462_9f5d_cae5f8bf5aa4_After));
             else {
                 Debug.Log("Play Sequence: null sequence");
-                if ( dp != null)
-                ((ISequence)( dp)).Play( new SequenceEnded( point_0b0b94ff_1827_4fa2_91c4_10ff50047ad9_After));
+                if ( sceneVar_Cairo_AmmonsBar_Malachi_DartAim_2 != null)
+                ((ISequence)( sceneVar_Cairo_AmmonsBar_Malachi_DartAim_2)).Play( new SequenceEnded( point_0b0b94ff_1827_4fa2_91c4_10ff50047ad9_After));
                 else {
                     Debug.Log("Play Sequence: null sequence");
                     localVar_Dart00Thrown = (bool)(((bool)true));
@@ -250,8 +246,8 @@ namespace AlvoDor.Generated
                 )
         {
             var ctx = this;
-            if ( dp != null)
-            ((ISequence)( dp)).Play( new SequenceEnded( point_0b0b94ff_1827_4fa2_91c4_10ff50047ad9_After));
+            if ( sceneVar_Cairo_AmmonsBar_Malachi_DartAim_2 != null)
+            ((ISequence)( sceneVar_Cairo_AmmonsBar_Malachi_DartAim_2)).Play( new SequenceEnded( point_0b0b94ff_1827_4fa2_91c4_10ff50047ad9_After));
             else {
                 Debug.Log("Play Sequence: null sequence");
                 localVar_Dart00Thrown = (bool)(((bool)true));
@@ -508,8 +504,8 @@ namespace AlvoDor.Generated
                 object sender, [ In ] System.EventArgs args
                 )
         {
-            if ( LogicManager.InterfaceManager != null )
-                    LogicManager.InterfaceManager.ReturnFromSubroutine("RemoveMasriHint");
+            if ( Melnoro.LogicManager.LogicManager.InterfaceManager != null )
+                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("RemoveMasriHint");
             else 
                     UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
         }

@@ -22,6 +22,10 @@ namespace Melnoro.LogicManager
 			{ "Cairo_MasriOffice", typeof(Diagram_e676bf36672603e418e9825607dd1961) },
 			{ "IntermissionScene", typeof(Diagram_a73b61861e446c94a8a7698b8cae103d) },
 			{ "EndCredits", typeof(Melnoro.Script.Generated.Diagram_d672ec86f3b44a947a10a6923e3df255) },
+			{ "Cairo_AlleyWay", typeof(Diagram_430768365afcda7429a4abebda0d3f2a) },
+			{ "Cairo_Street", typeof(Diagram_8afdbf91c491707498f3319ec9ec1a6a) },
+			{ "Cairo_Street_Day", typeof(Diagram_a484d901bf84e7f479427e1b556135a1) },
+			{ "Cairo_AmmonsBar", typeof(Diagram_82e1eeecc76070f439d1b69fdeec8381) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
