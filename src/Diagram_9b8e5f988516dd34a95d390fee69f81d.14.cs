@@ -3,16 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
-using Phoenix.Data;
-using Phoenix.Actions;
-using Phoenix.Sequence;
 using AlvoDor;
-using γScripting;
-using γGems;
-using γEvidence;
-using γGameplay.Characters;
-using γGameplay;
-using γGlobal;
 
 namespace AlvoDor.Generated {
 	public partial class Diagram_9b8e5f988516dd34a95d390fee69f81d : Context {
@@ -46,7 +37,7 @@ namespace AlvoDor.Generated {
 
 		public void point_fbcc48b5_2d47_4c5d_92c4_d7bc9066195e_In([In] object sender, [In] EventArgs args) {
 
-			flow_fbcc48b5_2d47_4c5d_92c4_d7bc9066195e_.In(aep);
+			flow_fbcc48b5_2d47_4c5d_92c4_d7bc9066195e_.In(sceneVar_Ground1_Ref2);
 		}
 
 		public void point_2809bcab_f6c9_4002_ac0f_29013ddbe412_Wait([In] object sender, [In] EventArgs args) {
@@ -227,7 +218,6 @@ namespace AlvoDor.Generated {
 					// Without the sequence the reset and rebuild run at once, in the same order as
 					// the After callback.
 					this.point_3f9388de_8e03_4f44_ab22_ae096fbbe7c8_In(sender, null);
-					this.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
 				}
 			}
 			if (flow_bbebe346_be92_4ba0_882f_5cb847474dbf_.Otherwise) {
@@ -237,7 +227,6 @@ namespace AlvoDor.Generated {
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 					this.point_3f9388de_8e03_4f44_ab22_ae096fbbe7c8_In(sender, null);
-					this.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
 				}
 			}
 		}
@@ -245,7 +234,6 @@ namespace AlvoDor.Generated {
 		public void point_583e12bb_fb4c_44db_bfe9_ed083348d0f5_After([In] object sender, [In] EventArgs args) {
 
 			this.point_3f9388de_8e03_4f44_ab22_ae096fbbe7c8_In(sender, null);
-			this.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
 		}
 
 		public void point_3f9388de_8e03_4f44_ab22_ae096fbbe7c8_In(
@@ -301,7 +289,6 @@ namespace AlvoDor.Generated {
 		public void point_020d78c5_af09_4093_8a8a_8e9ff569358e_After([In] object sender, [In] EventArgs args) {
 
 			this.point_3f9388de_8e03_4f44_ab22_ae096fbbe7c8_In(sender, null);
-			this.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
 		}
 
 		public void point_b6185bd6_2329_4f10_aa32_bca8f7be5071_In(
@@ -382,7 +369,6 @@ namespace AlvoDor.Generated {
 				// Helene in place of Woman in the Library.
 				_GlobalVariables_.Zurich_General_HeleneNameKnown = true;
 				this.point_47fa33d4_4b8b_40ef_b7a3_776cda9d826d_In(sender, null);
-				this.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
 			}
 		}
 
@@ -394,7 +380,6 @@ namespace AlvoDor.Generated {
 
 			_GlobalVariables_.Zurich_General_HeleneNameKnown = true;
 			this.point_47fa33d4_4b8b_40ef_b7a3_776cda9d826d_In(sender, null);
-			this.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
 		}
 
 		public void point_71828212_e47c_467b_91e5_2d5ec02a577e_In(
@@ -439,37 +424,12 @@ namespace AlvoDor.Generated {
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 				this.point_4c50612e_8455_4aff_b790_f75a3b3d7f57_In(sender, null);
-				localVar_GustavTopics++;
-				int topics = localVar_GustavTopics;
-				// The counter is read once into a local so both branches test the same value; at 4
-				// or more the conversation waits instead of being rebuilt, so with the counter at
-				// 3 this fourth topic ends the loop.
-				if (topics >= 4) {
-					this.point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait(sender, null);
-				}
-				// Below 4 the topic list is rebuilt first and then the reset flow runs; the two
-				// branches are exclusive because they test the same copied value.
-				if (topics < 4) {
-					this.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
-					this.point_9fadf0ec_28b7_4b65_abc2_48b8cd22d1ba_In(sender, null);
-				}
 			}
 		}
 
 		public void point_e92f88ee_d549_485a_bef3_1b143f2898c5_After([In] object sender, [In] EventArgs args) {
 
 			this.point_4c50612e_8455_4aff_b790_f75a3b3d7f57_In(sender, null);
-			// Each completed Alessandra topic adds one to the counter, and the same steps run on
-			// the null-sequence path so a missing cutscene still advances the conversation.
-			localVar_GustavTopics++;
-			int topics = localVar_GustavTopics;
-			if (topics >= 4) {
-				this.point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait(sender, null);
-			}
-			if (topics < 4) {
-				this.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
-				this.point_9fadf0ec_28b7_4b65_abc2_48b8cd22d1ba_In(sender, null);
-			}
 		}
 
 		public void point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait([In] object sender, [In] EventArgs args) {

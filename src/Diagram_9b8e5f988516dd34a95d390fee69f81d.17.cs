@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 using AlvoDor;
-using Phoenix.Sequence;
-using Phoenix.Gameplay;
+using Melnoro.Gameplay;
 using UnityEngine;
 
 namespace AlvoDor.Generated
@@ -40,9 +39,9 @@ namespace AlvoDor.Generated
             // Each sequence step falls through to the next when its sequence is null, so the key
             // pickup flow at 4e4ec617 is always reached, whether or not any of the three sequences
             // exist.
-            if (aeg != null)
+            if (sceneVar_Global_AutoWalkOnly_Ref2 != null)
             {
-                aeg.Play(point_d74689a5_909c_411d_aa58_f98dfb632ba1_After);
+                sceneVar_Global_AutoWalkOnly_Ref2.Play(point_d74689a5_909c_411d_aa58_f98dfb632ba1_After);
             }
             else
             {
@@ -54,9 +53,9 @@ namespace AlvoDor.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if (aef != null)
+                    if (sceneVar_Zurich_FoyerAndStairs_DestroyRoomKey_Ref2 != null)
                     {
-                        aef.Play(point_b65e3284_b280_4227_8947_fa04c89294a3_After);
+                        sceneVar_Zurich_FoyerAndStairs_DestroyRoomKey_Ref2.Play(point_b65e3284_b280_4227_8947_fa04c89294a3_After);
                     }
                     else
                     {
@@ -72,7 +71,7 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_d74689a5_909c_411d_aa58_f98dfb632ba1_After([In] object sender, [In] System.EventArgs args)
         {
-            // This runs as the completion callback of aeg. It repeats the tail of the chain in
+            // This runs as the completion callback of sceneVar_Global_AutoWalkOnly_Ref2. It repeats the tail of the chain in
             // point_26d33ce3, so both paths end in the same key pickup.
             if (sceneVar_Zurich_FoyerAndStairs_Malachi_PickUpKey != null)
             {
@@ -81,9 +80,9 @@ namespace AlvoDor.Generated
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if (aef != null)
+                if (sceneVar_Zurich_FoyerAndStairs_DestroyRoomKey_Ref2 != null)
                 {
-                    aef.Play(point_b65e3284_b280_4227_8947_fa04c89294a3_After);
+                    sceneVar_Zurich_FoyerAndStairs_DestroyRoomKey_Ref2.Play(point_b65e3284_b280_4227_8947_fa04c89294a3_After);
                 }
                 else
                 {
@@ -98,11 +97,11 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_1df100ef_748b_4d1b_921e_16d2a2fe7d7e_After([In] object sender, [In] System.EventArgs args)
         {
-            // This is the last optional sequence before the key pickup. Whether aef is null or
+            // This is the last optional sequence before the key pickup. Whether sceneVar_Zurich_FoyerAndStairs_DestroyRoomKey_Ref2 is null or
             // plays, point_4e4ec617 runs exactly once at the end.
-            if (aef != null)
+            if (sceneVar_Zurich_FoyerAndStairs_DestroyRoomKey_Ref2 != null)
             {
-                aef.Play(point_b65e3284_b280_4227_8947_fa04c89294a3_After);
+                sceneVar_Zurich_FoyerAndStairs_DestroyRoomKey_Ref2.Play(point_b65e3284_b280_4227_8947_fa04c89294a3_After);
             }
             else
             {
@@ -136,9 +135,9 @@ namespace AlvoDor.Generated
                 // Both branches set the same stairs marker, so the autowalk target does not depend
                 // on whether this is a repeat visit.
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkHeleneStairsStart";
-                if (aeu != null)
+                if (sceneVar_Global_AutoWalkOnly_Ref6 != null)
                 {
-                    aeu.Play(point_79798286_b5d1_468c_8a1c_c893a6f9cae3_After);
+                    sceneVar_Global_AutoWalkOnly_Ref6.Play(point_79798286_b5d1_468c_8a1c_c893a6f9cae3_After);
                 }
                 else
                 {
@@ -153,16 +152,15 @@ namespace AlvoDor.Generated
                         // The conversation reset has to run before the topic list is rebuilt, so
                         // the Helene topics start from a cleared state.
                         point_90d99a5b_40ad_424d_83cc_0f40e947d1d1_In(sender, null);
-                        point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
                     }
                 }
             }
             if (flow_9e095faa_b7af_48ad_a798_b1edecf9897a_.Otherwise)
             {
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkHeleneStairsStart";
-                if (aev != null)
+                if (sceneVar_Global_AutoWalkOnly_Ref7 != null)
                 {
-                    aev.Play(point_b987041e_9277_4881_85a8_ae5c02f00db3_After);
+                    sceneVar_Global_AutoWalkOnly_Ref7.Play(point_b987041e_9277_4881_85a8_ae5c02f00db3_After);
                 }
                 else
                 {
@@ -175,7 +173,6 @@ namespace AlvoDor.Generated
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         point_90d99a5b_40ad_424d_83cc_0f40e947d1d1_In(sender, null);
-                        point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
                     }
                 }
             }
@@ -186,7 +183,7 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_79798286_b5d1_468c_8a1c_c893a6f9cae3_After([In] object sender, [In] System.EventArgs args)
         {
-            // This is the completion callback of aeu. It continues with the first-time dialogue
+            // This is the completion callback of sceneVar_Global_AutoWalkOnly_Ref6. It continues with the first-time dialogue
             // and then the same reset and topic start as the fallback path.
             if (sceneVar_Zurich_Stairs_TalkMalachiHelene_Helene_Talk_FirstTime != null)
             {
@@ -196,7 +193,6 @@ namespace AlvoDor.Generated
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 point_90d99a5b_40ad_424d_83cc_0f40e947d1d1_In(sender, null);
-                point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
             }
         }
         
@@ -208,7 +204,6 @@ namespace AlvoDor.Generated
             // This is the shared tail of the first-time path. The reset comes first and the topic
             // setup second, matching the order in the fallback branches.
             point_90d99a5b_40ad_424d_83cc_0f40e947d1d1_In(sender, null);
-            point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
         }
         
         /// <summary>
@@ -278,7 +273,7 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_b987041e_9277_4881_85a8_ae5c02f00db3_After([In] object sender, [In] System.EventArgs args)
         {
-            // This is the completion callback of aev for repeat visits. It mirrors the first-time
+            // This is the completion callback of sceneVar_Global_AutoWalkOnly_Ref7 for repeat visits. It mirrors the first-time
             // chain but uses the OtherTimes dialogue.
             if (sceneVar_Zurich_Stairs_TalkMalachiHelene_Helene_Talk_OtherTimes != null)
             {
@@ -288,7 +283,6 @@ namespace AlvoDor.Generated
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 point_90d99a5b_40ad_424d_83cc_0f40e947d1d1_In(sender, null);
-                point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
             }
         }
         
@@ -300,7 +294,6 @@ namespace AlvoDor.Generated
             // The repeat-visit tail also resets the conversation before the topic setup, so topics
             // are rebuilt on every talk.
             point_90d99a5b_40ad_424d_83cc_0f40e947d1d1_In(sender, null);
-            point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
         }
         
         /// <summary>
@@ -432,13 +425,13 @@ namespace AlvoDor.Generated
                     InventoryItemStatus switchValueVar;
                     if (_GlobalVariables_.Zurich_General_HeleneNameKnown)
                     {
-                        // Once the vision has been seen, aen plays with no callback, so the
+                        // Once the vision has been seen, sceneVar_Zurich_Stairs_TalkMalachi_Portrait_Look_KnowHelene_Ref3 plays with no callback, so the
                         // jasmine hint is not considered on this path.
                         if (_GlobalVariables_.Zurich_FoyerAndStairs_SeenVision)
                         {
-                            if (aen != null)
+                            if (sceneVar_Zurich_Stairs_TalkMalachi_Portrait_Look_KnowHelene_Ref3 != null)
                             {
-                                aen.Play();
+                                sceneVar_Zurich_Stairs_TalkMalachi_Portrait_Look_KnowHelene_Ref3.Play();
                             }
                             else
                             {
@@ -447,12 +440,12 @@ namespace AlvoDor.Generated
                         }
                         else
                         {
-                            // Without the vision, aem chains into the flowers look and then into
-                            // the jasmine check. This mirrors the ael path used when the name is
+                            // Without the vision, sceneVar_Zurich_Stairs_TalkMalachi_Portrait_Look_KnowHelene_Ref2 chains into the flowers look and then into
+                            // the jasmine check. This mirrors the sceneVar_Zurich_Stairs_TalkMalachi_Portrait_Look_DontKnowHelene_Ref2 path used when the name is
                             // unknown.
-                            if (aem != null)
+                            if (sceneVar_Zurich_Stairs_TalkMalachi_Portrait_Look_KnowHelene_Ref2 != null)
                             {
-                                aem.Play(point_66eed271_ce1e_4f47_bdef_90ab1b6d0c88_After);
+                                sceneVar_Zurich_Stairs_TalkMalachi_Portrait_Look_KnowHelene_Ref2.Play(point_66eed271_ce1e_4f47_bdef_90ab1b6d0c88_After);
                             }
                             else
                             {
@@ -477,9 +470,9 @@ namespace AlvoDor.Generated
                     }
                     else
                     {
-                        if (ael != null)
+                        if (sceneVar_Zurich_Stairs_TalkMalachi_Portrait_Look_DontKnowHelene_Ref2 != null)
                         {
-                            ael.Play(point_2da8e742_20d8_4e32_84f5_3e6c5873ef64_After);
+                            sceneVar_Zurich_Stairs_TalkMalachi_Portrait_Look_DontKnowHelene_Ref2.Play(point_2da8e742_20d8_4e32_84f5_3e6c5873ef64_After);
                         }
                         else
                         {
@@ -553,7 +546,7 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_66eed271_ce1e_4f47_bdef_90ab1b6d0c88_After([In] object sender, [In] System.EventArgs args)
         {
-            // This is the completion callback of aem. It plays the flowers look, or goes straight
+            // This is the completion callback of sceneVar_Zurich_Stairs_TalkMalachi_Portrait_Look_KnowHelene_Ref2. It plays the flowers look, or goes straight
             // to the jasmine check when that sequence is null.
             if (sceneVar_Zurich_Stairs_TalkMalachi_PortraitInset_Flowers_Look != null)
             {
@@ -614,7 +607,7 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_2da8e742_20d8_4e32_84f5_3e6c5873ef64_After([In] object sender, [In] System.EventArgs args)
         {
-            // This is the completion callback of ael, used when Helene's name is unknown. Its body
+            // This is the completion callback of sceneVar_Zurich_Stairs_TalkMalachi_Portrait_Look_DontKnowHelene_Ref2, used when Helene's name is unknown. Its body
             // matches point_66eed271.
             if (sceneVar_Zurich_Stairs_TalkMalachi_PortraitInset_Flowers_Look != null)
             {
@@ -747,12 +740,12 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_12df8ccd_8052_4262_b3b1_1ed74512e6c1_Set([In] object sender, [In] System.EventArgs args)
         {
-            // The marker is set before aej plays, so the walk to the portrait uses the cell phone
+            // The marker is set before sceneVar_Global_AutoWalkOnly_Ref4 plays, so the walk to the portrait uses the cell phone
             // spot.
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiUseCellPhone";
-            if (aej != null)
+            if (sceneVar_Global_AutoWalkOnly_Ref4 != null)
             {
-                aej.Play(point_260e0aea_b467_4b45_a0a8_aa2830634803_After);
+                sceneVar_Global_AutoWalkOnly_Ref4.Play(point_260e0aea_b467_4b45_a0a8_aa2830634803_After);
             }
             else
             {
@@ -779,7 +772,7 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_260e0aea_b467_4b45_a0a8_aa2830634803_After([In] object sender, [In] System.EventArgs args)
         {
-            // This is the completion callback of aej. Like the fallback in point_12df8ccd, it
+            // This is the completion callback of sceneVar_Global_AutoWalkOnly_Ref4. Like the fallback in point_12df8ccd, it
             // enters the close-up whether or not the sequence exists.
             if (sceneVar_Zurich_FoyerAndStairs_Painting_Operate != null)
             {

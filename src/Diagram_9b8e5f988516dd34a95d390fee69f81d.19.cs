@@ -1,10 +1,8 @@
 using UnityEngine;
 using Melnoro;
-using Phoenix.Sequence;
 using AlvoDor;
 using System;
 using System.Runtime.InteropServices;
-using QuickRuntimeCompiler;
 namespace AlvoDor.Generated {
     public partial class Diagram_9b8e5f988516dd34a95d390fee69f81d : Context {
         /// <summary>
@@ -19,10 +17,10 @@ namespace AlvoDor.Generated {
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
-                // This flag is set before aes starts, so it is already true while aes plays.
+                // This flag is set before sceneVar_Zurich_FoyerAndStairs_ShowGloveOnFloor_Ref2 starts, so it is already true while sceneVar_Zurich_FoyerAndStairs_ShowGloveOnFloor_Ref2 plays.
                 this.localVar_HeleneUpset = true;
-                if ((aes != null)) {
-                    this.aes.Play(this.point_97629a4a_dc8a_415f_afdd_334a44235d3b_After);
+                if ((sceneVar_Zurich_FoyerAndStairs_ShowGloveOnFloor_Ref2 != null)) {
+                    this.sceneVar_Zurich_FoyerAndStairs_ShowGloveOnFloor_Ref2.Play(this.point_97629a4a_dc8a_415f_afdd_334a44235d3b_After);
                 }
                 else {
                     Debug.Log("Play Sequence: null sequence");
@@ -32,7 +30,6 @@ namespace AlvoDor.Generated {
                     this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
                     int v_switch = this.localVar_AlessandraSubtopics;
                     if ((v_switch == 3)) {
-                        _this.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
                         _this.point_76688bda_d96f_4ddf_bf48_3fcff5fd0019_In(sender, null);
                     }
                     if ((v_switch < 3)) {
@@ -41,7 +38,7 @@ namespace AlvoDor.Generated {
                     // This always runs last, whatever the count is.
                     _this.point_c7ac8466_aba5_4ffc_ba3b_ec2f6b6bea31_In(sender, null);
                 }
-                // The hint page plays right after aes is started. It does not wait for aes to
+                // The hint page plays right after sceneVar_Zurich_FoyerAndStairs_ShowGloveOnFloor_Ref2 is started. It does not wait for sceneVar_Zurich_FoyerAndStairs_ShowGloveOnFloor_Ref2 to
                 // finish, so it can play before the counter above is updated.
                 if ((sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_MakeAmends != null)) {
                     this.sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_MakeAmends.Play(null);
@@ -59,17 +56,16 @@ namespace AlvoDor.Generated {
         public void point_b7058120_b541_42e0_91d5_96a82dd1fafa_After([In] System.Object sender, [In] System.EventArgs args) {
             Diagram_9b8e5f988516dd34a95d390fee69f81d _this = this;
             this.localVar_HeleneUpset = true;
-            // If aes exists, counting the subtopic is deferred to point_97629a4a_..._After.
+            // If sceneVar_Zurich_FoyerAndStairs_ShowGloveOnFloor_Ref2 exists, counting the subtopic is deferred to point_97629a4a_..._After.
             // Otherwise it happens here at once.
-            if ((aes != null)) {
-                this.aes.Play(this.point_97629a4a_dc8a_415f_afdd_334a44235d3b_After);
+            if ((sceneVar_Zurich_FoyerAndStairs_ShowGloveOnFloor_Ref2 != null)) {
+                this.sceneVar_Zurich_FoyerAndStairs_ShowGloveOnFloor_Ref2.Play(this.point_97629a4a_dc8a_415f_afdd_334a44235d3b_After);
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
                 this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
                 int v_switch = this.localVar_AlessandraSubtopics;
                 if ((v_switch == 3)) {
-                    _this.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
                     _this.point_76688bda_d96f_4ddf_bf48_3fcff5fd0019_In(sender, null);
                 }
                 if ((v_switch < 3)) {
@@ -87,7 +83,7 @@ namespace AlvoDor.Generated {
         }
         
         /// <summary>
-        /// Runs after aes finishes. It holds the single shared copy of the subtopic counting steps
+        /// Runs after sceneVar_Zurich_FoyerAndStairs_ShowGloveOnFloor_Ref2 finishes. It holds the single shared copy of the subtopic counting steps
         /// used by the callback path.
         /// </summary>
         public void point_97629a4a_dc8a_415f_afdd_334a44235d3b_After([In] System.Object sender, [In] System.EventArgs args) {
@@ -95,7 +91,6 @@ namespace AlvoDor.Generated {
             this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
             int v_switch = this.localVar_AlessandraSubtopics;
             if ((v_switch == 3)) {
-                _this.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
                 _this.point_76688bda_d96f_4ddf_bf48_3fcff5fd0019_In(sender, null);
             }
             if ((v_switch < 3)) {
@@ -106,7 +101,7 @@ namespace AlvoDor.Generated {
         }
         
         public void point_c7ac8466_aba5_4ffc_ba3b_ec2f6b6bea31_In([In] System.Object sender, [In] System.EventArgs args) {
-            this.flow_c7ac8466_aba5_4ffc_ba3b_ec2f6b6bea31_.In(this.aex);
+            this.flow_c7ac8466_aba5_4ffc_ba3b_ec2f6b6bea31_.In(this.sceneVar_HeleneGlove_Interaction_Ref3);
         }
         
         public void point_a815fd26_fd5b_4e0d_b70c_6c7704a2f53b_In([In] System.Object sender, [In] System.EventArgs args) {
@@ -160,8 +155,8 @@ namespace AlvoDor.Generated {
                 if ("Zurich_HelenesBedroomAndBalcony".Equals(v_switch0)) {
                     if ((sceneVar_Zurich_FoyerAndStairs_EnterfromHelenesRoom != null)) {
                         this.sceneVar_Zurich_FoyerAndStairs_EnterfromHelenesRoom.Play(null);
-                        if ((aei != null)) {
-                            this.aei.Play(null);
+                        if ((sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref2 != null)) {
+                            this.sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref2.Play(null);
                         }
                         else {
                             Debug.Log("Play Sequence: null sequence");
@@ -169,8 +164,8 @@ namespace AlvoDor.Generated {
                     }
                     else {
                         Debug.Log("Play Sequence: null sequence");
-                        if ((aei != null)) {
-                            this.aei.Play(null);
+                        if ((sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref2 != null)) {
+                            this.sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref2.Play(null);
                         }
                         else {
                             Debug.Log("Play Sequence: null sequence");
@@ -234,7 +229,6 @@ namespace AlvoDor.Generated {
                 this.localVar_ApologizedToHelene = true;
                 // The order matters: the 25496d95 point runs before the conversation reset in
                 // point_2e818aaa_..._In.
-                _this.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
                 _this.point_2e818aaa_00a1_4c58_bcf0_c25daf288d19_In(sender, null);
             }
         }
@@ -246,7 +240,6 @@ namespace AlvoDor.Generated {
         public void point_4a66495e_910b_4d88_b530_3f45f368678d_After([In] System.Object sender, [In] System.EventArgs args) {
             Diagram_9b8e5f988516dd34a95d390fee69f81d _this = this;
             this.localVar_ApologizedToHelene = true;
-            _this.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
             _this.point_2e818aaa_00a1_4c58_bcf0_c25daf288d19_In(sender, null);
         }
         

@@ -1,15 +1,15 @@
 using System;
 using Melnoro;
 using AlvoDor;
-using Phoenix.Sequence;
-using Phoenix.Gameplay;
+using Melnoro.Sequence;
+using Melnoro.Gameplay;
 using UnityEngine;
 
 namespace AlvoDor.Generated {
 //diagram
 public partial class Diagram_9b8e5f988516dd34a95d390fee69f81d: Context {
 
-public void point_89b3e03d_8324_4510_a10a_06639def919d_Out(in object sender, in System.EventArgs args) {
+public void point_89b3e03d_8324_4510_a10a_06639def919d_Out(object sender, System.EventArgs args) {
     if (_GlobalVariables_.Zurich_FormalGarden_SeenRendezvous) {
         // Helene is placed only before the vision is seen, after the case analysis is solved and
         // after the library talk about her.
@@ -53,10 +53,10 @@ public void point_89b3e03d_8324_4510_a10a_06639def919d_Out(in object sender, in 
 /// <summary>
 /// Callback when the Helene placement sequence ends; only then is she marked present.
 /// </summary>
-public void point_c4e8b34e_3397_4eab_9439_23e6d17d19c6_After(in object sender, in System.EventArgs args) {
+public void point_c4e8b34e_3397_4eab_9439_23e6d17d19c6_After(object sender, System.EventArgs args) {
     localVar_HelenePresent = true;
 }
-public void point_af10e4b3_bd60_4d8b_b106_5363d43835ed_Out(in object sender, in System.EventArgs args) {
+public void point_af10e4b3_bd60_4d8b_b106_5363d43835ed_Out(object sender, System.EventArgs args) {
     // Party ambience plays only after the vision has been seen.
     if (_GlobalVariables_.Zurich_FoyerAndStairs_SeenVision) {
         if ((object)sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience != null) {
@@ -66,7 +66,7 @@ public void point_af10e4b3_bd60_4d8b_b106_5363d43835ed_Out(in object sender, in 
         }
     }
 }
-public void point_1b9a4f8c_c07c_406e_bd99_7b602b2a91ae_Out(in object sender, in System.EventArgs args) {
+public void point_1b9a4f8c_c07c_406e_bd99_7b602b2a91ae_Out(object sender, System.EventArgs args) {
     // Turns the map button off globally, not just for this scene.
     _GlobalVariables_.IsMapButtonEnabled = false;
 }

@@ -1,11 +1,7 @@
 using System.Runtime.InteropServices;
-using Pathfinding;
 using UnityEngine;
 using Melnoro;
-using Phoenix.Map;
 using AlvoDor;
-using AlvoDor.Actions;
-using AlvoDor.Conditions;
 using AlvoDor.Generated;
 
 namespace AlvoDor.Generated

@@ -1,11 +1,4 @@
-using PosScript.Runtime;
-using Phoenix.Objects;
-using Phoenix.Objects.RuntimeObjects;
-using Phoenix.Runtime.Util;
-using Phoenix.Sound;
 using AlvoDor;
-using AlvoDor.Util;
-using Phoenix.Sequence;
 using UnityEngine;
 
 namespace AlvoDor.Generated
@@ -108,6 +101,7 @@ namespace AlvoDor.Generated
 			sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Sister = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Sister");
 			sceneVar_Zurich_FoyerAndStairs_MoveDavidDownstairs = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_FoyerAndStairs_MoveDavidDownstairs");
 			sceneVar_Zurich_FoyerAndStairs_MoveDavidUpstairsForIdling = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_FoyerAndStairs_MoveDavidUpstairsForIdling");
+			sceneVar_ReturnToNormalLibrary = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("ReturnToNormalLibrary");
 			sceneVar_Zurich_FoyerAndStairs_MoveDavidUpstairsForTalking = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_FoyerAndStairs_MoveDavidUpstairsForTalking");
 			sceneVar_Zurich_FoyerAndStairs_DavidWalkGustav = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_FoyerAndStairs_DavidWalkGustav");
 			sceneVar_Zurich_Foyer_TalkMalachiDavidGustav_EnterFirstTime_Part2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_Foyer_TalkMalachiDavidGustav_EnterFirstTime_Part2");
@@ -257,6 +251,7 @@ namespace AlvoDor.Generated
 			sceneVar_Global_AutoWalkOnly_Ref8 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
 			sceneVar_Zurich_Foyer_TalkMalachi_Gustav_Talk_PartyStarted = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_Foyer_TalkMalachi_Gustav_Talk_PartyStarted");
 			sceneVar_Zurich_FoyerAndStairs_TalkMalachiDavid_GoodBye = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_FoyerAndStairs_TalkMalachiDavid_GoodBye");
+			sceneVar_MovementScriptStart = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("MovementScriptStart");
 			sceneVar_Zurich_FoyerAndStairs_TalkMalachiDavid_SecondTime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_FoyerAndStairs_TalkMalachiDavid_SecondTime");
 			sceneVar_Zurich_Foyer_TalkMalachiGustav_TopicWomanInTheLibrary = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_Foyer_TalkMalachiGustav_TopicWomanInTheLibrary");
 			sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Sister = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Sister");

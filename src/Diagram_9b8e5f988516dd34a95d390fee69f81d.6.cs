@@ -443,12 +443,12 @@ namespace AlvoDor.Generated
 				}
 				else
 				{
-					// The marker is set before the walk sequence plays, so aet can read the
+					// The marker is set before the walk sequence plays, so sceneVar_Global_AutoWalkOnly_Ref5 can read the
 					// destination as soon as it starts.
 					_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavidStairs";
-					if (aet != null)
+					if (sceneVar_Global_AutoWalkOnly_Ref5 != null)
 					{
-						aet.Play(point_62353d4c_4695_41e5_81a1_e0b629244f56_After);
+						sceneVar_Global_AutoWalkOnly_Ref5.Play(point_62353d4c_4695_41e5_81a1_e0b629244f56_After);
 					}
 					else
 					{
@@ -487,7 +487,6 @@ namespace AlvoDor.Generated
 				{
 					Debug.Log("Play Sequence: null sequence");
 					@this.point_8bc577fe_71b8_41fa_afb7_cb0b73c12b13_In(sender, null);
-					@this.point_2f72ac2e_2e5f_4ef0_be36_174b1b0a429c_In(sender, null);
 				}
 			}
 			if (flow_884640ba_640b_4193_9e68_6bd04e5f88a5_.Otherwise)
@@ -496,13 +495,11 @@ namespace AlvoDor.Generated
 				{
 					sceneVar_Zurich_FoyerAndStairs_TalkMalachiDavid_SecondTime.Play(null);
 					@this.point_8bc577fe_71b8_41fa_afb7_cb0b73c12b13_In(sender, null);
-					@this.point_2f72ac2e_2e5f_4ef0_be36_174b1b0a429c_In(sender, null);
 				}
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
 					@this.point_8bc577fe_71b8_41fa_afb7_cb0b73c12b13_In(sender, null);
-					@this.point_2f72ac2e_2e5f_4ef0_be36_174b1b0a429c_In(sender, null);
 				}
 			}
 		}
@@ -546,16 +543,16 @@ namespace AlvoDor.Generated
 						else
 						{
 							Debug.Log("Play Sequence: null sequence");
-							if (aez != null)
+							if (sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref3 != null)
 							{
-								aez.Play(point_7767499c_5858_40c7_95b3_6a4743e845de_After);
+								sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref3.Play(point_7767499c_5858_40c7_95b3_6a4743e845de_After);
 							}
 							else
 							{
 								Debug.Log("Play Sequence: null sequence");
-								if (aff != null)
+								if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2 != null)
 								{
-									aff.Play(null);
+									sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2.Play(null);
 								}
 								else
 								{
@@ -617,16 +614,16 @@ namespace AlvoDor.Generated
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
-						if (aez != null)
+						if (sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref3 != null)
 						{
-							aez.Play(point_7767499c_5858_40c7_95b3_6a4743e845de_After);
+							sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref3.Play(point_7767499c_5858_40c7_95b3_6a4743e845de_After);
 						}
 						else
 						{
 							Debug.Log("Play Sequence: null sequence");
-							if (aff != null)
+							if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2 != null)
 							{
-								aff.Play(null);
+								sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2.Play(null);
 							}
 							else
 							{
@@ -676,16 +673,16 @@ namespace AlvoDor.Generated
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
-						if (aez != null)
+						if (sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref3 != null)
 						{
-							aez.Play(point_7767499c_5858_40c7_95b3_6a4743e845de_After);
+							sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref3.Play(point_7767499c_5858_40c7_95b3_6a4743e845de_After);
 						}
 						else
 						{
 							Debug.Log("Play Sequence: null sequence");
-							if (aff != null)
+							if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2 != null)
 							{
-								aff.Play(null);
+								sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2.Play(null);
 							}
 							else
 							{
@@ -727,16 +724,16 @@ namespace AlvoDor.Generated
 			else
 			{
 				Debug.Log("Play Sequence: null sequence");
-				if (aez != null)
+				if (sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref3 != null)
 				{
-					aez.Play(point_7767499c_5858_40c7_95b3_6a4743e845de_After);
+					sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref3.Play(point_7767499c_5858_40c7_95b3_6a4743e845de_After);
 				}
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
-					if (aff != null)
+					if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2 != null)
 					{
-						aff.Play(null);
+						sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2.Play(null);
 					}
 					else
 					{
@@ -754,15 +751,15 @@ namespace AlvoDor.Generated
 				return;
 			}
 			Debug.Log("Play Sequence: null sequence");
-			if (aez != null)
+			if (sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref3 != null)
 			{
-				aez.Play(point_7767499c_5858_40c7_95b3_6a4743e845de_After);
+				sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref3.Play(point_7767499c_5858_40c7_95b3_6a4743e845de_After);
 				return;
 			}
 			Debug.Log("Play Sequence: null sequence");
-			if (aff != null)
+			if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2 != null)
 			{
-				aff.Play(null);
+				sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2.Play(null);
 			}
 			else
 			{

@@ -3,32 +3,32 @@ using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
 using AlvoDor;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated {
 	public partial class Diagram_9b8e5f988516dd34a95d390fee69f81d : Context {
 
 		public void point_4956315f_e0cd_4288_9641_5527c7fdf5c3_After ([In] object sender, [In] EventArgs args) {
-			// aez plays with a callback that chains on to aff, so aff runs after aez finishes. If
-			// aez is missing, aff is played at once so the scene still advances.
-			if (aez != null) {
-				((ISequence)aez).Play(point_7767499c_5858_40c7_95b3_6a4743e845de_After);
+			// sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref3 plays with a callback that chains on to sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2, so sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2 runs after sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref3 finishes. If
+			// sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref3 is missing, sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2 is played at once so the scene still advances.
+			if (sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref3 != null) {
+				((ISequence)sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref3).Play(point_7767499c_5858_40c7_95b3_6a4743e845de_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
-				if (aff != null) {
-					((ISequence)aff).Play(null);
+				if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2 != null) {
+					((ISequence)sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2).Play(null);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}
 			}
 		}
 		/// <summary>
-		/// This is the continuation after aez. It plays aff with no callback, so the chain ends
+		/// This is the continuation after sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref3. It plays sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2 with no callback, so the chain ends
 		/// here.
 		/// </summary>
 		public void point_7767499c_5858_40c7_95b3_6a4743e845de_After ([In] object sender, [In] EventArgs args) {
-			if (aff != null) {
-				((ISequence)aff).Play(null);
+			if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2 != null) {
+				((ISequence)sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref2).Play(null);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 			}
@@ -64,7 +64,6 @@ namespace AlvoDor.Generated {
 
 			self.point_8bc577fe_71b8_41fa_afb7_cb0b73c12b13_In (sender, null);
 
-			self.point_2f72ac2e_2e5f_4ef0_be36_174b1b0a429c_In (sender, null);
 		}
 		/// <summary>
 		/// This fans out to several next steps in a fixed order. The bdaa282f step runs only while
@@ -112,17 +111,17 @@ namespace AlvoDor.Generated {
 				Debug.Log("Play Sequence: null sequence");
 				self.point_ff22c7d1_64a6_4076_9e58_f7edfa3a2150_In (sender, null);
 				// Each missing sequence below is logged and skipped, and the chain falls through
-				// to the next one. The four subtrees under afb and afc repeat the same fallback
+				// to the next one. The four subtrees under sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4 and sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 repeat the same fallback
 				// ladder, so an edit to one ladder must be copied to all eight.
 				if (sceneVar_Zurich_Stairs_TalkMalachiDavidHelene_AfterTouchScene_VideoPlaybackStop != null) {
 					((ISequence)sceneVar_Zurich_Stairs_TalkMalachiDavidHelene_AfterTouchScene_VideoPlaybackStop).Play(null);
 					// The vision is marked as seen whether or not the stop sequence exists (line
 					// 227 repeats this), so the flag never depends on video assets being present.
 					_GlobalVariables_.Zurich_FoyerAndStairs_SeenVision = true;
-					if (afb != null) {
-						((ISequence)afb).Play(null);
-						if (afc != null) {
-							((ISequence)afc).Play(null);
+					if (sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4 != null) {
+						((ISequence)sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4).Play(null);
+						if (sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 != null) {
+							((ISequence)sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2).Play(null);
 							// The first sequence in this ladder that exists is played with a
 							// callback, and the rest of the ladder is skipped. The later steps are
 							// presumably reached through that callback instead.
@@ -130,8 +129,8 @@ namespace AlvoDor.Generated {
 								((ISequence)sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi).Play(point_6294d302_234a_4372_8f1d_880f9842d7ae_After);
 							} else {
 								Debug.Log("Play Sequence: null sequence");
-								if (afd != null) {
-									((ISequence)afd).Play(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
+								if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null) {
+									((ISequence)sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2).Play(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
 								} else {
 									Debug.Log("Play Sequence: null sequence");
 									if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null) {
@@ -146,8 +145,8 @@ namespace AlvoDor.Generated {
 												((ISequence)sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends).Play(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After);
 											} else {
 												Debug.Log("Play Sequence: null sequence");
-												if (afg != null) {
-													((ISequence)afg).Play(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
+												if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null) {
+													((ISequence)sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3).Play(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
 												} else {
 													// Only when every sequence in the ladder is missing
 													// does control pass directly to 0b0e7405. Otherwise
@@ -167,8 +166,8 @@ namespace AlvoDor.Generated {
 								((ISequence)sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi).Play(point_6294d302_234a_4372_8f1d_880f9842d7ae_After);
 							} else {
 								Debug.Log("Play Sequence: null sequence");
-								if (afd != null) {
-									((ISequence)afd).Play(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
+								if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null) {
+									((ISequence)sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2).Play(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
 								} else {
 									Debug.Log("Play Sequence: null sequence");
 									if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null) {
@@ -183,8 +182,8 @@ namespace AlvoDor.Generated {
 												((ISequence)sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends).Play(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After);
 											} else {
 												Debug.Log("Play Sequence: null sequence");
-												if (afg != null) {
-													((ISequence)afg).Play(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
+												if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null) {
+													((ISequence)sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3).Play(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
 												} else {
 													Debug.Log("Play Sequence: null sequence");
 													self.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In (sender, null);
@@ -197,14 +196,14 @@ namespace AlvoDor.Generated {
 						}
 					} else {
 						Debug.Log("Play Sequence: null sequence");
-						if (afc != null) {
-							((ISequence)afc).Play(null);
+						if (sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 != null) {
+							((ISequence)sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2).Play(null);
 							if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null) {
 								((ISequence)sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi).Play(point_6294d302_234a_4372_8f1d_880f9842d7ae_After);
 							} else {
 								Debug.Log("Play Sequence: null sequence");
-								if (afd != null) {
-									((ISequence)afd).Play(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
+								if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null) {
+									((ISequence)sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2).Play(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
 								} else {
 									Debug.Log("Play Sequence: null sequence");
 									if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null) {
@@ -219,8 +218,8 @@ namespace AlvoDor.Generated {
 												((ISequence)sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends).Play(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After);
 											} else {
 												Debug.Log("Play Sequence: null sequence");
-												if (afg != null) {
-													((ISequence)afg).Play(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
+												if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null) {
+													((ISequence)sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3).Play(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
 												} else {
 													Debug.Log("Play Sequence: null sequence");
 													self.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In (sender, null);
@@ -236,8 +235,8 @@ namespace AlvoDor.Generated {
 								((ISequence)sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi).Play(point_6294d302_234a_4372_8f1d_880f9842d7ae_After);
 							} else {
 								Debug.Log("Play Sequence: null sequence");
-								if (afd != null) {
-									((ISequence)afd).Play(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
+								if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null) {
+									((ISequence)sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2).Play(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
 								} else {
 									Debug.Log("Play Sequence: null sequence");
 									if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null) {
@@ -252,8 +251,8 @@ namespace AlvoDor.Generated {
 												((ISequence)sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends).Play(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After);
 											} else {
 												Debug.Log("Play Sequence: null sequence");
-												if (afg != null) {
-													((ISequence)afg).Play(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
+												if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null) {
+													((ISequence)sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3).Play(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
 												} else {
 													Debug.Log("Play Sequence: null sequence");
 													self.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In (sender, null);
@@ -270,16 +269,16 @@ namespace AlvoDor.Generated {
 					// video asset does not block progress.
 					Debug.Log("Play Sequence: null sequence");
 					_GlobalVariables_.Zurich_FoyerAndStairs_SeenVision = true;
-					if (afb != null) {
-						((ISequence)afb).Play(null);
-						if (afc != null) {
-							((ISequence)afc).Play(null);
+					if (sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4 != null) {
+						((ISequence)sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4).Play(null);
+						if (sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 != null) {
+							((ISequence)sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2).Play(null);
 							if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null) {
 								((ISequence)sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi).Play(point_6294d302_234a_4372_8f1d_880f9842d7ae_After);
 							} else {
 								Debug.Log("Play Sequence: null sequence");
-								if (afd != null) {
-									((ISequence)afd).Play(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
+								if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null) {
+									((ISequence)sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2).Play(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
 								} else {
 									Debug.Log("Play Sequence: null sequence");
 									if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null) {
@@ -294,8 +293,8 @@ namespace AlvoDor.Generated {
 												((ISequence)sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends).Play(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After);
 											} else {
 												Debug.Log("Play Sequence: null sequence");
-												if (afg != null) {
-													((ISequence)afg).Play(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
+												if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null) {
+													((ISequence)sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3).Play(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
 												} else {
 													Debug.Log("Play Sequence: null sequence");
 													self.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In (sender, null);
@@ -311,8 +310,8 @@ namespace AlvoDor.Generated {
 								((ISequence)sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi).Play(point_6294d302_234a_4372_8f1d_880f9842d7ae_After);
 							} else {
 								Debug.Log("Play Sequence: null sequence");
-								if (afd != null) {
-									((ISequence)afd).Play(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
+								if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null) {
+									((ISequence)sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2).Play(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
 								} else {
 									Debug.Log("Play Sequence: null sequence");
 									if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null) {
@@ -327,8 +326,8 @@ namespace AlvoDor.Generated {
 												((ISequence)sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends).Play(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After);
 											} else {
 												Debug.Log("Play Sequence: null sequence");
-												if (afg != null) {
-													((ISequence)afg).Play(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
+												if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null) {
+													((ISequence)sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3).Play(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
 												} else {
 													Debug.Log("Play Sequence: null sequence");
 													self.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In (sender, null);
@@ -341,14 +340,14 @@ namespace AlvoDor.Generated {
 						}
 					} else {
 						Debug.Log("Play Sequence: null sequence");
-						if (afc != null) {
-							((ISequence)afc).Play(null);
+						if (sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 != null) {
+							((ISequence)sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2).Play(null);
 							if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null) {
 								((ISequence)sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi).Play(point_6294d302_234a_4372_8f1d_880f9842d7ae_After);
 							} else {
 								Debug.Log("Play Sequence: null sequence");
-								if (afd != null) {
-									((ISequence)afd).Play(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
+								if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null) {
+									((ISequence)sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2).Play(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
 								} else {
 									Debug.Log("Play Sequence: null sequence");
 									if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null) {
@@ -363,8 +362,8 @@ namespace AlvoDor.Generated {
 												((ISequence)sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends).Play(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After);
 											} else {
 												Debug.Log("Play Sequence: null sequence");
-												if (afg != null) {
-													((ISequence)afg).Play(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
+												if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null) {
+													((ISequence)sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3).Play(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
 												} else {
 													Debug.Log("Play Sequence: null sequence");
 													self.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In (sender, null);
@@ -380,8 +379,8 @@ namespace AlvoDor.Generated {
 								((ISequence)sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi).Play(point_6294d302_234a_4372_8f1d_880f9842d7ae_After);
 							} else {
 								Debug.Log("Play Sequence: null sequence");
-								if (afd != null) {
-									((ISequence)afd).Play(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
+								if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null) {
+									((ISequence)sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2).Play(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
 								} else {
 									Debug.Log("Play Sequence: null sequence");
 									if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null) {
@@ -396,8 +395,8 @@ namespace AlvoDor.Generated {
 												((ISequence)sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends).Play(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After);
 											} else {
 												Debug.Log("Play Sequence: null sequence");
-												if (afg != null) {
-													((ISequence)afg).Play(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
+												if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null) {
+													((ISequence)sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3).Play(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
 												} else {
 													Debug.Log("Play Sequence: null sequence");
 													self.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In (sender, null);

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated
 {
@@ -18,20 +18,20 @@ namespace AlvoDor.Generated
 				// A missing sequence is only logged, and the remaining steps still run.
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
-			// The vision is marked as seen here, before afb and afc play and before any hint book
+			// The vision is marked as seen here, before sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4 and sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 play and before any hint book
 			// update. It stays set even if every sequence is missing.
 			this._GlobalVariables_.Zurich_FoyerAndStairs_SeenVision = true;
-			if (this.afb != null)
+			if (this.sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4 != null)
 			{
-				((ISequence)this.afb).Play(null);
+				((ISequence)this.sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4).Play(null);
 			}
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
-			if (this.afc != null)
+			if (this.sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 != null)
 			{
-				((ISequence)this.afc).Play(null);
+				((ISequence)this.sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2).Play(null);
 			}
 			else
 			{
@@ -62,9 +62,9 @@ namespace AlvoDor.Generated
 		public void point_6294d302_234a_4372_8f1d_880f9842d7ae_After([In] object sender, [In] System.EventArgs args)
 		{
 			var context = this;
-			if (this.afd != null)
+			if (this.sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null)
 			{
-				((ISequence)this.afd).Play(this.point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
+				((ISequence)this.sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2).Play(this.point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After);
 			}
 			else
 			{
@@ -90,14 +90,14 @@ namespace AlvoDor.Generated
 						else
 						{
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
-							if (this.afg != null)
+							if (this.sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null)
 							{
-								((ISequence)this.afg).Play(this.point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
+								((ISequence)this.sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3).Play(this.point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
 							}
 							else
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
-								// Last link of the chain: with afg missing, the next scene step
+								// Last link of the chain: with sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 missing, the next scene step
 								// starts at once. It receives null instead of args, so it never
 								// sees the arguments passed down the chain.
 								context.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
@@ -136,9 +136,9 @@ namespace AlvoDor.Generated
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
-						if (this.afg != null)
+						if (this.sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null)
 						{
-							((ISequence)this.afg).Play(this.point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
+							((ISequence)this.sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3).Play(this.point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
 						}
 						else
 						{
@@ -152,7 +152,7 @@ namespace AlvoDor.Generated
 	
 		/// <summary>
 		/// This handler comes after the TouchHelene page removal. It adds the VisitRoom page, then
-		/// removes MakeAmends, then plays afg.
+		/// removes MakeAmends, then plays sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.
 		/// </summary>
 		public void point_7f693572_df30_4ee4_9f15_1ffde66de51d_After([In] object sender, [In] System.EventArgs args)
 		{
@@ -171,9 +171,9 @@ namespace AlvoDor.Generated
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
-					if (this.afg != null)
+					if (this.sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null)
 					{
-						((ISequence)this.afg).Play(this.point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
+						((ISequence)this.sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3).Play(this.point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After);
 					}
 					else
 					{

@@ -22,6 +22,8 @@ namespace Melnoro.LogicManager
 			{ "Cairo_MasriOffice", typeof(Diagram_e676bf36672603e418e9825607dd1961) },
 			{ "IntermissionScene", typeof(Diagram_a73b61861e446c94a8a7698b8cae103d) },
 			{ "EndCredits", typeof(Melnoro.Script.Generated.Diagram_d672ec86f3b44a947a10a6923e3df255) },
+			{ "Zurich_FoyerAndStairs", typeof(Diagram_9b8e5f988516dd34a95d390fee69f81d) },
+			{ "Zurich_FormalGarden", typeof(Diagram_6bb00d871efbd61478bb75090ed1d355) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
