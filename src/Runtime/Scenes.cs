@@ -26,6 +26,8 @@ namespace Melnoro.LogicManager
 			{ "Cairo_Street", typeof(Diagram_8afdbf91c491707498f3319ec9ec1a6a) },
 			{ "Cairo_Street_Day", typeof(Diagram_a484d901bf84e7f479427e1b556135a1) },
 			{ "Cairo_AmmonsBar", typeof(Diagram_82e1eeecc76070f439d1b69fdeec8381) },
+			{ "Zurich_FoyerAndStairs", typeof(Diagram_9b8e5f988516dd34a95d390fee69f81d) },
+			{ "Zurich_FormalGarden", typeof(Diagram_6bb00d871efbd61478bb75090ed1d355) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
