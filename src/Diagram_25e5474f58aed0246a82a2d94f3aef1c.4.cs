@@ -2,20 +2,10 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
-using Phoenix.Sequence;
-using Phoenix.Logic;
-using Phoenix.AssetManagement;
-using Phoenix.Graphics;
-using Phoenix.IO;
-using Phoenix.SceneManagement;
-using Phoenix.Serialization;
-using LM = Phoenix.LogicManager.LogicManager;
-using PCM = ProgressCacheManager;
-using Phoenix.Gameplay;
-using WalkMarker = Phoenix.Gameplay.WalkMarker;
-using SMB = Phoenix.SceneManagement.SceneManagerBehaviour;
+using Melnoro.Sequence;
+using LM = Melnoro.LogicManager.LogicManager;
+using Melnoro.Gameplay;
 using AlvoDor;
-using _GlobalVariables_ = Ch5_glo;
 
 namespace AlvoDor.Generated {
 public partial class Diagram_25e5474f58aed0246a82a2d94f3aef1c : Context {

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Melnoro;
 using AlvoDor;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 using UnityEngine;
 namespace AlvoDor.Generated
 {

@@ -1,16 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Phoenix.Gameplay;
-using Phoenix.Infolog;
-using Phoenix.SceneGraph;
-using Phoenix.Sequence;
+using Melnoro.Gameplay;
+using Melnoro.Sequence;
 using AlvoDor;
 using UnityEngine;
-using Phoenix.Gameplay.Facts;
-using Phoenix.Hub;
-using Phoenix.Lite;
-using AlvoDor.SDK;
 
 namespace AlvoDor.Generated
 {

@@ -22,6 +22,7 @@ namespace Melnoro.LogicManager
 			{ "Cairo_MasriOffice", typeof(Diagram_e676bf36672603e418e9825607dd1961) },
 			{ "IntermissionScene", typeof(Diagram_a73b61861e446c94a8a7698b8cae103d) },
 			{ "EndCredits", typeof(Melnoro.Script.Generated.Diagram_d672ec86f3b44a947a10a6923e3df255) },
+			{ "Zurich_BuffetRoom", typeof(Diagram_25e5474f58aed0246a82a2d94f3aef1c) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
