@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using System.Runtime.InteropServices;
-using AlvoDor.Generated.Ast;
-using AlvoDor.Generated.Commons;
 namespace AlvoDor.Generated {
 	public partial class Diagram_b8d8a8f65830898488f4a3f0ae23f513 : Context {
 		public void point_f0fa07c3_e073_4c59_9116_bbe98d398c6b_Out([In] object sender, [In] EventArgs args) {

@@ -1,32 +1,10 @@
 using System;
 using AlvoDor;
-using Phoenix.Object;
-using Phoenix.Navigation;
-using Phoenix.Sequence;
-using UI=Phoenix.UI;
-using UI.Dialog;
-using UI.Name;
-using UI.Phone;
-using UI.KeyInput;
-using UI.Icons;
-using Video=UI.Video;
-using UI.Interactionmode;
-using Phoenix.Utils;
+using Melnoro.Sequence;
 using Melnoro;
-using VI=Phoenix.UI.VariableIdentifier;
-using Phoenix.Events;
-using Phoenix.Inventory;
-using Phoenix.Scripting;
-using Phoenix.Event;
-using UI.HintBook;
-using Paws.UI;
-using Phoenix.Location;
 using System.Runtime.InteropServices;
 // Fungus' bit of imports
-using Fungus;
-using Fungus.Examples;
 
-using TextureIcon = Paws.UI.IconRenderer.TextureIcon;
 
 namespace AlvoDor.Generated
 {
@@ -240,7 +218,7 @@ namespace AlvoDor.Generated
         /// </summary>
         public override void SetGlobalVariables([In] global::AlvoDor.Context context)
         {
-            _GlobalVariables_ = (global::AlvoDor.GlobalVariableContext)context;
+            _GlobalVariables_ = (global::AlvoDor.Generated.GlobalVariableContext)context;
         }
         
         /// <summary>

@@ -3,7 +3,7 @@ using System;
 using System.Runtime.InteropServices;
 using Melnoro;
 using AlvoDor;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated
 {
@@ -48,24 +48,6 @@ namespace AlvoDor.Generated
                 if (value >= 3)
                 {
                     localVar_AlessandraSubtopicsExhausted = true;
-                    // localVar_KarlTopics goes up once per topic in point_2096de30 (first visit
-                    // only) and down here. The value after the decrement decides whether to go
-                    // back to the topic menu or to wait.
-                    localVar_KarlTopics--;
-                    int decVal = localVar_KarlTopics;
-                    // While Karl topics remain, both follow-up points run, in this order, before
-                    // the shared exit below.
-                    if (decVal > 0)
-                    {
-                        point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
-                        point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
-                    }
-                    // At exactly zero the wait path runs instead. A negative count reaches neither
-                    // branch and falls straight through to the shared exit.
-                    if (decVal == 0)
-                    {
-                        point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
-                    }
                     // Runs on every exhausted call, whatever the remaining topic count is.
                     point_3832161c_ae00_4418_a494_0f8b6b836726_In(sender, null);
                 }
@@ -375,11 +357,11 @@ namespace AlvoDor.Generated
             // The marker must be set before the auto-walk plays, because the walk reads it to
             // choose where to stand. The aspirin and Xanax handlers set the same marker.
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSittingIdle";
-            if (sceneVar_AutoWalk_Cake != null)
+            if (age != null)
             {
                 // CakeGiven is set only after the walk completes. It is not set when the walk
                 // starts, so a look during the walk still shows the before-cake cutscene.
-                sceneVar_AutoWalk_Cake.Play(point_7bb3bd11_1424_464a_91d3_2fd60271293e_After);
+                age.Play(point_7bb3bd11_1424_464a_91d3_2fd60271293e_After);
             }
             else
             {
@@ -496,9 +478,9 @@ namespace AlvoDor.Generated
             args)
         {
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSittingIdle";
-            if (sceneVar_AutoWalk_Aspirin != null)
+            if (agf != null)
             {
-                sceneVar_AutoWalk_Aspirin.Play(point_745d7e7d_b3df_4697_940d_44974cfed7c3_After);
+                agf.Play(point_745d7e7d_b3df_4697_940d_44974cfed7c3_After);
             }
             else
             {
@@ -563,9 +545,9 @@ namespace AlvoDor.Generated
             args)
         {
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSittingIdle";
-            if (sceneVar_AutoWalk_Xanax != null)
+            if (agg != null)
             {
-                sceneVar_AutoWalk_Xanax.Play(point_1c93f9fa_d26b_4736_9dac_7b7fef17ed7f_After);
+                agg.Play(point_1c93f9fa_d26b_4736_9dac_7b7fef17ed7f_After);
             }
             else
             {
