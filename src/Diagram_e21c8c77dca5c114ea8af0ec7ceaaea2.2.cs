@@ -1,9 +1,9 @@
 namespace AlvoDor.Generated {
     using Melnoro;
-    using Phoenix.Gameplay;
+    using Melnoro.Gameplay;
     using System;
     using System.Runtime.InteropServices;
-    using Phoenix.Sequence;
+    using Melnoro.Sequence;
     using UnityEngine;
     
     
@@ -49,11 +49,11 @@ namespace AlvoDor.Generated {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             // A missing interface manager only logs a warning. The subroutine is
                             // then never returned from, and nothing here retries.
-                            if (((object)LogicManager.LogicManager.InterfaceManager != null)) {
+                            if (((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
                                 // The name must match the one passed into the flow in the
                                 // subroutine entry handler at the bottom of this class, or the
                                 // return will not pair with that entry.
-                                LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
+                                Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
                             }
                             else {
                                 UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
@@ -67,13 +67,13 @@ namespace AlvoDor.Generated {
                     if (((object)this.sceneVar_Zurich_HelenesBedroomAndBalcony_Telescope_DeviceNotFound != null)) {
                         ((ISequence)this.sceneVar_Zurich_HelenesBedroomAndBalcony_Telescope_DeviceNotFound).Play(null);
                         // Device-not-found was played with no end callback, so this runs in the
-                        // same call, not after that cutscene ends. The marker is set and afy
+                        // same call, not after that cutscene ends. The marker is set and sceneVar_Global_AutoWalkOnly_2
                         // starts while device-not-found is still playing.
                         this._GlobalVariables_.AutoWalkMarker = @"EventMarker_TelescopeUse";
-                        // When afy is set, the first-use or repeat-use choice waits for afy's end
+                        // When sceneVar_Global_AutoWalkOnly_2 is set, the first-use or repeat-use choice waits for sceneVar_Global_AutoWalkOnly_2's end
                         // callback. When it is null, the same choice is made inline below.
-                        if (((object)this.afy != null)) {
-                            ((ISequence)this.afy).Play(new SequenceEnded(self.point_4166ae06_6891_4e8b_8405_d7fc0a7ec1c4_After));
+                        if (((object)this.sceneVar_Global_AutoWalkOnly_2 != null)) {
+                            ((ISequence)this.sceneVar_Global_AutoWalkOnly_2).Play(new SequenceEnded(self.point_4166ae06_6891_4e8b_8405_d7fc0a7ec1c4_After));
                         }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -92,8 +92,8 @@ namespace AlvoDor.Generated {
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                        if (((object)LogicManager.LogicManager.InterfaceManager != null)) {
-                                            LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
+                                        if (((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+                                            Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
                                         }
                                         else {
                                             UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
@@ -114,8 +114,8 @@ namespace AlvoDor.Generated {
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                        if (((object)LogicManager.LogicManager.InterfaceManager != null)) {
-                                            LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
+                                        if (((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+                                            Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
                                         }
                                         else {
                                             UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
@@ -128,11 +128,11 @@ namespace AlvoDor.Generated {
                     else {
                         // Same steps as the branch above, minus the device-not-found cutscene.
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        // The marker is written on every unlinked use, first or repeat, before afy
+                        // The marker is written on every unlinked use, first or repeat, before sceneVar_Global_AutoWalkOnly_2
                         // starts.
                         this._GlobalVariables_.AutoWalkMarker = @"EventMarker_TelescopeUse";
-                        if (((object)this.afy != null)) {
-                            ((ISequence)this.afy).Play(new SequenceEnded(self.point_4166ae06_6891_4e8b_8405_d7fc0a7ec1c4_After));
+                        if (((object)this.sceneVar_Global_AutoWalkOnly_2 != null)) {
+                            ((ISequence)this.sceneVar_Global_AutoWalkOnly_2).Play(new SequenceEnded(self.point_4166ae06_6891_4e8b_8405_d7fc0a7ec1c4_After));
                         }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -150,8 +150,8 @@ namespace AlvoDor.Generated {
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                        if (((object)LogicManager.LogicManager.InterfaceManager != null)) {
-                                            LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
+                                        if (((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+                                            Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
                                         }
                                         else {
                                             UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
@@ -170,8 +170,8 @@ namespace AlvoDor.Generated {
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                        if (((object)LogicManager.LogicManager.InterfaceManager != null)) {
-                                            LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
+                                        if (((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+                                            Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
                                         }
                                         else {
                                             UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
@@ -191,9 +191,9 @@ namespace AlvoDor.Generated {
         /// runs inline. Args are not read.
         /// </summary>
         public void point_911cffe1_714d_435b_86f0_ef60e83ae7d7_In([In()] object sender, [In()] EventArgs args) {
-            // The flow is entered with afz before any sequence plays. Any effect of that flow is
+            // The flow is entered with sceneVar_TelescopePostIt_Interaction_3 before any sequence plays. Any effect of that flow is
             // already in place when the post-it cutscene starts.
-            this.flow_911cffe1_714d_435b_86f0_ef60e83ae7d7_.In(this.afz);
+            this.flow_911cffe1_714d_435b_86f0_ef60e83ae7d7_.In(this.sceneVar_TelescopePostIt_Interaction_3);
             // Same reference-only null test as the other sequence checks. A destroyed object that
             // is still referenced is not caught here.
             if (((object)this.sceneVar_Zurich_HelenesBedroomAndBalcony_Telescope_PostItFound != null)) {
@@ -214,8 +214,8 @@ namespace AlvoDor.Generated {
                         }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
-                            if (((object)LogicManager.LogicManager.InterfaceManager != null)) {
-                                LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
+                            if (((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+                                Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
                             }
                             else {
                                 UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
@@ -229,8 +229,8 @@ namespace AlvoDor.Generated {
                         // Set in the same call as starting device-not-found. Nothing waits for
                         // that cutscene to finish.
                         this._GlobalVariables_.AutoWalkMarker = @"EventMarker_TelescopeUse";
-                        if (((object)this.afy != null)) {
-                            ((ISequence)this.afy).Play(new SequenceEnded(this.point_4166ae06_6891_4e8b_8405_d7fc0a7ec1c4_After));
+                        if (((object)this.sceneVar_Global_AutoWalkOnly_2 != null)) {
+                            ((ISequence)this.sceneVar_Global_AutoWalkOnly_2).Play(new SequenceEnded(this.point_4166ae06_6891_4e8b_8405_d7fc0a7ec1c4_After));
                         }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -249,8 +249,8 @@ namespace AlvoDor.Generated {
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                        if (((object)LogicManager.LogicManager.InterfaceManager != null)) {
-                                            LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
+                                        if (((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+                                            Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
                                         }
                                         else {
                                             UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
@@ -269,8 +269,8 @@ namespace AlvoDor.Generated {
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                        if (((object)LogicManager.LogicManager.InterfaceManager != null)) {
-                                            LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
+                                        if (((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+                                            Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
                                         }
                                         else {
                                             UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
@@ -285,8 +285,8 @@ namespace AlvoDor.Generated {
                         // branch above.
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         this._GlobalVariables_.AutoWalkMarker = @"EventMarker_TelescopeUse";
-                        if (((object)this.afy != null)) {
-                            ((ISequence)this.afy).Play(new SequenceEnded(this.point_4166ae06_6891_4e8b_8405_d7fc0a7ec1c4_After));
+                        if (((object)this.sceneVar_Global_AutoWalkOnly_2 != null)) {
+                            ((ISequence)this.sceneVar_Global_AutoWalkOnly_2).Play(new SequenceEnded(this.point_4166ae06_6891_4e8b_8405_d7fc0a7ec1c4_After));
                         }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -302,8 +302,8 @@ namespace AlvoDor.Generated {
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                        if (((object)LogicManager.LogicManager.InterfaceManager != null)) {
-                                            LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
+                                        if (((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+                                            Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
                                         }
                                         else {
                                             UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
@@ -322,8 +322,8 @@ namespace AlvoDor.Generated {
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                        if (((object)LogicManager.LogicManager.InterfaceManager != null)) {
-                                            LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
+                                        if (((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+                                            Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
                                         }
                                         else {
                                             UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
@@ -347,8 +347,8 @@ namespace AlvoDor.Generated {
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if (((object)LogicManager.LogicManager.InterfaceManager != null)) {
-                    LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
+                if (((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
                 }
                 else {
                     UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
@@ -363,8 +363,8 @@ namespace AlvoDor.Generated {
         public void point_1a5aae79_47e2_4cde_be47_48e01ad73a10_After([In()] object sender, [In()] EventArgs args) {
             // Reference test only. A null manager just logs, so the caller is left inside the
             // subroutine.
-            if (((object)LogicManager.LogicManager.InterfaceManager != null)) {
-                LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
+            if (((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+                Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
             }
             else {
                 UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
@@ -372,11 +372,11 @@ namespace AlvoDor.Generated {
         }
         
         /// <summary>
-        /// End of afy. This is where the choice between first use and repeat use is made when afy
+        /// End of sceneVar_Global_AutoWalkOnly_2. This is where the choice between first use and repeat use is made when sceneVar_Global_AutoWalkOnly_2
         /// exists. The inline copies above make the same choice when it does not.
         /// </summary>
         public void point_4166ae06_6891_4e8b_8405_d7fc0a7ec1c4_After([In()] object sender, [In()] EventArgs args) {
-            // The flag is read only after afy ends. A change to it made during afy affects which
+            // The flag is read only after sceneVar_Global_AutoWalkOnly_2 ends. A change to it made during sceneVar_Global_AutoWalkOnly_2 affects which
             // start sequence plays.
             if (this.localVar_TelescopeFirstTime) {
                 // The flag is cleared before playing, so a missing or interrupted first-use
@@ -392,8 +392,8 @@ namespace AlvoDor.Generated {
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if (((object)LogicManager.LogicManager.InterfaceManager != null)) {
-                            LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
+                        if (((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+                            Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
                         }
                         else {
                             UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
@@ -414,8 +414,8 @@ namespace AlvoDor.Generated {
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if (((object)LogicManager.LogicManager.InterfaceManager != null)) {
-                            LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
+                        if (((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+                            Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
                         }
                         else {
                             UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
@@ -434,8 +434,8 @@ namespace AlvoDor.Generated {
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if (((object)LogicManager.LogicManager.InterfaceManager != null)) {
-                    LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
+                if (((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
                 }
                 else {
                     UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");
@@ -453,8 +453,8 @@ namespace AlvoDor.Generated {
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if (((object)LogicManager.LogicManager.InterfaceManager != null)) {
-                    LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
+                if (((object)Melnoro.LogicManager.LogicManager.InterfaceManager != null)) {
+                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"TelescopeZoomIn");
                 }
                 else {
                     UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager.");

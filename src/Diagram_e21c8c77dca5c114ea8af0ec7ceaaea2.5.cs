@@ -1,16 +1,10 @@
 using Melnoro;
 using AlvoDor;
-using AlvoDor.Ast;
-using AlvoDor.Flow;
 using AlvoDor.Generated;
-using AlvoDor.Player;
-using AlvoDor.Reflection.Composites;
-using AlvoDor.Reflection.Slots;
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Phoenix.Sequence;
-using Phoenix.Sequence.Reflection;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated
 {

@@ -1,5 +1,5 @@
-using Phoenix.Gameplay;
-using Phoenix.Sequence;
+using Melnoro.Gameplay;
+using Melnoro.Sequence;
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
@@ -85,11 +85,11 @@ namespace AlvoDor.Generated
         }
         public void point_279f7efb_eb58_4be8_a634_6e4e503e36ee_In ([In] System.Object sender, [In] EventArgs args)
         {
-            flow_279f7efb_eb58_4be8_a634_6e4e503e36ee_.In(afm,false);
+            flow_279f7efb_eb58_4be8_a634_6e4e503e36ee_.In(sceneVar_HeleneCellphoneCloseup_Password_3,false);
         }
         public void point_608ed465_ad27_4fd0_9a2b_b6fc1226ddcd_In ([In] System.Object sender, [In] EventArgs args)
         {
-            flow_608ed465_ad27_4fd0_9a2b_b6fc1226ddcd_.In(afl,false);
+            flow_608ed465_ad27_4fd0_9a2b_b6fc1226ddcd_.In(sceneVar_HeleneCellphoneCloseup_Text_2,false);
         }
         public void point_c21ff983_0c84_4fe7_b59e_973d09a2a193_In ([In] System.Object sender, [In] EventArgs args)
         {
@@ -170,7 +170,7 @@ namespace AlvoDor.Generated
         }
         public void point_b99c7e02_3db1_4f02_a18e_76d2b918abcf_In ([In] System.Object sender, [In] EventArgs args)
         {
-            flow_b99c7e02_3db1_4f02_a18e_76d2b918abcf_.In(afp);
+            flow_b99c7e02_3db1_4f02_a18e_76d2b918abcf_.In(sceneVar_Bedroom_PregnancyTest_Interation_2);
         }
         /// <summary>
         /// Completion-style handler that only removes the telescope hint page; nothing else depends
@@ -279,7 +279,7 @@ namespace AlvoDor.Generated
         {
             Diagram_e21c8c77dca5c114ea8af0ec7ceaaea2 diagram = this;
             // Exactly one of the two flows runs, chosen by whether the phone was read; they differ
-            // in passing afm or afl.
+            // in passing sceneVar_HeleneCellphoneCloseup_Password_3 or sceneVar_HeleneCellphoneCloseup_Text_2.
             if (_GlobalVariables_.Zurich_General_ReadHelenesPhone)
             {
                 diagram.point_279f7efb_eb58_4be8_a634_6e4e503e36ee_In(sender,null);

@@ -37,10 +37,10 @@ namespace AlvoDor.Generated
 		public UnityEngine.GameObject sceneVar_Bedroom_DeskInset_PostIt_Interaction;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_DeskInset_PostIt_Look;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_DeskInset_PostIt_Pickup;
-		public global::Sequence sceneVar_Sequence1;
+		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyPostIt_2;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_PregnancyTest_Look;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_PregnancyTest_Pickup;
-		public global::Sequence sceneVar_Sequence2;
+		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyPregnancyTest_2;
 		public UnityEngine.GameObject sceneVar_Bedroom_DeskInset_Phone_Interaction;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_DeskInset_Phone_Look_FirstTime;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_DeskInset_Phone_Look_AfterUnlocking;
@@ -55,7 +55,7 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_SwitchToCellphoneCloseup;
 		public UnityEngine.GameObject sceneVar_Bedroom_StarArt_Interaction;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_StarArt_Look;
-		public global::Sequence sceneVar_Sequence3;
+		public global::Sequence sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Astronomy_2;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_Desk_Hand;
 		public UnityEngine.GameObject sceneVar_Bedroom_GarbageCan_Interaction;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_Trashcan_Look;
@@ -84,15 +84,18 @@ namespace AlvoDor.Generated
 		public bool localVar_FlowersMoved;
 		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_FlowersMove;
 		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_PregnancyTestClickable;
+		public global::Sequence sceneVar_FlowersFollowUpSequence;
+		public UnityEngine.GameObject sceneVar_FlowersFollowUpTarget;
 		public UnityEngine.GameObject sceneVar_HeleneCellphoneCloseup_Password;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_TrashInset_Flowers_Look;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_TrashInset_Flowers_Pickup;
-		public UnityEngine.GameObject sceneVar_GameObject1;
+		public UnityEngine.GameObject sceneVar_HeleneCellphoneCloseup_Password_2;
 		public UnityEngine.GameObject sceneVar_HeleneCellphoneCloseup_Text;
-		public UnityEngine.GameObject sceneVar_GameObject2;
-		public UnityEngine.GameObject sceneVar_GameObject3;
+		public UnityEngine.GameObject sceneVar_PhoneCloseupTarget;
+		public UnityEngine.GameObject sceneVar_HeleneCellphoneCloseup_Text_2;
+		public UnityEngine.GameObject sceneVar_HeleneCellphoneCloseup_Password_3;
 		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyFlowerBouquet;
-		public global::Sequence sceneVar_Sequence4;
+		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyFlowerBouquet_2;
 		public UnityEngine.GameObject sceneVar_Bedroom_DeskInset_PlannerThreeMonthsNote_Interaction;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_DeskInset_PlannerThreeMonths_Look_FoundTest;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_DeskInset_PlannerThreeMonths_Look_NotFoundTest;
@@ -102,14 +105,16 @@ namespace AlvoDor.Generated
 		/// value.
 		/// </summary>
 		public bool localVar_LookedAtPregnancyTest;
-		public global::Sequence sceneVar_Sequence5;
+		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_PregnancyTest_Look_2;
 		public global::Sequence sceneVar_Global_SwitchCameraBack;
 		public global::Sequence sceneVar_Global_AutoWalkOnly;
+		public global::Sequence sceneVar_Global_AutoWalk;
 		public global::Sequence sceneVar_Zurich_HelenesBalcony_TalkMalachi_TelescopeInset_NoDeviceMessage_Look;
+		public global::Sequence sceneVar_PointSequence;
 		public global::Sequence sceneVar_Zurich_HelenesBalcony_TalkMalachi_USBCable_UseItem_PhoneAlessandra;
 		public UnityEngine.GameObject sceneVar_TelescopePostIt_Interaction;
-		public UnityEngine.GameObject sceneVar_GameObject4;
-		public UnityEngine.GameObject sceneVar_GameObject5;
+		public UnityEngine.GameObject sceneVar_Bedroom_PregnancyTest_Interation_2;
+		public UnityEngine.GameObject sceneVar_Bedroom_PregnancyTest_Interation_3;
 		/// <summary>
 		/// Hint-book pages are added and removed by separate sequences. LearnPassword,
 		/// DecipherPostIt and IdentifyImage each have both an add field and a remove field.
@@ -130,15 +135,18 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Zurich_HelenesBalcony_TalkMalachi_USBCable_UseItem_WrongItem;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_UseItem_ConstellationPhoto;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterCorrectPassword;
-		public global::Sequence sceneVar_Sequence6;
+		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_UseItem_ConstellationPhoto_2;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterIncorrectPassword;
-		public global::Sequence sceneVar_Sequence7;
+		public global::Sequence sceneVar_IncorrectPasswordFirstSequence;
+		public global::Sequence sceneVar_IncorrectPasswordSecondSequence;
+		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterIncorrectPassword_2;
 		public global::Sequence sceneVar_Global_TakeItemAudio;
-		public global::Sequence sceneVar_Sequence8;
-		public global::Sequence sceneVar_Sequence9;
+		public global::Sequence sceneVar_Global_TakeItemAudio_2;
+		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_DeskInset_Phone_Look_AfterUnlocking_2;
 		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_PasswordIncorrectSFX;
+		public global::Sequence sceneVar_PasswordIncorrectFollowUpSequence;
 		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_PasswordCorrectSFX;
-		public global::Sequence sceneVar_Sequence10;
+		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_PasswordIncorrectSFX_2;
 		public UnityEngine.GameObject sceneVar_TelescopeSaveImage_Interaction;
 		public global::Sequence sceneVar_Zurich_HelenesBalcony_TalkMalachi_TelescopeInset_TakePicture_Draco;
 		public global::Sequence sceneVar_Zurich_HelenesBalcony_TalkMalachi_TelescopeInset_TakePicture_Cassiopeia;
@@ -155,11 +163,11 @@ namespace AlvoDor.Generated
 		/// </summary>
 		public bool localVar_TelescopeLocationValid;
 		public global::Sequence sceneVar_Zurich_HelenesBalcony_TalkMalachi_TelescopeInset_TakePicture_NoNeed;
-		public UnityEngine.GameObject sceneVar_GameObject6;
+		public UnityEngine.GameObject sceneVar_TelescopePostIt_Interaction_2;
 		public global::Sequence sceneVar_Zurich_HelenesBalcony_TalkMalachi_Telescope_UseItem_Coordinates;
 		public global::Sequence sceneVar_Zurich_HelenesBalcony_TalkMalachi_TelescopeInset_Coordinates_Look;
-		public global::Sequence sceneVar_Sequence11;
-		public global::Sequence sceneVar_Sequence12;
+		public global::Sequence sceneVar_Zurich_HelenesBalcony_TalkMalachi_TelescopeInset_NoDeviceMessage_Look_2;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_2;
 		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_Telescope_UseStart;
 		/// <summary>
 		/// Despite its name, this flag defaults to false like every bool field. A true starting
@@ -169,7 +177,7 @@ namespace AlvoDor.Generated
 		public bool localVar_TelescopeFirstTime;
 		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_Telescope_UseStartPerpetual;
 		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_Telescope_UseStop;
-		public UnityEngine.GameObject sceneVar_GameObject7;
+		public UnityEngine.GameObject sceneVar_TelescopePostIt_Interaction_3;
 		public global::Sequence sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_DecipherPostIt;
 		/// <summary>
 		/// Flow steps are named by identifiers, not by purpose. Many share one type; AddItem, for

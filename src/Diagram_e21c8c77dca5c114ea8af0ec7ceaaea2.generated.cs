@@ -1,4 +1,3 @@
-using Phoenix.Serialization.Script;
 using UnityEngine;
 using System.Runtime.InteropServices;
 
@@ -39,9 +38,9 @@ public override void Init([In]GameObject go)                              {
     flow_1507df1f_87b5_4232_a7d5_fa438c07e9d9_                            = new                                            global::PosScriptAw_ProposeLook();
     flow_dbe66878_e4f6_480e_b113_d08992b16ba6_                            = AddComponent<                                  PosScriptEvent_HoverGameObject>(                                 go,                                                              sceneVar_Bedroom_ExitToStairs_Interaction);
     flow_dbe66878_e4f6_480e_b113_d08992b16ba6_.SetDiagramName(                                                             "Zurich_HelenesBedroomAndBalcony");
-    // The hover target is the field named afw, used as it stands; unlike the others it has no
+    // The hover target is the field named sceneVar_TelescopePostIt_Interaction_2, used as it stands; unlike the others it has no
     // sceneVar_ prefix.
-    flow_51fe5e05_ad08_468f_aacd_1019dfe504f2_                            = AddComponent<                                  PosScriptEvent_HoverGameObject>(                                 go,                                                              afw);
+    flow_51fe5e05_ad08_468f_aacd_1019dfe504f2_                            = AddComponent<                                  PosScriptEvent_HoverGameObject>(                                 go,                                                              sceneVar_TelescopePostIt_Interaction_2);
     flow_51fe5e05_ad08_468f_aacd_1019dfe504f2_.SetDiagramName(                                                             "Zurich_HelenesBedroomAndBalcony");
     flow_c99ccacd_7334_4945_bee5_7b1e4f2e859a_                            = new                                            global::PosScriptAw_ProposeLook();
     flow_83eee085_242c_459d_aa21_34c94557e08a_                            = new                                            global::PosScriptAw_Build();
@@ -202,12 +201,12 @@ public override void Init([In]GameObject go)                              {
     flow_b99c7e02_3db1_4f02_a18e_76d2b918abcf_                            = new                                            global::PosScriptMeta_DisableCollider();
     // A QuantumProxyRight node exposes Out, which is wired to a FirstHello topic below.
     // QuantumProxyLeft nodes get no such wiring here.
-    flow_9a568746_6154_4c79_be69_030d86d4f882_                            = new                                            global::PosScriptMeta_QuantumProxyRight();
+    flow_9a568746_6154_4c79_be69_030d86d4f882_                            = new                                            global::PosScriptMeta_QuantumProxyRight("ImageHintAdder");
     flow_9834b72b_3476_4e7d_a2e6_b0091e3c44a1_                            = new                                            global::PosScriptTopic_FirstHello(this,                          "Zurich_HelenesBedroomAndBalcony",                               "9834b72b-3476-4e7d-a2e6-b0091e3c44a1");
     flow_9da0bdd0_eb05_4eea_8eb8_6309b6e0691c_                            = new                                            global::PosScriptTopic_FirstHello(this,                          "Zurich_HelenesBedroomAndBalcony",                               "9da0bdd0-eb05-4eea-8eb8-6309b6e0691c");
     flow_b109fbbb_f7e9_47f7_903c_5e594244161d_                            = new                                            global::PosScriptMenuBar_AddPoints();
     flow_938f4a32_f77b_461b_bdf7_cbd93684bd19_                            = new                                            global::PosScriptTopic_FirstHello(this,                          "Zurich_HelenesBedroomAndBalcony",                               "938f4a32-f77b-461b-bdf7-cbd93684bd19");
-    flow_882705d2_6f5f_4419_a92f_166a4ea771c2_                            = new                                            global::PosScriptMeta_QuantumProxyRight();
+    flow_882705d2_6f5f_4419_a92f_166a4ea771c2_                            = new                                            global::PosScriptMeta_QuantumProxyRight("AstronomyPoint");
     flow_6dbf15f6_ea94_4178_b819_27dfd7df9676_                            = new                                            global::PosScriptMenuBar_AddPoints();
     // Every subscription is attached before the first Loaded call below, so any event a node
     // raises while loading already reaches its handler. Moving a subscription after the Loaded
@@ -219,7 +218,7 @@ public override void Init([In]GameObject go)                              {
     flow_1507df1f_87b5_4232_a7d5_fa438c07e9d9_.Triggered                 +=                                            point_f04546cd_6517_43e0_9aa6_a70593ef1806_In;
     flow_dbe66878_e4f6_480e_b113_d08992b16ba6_.Out                       +=                                            point_1038f95a_18f7_40ac_aa01_51b142315ddd_In;
     flow_c99ccacd_7334_4945_bee5_7b1e4f2e859a_.Triggered                 +=                                            point_afb01b5c_19f3_49dd_8a5d_6e163d9d2141_In;
-    // The afw hover drives a Build node directly through that node's In point. The other scene
+    // The sceneVar_TelescopePostIt_Interaction_2 hover drives a Build node directly through that node's In point. The other scene
     // objects follow the same hover-to-Build pattern.
     flow_51fe5e05_ad08_468f_aacd_1019dfe504f2_.Out                       +=                                            point_83eee085_242c_459d_aa21_34c94557e08a_In;
     flow_4be9b3de_2357_40dc_9f5f_e64de3441193_.Triggered                 +=                                            point_18d26d16_56ad_4d47_b63b_dbdf63b18cc8_In;

@@ -1,17 +1,8 @@
 using System;
 using Melnoro;
-using Phoenix.Flow;
-using Phoenix.Flow.Introspection;
-using Phoenix.Objects;
 using AlvoDor;
-using AlvoDor.Introspection;
-using AlvoDor.Context;
-using AlvoDor.Event;
-using AlvoDor.Schedule;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 using UnityEngine;
-using Phoenix.Serialize;
-using Phoenix.Questing;
 
 namespace AlvoDor.Generated
 {
@@ -26,15 +17,15 @@ var vars = this;
 flow_01b76038_dddb_4cdd_9245_b2a8e774a653_.In(Melnoro.GlobalVariables._GlobalVariables_.Ch5_PostIt);
 
 vars.point_7194581c_6dbe_4916_8023_900bc679a6d6_In(flow_01b76038_dddb_4cdd_9245_b2a8e774a653_, null);
-// When afh exists, aft is started right away and runs alongside it, and the hint-book page waits
-// for afh's end callback. When afh is null, aft and the page are both played at once, so the page
+// When sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyPostIt_2 exists, sceneVar_Global_TakeItemAudio_2 is started right away and runs alongside it, and the hint-book page waits
+// for sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyPostIt_2's end callback. When sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyPostIt_2 is null, sceneVar_Global_TakeItemAudio_2 and the page are both played at once, so the page
 // is still added.
-if (this.afh != null)
+if (this.sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyPostIt_2 != null)
         {
-        ((Melnoro.Sequence.ISequence)this.afh).Play(new SequenceEnded(point_a9f1be23_e0ca_46c0_a33b_7e48e8e1b58a_After));
-        if (this.aft != null)
+        ((Melnoro.Sequence.ISequence)this.sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyPostIt_2).Play(new SequenceEnded(point_a9f1be23_e0ca_46c0_a33b_7e48e8e1b58a_After));
+        if (this.sceneVar_Global_TakeItemAudio_2 != null)
         {
-            ((Melnoro.Sequence.ISequence)this.aft).Play();
+            ((Melnoro.Sequence.ISequence)this.sceneVar_Global_TakeItemAudio_2).Play();
         }
         else
         {
@@ -44,9 +35,9 @@ if (this.afh != null)
         else
         {
             UnityEngine.Debug.Log("Play Sequence: null sequence");
-        if (this.aft != null)
+        if (this.sceneVar_Global_TakeItemAudio_2 != null)
         {
-            ((Melnoro.Sequence.ISequence)this.aft).Play();
+            ((Melnoro.Sequence.ISequence)this.sceneVar_Global_TakeItemAudio_2).Play();
         }
         else
         {
@@ -63,8 +54,8 @@ if (this.afh != null)
     }
     }
     /// <summary>
-    /// Runs only once afh finishes, so this hint-book page is added after that sequence. It is the
-    /// same page the null-afh path in the method above plays at once.
+    /// Runs only once sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyPostIt_2 finishes, so this hint-book page is added after that sequence. It is the
+    /// same page the null-sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyPostIt_2 path in the method above plays at once.
     /// </summary>
     public void point_a9f1be23_e0ca_46c0_a33b_7e48e8e1b58a_After(object sender, EventArgs args)
     {
@@ -121,8 +112,8 @@ flow_006be57b_faa4_48f6_bf90_eb19af886223_.In(2);
     {
 var vars = this;
 
-    // A pickup before any look plays afo first and only then the pickup sequence. A pickup after a
-    // look skips afo. Each missing sequence falls through to the next step, so the chain still
+    // A pickup before any look plays sceneVar_Zurich_HelenesBedroom_TalkMalachi_PregnancyTest_Look_2 first and only then the pickup sequence. A pickup after a
+    // look skips sceneVar_Zurich_HelenesBedroom_TalkMalachi_PregnancyTest_Look_2. Each missing sequence falls through to the next step, so the chain still
     // reaches point_7e0346db.
     if (localVar_LookedAtPregnancyTest
     )        {
@@ -140,9 +131,9 @@ var vars = this;
     }
     else
     {
-        if (this.afo != null)
+        if (this.sceneVar_Zurich_HelenesBedroom_TalkMalachi_PregnancyTest_Look_2 != null)
         {
-        ((Melnoro.Sequence.ISequence)this.afo).Play(new SequenceEnded(point_4de69273_febc_40cf_be65_0f818a9709c5_After));
+        ((Melnoro.Sequence.ISequence)this.sceneVar_Zurich_HelenesBedroom_TalkMalachi_PregnancyTest_Look_2).Play(new SequenceEnded(point_4de69273_febc_40cf_be65_0f818a9709c5_After));
         }
         else
         {
@@ -178,11 +169,11 @@ var vars = this;
 flow_7e0346db_1985_4103_8d4c_cb39ff11d6f9_.In(Melnoro.GlobalVariables._GlobalVariables_.Ch5_PregnancyTest);
 
 vars.point_006be57b_faa4_48f6_bf90_eb19af886223_In(flow_7e0346db_1985_4103_8d4c_cb39ff11d6f9_, null);
-// The take-item audio plays at the same time as afi, while the hint page waits for afi's end. When
-// afi is null, both run at once, and a null hint page skips straight to point_1a47e624.
-if (this.afi != null)
+// The take-item audio plays at the same time as sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyPregnancyTest_2, while the hint page waits for sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyPregnancyTest_2's end. When
+// sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyPregnancyTest_2 is null, both run at once, and a null hint page skips straight to point_1a47e624.
+if (this.sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyPregnancyTest_2 != null)
         {
-        ((Melnoro.Sequence.ISequence)this.afi).Play(new SequenceEnded(point_10a382d6_f8b4_4c08_ab2a_7dc2bfb3c649_After));
+        ((Melnoro.Sequence.ISequence)this.sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyPregnancyTest_2).Play(new SequenceEnded(point_10a382d6_f8b4_4c08_ab2a_7dc2bfb3c649_After));
         if (this.sceneVar_Global_TakeItemAudio != null)
         {
             ((Melnoro.Sequence.ISequence)this.sceneVar_Global_TakeItemAudio).Play();
@@ -210,7 +201,7 @@ if (this.afi != null)
         else
         {
             UnityEngine.Debug.Log("Play Sequence: null sequence");
-            // Reached only when afi and the hint page are both null. Calling point_1a47e624 here
+            // Reached only when sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyPregnancyTest_2 and the hint page are both null. Calling point_1a47e624 here
             // makes sure the flow still receives 1 in that case.
             point_1a47e624_0ffe_4f89_b5ab_0efa3edc9e3a_In(sender, null);
         }
@@ -283,13 +274,13 @@ flow_4a8a769f_3ad4_47cc_8d4e_f06179344e2e_.In();
     }
     public void point_b27e6530_cc19_489f_a380_07cfddba54b8_In(object sender, EventArgs args)
     {
-    // Once the phone has been read, the repeat look afu plays. Otherwise the first-time look
+    // Once the phone has been read, the repeat look sceneVar_Zurich_HelenesBedroom_TalkMalachi_DeskInset_Phone_Look_AfterUnlocking_2 plays. Otherwise the first-time look
     // plays. This method never sets the flag; it only reads it.
     if (Melnoro.GlobalVariables._GlobalVariables_.Zurich_General_ReadHelenesPhone
     )        {
-        if (this.afu != null)
+        if (this.sceneVar_Zurich_HelenesBedroom_TalkMalachi_DeskInset_Phone_Look_AfterUnlocking_2 != null)
         {
-            ((Melnoro.Sequence.ISequence)this.afu).Play();
+            ((Melnoro.Sequence.ISequence)this.sceneVar_Zurich_HelenesBedroom_TalkMalachi_DeskInset_Phone_Look_AfterUnlocking_2).Play();
         }
         else
         {
@@ -388,7 +379,7 @@ point_6d01f718_c9df_453c_bcb5_00279b98c49b_In(sender, null);
     {
 var vars = this;
 
-    // Plays in this order: the art look, then afj, then both end steps. Each missing sequence
+    // Plays in this order: the art look, then sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Astronomy_2, then both end steps. Each missing sequence
     // moves to the next step at once, so the two end points always run exactly once per call.
     if (this.sceneVar_Zurich_HelenesBedroom_TalkMalachi_StarArt_Look != null)
         {
@@ -397,17 +388,16 @@ var vars = this;
         else
         {
             UnityEngine.Debug.Log("Play Sequence: null sequence");
-            if (this.afj != null)
+            if (this.sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Astronomy_2 != null)
         {
-        ((Melnoro.Sequence.ISequence)this.afj).Play(new SequenceEnded(point_ee51b3a4_1016_41be_8bb9_f4d88f9bd96f_After));
+        ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Astronomy_2).Play(new SequenceEnded(point_ee51b3a4_1016_41be_8bb9_f4d88f9bd96f_After));
         }
         else
         {
             UnityEngine.Debug.Log("Play Sequence: null sequence");
-            // These two calls stand in for afj's end callback. They must match point_ee51b3a4 so
-            // the result is the same whether or not afj exists.
+            // This call stands in for the Astronomy page's end callback. It must match
+            // point_ee51b3a4 so the result is the same whether or not that page exists.
             point_16c57951_aad0_4b35_8a3b_68d020044c96_In(sender, null);
-        point_938f4a32_f77b_461b_bdf7_cbd93684bd19_In(sender, null);
         }
     }
     }
@@ -415,15 +405,14 @@ var vars = this;
     {
 var vars = this;
 
-    if (this.afj != null)
+    if (this.sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Astronomy_2 != null)
         {
-        ((Melnoro.Sequence.ISequence)this.afj).Play(new SequenceEnded(point_ee51b3a4_1016_41be_8bb9_f4d88f9bd96f_After));
+        ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Astronomy_2).Play(new SequenceEnded(point_ee51b3a4_1016_41be_8bb9_f4d88f9bd96f_After));
         }
         else
         {
             UnityEngine.Debug.Log("Play Sequence: null sequence");
         point_16c57951_aad0_4b35_8a3b_68d020044c96_In(sender, null);
-        point_938f4a32_f77b_461b_bdf7_cbd93684bd19_In(sender, null);
     }
     }
     public void point_ee51b3a4_1016_41be_8bb9_f4d88f9bd96f_After(object sender, EventArgs args)
@@ -431,7 +420,6 @@ var vars = this;
 var vars = this;
 
 point_16c57951_aad0_4b35_8a3b_68d020044c96_In(sender, null);
-        point_938f4a32_f77b_461b_bdf7_cbd93684bd19_In(sender, null);
     }
     public void point_16c57951_aad0_4b35_8a3b_68d020044c96_In(object sender, EventArgs args)
     {
