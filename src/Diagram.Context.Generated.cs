@@ -114,8 +114,6 @@ namespace AlvoDor.Generated
             localVar_FlowersMoved = false;
             sceneVar_Zurich_HelenesBedroomAndBalcony_FlowersMove = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBedroomAndBalcony_FlowersMove");
             sceneVar_Zurich_HelenesBedroomAndBalcony_PregnancyTestClickable = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBedroomAndBalcony_PregnancyTestClickable");
-            sceneVar_FlowersFollowUpSequence = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("FlowersFollowUpSequence");
-            sceneVar_FlowersFollowUpTarget = FindSceneObject("FlowersFollowUpTarget");
             sceneVar_HeleneCellphoneCloseup_Password = FindSceneObject("HeleneCellphoneCloseup_Password");
             sceneVar_Zurich_HelenesBedroom_TalkMalachi_TrashInset_Flowers_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBedroom_TalkMalachi_TrashInset_Flowers_Look");
             sceneVar_Zurich_HelenesBedroom_TalkMalachi_TrashInset_Flowers_Pickup = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBedroom_TalkMalachi_TrashInset_Flowers_Pickup");
@@ -123,7 +121,6 @@ namespace AlvoDor.Generated
             // field below); each field is filled from the same name.
             sceneVar_HeleneCellphoneCloseup_Password_2 = FindSceneObject("HeleneCellphoneCloseup_Password");
             sceneVar_HeleneCellphoneCloseup_Text = FindSceneObject("HeleneCellphoneCloseup_Text");
-            sceneVar_PhoneCloseupTarget = FindSceneObject("PhoneCloseupTarget");
             sceneVar_HeleneCellphoneCloseup_Text_2 = FindSceneObject("HeleneCellphoneCloseup_Text");
             sceneVar_HeleneCellphoneCloseup_Password_3 = FindSceneObject("HeleneCellphoneCloseup_Password");
             sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyFlowerBouquet = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBedroomAndBalcony_DestroyFlowerBouquet");
@@ -137,7 +134,6 @@ namespace AlvoDor.Generated
             sceneVar_Global_AutoWalkOnly = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             sceneVar_Global_AutoWalk = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalk");
             sceneVar_Zurich_HelenesBalcony_TalkMalachi_TelescopeInset_NoDeviceMessage_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBalcony_TalkMalachi_TelescopeInset_NoDeviceMessage_Look");
-            sceneVar_PointSequence = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("PointSequence");
             sceneVar_Zurich_HelenesBalcony_TalkMalachi_USBCable_UseItem_PhoneAlessandra = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBalcony_TalkMalachi_USBCable_UseItem_PhoneAlessandra");
             sceneVar_TelescopePostIt_Interaction = FindSceneObject("TelescopePostIt_Interaction");
             sceneVar_Bedroom_PregnancyTest_Interation_2 = FindSceneObject("Bedroom_PregnancyTest_Interation");
@@ -155,14 +151,11 @@ namespace AlvoDor.Generated
             sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterCorrectPassword = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterCorrectPassword");
             sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_UseItem_ConstellationPhoto_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBedroom_TalkMalachi_PhoneInset_UseItem_ConstellationPhoto");
             sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterIncorrectPassword = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterIncorrectPassword");
-            sceneVar_IncorrectPasswordFirstSequence = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("IncorrectPasswordFirstSequence");
-            sceneVar_IncorrectPasswordSecondSequence = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("IncorrectPasswordSecondSequence");
             sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterIncorrectPassword_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterIncorrectPassword");
             sceneVar_Global_TakeItemAudio = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TakeItemAudio");
             sceneVar_Global_TakeItemAudio_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TakeItemAudio");
             sceneVar_Zurich_HelenesBedroom_TalkMalachi_DeskInset_Phone_Look_AfterUnlocking_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBedroom_TalkMalachi_DeskInset_Phone_Look_AfterUnlocking");
             sceneVar_Zurich_HelenesBedroomAndBalcony_PasswordIncorrectSFX = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBedroomAndBalcony_PasswordIncorrectSFX");
-            sceneVar_PasswordIncorrectFollowUpSequence = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("PasswordIncorrectFollowUpSequence");
             sceneVar_Zurich_HelenesBedroomAndBalcony_PasswordCorrectSFX = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBedroomAndBalcony_PasswordCorrectSFX");
             sceneVar_Zurich_HelenesBedroomAndBalcony_PasswordIncorrectSFX_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBedroomAndBalcony_PasswordIncorrectSFX");
             sceneVar_TelescopeSaveImage_Interaction = FindSceneObject("TelescopeSaveImage_Interaction");

@@ -697,9 +697,9 @@ namespace AlvoDor.Generated
         
         public void point_037c7b47_e0d0_4255_a558_80c152cf49ad_In([In] System.Object sender, [In] EventArgs args)
         {
-            if (sceneVar_PointSequence != null)
+            if (sceneVar_Zurich_HelenesBalcony_TalkMalachi_TelescopeInset_NoDeviceMessage_Look_2 != null)
             {
-                sceneVar_PointSequence.Play(null);
+                sceneVar_Zurich_HelenesBalcony_TalkMalachi_TelescopeInset_NoDeviceMessage_Look_2.Play(null);
             }
             else
             {

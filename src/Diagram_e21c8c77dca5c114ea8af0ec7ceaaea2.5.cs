@@ -58,8 +58,8 @@ if ( sceneVar_Zurich_HelenesBedroomAndBalcony_PregnancyTestClickable != null) {
   sceneVar_Zurich_HelenesBedroomAndBalcony_PregnancyTestClickable.Play( point_60fa582e_3f06_453f_b817_3605541bc94d_After);
 } else {
   Debug.Log("Play Sequence: null sequence");
-if ( sceneVar_FlowersFollowUpSequence != null) {
-  sceneVar_FlowersFollowUpSequence.Play( point_661958e7_7e33_4f34_9f92_df93926ef819_After);
+if ( sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyFlowerBouquet_2 != null) {
+  sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyFlowerBouquet_2.Play( point_661958e7_7e33_4f34_9f92_df93926ef819_After);
 } else {
   Debug.Log("Play Sequence: null sequence");
   context.point_1b554b5c_9afc_4160_a470_23cc587647a7_In( sender,  null);
@@ -81,8 +81,8 @@ if ( sceneVar_Zurich_HelenesBedroomAndBalcony_PregnancyTestClickable != null) {
   sceneVar_Zurich_HelenesBedroomAndBalcony_PregnancyTestClickable.Play( point_60fa582e_3f06_453f_b817_3605541bc94d_After);
 } else {
   Debug.Log("Play Sequence: null sequence");
-if ( sceneVar_FlowersFollowUpSequence != null) {
-  sceneVar_FlowersFollowUpSequence.Play( point_661958e7_7e33_4f34_9f92_df93926ef819_After);
+if ( sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyFlowerBouquet_2 != null) {
+  sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyFlowerBouquet_2.Play( point_661958e7_7e33_4f34_9f92_df93926ef819_After);
 } else {
   Debug.Log("Play Sequence: null sequence");
   context.point_1b554b5c_9afc_4160_a470_23cc587647a7_In( sender,  null);
@@ -95,8 +95,8 @@ if ( sceneVar_FlowersFollowUpSequence != null) {
   {
     var context = this;
 
-if ( sceneVar_FlowersFollowUpSequence != null) {
-  sceneVar_FlowersFollowUpSequence.Play( point_661958e7_7e33_4f34_9f92_df93926ef819_After);
+if ( sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyFlowerBouquet_2 != null) {
+  sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyFlowerBouquet_2.Play( point_661958e7_7e33_4f34_9f92_df93926ef819_After);
 } else {
   Debug.Log("Play Sequence: null sequence");
   context.point_1b554b5c_9afc_4160_a470_23cc587647a7_In( sender,  null);
@@ -122,7 +122,7 @@ if ( sceneVar_FlowersFollowUpSequence != null) {
 
     // The follow-up target is handed to the flow first. 66fadb75 is then started with that flow as
     // its sender and the value 1.
-    flow_1b554b5c_9afc_4160_a470_23cc587647a7_.In( sceneVar_FlowersFollowUpTarget);
+    flow_1b554b5c_9afc_4160_a470_23cc587647a7_.In( sceneVar_Bedroom_PregnancyTest_Interation_3);
     context.point_66fadb75_eeb6_4eea_82a6_cb47fdf880a2_In( flow_1b554b5c_9afc_4160_a470_23cc587647a7_,  null);
   }
 
@@ -160,7 +160,7 @@ if ( flow_459c427f_adaf_4590_8ce0_25bff1b276b4_.FirstTime) {
 
     // The close-up target is passed with false, and the phone text is handled the same way in the
     // next step, before the password sequences play.
-    flow_2142bc80_7095_4abc_81ba_6460b4e7c925_.In( sceneVar_PhoneCloseupTarget,  false);
+    flow_2142bc80_7095_4abc_81ba_6460b4e7c925_.In( sceneVar_HeleneCellphoneCloseup_Password_2,  false);
     context.point_5a5ee6a9_6a26_4486_9aa5_1d12f64e8689_In( flow_2142bc80_7095_4abc_81ba_6460b4e7c925_,  null);
   }
 
@@ -418,12 +418,12 @@ if ( sceneVar_Zurich_HelenesBedroomAndBalcony_PasswordCorrectSFX != null) {
   {
     var context = this;
 
-if ( sceneVar_IncorrectPasswordFirstSequence != null) {
-  sceneVar_IncorrectPasswordFirstSequence.Play( point_29499f7c_bbd1_4d8c_ba42_2a079fa1027a_After);
+if ( sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_UseItem_ConstellationPhoto_2 != null) {
+  sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_UseItem_ConstellationPhoto_2.Play( point_29499f7c_bbd1_4d8c_ba42_2a079fa1027a_After);
 } else {
   Debug.Log("Play Sequence: null sequence");
-if ( sceneVar_IncorrectPasswordSecondSequence != null) {
-  sceneVar_IncorrectPasswordSecondSequence.Play( point_2044f0d6_1272_4e57_9164_dd420721ad1a_After);
+if ( sceneVar_Zurich_HelenesBedroomAndBalcony_PasswordIncorrectSFX_2 != null) {
+  sceneVar_Zurich_HelenesBedroomAndBalcony_PasswordIncorrectSFX_2.Play( point_2044f0d6_1272_4e57_9164_dd420721ad1a_After);
 } else {
   Debug.Log("Play Sequence: null sequence");
 if ( sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterIncorrectPassword != null) {
@@ -441,8 +441,8 @@ if ( sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterIncorrectPasswor
   {
     var context = this;
 
-if ( sceneVar_IncorrectPasswordSecondSequence != null) {
-  sceneVar_IncorrectPasswordSecondSequence.Play( point_2044f0d6_1272_4e57_9164_dd420721ad1a_After);
+if ( sceneVar_Zurich_HelenesBedroomAndBalcony_PasswordIncorrectSFX_2 != null) {
+  sceneVar_Zurich_HelenesBedroomAndBalcony_PasswordIncorrectSFX_2.Play( point_2044f0d6_1272_4e57_9164_dd420721ad1a_After);
 } else {
   Debug.Log("Play Sequence: null sequence");
 if ( sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterIncorrectPassword != null) {
@@ -494,8 +494,8 @@ if ( sceneVar_Zurich_HelenesBedroomAndBalcony_PasswordIncorrectSFX != null) {
   sceneVar_Zurich_HelenesBedroomAndBalcony_PasswordIncorrectSFX.Play( point_38b9bcf5_b069_490c_8bed_492356da1014_After);
 } else {
   Debug.Log("Play Sequence: null sequence");
-if ( sceneVar_PasswordIncorrectFollowUpSequence != null) {
-  sceneVar_PasswordIncorrectFollowUpSequence.Play( point_7864fa82_e14c_46bf_bf31_04a737d025d7_After);
+if ( sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterIncorrectPassword_2 != null) {
+  sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterIncorrectPassword_2.Play( point_7864fa82_e14c_46bf_bf31_04a737d025d7_After);
 } else {
   Debug.Log("Play Sequence: null sequence");
   context.point_72066000_7fc5_4893_8f13_1f1042205f76_In( sender,  null);
@@ -508,8 +508,8 @@ if ( sceneVar_PasswordIncorrectFollowUpSequence != null) {
   {
     var context = this;
 
-if ( sceneVar_PasswordIncorrectFollowUpSequence != null) {
-  sceneVar_PasswordIncorrectFollowUpSequence.Play( point_7864fa82_e14c_46bf_bf31_04a737d025d7_After);
+if ( sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterIncorrectPassword_2 != null) {
+  sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterIncorrectPassword_2.Play( point_7864fa82_e14c_46bf_bf31_04a737d025d7_After);
 } else {
   Debug.Log("Play Sequence: null sequence");
   context.point_72066000_7fc5_4893_8f13_1f1042205f76_In( sender,  null);

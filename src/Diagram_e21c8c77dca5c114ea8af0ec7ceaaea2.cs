@@ -84,14 +84,11 @@ namespace AlvoDor.Generated
 		public bool localVar_FlowersMoved;
 		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_FlowersMove;
 		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_PregnancyTestClickable;
-		public global::Sequence sceneVar_FlowersFollowUpSequence;
-		public UnityEngine.GameObject sceneVar_FlowersFollowUpTarget;
 		public UnityEngine.GameObject sceneVar_HeleneCellphoneCloseup_Password;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_TrashInset_Flowers_Look;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_TrashInset_Flowers_Pickup;
 		public UnityEngine.GameObject sceneVar_HeleneCellphoneCloseup_Password_2;
 		public UnityEngine.GameObject sceneVar_HeleneCellphoneCloseup_Text;
-		public UnityEngine.GameObject sceneVar_PhoneCloseupTarget;
 		public UnityEngine.GameObject sceneVar_HeleneCellphoneCloseup_Text_2;
 		public UnityEngine.GameObject sceneVar_HeleneCellphoneCloseup_Password_3;
 		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_DestroyFlowerBouquet;
@@ -110,7 +107,6 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Global_AutoWalkOnly;
 		public global::Sequence sceneVar_Global_AutoWalk;
 		public global::Sequence sceneVar_Zurich_HelenesBalcony_TalkMalachi_TelescopeInset_NoDeviceMessage_Look;
-		public global::Sequence sceneVar_PointSequence;
 		public global::Sequence sceneVar_Zurich_HelenesBalcony_TalkMalachi_USBCable_UseItem_PhoneAlessandra;
 		public UnityEngine.GameObject sceneVar_TelescopePostIt_Interaction;
 		public UnityEngine.GameObject sceneVar_Bedroom_PregnancyTest_Interation_2;
@@ -137,14 +133,11 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterCorrectPassword;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_UseItem_ConstellationPhoto_2;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterIncorrectPassword;
-		public global::Sequence sceneVar_IncorrectPasswordFirstSequence;
-		public global::Sequence sceneVar_IncorrectPasswordSecondSequence;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_PhoneInset_EnterIncorrectPassword_2;
 		public global::Sequence sceneVar_Global_TakeItemAudio;
 		public global::Sequence sceneVar_Global_TakeItemAudio_2;
 		public global::Sequence sceneVar_Zurich_HelenesBedroom_TalkMalachi_DeskInset_Phone_Look_AfterUnlocking_2;
 		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_PasswordIncorrectSFX;
-		public global::Sequence sceneVar_PasswordIncorrectFollowUpSequence;
 		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_PasswordCorrectSFX;
 		public global::Sequence sceneVar_Zurich_HelenesBedroomAndBalcony_PasswordIncorrectSFX_2;
 		public UnityEngine.GameObject sceneVar_TelescopeSaveImage_Interaction;
