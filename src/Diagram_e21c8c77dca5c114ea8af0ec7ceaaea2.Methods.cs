@@ -30,7 +30,7 @@ namespace AlvoDor.Generated
 			float rightAscension = _GlobalVariables_.Telescope_RightAscension;
 			float declination = _GlobalVariables_.Telescope_Declination;
 			Debug.Log("Camera " + camera + " shows: right ascension " + rightAscension + ", declination " + declination);
-			float offRightAscension = Math.Abs(((rightAscension - TelescopeChartLocations[chart, 0]) % 360f + 540f) % 360f - 180f);
+			float offRightAscension = Math.Abs(rightAscension - TelescopeChartLocations[chart, 0]);
 			float offDeclination = Math.Abs(declination - TelescopeChartLocations[chart, 1]);
 			return offRightAscension <= TelescopeLocationTolerance && offDeclination <= TelescopeLocationTolerance;
 		}
