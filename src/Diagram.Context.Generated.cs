@@ -132,6 +132,7 @@ namespace AlvoDor.Generated
             sceneVar_Zurich_HelenesBedroom_TalkMalachi_PregnancyTest_Look_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBedroom_TalkMalachi_PregnancyTest_Look");
             sceneVar_Global_SwitchCameraBack = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
             sceneVar_Global_AutoWalkOnly = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalk = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalk");
             sceneVar_Zurich_HelenesBalcony_TalkMalachi_TelescopeInset_NoDeviceMessage_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBalcony_TalkMalachi_TelescopeInset_NoDeviceMessage_Look");
             sceneVar_Zurich_HelenesBalcony_TalkMalachi_USBCable_UseItem_PhoneAlessandra = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_HelenesBalcony_TalkMalachi_USBCable_UseItem_PhoneAlessandra");
             sceneVar_TelescopePostIt_Interaction = FindSceneObject("TelescopePostIt_Interaction");

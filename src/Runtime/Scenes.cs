@@ -28,6 +28,9 @@ namespace Melnoro.LogicManager
 			{ "Cairo_AmmonsBar", typeof(Diagram_82e1eeecc76070f439d1b69fdeec8381) },
 			{ "Zurich_FoyerAndStairs", typeof(Diagram_9b8e5f988516dd34a95d390fee69f81d) },
 			{ "Zurich_FormalGarden", typeof(Diagram_6bb00d871efbd61478bb75090ed1d355) },
+			{ "Zurich_BuffetRoom", typeof(Diagram_25e5474f58aed0246a82a2d94f3aef1c) },
+			{ "Zurich_Library", typeof(Diagram_b8d8a8f65830898488f4a3f0ae23f513) },
+			{ "Zurich_HelenesBedroomAndBalcony", typeof(Diagram_e21c8c77dca5c114ea8af0ec7ceaaea2) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
