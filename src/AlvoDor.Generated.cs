@@ -1,20 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Phoenix.Time;
-using Phoenix.Gameplay;
-using Phoenix.Gameplay.Geo;
-using Phoenix.Gameplay.UserInterface;
-using Phoenix.Interactions;
-using Phoenix.Sequence;
+using Melnoro.Gameplay;
+using Melnoro.Sequence;
 using AlvoDor;
-using Phoenix.Characters;
-using Phoenix.Conversation;
-using Phoenix.Furniture;
-using Phoenix.Testing;
-using Phoenix.Furniture.Controllers;
-using Phoenix.Gameplay.Geo.Viewers;
-using Phoenix.Gameplay.SceneObject;
 
 namespace AlvoDor.Generated {
 	public partial class Diagram_4d43dfdc6eba68d498b9b44b0f230179 : AlvoDor.Context {

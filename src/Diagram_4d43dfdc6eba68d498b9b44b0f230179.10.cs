@@ -4,8 +4,7 @@ namespace AlvoDor.Generated
     using System.Runtime.InteropServices;
     using UnityEngine;
     using Melnoro;
-    using Phoenix.Sequence;
-    using Phoenix.Gameplay;
+    using Melnoro.Sequence;
 
     public partial class Diagram_4d43dfdc6eba68d498b9b44b0f230179: Context
     {

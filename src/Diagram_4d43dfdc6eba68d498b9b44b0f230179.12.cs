@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Phoenix.Gameplay;
-using Phoenix.Sequence;
+using Melnoro.Gameplay;
+using Melnoro.Sequence;
 using AlvoDor;
 
 namespace AlvoDor.Generated

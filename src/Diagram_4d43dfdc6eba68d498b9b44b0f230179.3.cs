@@ -3,8 +3,7 @@ using System;
 namespace AlvoDor.Generated
 {
     using System.Runtime.InteropServices;
-    using Phoenix.Sequence;
-    using Phoenix.Sequence.Serialization;
+    using Melnoro.Sequence;
 
     public partial class Diagram_4d43dfdc6eba68d498b9b44b0f230179 : Context
     {

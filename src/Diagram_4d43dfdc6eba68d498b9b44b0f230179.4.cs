@@ -1,16 +1,8 @@
 using System;
-using Phoenix.Sequence;
-using Phoenix.State;
-using Phoenix.Conversation;
-using Phoenix.Variables;
-using Phoenix.ObjectManagement;
-using Phoenix.Gameplay;
-using Phoenix.Sound;
-using Phoenix.Chapter;
-using Phoenix.Threading;
+using Melnoro.Sequence;
+using Melnoro.Gameplay;
 using UnityEngine;
 using System.Runtime.InteropServices;
-using Canvas = Phoenix.Canvas.Canvas;
 
 namespace AlvoDor.Generated
 {

@@ -3,30 +3,30 @@ using System.Runtime.InteropServices;
 
 using UnityEngine;
 using Melnoro;
-using Phoenix.IO;
 using AlvoDor;
-using Phoenix.Sequence;
-using Phoenix.Commands;
-using Phoenix.Contexts;
-using Phoenix.Events;
 
 namespace AlvoDor.Generated
 {
-	public partial class Diagram_4d43dfdc6eba68d498b9b44b0f230179 : Melnoro.Contexts.Context
+	public partial class Diagram_4d43dfdc6eba68d498b9b44b0f230179 : Context
 	{
-		public Melnoro.Contexts.GlobalVariableContext _GlobalVariables_;
-		public System.Boolean localVar_VIPDistracted;
-		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_TalkMalachi_VIP_UseItem_Scissors;
-		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_VIP_OogleStop;
-		public global::Sequence sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_GetBadge;
-		public global::Sequence sceneVar_HintBook_AddPage_Manhattan_VIPBadge_RepairBadge;
-		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_GotPass;
+		public global::Sequence gi;
+		public global::Sequence gj;
+		public global::Sequence gk;
+		public global::Sequence gl;
+		public global::Sequence gm;
+		public global::Sequence gn;
+		public global::Sequence gp;
 		public global::Sequence gq;
-		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_Girl_Seduce_WalkAway;
-		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_VIP_ScissorsUse_Part2_SneakUp;
-		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_VIP_ScissorsUse_Part1_TakeOutPhone;
+		public global::Sequence gr;
+		public global::Sequence gs;
+		public global::Sequence gt;
 		public global::Sequence gu;
-		public System.Boolean localVar_MalachiDownstairs;
+		public UnityEngine.GameObject gv;
+		public UnityEngine.GameObject gw;
+		public global::Sequence gx;
+		public global::Sequence gy;
+		public global::Sequence gz;
+		public global::Sequence ha;
 		public global::Sequence hb;
 		/// <summary>
 		/// Entry point for the scissors-on-VIP chain. Each scene is started with the handler that

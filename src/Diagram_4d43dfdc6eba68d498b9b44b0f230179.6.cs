@@ -2,9 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 
-using Phoenix.Core;
-using Phoenix.Gameplay;
-using Phoenix.Sequence;
+using Melnoro.Gameplay;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated
 {

@@ -10,7 +10,7 @@ namespace AlvoDor.Generated
     /// turns on the map button. On click it picks the transition or "not yet" scene from the story
     /// flags in _GlobalVariables_.
     /// </summary>
-    public class Diagram_5b9f8e0dbaff09a4cb6ef4d1fbf97e74 : Context
+    public partial class Diagram_5b9f8e0dbaff09a4cb6ef4d1fbf97e74 : Context
     {
         public GlobalVariableContext _GlobalVariables_;
         public Melnoro.Sequence.ISequence sceneVar_Manhattan_Map_GoToFISTLobby;

@@ -1,6 +1,5 @@
-using Phoenix.LogicManager;
 using AlvoDor;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
@@ -12,7 +11,7 @@ namespace AlvoDor.Generated
     /// cutscenes chosen depend on the active character and the chapter flags. The class also runs
     /// the Gretchen conversation menus and keeps three saved local variables.
     /// </summary>
-    public class Diagram_8637e5f35ff6b62438e4e55db712e4dd : Context
+    public partial class Diagram_8637e5f35ff6b62438e4e55db712e4dd : Context
     {
         /// <summary>
         /// Shared variables
@@ -109,79 +108,79 @@ namespace AlvoDor.Generated
         /// <summary>
         /// Logic nodes
         /// </summary>
-        public TorbenixScriptEvent_LoadCheck flow_ab95a338_aa18_4576_8630_a39afea8ceda_;
-        public TorbenixScriptSubroutine_Call flow_903ebbf3_d606_4fed_a76d_b85816cb970f_;
-        public TorbenixScriptMeta_DisableCollider flow_de104a2b_da2f_4111_8923_d27a1c064058_;
-        public TorbenixScriptSubroutine_Call flow_6e78640e_c42b_4d74_bd6a_2ca7dd4692e7_;
-        public TorbenixScriptInv_AddItem flow_a64a4b1a_6872_4f66_83e6_80338a5eb1b1_;
-        public TorbenixScriptEvent_HoverGameObject flow_bbac2cd0_8fcf_4f5c_b948_cd7d4e08d801_;
-        public TorbenixScriptEvent_HoverGameObject flow_876fdd48_1216_4ef3_a45f_915ca42e9853_;
-        public TorbenixScriptEvent_HoverGameObject flow_4530d075_db7b_4773_8ab3_38e981843872_;
-        public TorbenixScriptAw_ProposeLook flow_52b22608_55bc_4b71_bac5_7854dc745aa2_;
-        public TorbenixScriptAw_Build flow_c6a96eaf_f75f_4aa7_af25_794b5c6d282e_;
-        public TorbenixScriptEvent_HoverGameObject flow_9bb7eadc_3022_4dcc_a96a_02958d782678_;
-        public TorbenixScriptEvent_HoverGameObject flow_7f691a1e_eb27_4145_8630_1da6b2021ddc_;
-        public TorbenixScriptAw_Build flow_8efa212f_e089_4f95_a2fe_3721c01501ce_;
-        public TorbenixScriptAw_ProposeLook flow_d80c176d_bdb8_44c3_8261_2df00e8481e5_;
-        public TorbenixScriptEvent_HoverGameObject flow_cd5b894e_98e8_472c_b2d5_10f3d77ce0d3_;
-        public TorbenixScriptAw_ProposeTalk flow_75906231_b293_4ed7_b242_c76517f6fb14_;
-        public TorbenixScriptMenuBar_AddPoints flow_69387747_4e19_444f_85d5_24cab70baf78_;
-        public TorbenixScriptInv_AddItem flow_0beb14a6_ad7d_4766_899a_2d1d63be0b5c_;
-        public TorbenixScriptEvent_HoverGameObject flow_fae68f92_2d80_4b9e_90a7_3e7c7f645729_;
-        public TorbenixScriptAw_ProposeLook flow_dbc0ad89_5298_438b_980e_8c7038a2372d_;
-        public TorbenixScriptAw_Build flow_dc36f26b_6f12_4cd6_b17d_a3024e792b63_;
-        public TorbenixScriptAw_ProposeOperate flow_409c32da_bf77_47b8_bec8_c10b4325836b_;
-        public TorbenixScriptEvent_HoverGameObject flow_11c94cd5_e282_4369_ac83_70c158455810_;
-        public TorbenixScriptAw_ProposeLook flow_4fddbc64_979c_446c_a45a_32591e4072f4_;
-        public TorbenixScriptAw_Build flow_3c0ca4d5_62bb_4da6_82f1_e29351946608_;
-        public TorbenixScriptEvent_HoverGameObject flow_79ef15f2_64e5_4a38_8fac_9053de2a2906_;
-        public TorbenixScriptAw_ProposeLook flow_0128fe0c_3cb1_427e_a246_4f30cc9413dd_;
-        public TorbenixScriptAw_Build flow_ac600be0_ed90_4d36_a70b_8255e836ddb2_;
-        public TorbenixScriptAw_ProposeLook flow_00d43496_3eee_4548_ae18_336cea002f8a_;
-        public TorbenixScriptAw_Build flow_221c1503_35b9_4835_bab3_a78765874973_;
-        public TorbenixScriptEvent_HoverGameObject flow_d4c2ff79_1449_456f_86c7_d95c8ddb336b_;
-        public TorbenixScriptAw_ProposeLook flow_217ab97f_2184_4ec6_ba85_8dd00c19f85c_;
-        public TorbenixScriptAw_Build flow_2348ac50_d1d7_4e47_8db9_f269dba7deb9_;
-        public TorbenixScriptEvent_HoverGameObject flow_3840b535_33fe_4ba5_86a2_d90c1f5cfec9_;
-        public TorbenixScriptAw_ProposeLook flow_a1cb87d5_a547_4017_93e2_00a0e9ba7a16_;
-        public TorbenixScriptAw_ProposeHand flow_2d96bb79_a0f2_4904_a025_588826432983_;
-        public TorbenixScriptEvent_HoverGameObject flow_fcf89b94_eb82_4964_b773_f6555fcd883d_;
-        public TorbenixScriptEvent_HoverGameObject flow_abaf4a48_e63e_4c18_93ad_8c024abddd47_;
-        public TorbenixScriptAw_Build flow_7b3570fe_8586_43a6_b6ed_91e948005202_;
-        public TorbenixScriptAw_ProposeLook flow_fd73e030_4785_449a_beb2_9f101449c84d_;
-        public TorbenixScriptEvent_HoverGameObject flow_2cda3940_50f9_4d00_92f9_ca758067f81c_;
-        public TorbenixScriptAw_ProposeTalk flow_faba07c8_6065_4bbb_a6b6_b00d059fcd8a_;
-        public TorbenixScriptAw_ProposeLook flow_769f8bf0_1cb6_4dd2_aebc_8cf6f54930de_;
-        public TorbenixScriptEvent_HoverGameObject flow_9cde045b_4fa0_4fdc_880b_8f9e2fc9312c_;
-        public TorbenixScriptAw_Build flow_b958c8dd_6f62_4b22_b78a_92b8ea04b397_;
-        public TorbenixScriptAw_ProposeDefaultUseItem flow_b27bd316_5c4c_4e70_ae5c_2dfc72db01d9_;
-        public TorbenixScriptMeta_QuantumProxyLeft flow_fce3be91_b5ec_4de7_9f1f_92857fc03caa_;
-        public TorbenixScriptMenuBar_AddPoints flow_92ed887a_beea_420a_bd7d_bb2b36cbb30d_;
-        public TorbenixScriptInv_RemoveItem flow_c9c82151_6896_4411_8e1e_e7511fbd2882_;
-        public TorbenixScriptAw_ProposeUseItem flow_07672a1f_d80f_4a8d_ac4d_5874ef28a899_;
-        public TorbenixScriptAw_ProposeTalk flow_fc87dca4_8cd4_4564_9049_d8a53846bb21_;
-        public TorbenixScriptMeta_QuantumProxyLeft flow_c052b885_6493_4318_9251_9933ebe1a9a4_;
-        public TorbenixScriptTopic_AddAndShow flow_88a507e6_cc47_4ad2_b151_01286025a071_;
-        public TorbenixScriptTopic_Clear flow_7001b505_a1c2_42f9_9201_4db6fd38fa80_;
-        public TorbenixScriptSubroutine_Call flow_c6f91025_4f2e_4d7a_8fbc_bb785201d500_;
-        public TorbenixScriptMeta_QuantumProxyRight flow_cc83b81d_ac91_41fb_a4ed_4c2035e8fea6_;
-        public TorbenixScriptTopic_AddAndShow flow_b4d00ecd_6cb7_4266_b3a0_272ae99f33b7_;
-        public TorbenixScriptTopic_AddAndShow flow_6de0f1e5_da5b_4833_b905_432b3353dc78_;
-        public TorbenixScriptTopic_AddAndShow flow_6d3e9e69_506b_4e20_846b_1036ef3a9653_;
-        public TorbenixScriptSubroutine_Call flow_cc76f5fa_1ab6_4256_81a5_5d6c350d3e85_;
-        public TorbenixScriptTopic_AddAndShow flow_4c35ba99_76d4_4372_98bc_d6e732456722_;
-        public TorbenixScriptTopic_FirstHello flow_bb3a8299_b35e_4cf9_a92d_64419e6e5418_;
-        public TorbenixScriptTopic_Clear flow_84deb392_45a7_4194_995c_a489a2c6d007_;
-        public TorbenixScriptTopic_AddAndShow flow_73ef9d22_961b_459e_880a_ce045d50922e_;
-        public TorbenixScriptTopic_Show flow_e1cfeb1b_547f_417b_8ca3_7b007aab618a_;
-        public TorbenixScriptTopic_AddAndShow flow_2fa27315_aa28_4ecd_b501_cba0c725f495_;
-        public TorbenixScriptTopic_AddAndShow flow_756b110b_62ec_48e0_9966_2b19a929b0a2_;
-        public TorbenixScriptSubroutine_Call flow_38709b8d_4a54_4f3c_837e_4e7b90b51e9c_;
-        public TorbenixScriptMeta_QuantumProxyLeft flow_7173a730_c3e4_4ab3_9f9e_ea6a39f2ec64_;
-        public TorbenixScriptTopic_AddAndShow flow_0df2cf1b_8669_42e6_bbb3_3c98cf14e726_;
-        public TorbenixScriptMenuBar_AddPoints flow_ba4683a3_0090_4ef4_8d8a_5adad0cf0dae_;
-        public TorbenixScriptSubroutine_Add flow_d2921ed1_e827_47e0_817f_6cd4c9e55c47_;
-        public TorbenixScriptMeta_QuantumProxyLeft flow_c33c9286_04bf_4429_8bed_7173e64dc6b7_;
+        public PosScriptEvent_LoadCheck flow_ab95a338_aa18_4576_8630_a39afea8ceda_;
+        public PosScriptSubroutine_Call flow_903ebbf3_d606_4fed_a76d_b85816cb970f_;
+        public PosScriptMeta_DisableCollider flow_de104a2b_da2f_4111_8923_d27a1c064058_;
+        public PosScriptSubroutine_Call flow_6e78640e_c42b_4d74_bd6a_2ca7dd4692e7_;
+        public PosScriptInv_AddItem flow_a64a4b1a_6872_4f66_83e6_80338a5eb1b1_;
+        public PosScriptEvent_HoverGameObject flow_bbac2cd0_8fcf_4f5c_b948_cd7d4e08d801_;
+        public PosScriptEvent_HoverGameObject flow_876fdd48_1216_4ef3_a45f_915ca42e9853_;
+        public PosScriptEvent_HoverGameObject flow_4530d075_db7b_4773_8ab3_38e981843872_;
+        public PosScriptAw_ProposeLook flow_52b22608_55bc_4b71_bac5_7854dc745aa2_;
+        public PosScriptAw_Build flow_c6a96eaf_f75f_4aa7_af25_794b5c6d282e_;
+        public PosScriptEvent_HoverGameObject flow_9bb7eadc_3022_4dcc_a96a_02958d782678_;
+        public PosScriptEvent_HoverGameObject flow_7f691a1e_eb27_4145_8630_1da6b2021ddc_;
+        public PosScriptAw_Build flow_8efa212f_e089_4f95_a2fe_3721c01501ce_;
+        public PosScriptAw_ProposeLook flow_d80c176d_bdb8_44c3_8261_2df00e8481e5_;
+        public PosScriptEvent_HoverGameObject flow_cd5b894e_98e8_472c_b2d5_10f3d77ce0d3_;
+        public PosScriptAw_ProposeTalk flow_75906231_b293_4ed7_b242_c76517f6fb14_;
+        public PosScriptMenuBar_AddPoints flow_69387747_4e19_444f_85d5_24cab70baf78_;
+        public PosScriptInv_AddItem flow_0beb14a6_ad7d_4766_899a_2d1d63be0b5c_;
+        public PosScriptEvent_HoverGameObject flow_fae68f92_2d80_4b9e_90a7_3e7c7f645729_;
+        public PosScriptAw_ProposeLook flow_dbc0ad89_5298_438b_980e_8c7038a2372d_;
+        public PosScriptAw_Build flow_dc36f26b_6f12_4cd6_b17d_a3024e792b63_;
+        public PosScriptAw_ProposeOperate flow_409c32da_bf77_47b8_bec8_c10b4325836b_;
+        public PosScriptEvent_HoverGameObject flow_11c94cd5_e282_4369_ac83_70c158455810_;
+        public PosScriptAw_ProposeLook flow_4fddbc64_979c_446c_a45a_32591e4072f4_;
+        public PosScriptAw_Build flow_3c0ca4d5_62bb_4da6_82f1_e29351946608_;
+        public PosScriptEvent_HoverGameObject flow_79ef15f2_64e5_4a38_8fac_9053de2a2906_;
+        public PosScriptAw_ProposeLook flow_0128fe0c_3cb1_427e_a246_4f30cc9413dd_;
+        public PosScriptAw_Build flow_ac600be0_ed90_4d36_a70b_8255e836ddb2_;
+        public PosScriptAw_ProposeLook flow_00d43496_3eee_4548_ae18_336cea002f8a_;
+        public PosScriptAw_Build flow_221c1503_35b9_4835_bab3_a78765874973_;
+        public PosScriptEvent_HoverGameObject flow_d4c2ff79_1449_456f_86c7_d95c8ddb336b_;
+        public PosScriptAw_ProposeLook flow_217ab97f_2184_4ec6_ba85_8dd00c19f85c_;
+        public PosScriptAw_Build flow_2348ac50_d1d7_4e47_8db9_f269dba7deb9_;
+        public PosScriptEvent_HoverGameObject flow_3840b535_33fe_4ba5_86a2_d90c1f5cfec9_;
+        public PosScriptAw_ProposeLook flow_a1cb87d5_a547_4017_93e2_00a0e9ba7a16_;
+        public PosScriptAw_ProposeHand flow_2d96bb79_a0f2_4904_a025_588826432983_;
+        public PosScriptEvent_HoverGameObject flow_fcf89b94_eb82_4964_b773_f6555fcd883d_;
+        public PosScriptEvent_HoverGameObject flow_abaf4a48_e63e_4c18_93ad_8c024abddd47_;
+        public PosScriptAw_Build flow_7b3570fe_8586_43a6_b6ed_91e948005202_;
+        public PosScriptAw_ProposeLook flow_fd73e030_4785_449a_beb2_9f101449c84d_;
+        public PosScriptEvent_HoverGameObject flow_2cda3940_50f9_4d00_92f9_ca758067f81c_;
+        public PosScriptAw_ProposeTalk flow_faba07c8_6065_4bbb_a6b6_b00d059fcd8a_;
+        public PosScriptAw_ProposeLook flow_769f8bf0_1cb6_4dd2_aebc_8cf6f54930de_;
+        public PosScriptEvent_HoverGameObject flow_9cde045b_4fa0_4fdc_880b_8f9e2fc9312c_;
+        public PosScriptAw_Build flow_b958c8dd_6f62_4b22_b78a_92b8ea04b397_;
+        public PosScriptAw_ProposeDefaultUseItem flow_b27bd316_5c4c_4e70_ae5c_2dfc72db01d9_;
+        public PosScriptMeta_QuantumProxyLeft flow_fce3be91_b5ec_4de7_9f1f_92857fc03caa_;
+        public PosScriptMenuBar_AddPoints flow_92ed887a_beea_420a_bd7d_bb2b36cbb30d_;
+        public PosScriptInv_RemoveItem flow_c9c82151_6896_4411_8e1e_e7511fbd2882_;
+        public PosScriptAw_ProposeUseItem flow_07672a1f_d80f_4a8d_ac4d_5874ef28a899_;
+        public PosScriptAw_ProposeTalk flow_fc87dca4_8cd4_4564_9049_d8a53846bb21_;
+        public PosScriptMeta_QuantumProxyLeft flow_c052b885_6493_4318_9251_9933ebe1a9a4_;
+        public PosScriptTopic_AddAndShow flow_88a507e6_cc47_4ad2_b151_01286025a071_;
+        public PosScriptTopic_Clear flow_7001b505_a1c2_42f9_9201_4db6fd38fa80_;
+        public PosScriptSubroutine_Call flow_c6f91025_4f2e_4d7a_8fbc_bb785201d500_;
+        public PosScriptMeta_QuantumProxyRight flow_cc83b81d_ac91_41fb_a4ed_4c2035e8fea6_;
+        public PosScriptTopic_AddAndShow flow_b4d00ecd_6cb7_4266_b3a0_272ae99f33b7_;
+        public PosScriptTopic_AddAndShow flow_6de0f1e5_da5b_4833_b905_432b3353dc78_;
+        public PosScriptTopic_AddAndShow flow_6d3e9e69_506b_4e20_846b_1036ef3a9653_;
+        public PosScriptSubroutine_Call flow_cc76f5fa_1ab6_4256_81a5_5d6c350d3e85_;
+        public PosScriptTopic_AddAndShow flow_4c35ba99_76d4_4372_98bc_d6e732456722_;
+        public PosScriptTopic_FirstHello flow_bb3a8299_b35e_4cf9_a92d_64419e6e5418_;
+        public PosScriptTopic_Clear flow_84deb392_45a7_4194_995c_a489a2c6d007_;
+        public PosScriptTopic_AddAndShow flow_73ef9d22_961b_459e_880a_ce045d50922e_;
+        public PosScriptTopic_Show flow_e1cfeb1b_547f_417b_8ca3_7b007aab618a_;
+        public PosScriptTopic_AddAndShow flow_2fa27315_aa28_4ecd_b501_cba0c725f495_;
+        public PosScriptTopic_AddAndShow flow_756b110b_62ec_48e0_9966_2b19a929b0a2_;
+        public PosScriptSubroutine_Call flow_38709b8d_4a54_4f3c_837e_4e7b90b51e9c_;
+        public PosScriptMeta_QuantumProxyLeft flow_7173a730_c3e4_4ab3_9f9e_ea6a39f2ec64_;
+        public PosScriptTopic_AddAndShow flow_0df2cf1b_8669_42e6_bbb3_3c98cf14e726_;
+        public PosScriptMenuBar_AddPoints flow_ba4683a3_0090_4ef4_8d8a_5adad0cf0dae_;
+        public PosScriptSubroutine_Add flow_d2921ed1_e827_47e0_817f_6cd4c9e55c47_;
+        public PosScriptMeta_QuantumProxyLeft flow_c33c9286_04bf_4429_8bed_7173e64dc6b7_;
 
         /// <summary>
         /// Reset runs here as well as on later resets, so scene lookups and local variables are
@@ -200,94 +199,94 @@ namespace AlvoDor.Generated
         {
             var that = this;
 
-            flow_ab95a338_aa18_4576_8630_a39afea8ceda_  = new TorbenixScriptEvent_LoadCheck();
-            flow_903ebbf3_d606_4fed_a76d_b85816cb970f_  = new TorbenixScriptSubroutine_Call();
-            flow_de104a2b_da2f_4111_8923_d27a1c064058_  = new TorbenixScriptMeta_DisableCollider();
-            flow_6e78640e_c42b_4d74_bd6a_2ca7dd4692e7_  = new TorbenixScriptSubroutine_Call();
-            flow_a64a4b1a_6872_4f66_83e6_80338a5eb1b1_  = new TorbenixScriptInv_AddItem();
-            flow_bbac2cd0_8fcf_4f5c_b948_cd7d4e08d801_  = AddComponent<TorbenixScriptEvent_HoverGameObject>(go, sceneVar_Exit_Interaction);
+            flow_ab95a338_aa18_4576_8630_a39afea8ceda_  = new PosScriptEvent_LoadCheck();
+            flow_903ebbf3_d606_4fed_a76d_b85816cb970f_  = new PosScriptSubroutine_Call();
+            flow_de104a2b_da2f_4111_8923_d27a1c064058_  = new PosScriptMeta_DisableCollider();
+            flow_6e78640e_c42b_4d74_bd6a_2ca7dd4692e7_  = new PosScriptSubroutine_Call();
+            flow_a64a4b1a_6872_4f66_83e6_80338a5eb1b1_  = new PosScriptInv_AddItem();
+            flow_bbac2cd0_8fcf_4f5c_b948_cd7d4e08d801_  = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Exit_Interaction);
             flow_bbac2cd0_8fcf_4f5c_b948_cd7d4e08d801_.SetDiagramName("Manhattan_CherriesOnTop");
-            flow_876fdd48_1216_4ef3_a45f_915ca42e9853_  = AddComponent<TorbenixScriptEvent_HoverGameObject>(go, sceneVar_Bar_Interaction1);
+            flow_876fdd48_1216_4ef3_a45f_915ca42e9853_  = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Bar_Interaction1);
             flow_876fdd48_1216_4ef3_a45f_915ca42e9853_.SetDiagramName("Manhattan_CherriesOnTop");
-            flow_4530d075_db7b_4773_8ab3_38e981843872_  = AddComponent<TorbenixScriptEvent_HoverGameObject>(go, sceneVar_Bar_Interaction2);
+            flow_4530d075_db7b_4773_8ab3_38e981843872_  = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Bar_Interaction2);
             flow_4530d075_db7b_4773_8ab3_38e981843872_.SetDiagramName("Manhattan_CherriesOnTop");
-            flow_52b22608_55bc_4b71_bac5_7854dc745aa2_  = new TorbenixScriptAw_ProposeLook();
-            flow_c6a96eaf_f75f_4aa7_af25_794b5c6d282e_  = new TorbenixScriptAw_Build();
-            flow_9bb7eadc_3022_4dcc_a96a_02958d782678_  = AddComponent<TorbenixScriptEvent_HoverGameObject>(go, sceneVar_Bar_Interaction3);
+            flow_52b22608_55bc_4b71_bac5_7854dc745aa2_  = new PosScriptAw_ProposeLook();
+            flow_c6a96eaf_f75f_4aa7_af25_794b5c6d282e_  = new PosScriptAw_Build();
+            flow_9bb7eadc_3022_4dcc_a96a_02958d782678_  = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Bar_Interaction3);
             flow_9bb7eadc_3022_4dcc_a96a_02958d782678_.SetDiagramName("Manhattan_CherriesOnTop");
-            flow_7f691a1e_eb27_4145_8630_1da6b2021ddc_  = AddComponent<TorbenixScriptEvent_HoverGameObject>(go, sceneVar_Bartender);
+            flow_7f691a1e_eb27_4145_8630_1da6b2021ddc_  = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Bartender);
             flow_7f691a1e_eb27_4145_8630_1da6b2021ddc_.SetDiagramName("Manhattan_CherriesOnTop");
-            flow_8efa212f_e089_4f95_a2fe_3721c01501ce_  = new TorbenixScriptAw_Build();
-            flow_d80c176d_bdb8_44c3_8261_2df00e8481e5_  = new TorbenixScriptAw_ProposeLook();
-            flow_cd5b894e_98e8_472c_b2d5_10f3d77ce0d3_  = AddComponent<TorbenixScriptEvent_HoverGameObject>(go, sceneVar_CherriesBartender);
+            flow_8efa212f_e089_4f95_a2fe_3721c01501ce_  = new PosScriptAw_Build();
+            flow_d80c176d_bdb8_44c3_8261_2df00e8481e5_  = new PosScriptAw_ProposeLook();
+            flow_cd5b894e_98e8_472c_b2d5_10f3d77ce0d3_  = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_CherriesBartender);
             flow_cd5b894e_98e8_472c_b2d5_10f3d77ce0d3_.SetDiagramName("Manhattan_CherriesOnTop");
-            flow_75906231_b293_4ed7_b242_c76517f6fb14_  = new TorbenixScriptAw_ProposeTalk();
-            flow_69387747_4e19_444f_85d5_24cab70baf78_  = new TorbenixScriptMenuBar_AddPoints();
-            flow_0beb14a6_ad7d_4766_899a_2d1d63be0b5c_  = new TorbenixScriptInv_AddItem();
-            flow_fae68f92_2d80_4b9e_90a7_3e7c7f645729_  = AddComponent<TorbenixScriptEvent_HoverGameObject>(go, sceneVar_DanceFloor_Interaction);
+            flow_75906231_b293_4ed7_b242_c76517f6fb14_  = new PosScriptAw_ProposeTalk();
+            flow_69387747_4e19_444f_85d5_24cab70baf78_  = new PosScriptMenuBar_AddPoints();
+            flow_0beb14a6_ad7d_4766_899a_2d1d63be0b5c_  = new PosScriptInv_AddItem();
+            flow_fae68f92_2d80_4b9e_90a7_3e7c7f645729_  = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_DanceFloor_Interaction);
             flow_fae68f92_2d80_4b9e_90a7_3e7c7f645729_.SetDiagramName("Manhattan_CherriesOnTop");
-            flow_dbc0ad89_5298_438b_980e_8c7038a2372d_  = new TorbenixScriptAw_ProposeLook();
-            flow_dc36f26b_6f12_4cd6_b17d_a3024e792b63_  = new TorbenixScriptAw_Build();
-            flow_409c32da_bf77_47b8_bec8_c10b4325836b_  = new TorbenixScriptAw_ProposeOperate();
-            flow_11c94cd5_e282_4369_ac83_70c158455810_  = AddComponent<TorbenixScriptEvent_HoverGameObject>(go, sceneVar_DavidsDrink_Interaction);
+            flow_dbc0ad89_5298_438b_980e_8c7038a2372d_  = new PosScriptAw_ProposeLook();
+            flow_dc36f26b_6f12_4cd6_b17d_a3024e792b63_  = new PosScriptAw_Build();
+            flow_409c32da_bf77_47b8_bec8_c10b4325836b_  = new PosScriptAw_ProposeOperate();
+            flow_11c94cd5_e282_4369_ac83_70c158455810_  = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_DavidsDrink_Interaction);
             flow_11c94cd5_e282_4369_ac83_70c158455810_.SetDiagramName("Manhattan_CherriesOnTop");
-            flow_4fddbc64_979c_446c_a45a_32591e4072f4_  = new TorbenixScriptAw_ProposeLook();
-            flow_3c0ca4d5_62bb_4da6_82f1_e29351946608_  = new TorbenixScriptAw_Build();
-            flow_79ef15f2_64e5_4a38_8fac_9053de2a2906_  = AddComponent<TorbenixScriptEvent_HoverGameObject>(go, sceneVar_GretchensDrink_Interaction);
+            flow_4fddbc64_979c_446c_a45a_32591e4072f4_  = new PosScriptAw_ProposeLook();
+            flow_3c0ca4d5_62bb_4da6_82f1_e29351946608_  = new PosScriptAw_Build();
+            flow_79ef15f2_64e5_4a38_8fac_9053de2a2906_  = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_GretchensDrink_Interaction);
             flow_79ef15f2_64e5_4a38_8fac_9053de2a2906_.SetDiagramName("Manhattan_CherriesOnTop");
-            flow_0128fe0c_3cb1_427e_a246_4f30cc9413dd_  = new TorbenixScriptAw_ProposeLook();
-            flow_ac600be0_ed90_4d36_a70b_8255e836ddb2_  = new TorbenixScriptAw_Build();
-            flow_00d43496_3eee_4548_ae18_336cea002f8a_  = new TorbenixScriptAw_ProposeLook();
-            flow_221c1503_35b9_4835_bab3_a78765874973_  = new TorbenixScriptAw_Build();
-            flow_d4c2ff79_1449_456f_86c7_d95c8ddb336b_  = AddComponent<TorbenixScriptEvent_HoverGameObject>(go, sceneVar_Lights_Interaction);
+            flow_0128fe0c_3cb1_427e_a246_4f30cc9413dd_  = new PosScriptAw_ProposeLook();
+            flow_ac600be0_ed90_4d36_a70b_8255e836ddb2_  = new PosScriptAw_Build();
+            flow_00d43496_3eee_4548_ae18_336cea002f8a_  = new PosScriptAw_ProposeLook();
+            flow_221c1503_35b9_4835_bab3_a78765874973_  = new PosScriptAw_Build();
+            flow_d4c2ff79_1449_456f_86c7_d95c8ddb336b_  = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Lights_Interaction);
             flow_d4c2ff79_1449_456f_86c7_d95c8ddb336b_.SetDiagramName("Manhattan_CherriesOnTop");
-            flow_217ab97f_2184_4ec6_ba85_8dd00c19f85c_  = new TorbenixScriptAw_ProposeLook();
-            flow_2348ac50_d1d7_4e47_8db9_f269dba7deb9_  = new TorbenixScriptAw_Build();
-            flow_3840b535_33fe_4ba5_86a2_d90c1f5cfec9_  = AddComponent<TorbenixScriptEvent_HoverGameObject>(go, sceneVar_LiquorBottles_Interaction);
+            flow_217ab97f_2184_4ec6_ba85_8dd00c19f85c_  = new PosScriptAw_ProposeLook();
+            flow_2348ac50_d1d7_4e47_8db9_f269dba7deb9_  = new PosScriptAw_Build();
+            flow_3840b535_33fe_4ba5_86a2_d90c1f5cfec9_  = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_LiquorBottles_Interaction);
             flow_3840b535_33fe_4ba5_86a2_d90c1f5cfec9_.SetDiagramName("Manhattan_CherriesOnTop");
-            flow_a1cb87d5_a547_4017_93e2_00a0e9ba7a16_  = new TorbenixScriptAw_ProposeLook();
-            flow_2d96bb79_a0f2_4904_a025_588826432983_  = new TorbenixScriptAw_ProposeHand();
-            flow_fcf89b94_eb82_4964_b773_f6555fcd883d_  = AddComponent<TorbenixScriptEvent_HoverGameObject>(go, sceneVar_Patrons1_Interaction);
+            flow_a1cb87d5_a547_4017_93e2_00a0e9ba7a16_  = new PosScriptAw_ProposeLook();
+            flow_2d96bb79_a0f2_4904_a025_588826432983_  = new PosScriptAw_ProposeHand();
+            flow_fcf89b94_eb82_4964_b773_f6555fcd883d_  = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Patrons1_Interaction);
             flow_fcf89b94_eb82_4964_b773_f6555fcd883d_.SetDiagramName("Manhattan_CherriesOnTop");
-            flow_abaf4a48_e63e_4c18_93ad_8c024abddd47_  = AddComponent<TorbenixScriptEvent_HoverGameObject>(go, sceneVar_Patrons2_Interaction);
+            flow_abaf4a48_e63e_4c18_93ad_8c024abddd47_  = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Patrons2_Interaction);
             flow_abaf4a48_e63e_4c18_93ad_8c024abddd47_.SetDiagramName("Manhattan_CherriesOnTop");
-            flow_7b3570fe_8586_43a6_b6ed_91e948005202_  = new TorbenixScriptAw_Build();
-            flow_fd73e030_4785_449a_beb2_9f101449c84d_  = new TorbenixScriptAw_ProposeLook();
-            flow_2cda3940_50f9_4d00_92f9_ca758067f81c_  = AddComponent<TorbenixScriptEvent_HoverGameObject>(go, sceneVar_Patrons3_Interaction);
+            flow_7b3570fe_8586_43a6_b6ed_91e948005202_  = new PosScriptAw_Build();
+            flow_fd73e030_4785_449a_beb2_9f101449c84d_  = new PosScriptAw_ProposeLook();
+            flow_2cda3940_50f9_4d00_92f9_ca758067f81c_  = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Patrons3_Interaction);
             flow_2cda3940_50f9_4d00_92f9_ca758067f81c_.SetDiagramName("Manhattan_CherriesOnTop");
-            flow_faba07c8_6065_4bbb_a6b6_b00d059fcd8a_  = new TorbenixScriptAw_ProposeTalk();
-            flow_769f8bf0_1cb6_4dd2_aebc_8cf6f54930de_  = new TorbenixScriptAw_ProposeLook();
-            flow_9cde045b_4fa0_4fdc_880b_8f9e2fc9312c_  = AddComponent<TorbenixScriptEvent_HoverGameObject>(go, sceneVar_GretchenStern);
+            flow_faba07c8_6065_4bbb_a6b6_b00d059fcd8a_  = new PosScriptAw_ProposeTalk();
+            flow_769f8bf0_1cb6_4dd2_aebc_8cf6f54930de_  = new PosScriptAw_ProposeLook();
+            flow_9cde045b_4fa0_4fdc_880b_8f9e2fc9312c_  = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_GretchenStern);
             flow_9cde045b_4fa0_4fdc_880b_8f9e2fc9312c_.SetDiagramName("Manhattan_CherriesOnTop");
-            flow_b958c8dd_6f62_4b22_b78a_92b8ea04b397_  = new TorbenixScriptAw_Build();
-            flow_b27bd316_5c4c_4e70_ae5c_2dfc72db01d9_  = new TorbenixScriptAw_ProposeDefaultUseItem();
-            flow_fce3be91_b5ec_4de7_9f1f_92857fc03caa_  = new TorbenixScriptMeta_QuantumProxyLeft();
-            flow_92ed887a_beea_420a_bd7d_bb2b36cbb30d_  = new TorbenixScriptMenuBar_AddPoints();
-            flow_c9c82151_6896_4411_8e1e_e7511fbd2882_  = new TorbenixScriptInv_RemoveItem();
-            flow_07672a1f_d80f_4a8d_ac4d_5874ef28a899_  = new TorbenixScriptAw_ProposeUseItem();
-            flow_fc87dca4_8cd4_4564_9049_d8a53846bb21_  = new TorbenixScriptAw_ProposeTalk();
-            flow_c052b885_6493_4318_9251_9933ebe1a9a4_  = new TorbenixScriptMeta_QuantumProxyLeft();
-            flow_88a507e6_cc47_4ad2_b151_01286025a071_  = new TorbenixScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "88a507e6-cc47-4ad2-b151-01286025a071");
-            flow_7001b505_a1c2_42f9_9201_4db6fd38fa80_  = new TorbenixScriptTopic_Clear();
-            flow_c6f91025_4f2e_4d7a_8fbc_bb785201d500_  = new TorbenixScriptSubroutine_Call();
-            flow_cc83b81d_ac91_41fb_a4ed_4c2035e8fea6_  = new TorbenixScriptMeta_QuantumProxyRight();
-            flow_b4d00ecd_6cb7_4266_b3a0_272ae99f33b7_  = new TorbenixScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "b4d00ecd-6cb7-4266-b3a0-272ae99f33b7");
-            flow_6de0f1e5_da5b_4833_b905_432b3353dc78_  = new TorbenixScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "6de0f1e5-da5b-4833-b905-432b3353dc78");
-            flow_6d3e9e69_506b_4e20_846b_1036ef3a9653_  = new TorbenixScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "6d3e9e69-506b-4e20-846b-1036ef3a9653");
-            flow_cc76f5fa_1ab6_4256_81a5_5d6c350d3e85_  = new TorbenixScriptSubroutine_Call();
-            flow_4c35ba99_76d4_4372_98bc_d6e732456722_  = new TorbenixScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "4c35ba99-76d4-4372-98bc-d6e732456722");
-            flow_bb3a8299_b35e_4cf9_a92d_64419e6e5418_  = new TorbenixScriptTopic_FirstHello(this, "Manhattan_CherriesOnTop", "bb3a8299-b35e-4cf9-a92d-64419e6e5418");
-            flow_84deb392_45a7_4194_995c_a489a2c6d007_  = new TorbenixScriptTopic_Clear();
-            flow_73ef9d22_961b_459e_880a_ce045d50922e_  = new TorbenixScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "73ef9d22-961b-459e-880a-ce045d50922e");
-            flow_e1cfeb1b_547f_417b_8ca3_7b007aab618a_  = new TorbenixScriptTopic_Show();
-            flow_2fa27315_aa28_4ecd_b501_cba0c725f495_  = new TorbenixScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "2fa27315-aa28-4ecd-b501-cba0c725f495");
-            flow_756b110b_62ec_48e0_9966_2b19a929b0a2_  = new TorbenixScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "756b110b-62ec-48e0-9966-2b19a929b0a2");
-            flow_38709b8d_4a54_4f3c_837e_4e7b90b51e9c_  = new TorbenixScriptSubroutine_Call();
-            flow_7173a730_c3e4_4ab3_9f9e_ea6a39f2ec64_  = new TorbenixScriptMeta_QuantumProxyLeft();
-            flow_0df2cf1b_8669_42e6_bbb3_3c98cf14e726_  = new TorbenixScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "0df2cf1b-8669-42e6-bbb3-3c98cf14e726");
-            flow_ba4683a3_0090_4ef4_8d8a_5adad0cf0dae_  = new TorbenixScriptMenuBar_AddPoints();
-            flow_d2921ed1_e827_47e0_817f_6cd4c9e55c47_  = new TorbenixScriptSubroutine_Add();
-            flow_c33c9286_04bf_4429_8bed_7173e64dc6b7_  = new TorbenixScriptMeta_QuantumProxyLeft();
+            flow_b958c8dd_6f62_4b22_b78a_92b8ea04b397_  = new PosScriptAw_Build();
+            flow_b27bd316_5c4c_4e70_ae5c_2dfc72db01d9_  = new PosScriptAw_ProposeDefaultUseItem();
+            flow_fce3be91_b5ec_4de7_9f1f_92857fc03caa_  = new PosScriptMeta_QuantumProxyLeft();
+            flow_92ed887a_beea_420a_bd7d_bb2b36cbb30d_  = new PosScriptMenuBar_AddPoints();
+            flow_c9c82151_6896_4411_8e1e_e7511fbd2882_  = new PosScriptInv_RemoveItem();
+            flow_07672a1f_d80f_4a8d_ac4d_5874ef28a899_  = new PosScriptAw_ProposeUseItem();
+            flow_fc87dca4_8cd4_4564_9049_d8a53846bb21_  = new PosScriptAw_ProposeTalk();
+            flow_c052b885_6493_4318_9251_9933ebe1a9a4_  = new PosScriptMeta_QuantumProxyLeft();
+            flow_88a507e6_cc47_4ad2_b151_01286025a071_  = new PosScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "88a507e6-cc47-4ad2-b151-01286025a071");
+            flow_7001b505_a1c2_42f9_9201_4db6fd38fa80_  = new PosScriptTopic_Clear();
+            flow_c6f91025_4f2e_4d7a_8fbc_bb785201d500_  = new PosScriptSubroutine_Call();
+            flow_cc83b81d_ac91_41fb_a4ed_4c2035e8fea6_  = new global::PosScriptMeta_QuantumProxyRight("ResetGretchenConversation");
+            flow_b4d00ecd_6cb7_4266_b3a0_272ae99f33b7_  = new PosScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "b4d00ecd-6cb7-4266-b3a0-272ae99f33b7");
+            flow_6de0f1e5_da5b_4833_b905_432b3353dc78_  = new PosScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "6de0f1e5-da5b-4833-b905-432b3353dc78");
+            flow_6d3e9e69_506b_4e20_846b_1036ef3a9653_  = new PosScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "6d3e9e69-506b-4e20-846b-1036ef3a9653");
+            flow_cc76f5fa_1ab6_4256_81a5_5d6c350d3e85_  = new PosScriptSubroutine_Call();
+            flow_4c35ba99_76d4_4372_98bc_d6e732456722_  = new PosScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "4c35ba99-76d4-4372-98bc-d6e732456722");
+            flow_bb3a8299_b35e_4cf9_a92d_64419e6e5418_  = new PosScriptTopic_FirstHello(this, "Manhattan_CherriesOnTop", "bb3a8299-b35e-4cf9-a92d-64419e6e5418");
+            flow_84deb392_45a7_4194_995c_a489a2c6d007_  = new PosScriptTopic_Clear();
+            flow_73ef9d22_961b_459e_880a_ce045d50922e_  = new PosScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "73ef9d22-961b-459e-880a-ce045d50922e");
+            flow_e1cfeb1b_547f_417b_8ca3_7b007aab618a_  = new PosScriptTopic_Show();
+            flow_2fa27315_aa28_4ecd_b501_cba0c725f495_  = new PosScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "2fa27315-aa28-4ecd-b501-cba0c725f495");
+            flow_756b110b_62ec_48e0_9966_2b19a929b0a2_  = new PosScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "756b110b-62ec-48e0-9966-2b19a929b0a2");
+            flow_38709b8d_4a54_4f3c_837e_4e7b90b51e9c_  = new PosScriptSubroutine_Call();
+            flow_7173a730_c3e4_4ab3_9f9e_ea6a39f2ec64_  = new PosScriptMeta_QuantumProxyLeft();
+            flow_0df2cf1b_8669_42e6_bbb3_3c98cf14e726_  = new PosScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "0df2cf1b-8669-42e6-bbb3-3c98cf14e726");
+            flow_ba4683a3_0090_4ef4_8d8a_5adad0cf0dae_  = new PosScriptMenuBar_AddPoints();
+            flow_d2921ed1_e827_47e0_817f_6cd4c9e55c47_  = new PosScriptSubroutine_Add();
+            flow_c33c9286_04bf_4429_8bed_7173e64dc6b7_  = new PosScriptMeta_QuantumProxyLeft();
 
             /// Wires:
             flow_ab95a338_aa18_4576_8630_a39afea8ceda_.False += point_7086fab4_a475_4d1d_b131_b51c3b753c34_In;
@@ -324,7 +323,6 @@ namespace AlvoDor.Generated
             flow_07672a1f_d80f_4a8d_ac4d_5874ef28a899_.Triggered += point_709886ba_c62d_4f28_bda3_b36d00312799_In;
             flow_fc87dca4_8cd4_4564_9049_d8a53846bb21_.Triggered += point_356493de_9440_4609_a27b_5f664522e789_In;
             flow_cc83b81d_ac91_41fb_a4ed_4c2035e8fea6_.Out += point_7001b505_a1c2_42f9_9201_4db6fd38fa80_In;
-            flow_0df2cf1b_8669_42e6_bbb3_3c98cf14e726_.Triggered += point_7001b505_a1c2_42f9_9201_4db6fd38fa80_In;
             flow_88a507e6_cc47_4ad2_b151_01286025a071_.Triggered += point_5f9a5f37_6b9e_4174_bf45_d8d385edb4bc_In;
             flow_b4d00ecd_6cb7_4266_b3a0_272ae99f33b7_.Triggered += point_cfef883d_6dab_46ae_a718_c4c0b1bec368_In;
             flow_6de0f1e5_da5b_4833_b905_432b3353dc78_.Triggered += point_e2e47c51_f3f6_4a7b_8ea0_2bd97dd9dcf5_In;
@@ -342,82 +340,82 @@ namespace AlvoDor.Generated
 
 
             /// Inputs:
-            (flow_ab95a338_aa18_4576_8630_a39afea8ceda_ as TorbenixScriptLogic).Loaded();
+            (flow_ab95a338_aa18_4576_8630_a39afea8ceda_ as PosScriptLogic).Loaded();
             // Chapter 6 plays the setup and bartender cutscenes, then runs the load check; a False
             // result plays MalachiEnters. Any other chapter only calls the "ControlDavid"
             // subroutine.
             point_230dd5d8_5c3d_44d0_8467_118c2f76f710_Out(null, null);
-            (flow_903ebbf3_d606_4fed_a76d_b85816cb970f_ as TorbenixScriptLogic).Loaded();
+            (flow_903ebbf3_d606_4fed_a76d_b85816cb970f_ as PosScriptLogic).Loaded();
             // Only in chapter 6 is the collider on hc disabled.
             point_86604656_ff37_4ac5_af01_1c223f24dc9b_Out(null, null);
             point_3ab6fc8e_228d_46a3_a64e_0681a8f3e5e1_Out(null, null);
-            (flow_de104a2b_da2f_4111_8923_d27a1c064058_ as TorbenixScriptLogic).Loaded();
-            (flow_6e78640e_c42b_4d74_bd6a_2ca7dd4692e7_ as TorbenixScriptLogic).Loaded();
+            (flow_de104a2b_da2f_4111_8923_d27a1c064058_ as PosScriptLogic).Loaded();
+            (flow_6e78640e_c42b_4d74_bd6a_2ca7dd4692e7_ as PosScriptLogic).Loaded();
             // Chapter 3 also calls "ControlDavid". If both chapter flags are set, this call can
             // happen twice in the same Init.
             point_7faea71c_be9c_4b4f_a8a9_a5d06d3afaf0_Out(null, null);
-            (flow_a64a4b1a_6872_4f66_83e6_80338a5eb1b1_ as TorbenixScriptLogic).Loaded();
+            (flow_a64a4b1a_6872_4f66_83e6_80338a5eb1b1_ as PosScriptLogic).Loaded();
             point_9565035a_dacf_4591_a194_76bdd2f54d47_Out(null, null);
             // The rose-on-bench cutscene is replayed on load only when the saved RoseGiven is true
             // and chapter 3 is active. Load must therefore have run before Init for the restored
             // value to count.
             point_31c4bc5a_5173_4563_83a8_3b413f2df28e_Out(null, null);
-            (flow_52b22608_55bc_4b71_bac5_7854dc745aa2_ as TorbenixScriptLogic).Loaded();
-            (flow_c6a96eaf_f75f_4aa7_af25_794b5c6d282e_ as TorbenixScriptLogic).Loaded();
-            (flow_8efa212f_e089_4f95_a2fe_3721c01501ce_ as TorbenixScriptLogic).Loaded();
-            (flow_d80c176d_bdb8_44c3_8261_2df00e8481e5_ as TorbenixScriptLogic).Loaded();
-            (flow_75906231_b293_4ed7_b242_c76517f6fb14_ as TorbenixScriptLogic).Loaded();
-            (flow_69387747_4e19_444f_85d5_24cab70baf78_ as TorbenixScriptLogic).Loaded();
-            (flow_0beb14a6_ad7d_4766_899a_2d1d63be0b5c_ as TorbenixScriptLogic).Loaded();
-            (flow_dbc0ad89_5298_438b_980e_8c7038a2372d_ as TorbenixScriptLogic).Loaded();
-            (flow_dc36f26b_6f12_4cd6_b17d_a3024e792b63_ as TorbenixScriptLogic).Loaded();
-            (flow_409c32da_bf77_47b8_bec8_c10b4325836b_ as TorbenixScriptLogic).Loaded();
-            (flow_4fddbc64_979c_446c_a45a_32591e4072f4_ as TorbenixScriptLogic).Loaded();
-            (flow_3c0ca4d5_62bb_4da6_82f1_e29351946608_ as TorbenixScriptLogic).Loaded();
-            (flow_0128fe0c_3cb1_427e_a246_4f30cc9413dd_ as TorbenixScriptLogic).Loaded();
-            (flow_ac600be0_ed90_4d36_a70b_8255e836ddb2_ as TorbenixScriptLogic).Loaded();
-            (flow_00d43496_3eee_4548_ae18_336cea002f8a_ as TorbenixScriptLogic).Loaded();
-            (flow_221c1503_35b9_4835_bab3_a78765874973_ as TorbenixScriptLogic).Loaded();
-            (flow_217ab97f_2184_4ec6_ba85_8dd00c19f85c_ as TorbenixScriptLogic).Loaded();
-            (flow_2348ac50_d1d7_4e47_8db9_f269dba7deb9_ as TorbenixScriptLogic).Loaded();
-            (flow_a1cb87d5_a547_4017_93e2_00a0e9ba7a16_ as TorbenixScriptLogic).Loaded();
-            (flow_2d96bb79_a0f2_4904_a025_588826432983_ as TorbenixScriptLogic).Loaded();
-            (flow_7b3570fe_8586_43a6_b6ed_91e948005202_ as TorbenixScriptLogic).Loaded();
-            (flow_fd73e030_4785_449a_beb2_9f101449c84d_ as TorbenixScriptLogic).Loaded();
-            (flow_faba07c8_6065_4bbb_a6b6_b00d059fcd8a_ as TorbenixScriptLogic).Loaded();
-            (flow_769f8bf0_1cb6_4dd2_aebc_8cf6f54930de_ as TorbenixScriptLogic).Loaded();
-            (flow_b958c8dd_6f62_4b22_b78a_92b8ea04b397_ as TorbenixScriptLogic).Loaded();
-            (flow_b27bd316_5c4c_4e70_ae5c_2dfc72db01d9_ as TorbenixScriptLogic).Loaded();
-            (flow_fce3be91_b5ec_4de7_9f1f_92857fc03caa_ as TorbenixScriptLogic).Loaded();
-            (flow_92ed887a_beea_420a_bd7d_bb2b36cbb30d_ as TorbenixScriptLogic).Loaded();
-            (flow_c9c82151_6896_4411_8e1e_e7511fbd2882_ as TorbenixScriptLogic).Loaded();
-            (flow_07672a1f_d80f_4a8d_ac4d_5874ef28a899_ as TorbenixScriptLogic).Loaded();
-            (flow_fc87dca4_8cd4_4564_9049_d8a53846bb21_ as TorbenixScriptLogic).Loaded();
-            (flow_c052b885_6493_4318_9251_9933ebe1a9a4_ as TorbenixScriptLogic).Loaded();
-            (flow_88a507e6_cc47_4ad2_b151_01286025a071_ as TorbenixScriptLogic).Loaded();
-            (flow_7001b505_a1c2_42f9_9201_4db6fd38fa80_ as TorbenixScriptLogic).Loaded();
-            (flow_c6f91025_4f2e_4d7a_8fbc_bb785201d500_ as TorbenixScriptLogic).Loaded();
-            (flow_cc83b81d_ac91_41fb_a4ed_4c2035e8fea6_ as TorbenixScriptLogic).Loaded();
-            (flow_b4d00ecd_6cb7_4266_b3a0_272ae99f33b7_ as TorbenixScriptLogic).Loaded();
-            (flow_6de0f1e5_da5b_4833_b905_432b3353dc78_ as TorbenixScriptLogic).Loaded();
-            (flow_6d3e9e69_506b_4e20_846b_1036ef3a9653_ as TorbenixScriptLogic).Loaded();
-            (flow_cc76f5fa_1ab6_4256_81a5_5d6c350d3e85_ as TorbenixScriptLogic).Loaded();
-            (flow_4c35ba99_76d4_4372_98bc_d6e732456722_ as TorbenixScriptLogic).Loaded();
-            (flow_bb3a8299_b35e_4cf9_a92d_64419e6e5418_ as TorbenixScriptLogic).Loaded();
-            (flow_84deb392_45a7_4194_995c_a489a2c6d007_ as TorbenixScriptLogic).Loaded();
-            (flow_73ef9d22_961b_459e_880a_ce045d50922e_ as TorbenixScriptLogic).Loaded();
-            (flow_e1cfeb1b_547f_417b_8ca3_7b007aab618a_ as TorbenixScriptLogic).Loaded();
-            (flow_2fa27315_aa28_4ecd_b501_cba0c725f495_ as TorbenixScriptLogic).Loaded();
-            (flow_756b110b_62ec_48e0_9966_2b19a929b0a2_ as TorbenixScriptLogic).Loaded();
-            (flow_38709b8d_4a54_4f3c_837e_4e7b90b51e9c_ as TorbenixScriptLogic).Loaded();
-            (flow_7173a730_c3e4_4ab3_9f9e_ea6a39f2ec64_ as TorbenixScriptLogic).Loaded();
-            (flow_0df2cf1b_8669_42e6_bbb3_3c98cf14e726_ as TorbenixScriptLogic).Loaded();
-            (flow_ba4683a3_0090_4ef4_8d8a_5adad0cf0dae_ as TorbenixScriptLogic).Loaded();
+            (flow_52b22608_55bc_4b71_bac5_7854dc745aa2_ as PosScriptLogic).Loaded();
+            (flow_c6a96eaf_f75f_4aa7_af25_794b5c6d282e_ as PosScriptLogic).Loaded();
+            (flow_8efa212f_e089_4f95_a2fe_3721c01501ce_ as PosScriptLogic).Loaded();
+            (flow_d80c176d_bdb8_44c3_8261_2df00e8481e5_ as PosScriptLogic).Loaded();
+            (flow_75906231_b293_4ed7_b242_c76517f6fb14_ as PosScriptLogic).Loaded();
+            (flow_69387747_4e19_444f_85d5_24cab70baf78_ as PosScriptLogic).Loaded();
+            (flow_0beb14a6_ad7d_4766_899a_2d1d63be0b5c_ as PosScriptLogic).Loaded();
+            (flow_dbc0ad89_5298_438b_980e_8c7038a2372d_ as PosScriptLogic).Loaded();
+            (flow_dc36f26b_6f12_4cd6_b17d_a3024e792b63_ as PosScriptLogic).Loaded();
+            (flow_409c32da_bf77_47b8_bec8_c10b4325836b_ as PosScriptLogic).Loaded();
+            (flow_4fddbc64_979c_446c_a45a_32591e4072f4_ as PosScriptLogic).Loaded();
+            (flow_3c0ca4d5_62bb_4da6_82f1_e29351946608_ as PosScriptLogic).Loaded();
+            (flow_0128fe0c_3cb1_427e_a246_4f30cc9413dd_ as PosScriptLogic).Loaded();
+            (flow_ac600be0_ed90_4d36_a70b_8255e836ddb2_ as PosScriptLogic).Loaded();
+            (flow_00d43496_3eee_4548_ae18_336cea002f8a_ as PosScriptLogic).Loaded();
+            (flow_221c1503_35b9_4835_bab3_a78765874973_ as PosScriptLogic).Loaded();
+            (flow_217ab97f_2184_4ec6_ba85_8dd00c19f85c_ as PosScriptLogic).Loaded();
+            (flow_2348ac50_d1d7_4e47_8db9_f269dba7deb9_ as PosScriptLogic).Loaded();
+            (flow_a1cb87d5_a547_4017_93e2_00a0e9ba7a16_ as PosScriptLogic).Loaded();
+            (flow_2d96bb79_a0f2_4904_a025_588826432983_ as PosScriptLogic).Loaded();
+            (flow_7b3570fe_8586_43a6_b6ed_91e948005202_ as PosScriptLogic).Loaded();
+            (flow_fd73e030_4785_449a_beb2_9f101449c84d_ as PosScriptLogic).Loaded();
+            (flow_faba07c8_6065_4bbb_a6b6_b00d059fcd8a_ as PosScriptLogic).Loaded();
+            (flow_769f8bf0_1cb6_4dd2_aebc_8cf6f54930de_ as PosScriptLogic).Loaded();
+            (flow_b958c8dd_6f62_4b22_b78a_92b8ea04b397_ as PosScriptLogic).Loaded();
+            (flow_b27bd316_5c4c_4e70_ae5c_2dfc72db01d9_ as PosScriptLogic).Loaded();
+            (flow_fce3be91_b5ec_4de7_9f1f_92857fc03caa_ as PosScriptLogic).Loaded();
+            (flow_92ed887a_beea_420a_bd7d_bb2b36cbb30d_ as PosScriptLogic).Loaded();
+            (flow_c9c82151_6896_4411_8e1e_e7511fbd2882_ as PosScriptLogic).Loaded();
+            (flow_07672a1f_d80f_4a8d_ac4d_5874ef28a899_ as PosScriptLogic).Loaded();
+            (flow_fc87dca4_8cd4_4564_9049_d8a53846bb21_ as PosScriptLogic).Loaded();
+            (flow_c052b885_6493_4318_9251_9933ebe1a9a4_ as PosScriptLogic).Loaded();
+            (flow_88a507e6_cc47_4ad2_b151_01286025a071_ as PosScriptLogic).Loaded();
+            (flow_7001b505_a1c2_42f9_9201_4db6fd38fa80_ as PosScriptLogic).Loaded();
+            (flow_c6f91025_4f2e_4d7a_8fbc_bb785201d500_ as PosScriptLogic).Loaded();
+            (flow_cc83b81d_ac91_41fb_a4ed_4c2035e8fea6_ as PosScriptLogic).Loaded();
+            (flow_b4d00ecd_6cb7_4266_b3a0_272ae99f33b7_ as PosScriptLogic).Loaded();
+            (flow_6de0f1e5_da5b_4833_b905_432b3353dc78_ as PosScriptLogic).Loaded();
+            (flow_6d3e9e69_506b_4e20_846b_1036ef3a9653_ as PosScriptLogic).Loaded();
+            (flow_cc76f5fa_1ab6_4256_81a5_5d6c350d3e85_ as PosScriptLogic).Loaded();
+            (flow_4c35ba99_76d4_4372_98bc_d6e732456722_ as PosScriptLogic).Loaded();
+            (flow_bb3a8299_b35e_4cf9_a92d_64419e6e5418_ as PosScriptLogic).Loaded();
+            (flow_84deb392_45a7_4194_995c_a489a2c6d007_ as PosScriptLogic).Loaded();
+            (flow_73ef9d22_961b_459e_880a_ce045d50922e_ as PosScriptLogic).Loaded();
+            (flow_e1cfeb1b_547f_417b_8ca3_7b007aab618a_ as PosScriptLogic).Loaded();
+            (flow_2fa27315_aa28_4ecd_b501_cba0c725f495_ as PosScriptLogic).Loaded();
+            (flow_756b110b_62ec_48e0_9966_2b19a929b0a2_ as PosScriptLogic).Loaded();
+            (flow_38709b8d_4a54_4f3c_837e_4e7b90b51e9c_ as PosScriptLogic).Loaded();
+            (flow_7173a730_c3e4_4ab3_9f9e_ea6a39f2ec64_ as PosScriptLogic).Loaded();
+            (flow_0df2cf1b_8669_42e6_bbb3_3c98cf14e726_ as PosScriptLogic).Loaded();
+            (flow_ba4683a3_0090_4ef4_8d8a_5adad0cf0dae_ as PosScriptLogic).Loaded();
             // This registers the "GretchenDialogChecker" subroutine. Every topic that calls that
             // name ends up in the counter handler and the return wired above.
             point_4a04c49a_7992_461e_be7e_2ff27a66c48e_Out(null, null);
-            (flow_d2921ed1_e827_47e0_817f_6cd4c9e55c47_ as TorbenixScriptLogic).Loaded();
-            (flow_c33c9286_04bf_4429_8bed_7173e64dc6b7_ as TorbenixScriptLogic).Loaded();
+            (flow_d2921ed1_e827_47e0_817f_6cd4c9e55c47_ as PosScriptLogic).Loaded();
+            (flow_c33c9286_04bf_4429_8bed_7173e64dc6b7_ as PosScriptLogic).Loaded();
 
         }
 
@@ -1499,7 +1497,6 @@ namespace AlvoDor.Generated
             if (flow_92ed887a_beea_420a_bd7d_bb2b36cbb30d_.Out)
             {
                 that.point_fce3be91_b5ec_4de7_9f1f_92857fc03caa_In(flow_92ed887a_beea_420a_bd7d_bb2b36cbb30d_, null);
-                that.point_7001b505_a1c2_42f9_9201_4db6fd38fa80_In(flow_92ed887a_beea_420a_bd7d_bb2b36cbb30d_, null);
             }
         }
 
@@ -1590,8 +1587,6 @@ namespace AlvoDor.Generated
                     Debug.Log("Play Sequence: null sequence");
                     /// Wire:
                     that.point_c052b885_6493_4318_9251_9933ebe1a9a4_In(sender, null);
-                    /// Wire:
-                    that.point_7001b505_a1c2_42f9_9201_4db6fd38fa80_In(sender, null);
                 }
             }
             /// Plug:
@@ -1617,8 +1612,6 @@ namespace AlvoDor.Generated
             var that = this;
             /// Wire:
             that.point_c052b885_6493_4318_9251_9933ebe1a9a4_In(sender, null);
-            /// Wire:
-            that.point_7001b505_a1c2_42f9_9201_4db6fd38fa80_In(sender, null);
         }
 
         /// <summary>
@@ -2182,7 +2175,6 @@ namespace AlvoDor.Generated
             /// Switch
             if (localVar_GretchenTopicsExplored < 3)
             {
-                that.point_7001b505_a1c2_42f9_9201_4db6fd38fa80_In(sender, null);
                 that.point_c33c9286_04bf_4429_8bed_7173e64dc6b7_In(sender, null);
             }
         }

@@ -4,10 +4,7 @@ namespace AlvoDor.Generated
     using UnityEngine;
     using Melnoro;
     using AlvoDor;
-    using Phoenix.Sequence;
-    using Phoenix.FlowSystem;
-    using Phoenix.PickFrog;
-    using Phoenix.Variables;
+    using Melnoro.Sequence;
     
     public partial class Diagram_9b4f806d9fa85c742aac20e5ad864c51 : Context
     {

@@ -1,5 +1,3 @@
-using Phoenix.Generics.Attributes;
-using AlvoDor.Nodes;
 
 namespace AlvoDor.Generated {
     public partial class Diagram_9b4f806d9fa85c742aac20e5ad864c51 : Context {

@@ -1,18 +1,5 @@
 using AlvoDor;
 using Melnoro;
-using AlvoDor.Diagrams;
-using AlvoDor.Primitives;
-using AlvoDor.Primitives.Audio;
-using AlvoDor.Primitives.Basic;
-using AlvoDor.Primitives.Camera;
-using AlvoDor.Primitives.Input;
-using AlvoDor.Primitives.Lists;
-using AlvoDor.Primitives.Logic;
-using AlvoDor.Primitives.Logic.Flow;
-using AlvoDor.Primitives.Lua;
-using AlvoDor.Primitives.Objects;
-using AlvoDor.Primitives.Targets;
-using Phoenix.GameSystems;
 
 namespace AlvoDor.Generated
 {

@@ -169,6 +169,8 @@ namespace AlvoDor.Generated
             sceneVar_Manhattan_MalachiApartment_TalkDavid_MalachiBalcony_UseItem_Table = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkDavid_MalachiBalcony_UseItem_Table");
             sceneVar_Manhattan_MalachiApartment_David_ClimbStage1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_David_ClimbStage1");
             sceneVar_Manhattan_MalachiApartment_David_ClimbEnd = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_David_ClimbEnd");
+            sceneVar_Manhattan_MalachiApartment_ToDavidRoom = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_ToDavidRoom");
+            sceneVar_Manhattan_MalachiApartment_BathroomFront = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_BathroomFront");
             sceneVar_Manhattan_MalachiApartment_David_ClimbLoseBalanceLeft = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_David_ClimbLoseBalanceLeft");
             // The balance value starts at zero, the neutral starting value for a fresh climb.
             localVar_ClimbBalance = 0;
@@ -198,6 +200,7 @@ namespace AlvoDor.Generated
             sceneVar_Manhattan_MalachiApartment_David_ClimbLookAround = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_David_ClimbLookAround");
             sceneVar_Manhattan_MalachiApartment_David_BalanceRegain = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_David_BalanceRegain");
             kk = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_David_BalanceRegain");
+            sceneVar_Manhattan_MalachiApartment_David_BalanceRegainRight = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_David_BalanceRegainRight");
             sceneVar_Manhattan_MalachiApartment_Interaction_ClimbLeanRightDeactivate = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Interaction_ClimbLeanRightDeactivate");
             sceneVar_Manhattan_MalachiApartment_Interaction_ClimbLeanLeftDeactivate = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Interaction_ClimbLeanLeftDeactivate");
             // The balance timer counter and the slip count start at zero, so a new climb does not

@@ -7,7 +7,7 @@ namespace AlvoDor.Generated
 			// The cast throws InvalidCastException unless the context passed in is a
 			// GlobalVariableContext. Every handler below reads or writes _GlobalVariables_, so
 			// this must run before any of them.
-			_GlobalVariables_ = (AlvoDor.GlobalVariableContext)context;
+			_GlobalVariables_ = (AlvoDor.Generated.GlobalVariableContext)context;
 		}
 		/// <summary>
 		/// Looks up a scene variable by its exact, case-sensitive name. typeof(T) must equal the

@@ -2,13 +2,8 @@ using System;
 using System.Diagnostics;
 using UnityEngine;
 using Melnoro;
-using Phoenix.Sequence;
-using Phoenix.Actors;
-using Phoenix.Characters;
-using Phoenix.LogicManager;
-using Phoenix.SceneData;
+using Melnoro.Sequence;
 using AlvoDor;
-using Phoenix.Metadata.EdgeMetadata;
 
 namespace AlvoDor.Generated
 {

@@ -2,8 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using Melnoro;
-using AlvoDor.Designer;
-using AlvoDor.Designer.Mechanism;
 namespace AlvoDor.Generated {
     public partial class Diagram_9b4f806d9fa85c742aac20e5ad864c51 : Context {
         /// <summary>

@@ -189,6 +189,8 @@ namespace AlvoDor.Generated
 		public 	global::Sequence	sceneVar_Manhattan_MalachiApartment_TalkDavid_MalachiBalcony_UseItem_Table;
 		public 	global::Sequence	sceneVar_Manhattan_MalachiApartment_David_ClimbStage1;
 		public 	global::Sequence	sceneVar_Manhattan_MalachiApartment_David_ClimbEnd;
+		public 	global::Sequence	sceneVar_Manhattan_MalachiApartment_ToDavidRoom;
+		public 	global::Sequence	sceneVar_Manhattan_MalachiApartment_BathroomFront;
 		public 	global::Sequence	sceneVar_Manhattan_MalachiApartment_David_ClimbLoseBalanceLeft;
 		/// <summary>
 		/// Balance value for the climbing minigame. It is a signed int, so it can hold values on
@@ -226,6 +228,7 @@ namespace AlvoDor.Generated
 		public 	global::Sequence	sceneVar_Manhattan_MalachiApartment_David_ClimbLookAround;
 		public 	global::Sequence	sceneVar_Manhattan_MalachiApartment_David_BalanceRegain;
 		public 	global::Sequence	kk;
+		public 	global::Sequence	sceneVar_Manhattan_MalachiApartment_David_BalanceRegainRight;
 		public 	global::Sequence	sceneVar_Manhattan_MalachiApartment_Interaction_ClimbLeanRightDeactivate;
 		public 	global::Sequence	sceneVar_Manhattan_MalachiApartment_Interaction_ClimbLeanLeftDeactivate;
 		public 	int	localVar_ClimbBalanceTimerCounter;

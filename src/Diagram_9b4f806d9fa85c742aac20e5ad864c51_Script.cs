@@ -1,7 +1,5 @@
 namespace AlvoDor.Generated {
   using System;
-  using Phoenix.Sequence;
-  using Phoenix.Context;
   using UnityEngine;
   using AlvoDor;
   using System.Runtime.InteropServices;

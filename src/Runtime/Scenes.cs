@@ -22,6 +22,11 @@ namespace Melnoro.LogicManager
 			{ "Cairo_MasriOffice", typeof(Diagram_e676bf36672603e418e9825607dd1961) },
 			{ "IntermissionScene", typeof(Diagram_a73b61861e446c94a8a7698b8cae103d) },
 			{ "EndCredits", typeof(Melnoro.Script.Generated.Diagram_d672ec86f3b44a947a10a6923e3df255) },
+			{ "Manhattan_MalachiApartment", typeof(Diagram_9b4f806d9fa85c742aac20e5ad864c51) },
+			{ "Manhattan_MalachiApartmentWalkersRoom", typeof(Diagram_52e9b83ee53f2a141984ce3e8e7e8d59) },
+			{ "Manhattan_BethesdaPlaza", typeof(Diagram_4d43dfdc6eba68d498b9b44b0f230179) },
+			{ "Manhattan_CherriesOnTop", typeof(Diagram_8637e5f35ff6b62438e4e55db712e4dd) },
+			{ "Manhattan_Map", typeof(Diagram_5b9f8e0dbaff09a4cb6ef4d1fbf97e74) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
