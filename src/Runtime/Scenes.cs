@@ -31,6 +31,11 @@ namespace Melnoro.LogicManager
 			{ "Zurich_BuffetRoom", typeof(Diagram_25e5474f58aed0246a82a2d94f3aef1c) },
 			{ "Zurich_Library", typeof(Diagram_b8d8a8f65830898488f4a3f0ae23f513) },
 			{ "Zurich_HelenesBedroomAndBalcony", typeof(Diagram_e21c8c77dca5c114ea8af0ec7ceaaea2) },
+			{ "Manhattan_MalachiApartment", typeof(Diagram_9b4f806d9fa85c742aac20e5ad864c51) },
+			{ "Manhattan_MalachiApartmentWalkersRoom", typeof(Diagram_52e9b83ee53f2a141984ce3e8e7e8d59) },
+			{ "Manhattan_BethesdaPlaza", typeof(Diagram_4d43dfdc6eba68d498b9b44b0f230179) },
+			{ "Manhattan_CherriesOnTop", typeof(Diagram_8637e5f35ff6b62438e4e55db712e4dd) },
+			{ "Manhattan_Map", typeof(Diagram_5b9f8e0dbaff09a4cb6ef4d1fbf97e74) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
