@@ -22,6 +22,9 @@ namespace Melnoro.LogicManager
 
 		readonly SortedSet<int> revealedCutscenes = new SortedSet<int>();
 
+		/// <summary>While a scene starts, the calls of subroutines its start has not registered yet; they run once it has started.</summary>
+		List<(string name, PosScriptSubroutine_Call caller)> startCalls;
+
 		/// <summary>What talk and flow keep for the scene that hosts it.</summary>
 		class SceneTalk : Component
 		{
@@ -138,6 +141,11 @@ namespace Melnoro.LogicManager
 			SceneTalk talk = Talk;
 			if (!talk.Subroutines.TryGetValue(name, out List<PosScriptSubroutine_Add> nodes))
 			{
+				if (startCalls != null)
+				{
+					startCalls.Add((name, caller));
+					return;
+				}
 				Debug.Log("Call Subroutine: null subroutine");
 				caller?.Return();
 				return;
@@ -147,6 +155,16 @@ namespace Melnoro.LogicManager
 				talk.Calls.Add((name, caller));
 			foreach (PosScriptSubroutine_Add node in nodes.ToArray())
 				node.Run();
+		}
+
+		/// <summary>Starts the scene's diagram, then makes the calls its start made before their subroutines were registered.</summary>
+		void StartScene()
+		{
+			List<(string name, PosScriptSubroutine_Call caller)> calls = startCalls = new List<(string, PosScriptSubroutine_Call)>();
+			Diagram.Init(SceneObject);
+			startCalls = null;
+			foreach ((string name, PosScriptSubroutine_Call caller) in calls)
+				CallSubroutine(name, caller);
 		}
 
 		internal void StartWait(PosScriptSeq_Wait wait, double seconds)

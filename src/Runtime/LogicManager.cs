@@ -73,7 +73,7 @@ namespace Melnoro.LogicManager
 				Diagram.Load(loader);
 			}
 			SceneObject = new GameObject(type.Name);
-			Diagram.Init(SceneObject);
+			StartScene();
 		}
 
 		/// <summary>What a part of the runtime keeps for the current scene: a component of the scene's object, new with each scene.</summary>
