@@ -1,8 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using Phoenix.Logic;
 using AlvoDor;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated {
     public partial class Diagram_442905e9919a40749977747bff10e37b : Context {
@@ -192,6 +191,10 @@ namespace AlvoDor.Generated {
             sceneVar_CowHostel_Interaction_2 = FindSceneObject("CowHostel_Interaction");
             sceneVar_Cairo_HostelRoom_SwitchMusic = this.FindSceneBehaviorObject<ISequence>("Cairo_HostelRoom_SwitchMusic");
             sceneVar_Cairo_HostelRoom_SwitchMusic_2 = this.FindSceneBehaviorObject<ISequence>("Cairo_HostelRoom_SwitchMusic");
+            sceneVar_Cairo_HostelRoom_TalkMalachiDavid_SceneChange = this.FindSceneBehaviorObject<ISequence>("Cairo_HostelRoom_TalkMalachiDavid_SceneChange");
+            sceneVar_Cairo_HostelRoom_TalkMalachiDavid_DavidIsPissedAfterBusiness = this.FindSceneBehaviorObject<ISequence>("Cairo_HostelRoom_TalkMalachiDavid_DavidIsPissedAfterBusiness");
+            sceneVar_Cairo_HostelRoom_TalkMalachiDavid_DavidSendsYouAway = this.FindSceneBehaviorObject<ISequence>("Cairo_HostelRoom_TalkMalachiDavid_DavidSendsYouAway");
+            sceneVar_Cairo_HostelRoom_TalkMalachiDavid_SendsYouAwayAfterOrigin = this.FindSceneBehaviorObject<ISequence>("Cairo_HostelRoom_TalkMalachiDavid_SendsYouAwayAfterOrigin");
         }
 
         /// <summary>

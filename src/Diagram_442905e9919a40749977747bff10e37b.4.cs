@@ -15,10 +15,10 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_a493c832_ba48_41fd_8764_02d50edfc201_In([In] System.Object sender, [In] EventArgs args) {
             var context = this;
-            if (step_44dca94c_4fbc_46fb_85b1_eeec8370e2a3 != null) {
+            if (sceneVar_Global_SwitchToMainCam_2 != null) {
                 // The rest of the chain continues from the After callback, not here. Only
                 // SwitchMusic is started alongside it without waiting.
-                step_44dca94c_4fbc_46fb_85b1_eeec8370e2a3.Play(point_a493c832_ba48_41fd_8764_02d50edfc201_After);
+                sceneVar_Global_SwitchToMainCam_2.Play(point_a493c832_ba48_41fd_8764_02d50edfc201_After);
                 if (sceneVar_Cairo_HostelRoom_SwitchMusic != null) {
                     sceneVar_Cairo_HostelRoom_SwitchMusic.Play();
                 }
@@ -68,7 +68,6 @@ namespace AlvoDor.Generated {
                         // state they read already sees David as awake.
                         localVar_DavidAwake = true;
                         context.point_0598d109_659f_4a4f_80b8_91f537365c95_In(sender, null);
-                        context.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
                     }
                 }
             }
@@ -105,7 +104,6 @@ namespace AlvoDor.Generated {
                     }
                     localVar_DavidAwake = true;
                     context.point_0598d109_659f_4a4f_80b8_91f537365c95_In(sender, null);
-                    context.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
                 }
             }
         }
@@ -135,7 +133,6 @@ namespace AlvoDor.Generated {
                 }
                 localVar_DavidAwake = true;
                 context.point_0598d109_659f_4a4f_80b8_91f537365c95_In(sender, null);
-                context.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
             }
         }
 
@@ -147,7 +144,6 @@ namespace AlvoDor.Generated {
             var context = this;
             localVar_DavidAwake = true;
             context.point_0598d109_659f_4a4f_80b8_91f537365c95_In(sender, null);
-            context.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
         }
 
         /// <summary>
@@ -186,8 +182,8 @@ namespace AlvoDor.Generated {
         /// If InterfaceManager is missing, the return is only warned about and does not happen.
         /// </summary>
         public void point_871b6643_85f5_4750_a548_89dfcecd0706_In([In] System.Object sender, [In] EventArgs args) {
-            if (LogicManager.LogicManager.InterfaceManager != null) {
-                LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DavidWakesUpHostel");
+            if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) {
+                Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DavidWakesUpHostel");
             }
             else {
                 UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
@@ -291,7 +287,7 @@ namespace AlvoDor.Generated {
         }
 
         public void point_ce48ba93_d406_402a_929a_fab56e45e245_In([In] System.Object sender, [In] EventArgs args) {
-            flow_ce48ba93_d406_402a_929a_fab56e45e245_.In(flowInput_ce48ba93_d406_402a_929a_fab56e45e245);
+            flow_ce48ba93_d406_402a_929a_fab56e45e245_.In(sceneVar_CowHostel_Interaction_2);
         }
 
         /// <summary>
@@ -305,8 +301,8 @@ namespace AlvoDor.Generated {
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if (LogicManager.LogicManager.InterfaceManager != null) {
-                    LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("LightsOutSequence");
+                if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) {
+                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("LightsOutSequence");
                 }
                 else {
                     UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
@@ -319,8 +315,8 @@ namespace AlvoDor.Generated {
         /// path above.
         /// </summary>
         public void point_ab38e384_6141_4294_ae12_540d0d96bfa1_After([In] System.Object sender, [In] EventArgs args) {
-            if (LogicManager.LogicManager.InterfaceManager != null) {
-                LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("LightsOutSequence");
+            if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) {
+                Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("LightsOutSequence");
             }
             else {
                 UnityEngine.Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");

@@ -149,10 +149,6 @@ namespace AlvoDor.Generated {
                 // With no hanger sequence to play, the same state changes as the After callback
                 // run here at once. Keep this block and the callback in step, or lights-on play
                 // will differ depending on whether the sequence is present.
-                this._GlobalVariables_.Hotspots_Cairo_HostelRoom_BunkBeds_Interaction_Index = 0;
-                this._GlobalVariables_.Hotspots_Cairo_HostelRoom_DavidBackpack_Interaction_Index = 0;
-                this._GlobalVariables_.Hotspots_Cairo_HostelRoom_DavidBed_Interaction_Index = 0;
-                this._GlobalVariables_.Hotspots_Cairo_HostelRoom_EyeOfRa_Interaction_Index = 0;
                 // Same order as in the After callback: labels first, then the hint-book page
                 // removal.
                 point_83dd3734_61af_49ed_935c_702a32e1980b_In( sender, null ) ;
@@ -169,10 +165,6 @@ namespace AlvoDor.Generated {
             // Uses delegate to store the final command
             // Neighbouring command Evaluate block at 'Use Item on Light'
             localVar_LightsOn = true;
-            this._GlobalVariables_.Hotspots_Cairo_HostelRoom_BunkBeds_Interaction_Index = 0;
-            this._GlobalVariables_.Hotspots_Cairo_HostelRoom_DavidBackpack_Interaction_Index = 0;
-            this._GlobalVariables_.Hotspots_Cairo_HostelRoom_DavidBed_Interaction_Index = 0;
-            this._GlobalVariables_.Hotspots_Cairo_HostelRoom_EyeOfRa_Interaction_Index = 0;
             // The labels change before the hint-book check, so both happen in the same pass once
             // the light is on.
             point_83dd3734_61af_49ed_935c_702a32e1980b_In( sender, null ) ;
@@ -552,8 +544,8 @@ namespace AlvoDor.Generated {
             // 'FirstTime' Evaluate block at 'FirstTime'
             flow_980ed755_b3a0_453c_91aa_cb2112328024_.In();
             if ( flow_980ed755_b3a0_453c_91aa_cb2112328024_.FirstTime ) {
-                if ( ed != null ) {
-                    ed.Play (point_67eed0a7_f24a_4daa_99f5_8d8fb7d0c359_After);
+                if ( sceneVar_HintBook_AddPage_Cairo_Walker_Research_2 != null ) {
+                    sceneVar_HintBook_AddPage_Cairo_Walker_Research_2.Play (point_67eed0a7_f24a_4daa_99f5_8d8fb7d0c359_After);
                 }
                 else {
                     Debug.Log ( "Play Sequence: null sequence" );
@@ -594,8 +586,8 @@ namespace AlvoDor.Generated {
 
         public void point_a0caa740_1b49_4e8f_b6c1_03f013ce6285_In([In] System.Object sender, [In] System.EventArgs args) { 
             // 'Open David Shirt' Evaluate block at 'Open David Shirt'
-            if ( ef != null ) {
-                ef.Play (null);
+            if ( sceneVar_Cairo_HostelRoom_TalkMalachi_David_Closeup_DogTags_Operate_2 != null ) {
+                sceneVar_Cairo_HostelRoom_TalkMalachi_David_Closeup_DogTags_Operate_2.Play (null);
             }
             else {
                 Debug.Log ( "Play Sequence: null sequence" );

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
-using Phoenix.Sequence;
 
 namespace AlvoDor.Generated
 {
@@ -49,7 +48,6 @@ namespace AlvoDor.Generated
 			// Tested on the raw comparison, not the converted copy, so exactly one of the two
 			// branches runs for a given count.
 			if(!tmpFlowOpVar1) {
-			by.point_1b2f2849_6e89_41fa_a2a8_a0145bee4b75_In(sender, null);
 			by.point_433b1b82_5674_423a_8134_bfe2eea76504_In(sender, null);
 			}
 			}
@@ -80,7 +78,6 @@ namespace AlvoDor.Generated
 			}
 			}
 			if(!tmpFlowOpVar3) {
-			by.point_1b2f2849_6e89_41fa_a2a8_a0145bee4b75_In(sender, null);
 			by.point_433b1b82_5674_423a_8134_bfe2eea76504_In(sender, null);
 			}
 		}

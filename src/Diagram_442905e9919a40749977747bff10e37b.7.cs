@@ -19,14 +19,12 @@ namespace AlvoDor.Generated
             }
             UnityEngine.Debug.Log("Play Sequence: null sequence");
             // Same order as in After: e386d135 first, then the conversation reset.
-            diagram.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
             diagram.point_846e1b80_b9fc_4261_99b3_a7d8d0d272fc_In(sender, null);
         }
 
         public void point_724da347_9190_4cca_93cd_a1ef614e5045_After([System.Runtime.InteropServices.In] global::System.Object sender, [System.Runtime.InteropServices.In] global::System.EventArgs args)
         {
             var diagram = this;
-            diagram.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
             diagram.point_846e1b80_b9fc_4261_99b3_a7d8d0d272fc_In(sender, null);
         }
 
@@ -86,9 +84,9 @@ namespace AlvoDor.Generated
             var switch_32b7b7a6_c84f_4a9e_ba87_3cb890fef020_ = diagram.localVar_PissedCounter;
             if (switch_32b7b7a6_c84f_4a9e_ba87_3cb890fef020_ >= 2)
             {
-                if (diagram.dx != null)
+                if (diagram.sceneVar_Cairo_HostelRoom_TalkMalachiDavid_DavidIsPissed_2 != null)
                 {
-                    diagram.dx.Play(diagram.point_12d1e013_30a6_4bee_a957_1e601b863e8d_After);
+                    diagram.sceneVar_Cairo_HostelRoom_TalkMalachiDavid_DavidIsPissed_2.Play(diagram.point_12d1e013_30a6_4bee_a957_1e601b863e8d_After);
                 }
                 else
                 {
@@ -96,9 +94,9 @@ namespace AlvoDor.Generated
                     // Ch2Pt3_Started is set before ea plays and before CurrentMapScene changes, so
                     // the chapter flag already holds when the map switch is picked up.
                     diagram._GlobalVariables_.Ch2Pt3_Started = true;
-                    if (diagram.ea != null)
+                    if (diagram.sceneVar_Cairo_HostelRoom_ToHotelDirect_3 != null)
                     {
-                        diagram.ea.Play(null);
+                        diagram.sceneVar_Cairo_HostelRoom_ToHotelDirect_3.Play(null);
                     }
                     else
                     {
@@ -128,17 +126,17 @@ namespace AlvoDor.Generated
             var switch_32b7b7a6_c84f_4a9e_ba87_3cb890fef020_ = diagram.localVar_PissedCounter;
             if (switch_32b7b7a6_c84f_4a9e_ba87_3cb890fef020_ >= 2)
             {
-                if (diagram.dx != null)
+                if (diagram.sceneVar_Cairo_HostelRoom_TalkMalachiDavid_DavidIsPissed_2 != null)
                 {
-                    diagram.dx.Play(diagram.point_12d1e013_30a6_4bee_a957_1e601b863e8d_After);
+                    diagram.sceneVar_Cairo_HostelRoom_TalkMalachiDavid_DavidIsPissed_2.Play(diagram.point_12d1e013_30a6_4bee_a957_1e601b863e8d_After);
                 }
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     diagram._GlobalVariables_.Ch2Pt3_Started = true;
-                    if (diagram.ea != null)
+                    if (diagram.sceneVar_Cairo_HostelRoom_ToHotelDirect_3 != null)
                     {
-                        diagram.ea.Play(null);
+                        diagram.sceneVar_Cairo_HostelRoom_ToHotelDirect_3.Play(null);
                     }
                     else
                     {
@@ -239,9 +237,9 @@ namespace AlvoDor.Generated
                                 // exit) continues in aa83c3c4 once this sequence ends. ej is
                                 // started right away and does not wait for it.
                                 diagram.sceneVar_Cairo_HostelRoom_TeleportDavidToBed.Play(diagram.point_aa83c3c4_a52d_4e1f_ae3d_84bf6b1f3867_After);
-                                if (diagram.ej != null)
+                                if (diagram.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
                                 {
-                                    diagram.ej.Play(null);
+                                    diagram.sceneVar_Cairo_HostelRoom_SwitchMusic_2.Play(null);
                                 }
                                 else
                                 {
@@ -253,9 +251,9 @@ namespace AlvoDor.Generated
                                 // Without the teleport sequence the chain that aa83c3c4 would run
                                 // is inlined here, with ej played first.
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                if (diagram.ej != null)
+                                if (diagram.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
                                 {
-                                    diagram.ej.Play(null);
+                                    diagram.sceneVar_Cairo_HostelRoom_SwitchMusic_2.Play(null);
                                 }
                                 else
                                 {
@@ -336,9 +334,9 @@ namespace AlvoDor.Generated
                             if (diagram.sceneVar_Cairo_HostelRoom_TeleportDavidToBed != null)
                             {
                                 diagram.sceneVar_Cairo_HostelRoom_TeleportDavidToBed.Play(diagram.point_aa83c3c4_a52d_4e1f_ae3d_84bf6b1f3867_After);
-                                if (diagram.ej != null)
+                                if (diagram.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
                                 {
-                                    diagram.ej.Play(null);
+                                    diagram.sceneVar_Cairo_HostelRoom_SwitchMusic_2.Play(null);
                                 }
                                 else
                                 {
@@ -348,9 +346,9 @@ namespace AlvoDor.Generated
                             else
                             {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                if (diagram.ej != null)
+                                if (diagram.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
                                 {
-                                    diagram.ej.Play(null);
+                                    diagram.sceneVar_Cairo_HostelRoom_SwitchMusic_2.Play(null);
                                 }
                                 else
                                 {

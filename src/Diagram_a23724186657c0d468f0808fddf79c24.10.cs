@@ -1,28 +1,8 @@
-using EvdaZo;
-using EvdaZo.Editor;
-using EvdaZo.Library;
-using EvdaZo.Library.Bacon;
 using UnityEngine;
-using EvdaZo.Library.Characters;
-using EvdaZo.Library.DataTypes;
-using EvdaZo.Library.Inventory;
-using EvdaZo.Library.Quests;
-using EvdaZo.Sound;
 using AlvoDor;
-using EvdaZo.Sequences;
 
-using Phoenix.FlowChart;
-using Phoenix.AssetManagement;
-using Phoenix.Drawing;
-using Phoenix.Quests;
 
 using Melnoro;
-using Phoenix.Sequence;
-using Phoenix.FlowChart;
-using Phoenix.Reactor;
-using PhoenixEvent = Phoenix.Reactor.Event;
-using EventAttribute = Phoenix.Reactor.EventAttribute;
-using Phoenix.Inventory;
 namespace AlvoDor.Generated
 {
 	public partial class Diagram_a23724186657c0d468f0808fddf79c24: Context

@@ -3,7 +3,7 @@ namespace AlvoDor.Generated
 	using System;
 	using UnityEngine;
 	using Melnoro;
-	using Phoenix.Sequence;
+	using Melnoro.Sequence;
 
 	//auto-generated
 	public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context

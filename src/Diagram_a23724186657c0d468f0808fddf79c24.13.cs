@@ -4,9 +4,6 @@ using System;
 
 using System.Runtime.InteropServices;
 
-using Phoenix.Interaction;
-using Phoenix.Objects;
-using Phoenix.Variables;
 
 using UnityEngine;
 

@@ -2,11 +2,10 @@ namespace AlvoDor.Generated {
 using System;
 using UnityEngine;
 using Melnoro;
-using Phoenix.SceneSystem;
 
 using Enum = System.Enum;
 
-public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Melnoro.Context { 
+public partial class Diagram_a23724186657c0d468f0808fddf79c24 : AlvoDor.Context { 
     /// <summary>
     /// Reset rebinds every scene field by looking it up by name and puts every local story flag and
     /// counter back to its starting value, so a reset scene starts in the same state as a fresh one
@@ -217,6 +216,6 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Melnoro.Context 
     /// other kind of context throws InvalidCastException. A null context yields a null field
     /// instead.
     /// </summary>
-    public override void SetGlobalVariables([System.Runtime.InteropServices.In] Melnoro.Context context) { _GlobalVariables_ = (GlobalVariableContext) context; }
+    public override void SetGlobalVariables([System.Runtime.InteropServices.In] AlvoDor.Context context) { _GlobalVariables_ = (GlobalVariableContext) context; }
 } // a23724186657c0d468f0808fddf79c24
 } // namespace

@@ -2,30 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
-using Phoenix.Animation;
-using Phoenix.Collections;
-using Phoenix.Components;
-using Phoenix.FileSystem;
-using Phoenix.Framework;
-using Phoenix.Gameplay;
-using Phoenix.Graphics;
-using Phoenix.Graphics.Rendering;
-using Phoenix.Input;
-using Phoenix.Localization;
-using Phoenix.Math;
-using Phoenix.Messages;
-using Phoenix.Plugins;
-using Phoenix.RenderSurfaces;
-using Phoenix.Scene;
-using Phoenix.Scene.Extensions;
-using Phoenix.Scripting;
-using Phoenix.Scripting.Coroutines;
-using Phoenix.Scripting.Generated;
-using Phoenix.Sequence;
-using Phoenix.Services;
-using Phoenix.Sound;
-using Phoenix.Sound.Mixing;
-using Phoenix.Video;
+using Melnoro.Gameplay;
 
 
 
@@ -99,7 +76,6 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context {
 				self.point_22059220_9098_4505_af8e_025684f31092_In(sender, null);
 			}
 			else {
-				self.point_112d0e87_07bb_42b9_b309_91a79c46e0ab_In(sender, null);
 				self.point_a465b773_361c_400e_b7c5_9323fae93411_In(sender, null);
 			}
 		}

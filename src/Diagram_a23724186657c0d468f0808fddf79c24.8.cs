@@ -1,19 +1,10 @@
 using System;
 using UnityEngine;
 using Melnoro;
-using Phoenix.Actors;
-using Phoenix.Actors.Behaviors;
-using Phoenix.AI;
-using Phoenix.AI.Paths;
-using Phoenix.Blocks;
-using Phoenix.Inventory;
-using Phoenix.Sequence;
-using Phoenix.UI;
-using Prime31;
 
 namespace AlvoDor.Generated
 {
-	public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Melnoro.Sequence.Context
+	public partial class Diagram_a23724186657c0d468f0808fddf79c24 : AlvoDor.Context
 	{  
 		public void point_2754287e_de9d_41ef_8b41_edc6ec43c652_After([System.Runtime.InteropServices.In ] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
@@ -281,11 +272,11 @@ namespace AlvoDor.Generated
 				// Set Variables.AutoWalkMarker
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavid";
 				// Condition: Null CallableSequenceVariable == false
-				if (sceneVar_Cairo_MalachiHotel_MalachiWalksToDavid != null)
+				if (ex != null)
 				{
 					// Sequence Play: sceneVar_Cairo_MalachiHotel_MalachiWalksToDavid
 					// Play: Callable Sequence
-					sceneVar_Cairo_MalachiHotel_MalachiWalksToDavid.Play(point_8ee5b49a_c7c2_4b57_a17f_bb7e5294eea5_After);
+					ex.Play(point_8ee5b49a_c7c2_4b57_a17f_bb7e5294eea5_After);
 				}
 				else 
 				{
@@ -323,11 +314,11 @@ namespace AlvoDor.Generated
 			// Set Variables.AutoWalkMarker
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavid";
 			// Condition: Null CallableSequenceVariable == false
-			if (sceneVar_Cairo_MalachiHotel_MalachiWalksToDavid != null)
+			if (ex != null)
 			{
 				// Sequence Play: sceneVar_Cairo_MalachiHotel_MalachiWalksToDavid
 				// Play: Callable Sequence
-				sceneVar_Cairo_MalachiHotel_MalachiWalksToDavid.Play(point_8ee5b49a_c7c2_4b57_a17f_bb7e5294eea5_After);
+				ex.Play(point_8ee5b49a_c7c2_4b57_a17f_bb7e5294eea5_After);
 			}
 			else 
 			{
@@ -412,11 +403,11 @@ namespace AlvoDor.Generated
 			// Set Variables.AutoWalkMarker
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavid";
 			// Condition: Null CallableSequenceVariable == false
-			if (sceneVar_Cairo_MalachiHotel_MalachiWalksToDavis != null)
+			if (ey != null)
 			{
 				// Sequence Play: sceneVar_Cairo_MalachiHotel_MalachiWalksToDavis
 				// Play: Callable Sequence
-				sceneVar_Cairo_MalachiHotel_MalachiWalksToDavis.Play(point_dcc4b50e_21fa_4701_9afb_2d61cff5f5e3_After);
+				ey.Play(point_dcc4b50e_21fa_4701_9afb_2d61cff5f5e3_After);
 			}
 			else 
 			{
@@ -483,8 +474,6 @@ namespace AlvoDor.Generated
 					{
 						// FlowCondition : In
 						meT.point_62fcd638_3429_469f_958d_fb36ab54c77d_In(sender, null);
-						// FlowCondition : In
-						meT.point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In(sender, null);
 						break;
 					}
 				}
@@ -493,8 +482,6 @@ namespace AlvoDor.Generated
 				{
 					// FlowCondition : In
 					meT.point_9f43a829_8fed_4b81_adeb_8f978321ea37_In(sender, null);
-					// FlowCondition : In
-					meT.point_2699d3a1_3658_46c6_b5af_640943e9b6e1_In(sender, null);
 				}
 			}
 		}
@@ -513,8 +500,6 @@ namespace AlvoDor.Generated
 				{
 					// FlowCondition : In
 					meT.point_62fcd638_3429_469f_958d_fb36ab54c77d_In(sender, null);
-					// FlowCondition : In
-					meT.point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In(sender, null);
 					break;
 				}
 			}
@@ -523,8 +508,6 @@ namespace AlvoDor.Generated
 			{
 				// FlowCondition : In
 				meT.point_9f43a829_8fed_4b81_adeb_8f978321ea37_In(sender, null);
-				// FlowCondition : In
-				meT.point_2699d3a1_3658_46c6_b5af_640943e9b6e1_In(sender, null);
 			}
 		}
 		
@@ -741,8 +724,6 @@ namespace AlvoDor.Generated
 				if (switch1 < 2)
 				{
 					// FlowCondition : In
-					meT.point_2699d3a1_3658_46c6_b5af_640943e9b6e1_In(sender, null);
-					// FlowCondition : In
 					meT.point_713a601f_b09a_4ffc_9291_563f41d7c222_In(sender, null);
 				}
 			}
@@ -812,8 +793,6 @@ namespace AlvoDor.Generated
 			// Value: < 2
 			if (switch1 < 2)
 			{
-				// FlowCondition : In
-				meT.point_2699d3a1_3658_46c6_b5af_640943e9b6e1_In(sender, null);
 				// FlowCondition : In
 				meT.point_713a601f_b09a_4ffc_9291_563f41d7c222_In(sender, null);
 			}

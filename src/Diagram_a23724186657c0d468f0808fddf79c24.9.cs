@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
 using AlvoDor;
-using Phoenix.Sequence;
 namespace AlvoDor.Generated
 {
     public partial class Diagram_a23724186657c0d468f0808fddf79c24 : AlvoDor.Context
@@ -160,7 +159,6 @@ namespace AlvoDor.Generated
                 {
                     // Topics are opened before the conversation is reset, and this order is kept
                     // everywhere in this script.
-                    _this.point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In(sender, null);
                     _this.point_bc231fa5_b642_4c3b_8f96_870dc15f6141_In(sender, null);
                 }
                 if (t0 < 2)
@@ -180,7 +178,6 @@ namespace AlvoDor.Generated
             t0 = localVar_HimselfCounter;
             if (t0 == 2)
             {
-                _this.point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In(sender, null);
                 _this.point_bc231fa5_b642_4c3b_8f96_870dc15f6141_In(sender, null);
             }
             if (t0 < 2)

@@ -2,14 +2,6 @@ namespace AlvoDor.Generated
 {
     using UnityEngine;
     using AlvoDor;
-    using AlvoDor.BehaviorTree;
-    using AlvoDor.StateMachine;
-    using AlvoDor.Activities;
-    using Phoenix.Sequence;
-    using Phoenix.Actors;
-    using Phoenix.Utility;
-    using Phoenix.Gameplay;
-    using Phoenix.ObjectModel;
 
     public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
     {

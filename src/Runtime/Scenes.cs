@@ -26,6 +26,8 @@ namespace Melnoro.LogicManager
 			{ "Cairo_Street", typeof(Diagram_8afdbf91c491707498f3319ec9ec1a6a) },
 			{ "Cairo_Street_Day", typeof(Diagram_a484d901bf84e7f479427e1b556135a1) },
 			{ "Cairo_AmmonsBar", typeof(Diagram_82e1eeecc76070f439d1b69fdeec8381) },
+			{ "Cairo_HostelRoom", typeof(Diagram_442905e9919a40749977747bff10e37b) },
+			{ "Cairo_MalachiHotel", typeof(Diagram_a23724186657c0d468f0808fddf79c24) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>

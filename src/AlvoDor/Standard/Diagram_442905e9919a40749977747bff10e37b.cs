@@ -36,13 +36,13 @@ namespace AlvoDor.Generated
 				// Setting this right after Play starts the sequence, rather than in a completion
 				// callback, means the shirt counts as open even if the cutscene never finishes.
 				localVar_DavidShirtOpen = true;
-				((global::_GlobalVariables_)_GlobalVariables_).Hotspots_Cairo_HostelRoom_DavidShirt_Interaction_Index = 1;
+				((GlobalVariableContext)_GlobalVariables_).Hotspots_Cairo_HostelRoom_DavidShirt_Interaction_Index = 1;
 			}
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				localVar_DavidShirtOpen = true;
-				((global::_GlobalVariables_)_GlobalVariables_).Hotspots_Cairo_HostelRoom_DavidShirt_Interaction_Index = 1;
+				((GlobalVariableContext)_GlobalVariables_).Hotspots_Cairo_HostelRoom_DavidShirt_Interaction_Index = 1;
 			}
 		}
 		
@@ -153,10 +153,10 @@ namespace AlvoDor.Generated
 		public void point_acae2887_ff63_4558_ae4f_705affe10f52_Set([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] global::System.EventArgs args)
 		{
 			var ctx = this;
-			((global::_GlobalVariables_)_GlobalVariables_).AutoWalkMarker = "EventMarker_MalachiTalkDavid";
-			if ((this.ee != null))
+			((GlobalVariableContext)_GlobalVariables_).AutoWalkMarker = "EventMarker_MalachiTalkDavid";
+			if ((this.sceneVar_Global_AutoWalkOnly_4 != null))
 			{
-				this.ee.Play(point_71fe8e11_d681_4cfe_bd14_141e9b47c507_After);
+				this.sceneVar_Global_AutoWalkOnly_4.Play(point_71fe8e11_d681_4cfe_bd14_141e9b47c507_After);
 			}
 			else
 			{
@@ -171,7 +171,7 @@ namespace AlvoDor.Generated
 					// Only the HaveNotSeenDogTags variant continues on to the auto-walk and the
 					// bed zoom. The HaveSeenDogTags variant plays with a null callback and ends
 					// the chain there.
-					if (((global::_GlobalVariables_)_GlobalVariables_).Cairo_General_DogtagsSeen) 
+					if (((GlobalVariableContext)_GlobalVariables_).Cairo_General_DogtagsSeen) 
 					{
 						if ((this.sceneVar_Cairo_HostelRoom_TalkMalachi_David_Closeup_Look_DavidIsUnconscious_HaveSeenDogTags != null))
 						{
@@ -191,7 +191,7 @@ namespace AlvoDor.Generated
 						else
 						{
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
-							((global::_GlobalVariables_)_GlobalVariables_).AutoWalkMarker = "EventMarker_MalachiTalkDavid";
+							((GlobalVariableContext)_GlobalVariables_).AutoWalkMarker = "EventMarker_MalachiTalkDavid";
 							if ((this.sceneVar_Global_AutoWalkOnly != null))
 							{
 								this.sceneVar_Global_AutoWalkOnly.Play(point_440c3363_2b6f_4bf9_a992_440eedbff0f9_After);
@@ -228,7 +228,7 @@ namespace AlvoDor.Generated
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
-				if (((global::_GlobalVariables_)_GlobalVariables_).Cairo_General_DogtagsSeen) 
+				if (((GlobalVariableContext)_GlobalVariables_).Cairo_General_DogtagsSeen) 
 				{
 					if ((this.sceneVar_Cairo_HostelRoom_TalkMalachi_David_Closeup_Look_DavidIsUnconscious_HaveSeenDogTags != null))
 					{
@@ -248,7 +248,7 @@ namespace AlvoDor.Generated
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
-						((global::_GlobalVariables_)_GlobalVariables_).AutoWalkMarker = "EventMarker_MalachiTalkDavid";
+						((GlobalVariableContext)_GlobalVariables_).AutoWalkMarker = "EventMarker_MalachiTalkDavid";
 						if ((this.sceneVar_Global_AutoWalkOnly != null))
 						{
 							this.sceneVar_Global_AutoWalkOnly.Play(point_440c3363_2b6f_4bf9_a992_440eedbff0f9_After);
@@ -277,7 +277,7 @@ namespace AlvoDor.Generated
 		public void point_6cfcb0ab_0200_4f56_8a18_5a17a3e3c95f_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] global::System.EventArgs args)
 		{
 			var ctx = this;
-			if (((global::_GlobalVariables_)_GlobalVariables_).Cairo_General_DogtagsSeen) 
+			if (((GlobalVariableContext)_GlobalVariables_).Cairo_General_DogtagsSeen) 
 			{
 				if ((this.sceneVar_Cairo_HostelRoom_TalkMalachi_David_Closeup_Look_DavidIsUnconscious_HaveSeenDogTags != null))
 				{
@@ -297,7 +297,7 @@ namespace AlvoDor.Generated
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
-					((global::_GlobalVariables_)_GlobalVariables_).AutoWalkMarker = "EventMarker_MalachiTalkDavid";
+					((GlobalVariableContext)_GlobalVariables_).AutoWalkMarker = "EventMarker_MalachiTalkDavid";
 					if ((this.sceneVar_Global_AutoWalkOnly != null))
 					{
 						this.sceneVar_Global_AutoWalkOnly.Play(point_440c3363_2b6f_4bf9_a992_440eedbff0f9_After);
@@ -325,7 +325,7 @@ namespace AlvoDor.Generated
 		public void point_9f24f03c_924e_437c_9ff8_f54ac4605e44_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] global::System.EventArgs args)
 		{
 			var ctx = this;
-			((global::_GlobalVariables_)_GlobalVariables_).AutoWalkMarker = "EventMarker_MalachiTalkDavid";
+			((GlobalVariableContext)_GlobalVariables_).AutoWalkMarker = "EventMarker_MalachiTalkDavid";
 			if ((this.sceneVar_Global_AutoWalkOnly != null))
 			{
 				this.sceneVar_Global_AutoWalkOnly.Play(point_440c3363_2b6f_4bf9_a992_440eedbff0f9_After);
@@ -367,10 +367,10 @@ namespace AlvoDor.Generated
 		public void point_14d6b2e2_79e4_4b31_8415_9784efe95eb7_Set([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] global::System.EventArgs args)
 		{
 			var ctx = this;
-			((global::_GlobalVariables_)_GlobalVariables_).AutoWalkMarker = "EventMarker_MalachiTalkDavid";
-			if ((this.eb != null))
+			((GlobalVariableContext)_GlobalVariables_).AutoWalkMarker = "EventMarker_MalachiTalkDavid";
+			if ((this.sceneVar_Global_AutoWalkOnly_2 != null))
 			{
-				this.eb.Play(point_2a2fd2b4_5cf8_4045_abd9_db601d41f1fd_After);
+				this.sceneVar_Global_AutoWalkOnly_2.Play(point_2a2fd2b4_5cf8_4045_abd9_db601d41f1fd_After);
 			}
 			else
 			{
@@ -485,7 +485,6 @@ namespace AlvoDor.Generated
 				if (GDC_ExpressionVariable4 == 2) 
 				{
 					ctx.point_b9cc7c74_f1fc_42c5_b652_ed46c1d520e6_In(sender, null);
-					ctx.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
 				}
 				if (GDC_ExpressionVariable4 < 2) 
 				{
@@ -506,7 +505,6 @@ namespace AlvoDor.Generated
 			if (GDC_ExpressionVariable4 == 2) 
 			{
 				ctx.point_b9cc7c74_f1fc_42c5_b652_ed46c1d520e6_In(sender, null);
-				ctx.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
 			}
 			if (GDC_ExpressionVariable4 < 2) 
 			{
@@ -543,12 +541,10 @@ namespace AlvoDor.Generated
 				if (GDC_ExpressionVariable4 == 2) 
 				{
 					ctx.point_da7eea13_e951_47b1_aa2e_272841f4674b_In(sender, null);
-					ctx.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
 				}
 				if (GDC_ExpressionVariable4 < 2) 
 				{
 					ctx.point_8f675179_5c5d_4e99_8ab5_bca64866de31_In(sender, null);
-					ctx.point_1b2f2849_6e89_41fa_a2a8_a0145bee4b75_In(sender, null);
 				}
 			}
 		}
@@ -563,12 +559,10 @@ namespace AlvoDor.Generated
 			if (GDC_ExpressionVariable4 == 2) 
 			{
 				ctx.point_da7eea13_e951_47b1_aa2e_272841f4674b_In(sender, null);
-				ctx.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
 			}
 			if (GDC_ExpressionVariable4 < 2) 
 			{
 				ctx.point_8f675179_5c5d_4e99_8ab5_bca64866de31_In(sender, null);
-				ctx.point_1b2f2849_6e89_41fa_a2a8_a0145bee4b75_In(sender, null);
 			}
 		}
 		
@@ -628,10 +622,10 @@ namespace AlvoDor.Generated
 		public void point_97f49011_951c_4868_9118_c473c502a2bb_Set([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] global::System.EventArgs args)
 		{
 			var ctx = this;
-			((global::_GlobalVariables_)_GlobalVariables_).AutoWalkMarker = "EventMarker_MalachiTalkDavid";
-			if ((this.eg != null))
+			((GlobalVariableContext)_GlobalVariables_).AutoWalkMarker = "EventMarker_MalachiTalkDavid";
+			if ((this.sceneVar_Global_AutoWalkOnly_5 != null))
 			{
-				this.eg.Play(point_ca0a6e05_6b5f_41a8_9cd5_47849c4332c7_After);
+				this.sceneVar_Global_AutoWalkOnly_5.Play(point_ca0a6e05_6b5f_41a8_9cd5_47849c4332c7_After);
 			}
 			else
 			{
