@@ -36,6 +36,8 @@ namespace Melnoro.LogicManager
 			{ "Manhattan_BethesdaPlaza", typeof(Diagram_4d43dfdc6eba68d498b9b44b0f230179) },
 			{ "Manhattan_CherriesOnTop", typeof(Diagram_8637e5f35ff6b62438e4e55db712e4dd) },
 			{ "Manhattan_Map", typeof(Diagram_5b9f8e0dbaff09a4cb6ef4d1fbf97e74) },
+			{ "Cairo_HostelRoom", typeof(Diagram_442905e9919a40749977747bff10e37b) },
+			{ "Cairo_MalachiHotel", typeof(Diagram_a23724186657c0d468f0808fddf79c24) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
