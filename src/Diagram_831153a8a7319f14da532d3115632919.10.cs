@@ -2,35 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Timers;
 using UnityEngine;
-using Phoenix.AR;
-using Phoenix.BeaconValues;
-using Phoenix.Characters;
-using Phoenix.CutScenes;
-using Phoenix.Elevator;
-using Phoenix.FlowNodes;
-using Phoenix.GameObjects;
-using Phoenix.GameStateManagement;
-using Phoenix.Input;
-using Phoenix.InterfaceManagement;
-using Phoenix.LocationInformation;
-using Phoenix.LogicManager;
-using Phoenix.Movement;
-using Phoenix.PaperBoy;
-using Phoenix.Pause;
-using Phoenix.PuzzleMechanics;
-using Phoenix.RigidAnimation;
-using Phoenix.Save;
-using Phoenix.Sequence;
-using Phoenix.Sound;
-using Phoenix.TagSystem;
-using Phoenix.TaskManager;
-using Phoenix.Telepathy;
-using Phoenix.Unity.Animation;
-using Phoenix.Unity.Assets;
-using Phoenix.Unity.Mecanim;
-using Phoenix.Unity.Movement;
-using Phoenix.Unity.UI;
-using Phoenix.UsableObjectSystem;
 
 namespace AlvoDor.Generated
 {
@@ -49,7 +20,7 @@ namespace AlvoDor.Generated
         }
         public void point_7e870fc3_f74f_412b_9d04_d9ae93f20dfa_In([In] object sender, [In] EventArgs args)
         {
-            flow_7e870fc3_f74f_412b_9d04_d9ae93f20dfa_.In(ts);
+            flow_7e870fc3_f74f_412b_9d04_d9ae93f20dfa_.In(sceneVar_SwatMilitaryGuard_1);
         }
         public void point_d19837cb_27bb_4d5f_8acf_2ac4f270c1a3_In([In] object sender, [In] EventArgs args)
         {
@@ -463,12 +434,12 @@ namespace AlvoDor.Generated
             var self = this;
             localVar_GrateOpen = true;
             _GlobalVariables_.Qatar_MilitaryCamp_GrenadePlaced = false;
-            if (td != null)
+            if (sceneVar_Qatar_MilitaryCamp_Grenade_Explosion_1 != null)
             {
                 // td is started with a completion callback. The other-times guard dialogue is then
                 // started right away, so the two chains run at the same time rather than one after
                 // the other.
-                td.Play(point_f647c7ea_d6f5_4bc1_8f7e_229cb461a8bd_After);
+                sceneVar_Qatar_MilitaryCamp_Grenade_Explosion_1.Play(point_f647c7ea_d6f5_4bc1_8f7e_229cb461a8bd_After);
                 if (sceneVar_Qatar_MilitaryCamp_TalkGuard_FlashbangSetOff_OtherTimes != null)
                 {
                     sceneVar_Qatar_MilitaryCamp_TalkGuard_FlashbangSetOff_OtherTimes.Play(point_fed6d018_7713_41b2_95dc_3a3bcb5a4c20_After);

@@ -5,9 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
-using Phoenix.Debug;
-using Phoenix.Sequence;
-using ContextStatics = Phoenix.Context;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated
 {

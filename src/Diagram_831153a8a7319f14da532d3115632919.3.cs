@@ -212,7 +212,7 @@ namespace AlvoDor.Generated
         /// InvalidCastException if another Context subtype is passed, and a null context gives a
         /// null reference here with no error until it is used.
         /// </summary>
-        public override void SetGlobalVariables(in Context context)
+        public override void SetGlobalVariables(Context context)
         {
             _GlobalVariables_ = (GlobalVariableContext)context;
         }

@@ -1,6 +1,6 @@
 using System;
 using Melnoro;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 namespace AlvoDor.Generated
 {
 	public partial class Diagram_831153a8a7319f14da532d3115632919 : Context

@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Phoenix.Extensions;
-using Phoenix.Flow;
-using Phoenix.Sequence;
-using EvdaZoNS;
 using AlvoDor.Generated;
 using UnityEngine;
 

@@ -68,7 +68,7 @@ namespace AlvoDor.Generated
 
 		public void point_f7610135_ad81_44fe_a8ea_934a717cbabd_In([In] object sender, [In] EventArgs args)
 		{
-			this.flow_f7610135_ad81_44fe_a8ea_934a717cbabd_.In(this.tf, false);
+			this.flow_f7610135_ad81_44fe_a8ea_934a717cbabd_.In(this.sceneVar_ExitCloseupButton_SupplyTruckInsetFlashbang_1, false);
 		}
 
 		public void point_59738364_3ac0_4665_925a_9c3089888685_In([In] object sender, [In] EventArgs args)
@@ -81,11 +81,11 @@ namespace AlvoDor.Generated
 			Diagram_831153a8a7319f14da532d3115632919 qatarMalachiGuard = this;
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkGuard";
 			qatarMalachiGuard.point_f7610135_ad81_44fe_a8ea_934a717cbabd_In(sender, null);
-			if (this.tk != null)
+			if (this.sceneVar_Global_SwitchToMainCam_4 != null)
 			{
 				// Returning here leaves the rest of the chain to the end callbacks, which repeat
 				// the remaining steps in the same order.
-				this.tk.Play(new SequenceEnded(qatarMalachiGuard.point_5568a8e2_04f9_4d23_bd63_5fc33141dff8_After));
+				this.sceneVar_Global_SwitchToMainCam_4.Play(new SequenceEnded(qatarMalachiGuard.point_5568a8e2_04f9_4d23_bd63_5fc33141dff8_After));
 				return;
 			}
 			Debug.Log("Play Sequence: null sequence");
@@ -220,9 +220,9 @@ namespace AlvoDor.Generated
 				// Same opening chain as the Set entry. Keep both copies identical.
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkGuard";
 				qatarMalachiGuard.point_f7610135_ad81_44fe_a8ea_934a717cbabd_In(sender, null);
-				if (this.tk != null)
+				if (this.sceneVar_Global_SwitchToMainCam_4 != null)
 				{
-					this.tk.Play(new SequenceEnded(qatarMalachiGuard.point_5568a8e2_04f9_4d23_bd63_5fc33141dff8_After));
+					this.sceneVar_Global_SwitchToMainCam_4.Play(new SequenceEnded(qatarMalachiGuard.point_5568a8e2_04f9_4d23_bd63_5fc33141dff8_After));
 					return;
 				}
 				Debug.Log("Play Sequence: null sequence");
@@ -274,9 +274,9 @@ namespace AlvoDor.Generated
 						this.localVar_GuardTopicsExhausted = true;
 						// When this sequence is null, the closing step runs at once instead of
 						// from its end callback. Either way the same wrap-up point is reached.
-						if (this.so != null)
+						if (this.sceneVar_Global_SwitchToMainCam_1 != null)
 						{
-							this.so.Play(new SequenceEnded(qatarMalachiGuard.point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After));
+							this.sceneVar_Global_SwitchToMainCam_1.Play(new SequenceEnded(qatarMalachiGuard.point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After));
 						}
 						else
 						{
@@ -289,9 +289,9 @@ namespace AlvoDor.Generated
 					// with missing cutscenes.
 					if (localVar_GuardTopicsExplored < 5)
 					{
-						if (this.tl != null)
+						if (this.sceneVar_Global_SwitchToMainCam_5 != null)
 						{
-							this.tl.Play(new SequenceEnded(qatarMalachiGuard.point_95b531b9_d078_4d38_87bc_e477f10f3695_After));
+							this.sceneVar_Global_SwitchToMainCam_5.Play(new SequenceEnded(qatarMalachiGuard.point_95b531b9_d078_4d38_87bc_e477f10f3695_After));
 							return;
 						}
 						Debug.Log("Play Sequence: null sequence");
@@ -321,9 +321,9 @@ namespace AlvoDor.Generated
 				if (localVar_GuardTopicsExplored == 5)
 				{
 					this.localVar_GuardTopicsExhausted = true;
-					if (this.so != null)
+					if (this.sceneVar_Global_SwitchToMainCam_1 != null)
 					{
-						this.so.Play(new SequenceEnded(qatarMalachiGuard.point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After));
+						this.sceneVar_Global_SwitchToMainCam_1.Play(new SequenceEnded(qatarMalachiGuard.point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After));
 					}
 					else
 					{
@@ -333,9 +333,9 @@ namespace AlvoDor.Generated
 				}
 				if (localVar_GuardTopicsExplored < 5)
 				{
-					if (this.tl != null)
+					if (this.sceneVar_Global_SwitchToMainCam_5 != null)
 					{
-						this.tl.Play(new SequenceEnded(qatarMalachiGuard.point_95b531b9_d078_4d38_87bc_e477f10f3695_After));
+						this.sceneVar_Global_SwitchToMainCam_5.Play(new SequenceEnded(qatarMalachiGuard.point_95b531b9_d078_4d38_87bc_e477f10f3695_After));
 						return;
 					}
 					Debug.Log("Play Sequence: null sequence");
@@ -380,9 +380,9 @@ namespace AlvoDor.Generated
 			if (localVar_GuardTopicsExplored == 5)
 			{
 				this.localVar_GuardTopicsExhausted = true;
-				if (this.so != null)
+				if (this.sceneVar_Global_SwitchToMainCam_1 != null)
 				{
-					this.so.Play(new SequenceEnded(qatarMalachiGuard.point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After));
+					this.sceneVar_Global_SwitchToMainCam_1.Play(new SequenceEnded(qatarMalachiGuard.point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After));
 				}
 				else
 				{
@@ -392,9 +392,9 @@ namespace AlvoDor.Generated
 			}
 			if (localVar_GuardTopicsExplored < 5)
 			{
-				if (this.tl != null)
+				if (this.sceneVar_Global_SwitchToMainCam_5 != null)
 				{
-					this.tl.Play(new SequenceEnded(qatarMalachiGuard.point_95b531b9_d078_4d38_87bc_e477f10f3695_After));
+					this.sceneVar_Global_SwitchToMainCam_5.Play(new SequenceEnded(qatarMalachiGuard.point_95b531b9_d078_4d38_87bc_e477f10f3695_After));
 					return;
 				}
 				Debug.Log("Play Sequence: null sequence");
@@ -412,9 +412,9 @@ namespace AlvoDor.Generated
 			if (localVar_GuardTopicsExplored == 5)
 			{
 				this.localVar_GuardTopicsExhausted = true;
-				if (this.so != null)
+				if (this.sceneVar_Global_SwitchToMainCam_1 != null)
 				{
-					this.so.Play(new SequenceEnded(qatarMalachiGuard.point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After));
+					this.sceneVar_Global_SwitchToMainCam_1.Play(new SequenceEnded(qatarMalachiGuard.point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After));
 				}
 				else
 				{
@@ -424,9 +424,9 @@ namespace AlvoDor.Generated
 			}
 			if (localVar_GuardTopicsExplored < 5)
 			{
-				if (this.tl != null)
+				if (this.sceneVar_Global_SwitchToMainCam_5 != null)
 				{
-					this.tl.Play(new SequenceEnded(qatarMalachiGuard.point_95b531b9_d078_4d38_87bc_e477f10f3695_After));
+					this.sceneVar_Global_SwitchToMainCam_5.Play(new SequenceEnded(qatarMalachiGuard.point_95b531b9_d078_4d38_87bc_e477f10f3695_After));
 					return;
 				}
 				Debug.Log("Play Sequence: null sequence");
@@ -453,7 +453,7 @@ namespace AlvoDor.Generated
 		public void point_6567516c_e473_4388_affc_652b879fbd3a_In([In] object sender, [In] EventArgs args)
 		{
 			Diagram_831153a8a7319f14da532d3115632919 qatarMalachiGuard = this;
-			this.flow_6567516c_e473_4388_affc_652b879fbd3a_.In(this.th, false);
+			this.flow_6567516c_e473_4388_affc_652b879fbd3a_.In(this.sceneVar_ExitCloseupButton_SupplyTruckInsetFlashbang_3, false);
 			qatarMalachiGuard.point_c04a5edf_2515_451f_a7e4_520853f6fb2d_In(this.flow_6567516c_e473_4388_affc_652b879fbd3a_, null);
 		}
 
@@ -488,9 +488,9 @@ namespace AlvoDor.Generated
 			if (localVar_GuardTopicsExplored == 5)
 			{
 				this.localVar_GuardTopicsExhausted = true;
-				if (this.so != null)
+				if (this.sceneVar_Global_SwitchToMainCam_1 != null)
 				{
-					this.so.Play(new SequenceEnded(qatarMalachiGuard.point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After));
+					this.sceneVar_Global_SwitchToMainCam_1.Play(new SequenceEnded(qatarMalachiGuard.point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After));
 				}
 				else
 				{
@@ -500,9 +500,9 @@ namespace AlvoDor.Generated
 			}
 			if (localVar_GuardTopicsExplored < 5)
 			{
-				if (this.tl != null)
+				if (this.sceneVar_Global_SwitchToMainCam_5 != null)
 				{
-					this.tl.Play(new SequenceEnded(qatarMalachiGuard.point_95b531b9_d078_4d38_87bc_e477f10f3695_After));
+					this.sceneVar_Global_SwitchToMainCam_5.Play(new SequenceEnded(qatarMalachiGuard.point_95b531b9_d078_4d38_87bc_e477f10f3695_After));
 					return;
 				}
 				Debug.Log("Play Sequence: null sequence");
@@ -520,9 +520,9 @@ namespace AlvoDor.Generated
 			if (localVar_GuardTopicsExplored == 5)
 			{
 				this.localVar_GuardTopicsExhausted = true;
-				if (this.so != null)
+				if (this.sceneVar_Global_SwitchToMainCam_1 != null)
 				{
-					this.so.Play(new SequenceEnded(qatarMalachiGuard.point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After));
+					this.sceneVar_Global_SwitchToMainCam_1.Play(new SequenceEnded(qatarMalachiGuard.point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After));
 				}
 				else
 				{
@@ -532,9 +532,9 @@ namespace AlvoDor.Generated
 			}
 			if (localVar_GuardTopicsExplored < 5)
 			{
-				if (this.tl != null)
+				if (this.sceneVar_Global_SwitchToMainCam_5 != null)
 				{
-					this.tl.Play(new SequenceEnded(qatarMalachiGuard.point_95b531b9_d078_4d38_87bc_e477f10f3695_After));
+					this.sceneVar_Global_SwitchToMainCam_5.Play(new SequenceEnded(qatarMalachiGuard.point_95b531b9_d078_4d38_87bc_e477f10f3695_After));
 					return;
 				}
 				Debug.Log("Play Sequence: null sequence");
@@ -578,9 +578,9 @@ namespace AlvoDor.Generated
 			if (localVar_GuardTopicsExplored == 5)
 			{
 				this.localVar_GuardTopicsExhausted = true;
-				if (this.so != null)
+				if (this.sceneVar_Global_SwitchToMainCam_1 != null)
 				{
-					this.so.Play(new SequenceEnded(qatarMalachiGuard.point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After));
+					this.sceneVar_Global_SwitchToMainCam_1.Play(new SequenceEnded(qatarMalachiGuard.point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After));
 				}
 				else
 				{
@@ -590,9 +590,9 @@ namespace AlvoDor.Generated
 			}
 			if (localVar_GuardTopicsExplored < 5)
 			{
-				if (this.tl != null)
+				if (this.sceneVar_Global_SwitchToMainCam_5 != null)
 				{
-					this.tl.Play(new SequenceEnded(qatarMalachiGuard.point_95b531b9_d078_4d38_87bc_e477f10f3695_After));
+					this.sceneVar_Global_SwitchToMainCam_5.Play(new SequenceEnded(qatarMalachiGuard.point_95b531b9_d078_4d38_87bc_e477f10f3695_After));
 					return;
 				}
 				Debug.Log("Play Sequence: null sequence");
@@ -610,9 +610,9 @@ namespace AlvoDor.Generated
 			if (localVar_GuardTopicsExplored == 5)
 			{
 				this.localVar_GuardTopicsExhausted = true;
-				if (this.so != null)
+				if (this.sceneVar_Global_SwitchToMainCam_1 != null)
 				{
-					this.so.Play(new SequenceEnded(qatarMalachiGuard.point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After));
+					this.sceneVar_Global_SwitchToMainCam_1.Play(new SequenceEnded(qatarMalachiGuard.point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After));
 				}
 				else
 				{
@@ -622,9 +622,9 @@ namespace AlvoDor.Generated
 			}
 			if (localVar_GuardTopicsExplored < 5)
 			{
-				if (this.tl != null)
+				if (this.sceneVar_Global_SwitchToMainCam_5 != null)
 				{
-					this.tl.Play(new SequenceEnded(qatarMalachiGuard.point_95b531b9_d078_4d38_87bc_e477f10f3695_After));
+					this.sceneVar_Global_SwitchToMainCam_5.Play(new SequenceEnded(qatarMalachiGuard.point_95b531b9_d078_4d38_87bc_e477f10f3695_After));
 					return;
 				}
 				Debug.Log("Play Sequence: null sequence");

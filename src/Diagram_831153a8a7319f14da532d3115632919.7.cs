@@ -1,6 +1,6 @@
 namespace AlvoDor.Generated
 {
-    using Phoenix.Gameplay;
+    using Melnoro.Gameplay;
     using AlvoDor;
     using System;
     using System.Runtime.InteropServices;
@@ -27,7 +27,7 @@ namespace AlvoDor.Generated
             Diagram_831153a8a7319f14da532d3115632919 context = this;
             // tc is passed to the flow along with 10 seconds. The flashbang is thrown only when
             // the flow reports Out.
-            flow_eae76cdc_af95_4145_8080_611527e018bd_.In(tc, 10f);
+            flow_eae76cdc_af95_4145_8080_611527e018bd_.In(sceneVar_TimerAndRemote_2, 10f);
             if (flow_eae76cdc_af95_4145_8080_611527e018bd_.Out)
             {
                 if ((sceneVar_Qatar_MilitaryCamp_ThrowFlashbang != null))
@@ -166,9 +166,9 @@ namespace AlvoDor.Generated
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTakeGrenade";
             // ti runs first. The grenade zoom and the SeenGrenades flag follow, either from its
             // end callback or inline when it is missing.
-            if ((ti != null))
+            if ((sceneVar_Global_AutoWalkOnly_8 != null))
             {
-                ti.Play(new Melnoro.Sequence.SequenceEnded(point_438181e2_644f_479b_acb5_c150d5409191_After));
+                sceneVar_Global_AutoWalkOnly_8.Play(new Melnoro.Sequence.SequenceEnded(point_438181e2_644f_479b_acb5_c150d5409191_After));
             }
             else
             {
@@ -365,9 +365,9 @@ namespace AlvoDor.Generated
                 {
                     // Same order as point_6f29017c..._After: tr first, then the hint page.
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((tr != null))
+                    if ((sceneVar_Qatar_MilitaryCamp_ZoomIntoGrenadeTruck_1 != null))
                     {
-                        tr.Play(null);
+                        sceneVar_Qatar_MilitaryCamp_ZoomIntoGrenadeTruck_1.Play(null);
                     }
                     else
                     {
@@ -392,9 +392,9 @@ namespace AlvoDor.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((tr != null))
+                    if ((sceneVar_Qatar_MilitaryCamp_ZoomIntoGrenadeTruck_1 != null))
                     {
-                        tr.Play(null);
+                        sceneVar_Qatar_MilitaryCamp_ZoomIntoGrenadeTruck_1.Play(null);
                     }
                     else
                     {
@@ -408,9 +408,9 @@ namespace AlvoDor.Generated
             [In] object sender, 
             [In] EventArgs args)
         {
-            if ((tr != null))
+            if ((sceneVar_Qatar_MilitaryCamp_ZoomIntoGrenadeTruck_1 != null))
             {
-                tr.Play(null);
+                sceneVar_Qatar_MilitaryCamp_ZoomIntoGrenadeTruck_1.Play(null);
             }
             else
             {
@@ -430,9 +430,9 @@ namespace AlvoDor.Generated
             [In] object sender, 
             [In] EventArgs args)
         {
-            if ((tr != null))
+            if ((sceneVar_Qatar_MilitaryCamp_ZoomIntoGrenadeTruck_1 != null))
             {
-                tr.Play(null);
+                sceneVar_Qatar_MilitaryCamp_ZoomIntoGrenadeTruck_1.Play(null);
             }
             else
             {
@@ -510,9 +510,9 @@ namespace AlvoDor.Generated
             // Seen nor ActiveInactive plays nothing here.
             if ((status == InventoryItemStatus.ActiveInactive))
             {
-                if ((tj != null))
+                if ((sceneVar_Global_SwitchToMainCam_3 != null))
                 {
-                    tj.Play(new Melnoro.Sequence.SequenceEnded(point_ffbef93f_5364_4076_9a62_7ac3e206e30a_After));
+                    sceneVar_Global_SwitchToMainCam_3.Play(new Melnoro.Sequence.SequenceEnded(point_ffbef93f_5364_4076_9a62_7ac3e206e30a_After));
                 }
                 else
                 {
@@ -524,9 +524,9 @@ namespace AlvoDor.Generated
                     // and tk are played afterwards and this is the value in place when they begin.
                     _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkGuard";
                     context.point_f7610135_ad81_44fe_a8ea_934a717cbabd_In(sender, null);
-                    if ((tk != null))
+                    if ((sceneVar_Global_SwitchToMainCam_4 != null))
                     {
-                        tk.Play(new Melnoro.Sequence.SequenceEnded(point_5568a8e2_04f9_4d23_bd63_5fc33141dff8_After));
+                        sceneVar_Global_SwitchToMainCam_4.Play(new Melnoro.Sequence.SequenceEnded(point_5568a8e2_04f9_4d23_bd63_5fc33141dff8_After));
                     }
                     else
                     {
@@ -564,9 +564,9 @@ namespace AlvoDor.Generated
             Diagram_831153a8a7319f14da532d3115632919 context = this;
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkGuard";
             context.point_f7610135_ad81_44fe_a8ea_934a717cbabd_In(sender, null);
-            if ((tk != null))
+            if ((sceneVar_Global_SwitchToMainCam_4 != null))
             {
-                tk.Play(new Melnoro.Sequence.SequenceEnded(point_5568a8e2_04f9_4d23_bd63_5fc33141dff8_After));
+                sceneVar_Global_SwitchToMainCam_4.Play(new Melnoro.Sequence.SequenceEnded(point_5568a8e2_04f9_4d23_bd63_5fc33141dff8_After));
             }
             else
             {
@@ -676,9 +676,9 @@ namespace AlvoDor.Generated
         {
             Diagram_831153a8a7319f14da532d3115632919 context = this;
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTruckFlashbangTake";
-            if ((sp != null))
+            if ((sceneVar_Global_AutoWalkOnly_1 != null))
             {
-                sp.Play(new Melnoro.Sequence.SequenceEnded(point_5a229ea9_a4da_4af5_af7b_416efcf5d727_After));
+                sceneVar_Global_AutoWalkOnly_1.Play(new Melnoro.Sequence.SequenceEnded(point_5a229ea9_a4da_4af5_af7b_416efcf5d727_After));
             }
             else
             {
@@ -704,7 +704,7 @@ namespace AlvoDor.Generated
             Diagram_831153a8a7319f14da532d3115632919 context = this;
             // sw is handed first, then sv through point_b8b18986..._In, in that order, before the
             // flashbang close-up.
-            flow_024a71d2_b04e_40df_9d52_808f1eeeae09_.In(sw, false);
+            flow_024a71d2_b04e_40df_9d52_808f1eeeae09_.In(sceneVar_BGmesh_TruckInteriorUnlit_mesh_1, false);
             context.point_b8b18986_7556_419a_b39a_74a2515a3e70_In(flow_024a71d2_b04e_40df_9d52_808f1eeeae09_, null);
         }
         
@@ -713,10 +713,10 @@ namespace AlvoDor.Generated
             [In] EventArgs args)
         {
             // sv is passed with false before tn or the close-up plays.
-            flow_b8b18986_7556_419a_b39a_74a2515a3e70_.In(sv, false);
-            if ((tn != null))
+            flow_b8b18986_7556_419a_b39a_74a2515a3e70_.In(sceneVar_BGmesh_TruckInteriorLit_mesh_1, false);
+            if ((sceneVar_Qatar_MilitaryCamp_MalachiFlashLightTakeOut_1 != null))
             {
-                tn.Play(new Melnoro.Sequence.SequenceEnded(point_5f6e23f1_09c4_4fe9_b91f_0118bf2dbf7a_After));
+                sceneVar_Qatar_MilitaryCamp_MalachiFlashLightTakeOut_1.Play(new Melnoro.Sequence.SequenceEnded(point_5f6e23f1_09c4_4fe9_b91f_0118bf2dbf7a_After));
             }
             else
             {

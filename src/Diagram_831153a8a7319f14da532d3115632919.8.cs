@@ -2,10 +2,6 @@ using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Phoenix.Sequence;
-using Phoenix.Sequence.Timeline;
-using Phoenix.StringKeys;
-using Phoenix.StringKeys.Localization;
 
 namespace AlvoDor.Generated
 {
@@ -30,10 +26,10 @@ namespace AlvoDor.Generated
         // Setting all four truck hotspot indices to 1 switches them together to their lit-truck
         // interactions. Index 1 is undone only by setting them back to 0 in the take-flashbang
         // path.
-        this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Canteens_Interaction_Index = (float)(1);
-        this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Flashbang_Interaction_Index = (float)(1);
-        this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Rations_Interaction_Index = (float)(1);
-        this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Tools_Interaction_Index = (float)(1);
+        this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Canteens_Interaction_Index = (int)(1);
+        this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Flashbang_Interaction_Index = (int)(1);
+        this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Rations_Interaction_Index = (int)(1);
+        this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Tools_Interaction_Index = (int)(1);
         this._GlobalVariables_.Qatar_MilitaryCamp_UsedFlashLightOnTruck = true;
         this._GlobalVariables_.Qatar_MilitaryCamp_Flashlight_On = true;
       }
@@ -46,10 +42,10 @@ namespace AlvoDor.Generated
     public void point_3f5c77a4_db73_4bc4_8cbb_7c5941b03e3f_After([In] object sender, [In] System.EventArgs args)
     {
       this.localVar_SeenFlashbangs = true;
-      this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Canteens_Interaction_Index = (float)(1);
-      this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Flashbang_Interaction_Index = (float)(1);
-      this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Rations_Interaction_Index = (float)(1);
-      this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Tools_Interaction_Index = (float)(1);
+      this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Canteens_Interaction_Index = (int)(1);
+      this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Flashbang_Interaction_Index = (int)(1);
+      this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Rations_Interaction_Index = (int)(1);
+      this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Tools_Interaction_Index = (int)(1);
       this._GlobalVariables_.Qatar_MilitaryCamp_UsedFlashLightOnTruck = true;
       this._GlobalVariables_.Qatar_MilitaryCamp_Flashlight_On = true;
     }
@@ -62,9 +58,9 @@ namespace AlvoDor.Generated
     {
 var __local_this = this;
       this._GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTruckFlashbangTake";
-      if (this.sx != null)
+      if (this.sceneVar_Global_AutoWalkOnly_5 != null)
       {
-        this.sx.Play(new Melnoro.Sequence.SequenceEnded(this.point_0fe2b0df_3bf7_46e7_a672_475b5cb14c89_After));
+        this.sceneVar_Global_AutoWalkOnly_5.Play(new Melnoro.Sequence.SequenceEnded(this.point_0fe2b0df_3bf7_46e7_a672_475b5cb14c89_After));
       } else
       {
         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -103,7 +99,7 @@ var __local_this = this;
     public void point_e26a7b19_88d5_4b64_8b92_dd9a7ee52a38_In([In] object sender, [In] System.EventArgs args)
     {
 var __local_this = this;
-      this.flow_e26a7b19_88d5_4b64_8b92_dd9a7ee52a38_.In(this.tq, false);
+      this.flow_e26a7b19_88d5_4b64_8b92_dd9a7ee52a38_.In(this.sceneVar_BGmesh_TruckInteriorLit_mesh_2, false);
       __local_this.point_2ca9c4e9_f93f_49e5_9fd9_84774de5bb51_In(this.flow_e26a7b19_88d5_4b64_8b92_dd9a7ee52a38_, null);
     }
     
@@ -115,17 +111,17 @@ var __local_this = this;
     public void point_2ca9c4e9_f93f_49e5_9fd9_84774de5bb51_In([In] object sender, [In] System.EventArgs args)
     {
 var __local_this = this;
-      this.flow_2ca9c4e9_f93f_49e5_9fd9_84774de5bb51_.In(this.tp, false);
-      if (this.sy != null)
+      this.flow_2ca9c4e9_f93f_49e5_9fd9_84774de5bb51_.In(this.sceneVar_BGmesh_TruckInteriorUnlit_mesh_2, false);
+      if (this.sceneVar_Qatar_MilitaryCamp_SupplyTruck_Flashbang_Closeup_1 != null)
       {
-        this.sy.Play(new Melnoro.Sequence.SequenceEnded(this.point_951d2c76_0c37_40f4_82b4_40e8824bf982_After));
+        this.sceneVar_Qatar_MilitaryCamp_SupplyTruck_Flashbang_Closeup_1.Play(new Melnoro.Sequence.SequenceEnded(this.point_951d2c76_0c37_40f4_82b4_40e8824bf982_After));
       } else
       {
         UnityEngine.Debug.Log("Play Sequence: null sequence");
-        this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Canteens_Interaction_Index = (float)(0);
-        this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Flashbang_Interaction_Index = (float)(0);
-        this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Rations_Interaction_Index = (float)(0);
-        this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Tools_Interaction_Index = (float)(0);
+        this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Canteens_Interaction_Index = (int)(0);
+        this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Flashbang_Interaction_Index = (int)(0);
+        this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Rations_Interaction_Index = (int)(0);
+        this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Tools_Interaction_Index = (int)(0);
         this._GlobalVariables_.Qatar_MilitaryCamp_UsedFlashLightOnTruck = false;
         Melnoro.Gameplay.InventoryItemStatus local4 = this._GlobalVariables_.Ch7_Flashlight.Status;
         // The find-a-light hint page is queued only while the flashlight is still Missing from the
@@ -144,10 +140,10 @@ var __local_this = this;
     public void point_951d2c76_0c37_40f4_82b4_40e8824bf982_After([In] object sender, [In] System.EventArgs args)
     {
 var __local_this = this;
-      this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Canteens_Interaction_Index = (float)(0);
-      this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Flashbang_Interaction_Index = (float)(0);
-      this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Rations_Interaction_Index = (float)(0);
-      this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Tools_Interaction_Index = (float)(0);
+      this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Canteens_Interaction_Index = (int)(0);
+      this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Flashbang_Interaction_Index = (int)(0);
+      this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Rations_Interaction_Index = (int)(0);
+      this._GlobalVariables_.Hotspots_Qatar_MilitaryCamp_Tools_Interaction_Index = (int)(0);
       this._GlobalVariables_.Qatar_MilitaryCamp_UsedFlashLightOnTruck = false;
       Melnoro.Gameplay.InventoryItemStatus local5 = this._GlobalVariables_.Ch7_Flashlight.Status;
       if ((local5 == Melnoro.Gameplay.InventoryItemStatus.Missing))
@@ -192,9 +188,9 @@ var __local_this = this;
         }
       } else
       {
-        if (this.su != null)
+        if (this.sceneVar_Qatar_MilitaryCamp_TalkMalachi_UnguardedTruck_Look_FlashlightNotUsed_1 != null)
         {
-          this.su.Play(null);
+          this.sceneVar_Qatar_MilitaryCamp_TalkMalachi_UnguardedTruck_Look_FlashlightNotUsed_1.Play(null);
         } else
         {
           UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -370,9 +366,9 @@ var __local_this = this;
     /// </summary>
     public void point_c8ee12c5_caf8_4488_b804_312d8a40659e_In([In] object sender, [In] System.EventArgs args)
     {
-      if (this.sq != null)
+      if (this.sceneVar_Global_SwitchToMainCam_2 != null)
       {
-        this.sq.Play(new Melnoro.Sequence.SequenceEnded(this.point_c8ee12c5_caf8_4488_b804_312d8a40659e_After));
+        this.sceneVar_Global_SwitchToMainCam_2.Play(new Melnoro.Sequence.SequenceEnded(this.point_c8ee12c5_caf8_4488_b804_312d8a40659e_After));
         if (this.sceneVar_Qatar_MilitaryCamp_FlashbangIdle != null)
         {
           this.sceneVar_Qatar_MilitaryCamp_FlashbangIdle.Play(null);
@@ -553,9 +549,9 @@ var __local_this = this;
 var __local_this = this;
       this.flow_e9ad31bc_3e2a_438c_a2ef_3cb91cf222de_.In(this._GlobalVariables_.Ch7_Flashbang);
       this._GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTruckFlashbangUseTruck";
-      if (this.sr != null)
+      if (this.sceneVar_Global_AutoWalkOnly_2 != null)
       {
-        this.sr.Play(new Melnoro.Sequence.SequenceEnded(this.point_33c6f5d8_1270_4ad0_9a52_99e46068305b_After));
+        this.sceneVar_Global_AutoWalkOnly_2.Play(new Melnoro.Sequence.SequenceEnded(this.point_33c6f5d8_1270_4ad0_9a52_99e46068305b_After));
       } else
       {
         UnityEngine.Debug.Log("Play Sequence: null sequence");

@@ -2,7 +2,6 @@ namespace AlvoDor.Generated {
     using AlvoDor;
     using System;
     using UnityEngine;
-    using Phoenix.Sequence;
     
     
     public partial class Diagram_831153a8a7319f14da532d3115632919 : AlvoDor.Context {
@@ -16,8 +15,8 @@ namespace AlvoDor.Generated {
                 // Once the grate has been seen, an open grate wins over web-search progress: the
                 // sequence in "to" plays and Phone_QatarFortressFound is not read at all.
                 if (localVar_GrateOpen) {
-                    if ((to != null)) {
-                        to.Play(null);
+                    if ((sceneVar_Qatar_MilitaryCamp_TalkMalachi_Grate_Operate_TunnelOpen_1 != null)) {
+                        sceneVar_Qatar_MilitaryCamp_TalkMalachi_Grate_Operate_TunnelOpen_1.Play(null);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -91,8 +90,8 @@ namespace AlvoDor.Generated {
             // sequence is null, the else branch runs the rest of the chain at once. The nested
             // else blocks are therefore an inline copy of the callbacks below. Keep both in step:
             // a change in one callback must also be made in every else branch that inlines it.
-            if ((this.ta != null)) {
-                this.ta.Play(new Melnoro.Sequence.SequenceEnded(this.point_6b2dba05_b5d6_4d69_bde4_154c04d834d8_After));
+            if ((this.sceneVar_Global_AutoWalkOnly_7 != null)) {
+                this.sceneVar_Global_AutoWalkOnly_7.Play(new Melnoro.Sequence.SequenceEnded(this.point_6b2dba05_b5d6_4d69_bde4_154c04d834d8_After));
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -106,8 +105,8 @@ namespace AlvoDor.Generated {
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if ((this.tm != null)) {
-                            this.tm.Play(new Melnoro.Sequence.SequenceEnded(this.point_90307ca2_76bf_409e_ba74_6c8c4a2e4000_After));
+                        if ((this.sceneVar_Qatar_MilitaryCamp_MalachiFlashLightPutAway_1 != null)) {
+                            this.sceneVar_Qatar_MilitaryCamp_MalachiFlashLightPutAway_1.Play(new Melnoro.Sequence.SequenceEnded(this.point_90307ca2_76bf_409e_ba74_6c8c4a2e4000_After));
                         }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -169,8 +168,8 @@ namespace AlvoDor.Generated {
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((this.tm != null)) {
-                        this.tm.Play(new Melnoro.Sequence.SequenceEnded(this.point_90307ca2_76bf_409e_ba74_6c8c4a2e4000_After));
+                    if ((this.sceneVar_Qatar_MilitaryCamp_MalachiFlashLightPutAway_1 != null)) {
+                        this.sceneVar_Qatar_MilitaryCamp_MalachiFlashLightPutAway_1.Play(new Melnoro.Sequence.SequenceEnded(this.point_90307ca2_76bf_409e_ba74_6c8c4a2e4000_After));
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -212,8 +211,8 @@ namespace AlvoDor.Generated {
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if ((this.tm != null)) {
-                    this.tm.Play(new Melnoro.Sequence.SequenceEnded(this.point_90307ca2_76bf_409e_ba74_6c8c4a2e4000_After));
+                if ((this.sceneVar_Qatar_MilitaryCamp_MalachiFlashLightPutAway_1 != null)) {
+                    this.sceneVar_Qatar_MilitaryCamp_MalachiFlashLightPutAway_1.Play(new Melnoro.Sequence.SequenceEnded(this.point_90307ca2_76bf_409e_ba74_6c8c4a2e4000_After));
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -248,8 +247,8 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_26655e98_b37f_41e1_b80c_d9f395fe7974_After([System.Runtime.InteropServices.InAttribute()] System.Object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
             Diagram_831153a8a7319f14da532d3115632919 that = this;
-            if ((this.tm != null)) {
-                this.tm.Play(new Melnoro.Sequence.SequenceEnded(this.point_90307ca2_76bf_409e_ba74_6c8c4a2e4000_After));
+            if ((this.sceneVar_Qatar_MilitaryCamp_MalachiFlashLightPutAway_1 != null)) {
+                this.sceneVar_Qatar_MilitaryCamp_MalachiFlashLightPutAway_1.Play(new Melnoro.Sequence.SequenceEnded(this.point_90307ca2_76bf_409e_ba74_6c8c4a2e4000_After));
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -346,8 +345,8 @@ namespace AlvoDor.Generated {
             // The grenade chain runs "ss", then the first-time grenade dialogue, then sets
             // GrenadePlaced and enters the follow-up step. A null sequence skips straight to the
             // next step, so GrenadePlaced is set even if both sequences are missing.
-            if ((this.ss != null)) {
-                this.ss.Play(new Melnoro.Sequence.SequenceEnded(this.point_e93b0657_cb79_455d_ae09_5c44bddc01a8_After));
+            if ((this.sceneVar_Global_AutoWalkOnly_3 != null)) {
+                this.sceneVar_Global_AutoWalkOnly_3.Play(new Melnoro.Sequence.SequenceEnded(this.point_e93b0657_cb79_455d_ae09_5c44bddc01a8_After));
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -458,8 +457,8 @@ namespace AlvoDor.Generated {
                     // grate. The before-grenade line follows on its end callback, or at once if
                     // "st" is null.
                     _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTunnelGrate";
-                    if ((this.st != null)) {
-                        this.st.Play(new Melnoro.Sequence.SequenceEnded(this.point_0046f968_e79a_435d_8a5c_9bdfa5c9954d_After));
+                    if ((this.sceneVar_Global_AutoWalkOnly_4 != null)) {
+                        this.sceneVar_Global_AutoWalkOnly_4.Play(new Melnoro.Sequence.SequenceEnded(this.point_0046f968_e79a_435d_8a5c_9bdfa5c9954d_After));
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");

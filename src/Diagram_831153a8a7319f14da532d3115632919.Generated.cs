@@ -1,8 +1,5 @@
-using Phoenix.Gameplay;
-using Phoenix.Logic;
-using Phoenix.Logic.Vars;
-using Phoenix.Logic.Vars.Graphs;
-using Phoenix.Sequence;
+using Melnoro.Gameplay;
+using Melnoro.Sequence;
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
@@ -53,9 +50,9 @@ namespace AlvoDor.Generated
 				if (topicsExplored==5)
 				{
 					localVar_GuardTopicsExhausted = true;
-					if (so is not null)
+					if (sceneVar_Global_SwitchToMainCam_1 is not null)
 					{
-						((ISequence)so).Play(point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After);
+						((ISequence)sceneVar_Global_SwitchToMainCam_1).Play(point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After);
 					}
 					else
 					{
@@ -67,9 +64,9 @@ namespace AlvoDor.Generated
 				// never reaches tl.
 				if (topicsExplored<5)
 				{
-					if (tl is not null)
+					if (sceneVar_Global_SwitchToMainCam_5 is not null)
 					{
-						((ISequence)tl).Play(point_95b531b9_d078_4d38_87bc_e477f10f3695_After);
+						((ISequence)sceneVar_Global_SwitchToMainCam_5).Play(point_95b531b9_d078_4d38_87bc_e477f10f3695_After);
 					}
 					else
 					{
@@ -92,9 +89,9 @@ namespace AlvoDor.Generated
 			if (topicsExplored==5)
 			{
 				localVar_GuardTopicsExhausted = true;
-				if (so is not null)
+				if (sceneVar_Global_SwitchToMainCam_1 is not null)
 				{
-					((ISequence)so).Play(point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After);
+					((ISequence)sceneVar_Global_SwitchToMainCam_1).Play(point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After);
 				}
 				else
 				{
@@ -104,9 +101,9 @@ namespace AlvoDor.Generated
 			}
 			if (topicsExplored<5)
 			{
-				if (tl is not null)
+				if (sceneVar_Global_SwitchToMainCam_5 is not null)
 				{
-					((ISequence)tl).Play(point_95b531b9_d078_4d38_87bc_e477f10f3695_After);
+					((ISequence)sceneVar_Global_SwitchToMainCam_5).Play(point_95b531b9_d078_4d38_87bc_e477f10f3695_After);
 				}
 				else
 				{
@@ -118,7 +115,7 @@ namespace AlvoDor.Generated
 
 		public void point_678f5db2_f5b2_4e35_9142_96800f4330e4_In([In] System.Object sender, [In] System.EventArgs args)
 		{
-			flow_678f5db2_f5b2_4e35_9142_96800f4330e4_.In(tt);
+			flow_678f5db2_f5b2_4e35_9142_96800f4330e4_.In(sceneVar_SwatMilitaryGuard_2);
 		}
 
 		public void point_671fe5c3_b039_4dba_ac4a_8d07ff76f463_In([In] System.Object sender, [In] System.EventArgs args)
@@ -149,9 +146,9 @@ namespace AlvoDor.Generated
 				if (topicsExplored==5)
 				{
 					localVar_GuardTopicsExhausted = true;
-					if (so is not null)
+					if (sceneVar_Global_SwitchToMainCam_1 is not null)
 					{
-						((ISequence)so).Play(point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After);
+						((ISequence)sceneVar_Global_SwitchToMainCam_1).Play(point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After);
 					}
 					else
 					{
@@ -161,9 +158,9 @@ namespace AlvoDor.Generated
 				}
 				if (topicsExplored<5)
 				{
-					if (tl is not null)
+					if (sceneVar_Global_SwitchToMainCam_5 is not null)
 					{
-						((ISequence)tl).Play(point_95b531b9_d078_4d38_87bc_e477f10f3695_After);
+						((ISequence)sceneVar_Global_SwitchToMainCam_5).Play(point_95b531b9_d078_4d38_87bc_e477f10f3695_After);
 					}
 					else
 					{
@@ -185,9 +182,9 @@ namespace AlvoDor.Generated
 			if (topicsExplored==5)
 			{
 				localVar_GuardTopicsExhausted = true;
-				if (so is not null)
+				if (sceneVar_Global_SwitchToMainCam_1 is not null)
 				{
-					((ISequence)so).Play(point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After);
+					((ISequence)sceneVar_Global_SwitchToMainCam_1).Play(point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After);
 				}
 				else
 				{
@@ -197,9 +194,9 @@ namespace AlvoDor.Generated
 			}
 			if (topicsExplored<5)
 			{
-				if (tl is not null)
+				if (sceneVar_Global_SwitchToMainCam_5 is not null)
 				{
-					((ISequence)tl).Play(point_95b531b9_d078_4d38_87bc_e477f10f3695_After);
+					((ISequence)sceneVar_Global_SwitchToMainCam_5).Play(point_95b531b9_d078_4d38_87bc_e477f10f3695_After);
 				}
 				else
 				{
@@ -368,7 +365,7 @@ namespace AlvoDor.Generated
 		{
 			// This is the last step of the goodbye chain. It is reached through the camera
 			// callback or directly when that sequence is missing.
-			flow_ab911234_9342_4bc3_8e0d_af57776b2350_.In(tg,false);
+			flow_ab911234_9342_4bc3_8e0d_af57776b2350_.In(sceneVar_ExitCloseupButton_SupplyTruckInsetFlashbang_2,false);
 		}
 
 		public void point_2714fcd0_b230_4ea6_b358_adc03b837f39_IncrementInt([In] System.Object sender, [In] System.EventArgs args)
@@ -384,9 +381,9 @@ namespace AlvoDor.Generated
 				// The flag is set before so starts playing, so it is already true while that
 				// sequence runs and also when it is missing.
 				localVar_GuardTopicsExhausted = true;
-				if (so is not null)
+				if (sceneVar_Global_SwitchToMainCam_1 is not null)
 				{
-					((ISequence)so).Play(point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After);
+					((ISequence)sceneVar_Global_SwitchToMainCam_1).Play(point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After);
 				}
 				else
 				{
@@ -396,9 +393,9 @@ namespace AlvoDor.Generated
 			}
 			if (topicsExplored<5)
 			{
-				if (tl is not null)
+				if (sceneVar_Global_SwitchToMainCam_5 is not null)
 				{
-					((ISequence)tl).Play(point_95b531b9_d078_4d38_87bc_e477f10f3695_After);
+					((ISequence)sceneVar_Global_SwitchToMainCam_5).Play(point_95b531b9_d078_4d38_87bc_e477f10f3695_After);
 				}
 				else
 				{
@@ -511,7 +508,7 @@ namespace AlvoDor.Generated
 		{
 			var diagram = this;
 			// The te check decides whether point_404de488 runs.
-			flow_ef69667f_dd31_4503_bfae_45da2159a6a6_.In(te);
+			flow_ef69667f_dd31_4503_bfae_45da2159a6a6_.In(sceneVar_TimerAndRemote_3);
 			if (flow_ef69667f_dd31_4503_bfae_45da2159a6a6_.Out)
 			{
 				diagram.point_404de488_ac2a_47e4_a98a_f9952995cf7f_In(flow_ef69667f_dd31_4503_bfae_45da2159a6a6_,null);
@@ -550,9 +547,9 @@ namespace AlvoDor.Generated
 			flow_8e23132c_b83b_415e_a8af_af3b5b1e54c3_.In(_GlobalVariables_.Ch7_Flashbang);
 			// The auto-walk marker is set before sz plays, so that sequence can already see it.
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTruckFlashbangUseTruck";
-			if (sz is not null)
+			if (sceneVar_Global_AutoWalkOnly_6 is not null)
 			{
-				((ISequence)sz).Play(point_99ecb3a5_4211_4c1d_9e64_6a03a89267d2_After);
+				((ISequence)sceneVar_Global_AutoWalkOnly_6).Play(point_99ecb3a5_4211_4c1d_9e64_6a03a89267d2_After);
 			}
 			else
 			{
@@ -615,7 +612,7 @@ namespace AlvoDor.Generated
 		public void point_55c3661c_d075_428f_a488_d7cad7edd8d7_In([In] System.Object sender, [In] System.EventArgs args)
 		{
 			var diagram = this;
-			flow_55c3661c_d075_428f_a488_d7cad7edd8d7_.In(tb,20f);
+			flow_55c3661c_d075_428f_a488_d7cad7edd8d7_.In(sceneVar_TimerAndRemote_1,20f);
 			if (flow_55c3661c_d075_428f_a488_d7cad7edd8d7_.Out)
 			{
 				if (sceneVar_Qatar_MilitaryCamp_ThrowFlashbang is not null)

@@ -38,7 +38,7 @@ namespace AlvoDor.Generated
         /// localVar_GuardTopicsExhausted, so any change to one should keep the two consistent.
         /// </summary>
         public int localVar_GuardTopicsExplored;
-        public Sequence so;
+        public Sequence sceneVar_Global_SwitchToMainCam_1;
         public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachiGuard_TopicTunnels;
         public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachiGuard_TopicPlan;
         /// <summary>
@@ -101,46 +101,46 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_Global_AutoWalkOnly;
         public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachiGuard_Guard_Goodbye;
         public Sequence sceneVar_Qatar_MilitaryCamp_SupplyTruck_Flashbang_Closeup;
-        public Sequence sp;
+        public Sequence sceneVar_Global_AutoWalkOnly_1;
         public UnityEngine.GameObject sceneVar_Flashbang_Interaction;
         public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachi_UnguardedTruckInset_Flashbangs_Look;
         public Sequence sceneVar_Qatar_MilitaryCamp_Flashbang_Pickup;
         public UnityEngine.GameObject sceneVar_ExitCloseupButton_SupplyTruckInsetFlashbang;
-        public Sequence sq;
-        public Sequence sr;
+        public Sequence sceneVar_Global_SwitchToMainCam_2;
+        public Sequence sceneVar_Global_AutoWalkOnly_2;
         public Sequence sceneVar_Qatar_MilitaryCamp_SaveLoad_AfterOpeningCutScene;
         public Sequence sceneVar_Qatar_MilitaryCamp_ResetGuard;
         public Sequence sceneVar_Qatar_MilitaryCamp_ResetGuard_Fix;
         public Sequence sceneVar_Qatar_MilitaryCamp_GuardDistracted;
         public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachi_UnguardedTruckInset_Flashbangs_Pickup_HaveFlashbang;
-        public Sequence ss;
-        public Sequence st;
+        public Sequence sceneVar_Global_AutoWalkOnly_3;
+        public Sequence sceneVar_Global_AutoWalkOnly_4;
         public Sequence sceneVar_Qatar_MilitaryCamp_TalkGuard_GrenadeSetOff_GuardNotDistracted;
         public UnityEngine.GameObject sceneVar_BGmesh_TruckInteriorLit_mesh;
         public UnityEngine.GameObject sceneVar_BGmesh_TruckInteriorUnlit_mesh;
-        public Sequence su;
-        public UnityEngine.GameObject sv;
-        public UnityEngine.GameObject sw;
-        public Sequence sx;
-        public Sequence sy;
-        public Sequence sz;
-        public Sequence ta;
+        public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachi_UnguardedTruck_Look_FlashlightNotUsed_1;
+        public UnityEngine.GameObject sceneVar_BGmesh_TruckInteriorLit_mesh_1;
+        public UnityEngine.GameObject sceneVar_BGmesh_TruckInteriorUnlit_mesh_1;
+        public Sequence sceneVar_Global_AutoWalkOnly_5;
+        public Sequence sceneVar_Qatar_MilitaryCamp_SupplyTruck_Flashbang_Closeup_1;
+        public Sequence sceneVar_Global_AutoWalkOnly_6;
+        public Sequence sceneVar_Global_AutoWalkOnly_7;
         public UnityEngine.GameObject sceneVar_TimerAndRemote;
-        public UnityEngine.GameObject tb;
-        public UnityEngine.GameObject tc;
+        public UnityEngine.GameObject sceneVar_TimerAndRemote_1;
+        public UnityEngine.GameObject sceneVar_TimerAndRemote_2;
         public Sequence sceneVar_Qatar_MilitaryCamp_Grenade_Explosion;
-        public Sequence td;
+        public Sequence sceneVar_Qatar_MilitaryCamp_Grenade_Explosion_1;
         public Sequence sceneVar_Qatar_MilitaryCamp_Flash_Bang_Explosion;
         public UnityEngine.GameObject sceneVar_Fortress_Interaction;
         public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachi_Fortress_Look_AfterWebSearch;
         public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachi_Fortress_Look_BeforeWebSearch;
         public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachi_Fortress_Operate;
-        public UnityEngine.GameObject te;
+        public UnityEngine.GameObject sceneVar_TimerAndRemote_3;
         public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachi_GrenadeSetOff_GuardDistracted;
-        public UnityEngine.GameObject tf;
-        public UnityEngine.GameObject tg;
-        public UnityEngine.GameObject th;
-        public Sequence ti;
+        public UnityEngine.GameObject sceneVar_ExitCloseupButton_SupplyTruckInsetFlashbang_1;
+        public UnityEngine.GameObject sceneVar_ExitCloseupButton_SupplyTruckInsetFlashbang_2;
+        public UnityEngine.GameObject sceneVar_ExitCloseupButton_SupplyTruckInsetFlashbang_3;
+        public Sequence sceneVar_Global_AutoWalkOnly_8;
         /// <summary>
         /// Records how the flashlight was obtained, through conversation rather than by pickup. It
         /// is read apart from simply owning the item.
@@ -156,7 +156,7 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachi_GuardedTruckInset_Grenades_Pickup_GuardPresent;
         public UnityEngine.GameObject sceneVar_Flashlights_Interaction;
         public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachi_GuardedTruckInset_Flashlight_Look;
-        public Sequence tj;
+        public Sequence sceneVar_Global_SwitchToMainCam_3;
         public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachi_GuardedTruckInset_Flashlight_Pickup_HaveFlashlight;
         public UnityEngine.GameObject sceneVar_Canteens_Interaction;
         public UnityEngine.GameObject sceneVar_Rations_Interaction;
@@ -164,22 +164,22 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachi_UnguardedTruckInset_OtherSupplies_Pickup;
         public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachi_UnguardedTruckInset_OtherSupplies_Look;
         public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachi_UnguardedTruckInset_Zoom_FlashlightNotUsed;
-        public Sequence tk;
-        public Sequence tl;
+        public Sequence sceneVar_Global_SwitchToMainCam_4;
+        public Sequence sceneVar_Global_SwitchToMainCam_5;
         /// <summary>
         /// Starts false. It marks a grenade set off while the guard was not distracted, matching
         /// the GrenadeSetOff_GuardNotDistracted sequence.
         /// </summary>
         public bool localVar_SetOffGrenadePoorly;
         public Sequence sceneVar_Qatar_MilitaryCamp_MalachiFlashLightPutAway;
-        public Sequence tm;
+        public Sequence sceneVar_Qatar_MilitaryCamp_MalachiFlashLightPutAway_1;
         public Sequence sceneVar_Qatar_MilitaryCamp_MalachiFlashLightTakeOut;
-        public Sequence tn;
+        public Sequence sceneVar_Qatar_MilitaryCamp_MalachiFlashLightTakeOut_1;
         public Sequence sceneVar_Qatar_MilitaryCamp_RemotePressSFX;
-        public Sequence to;
+        public Sequence sceneVar_Qatar_MilitaryCamp_TalkMalachi_Grate_Operate_TunnelOpen_1;
         public Sequence sceneVar_Qatar_MilitaryCamp_FlashbangIdle;
-        public UnityEngine.GameObject tp;
-        public UnityEngine.GameObject tq;
+        public UnityEngine.GameObject sceneVar_BGmesh_TruckInteriorUnlit_mesh_2;
+        public UnityEngine.GameObject sceneVar_BGmesh_TruckInteriorLit_mesh_2;
         /// <summary>
         /// Starts false and tracks whether the grenade topic has been raised with the guard.
         /// </summary>
@@ -202,9 +202,9 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_HintBook_AddPage_Qatar_MilitaryCamp_OpenTheGrate;
         public Sequence sceneVar_HintBook_RemovePage_Qatar_MilitaryCamp_OpenTheGrate;
         public Sequence sceneVar_Qatar_MilitaryCamp_GuardInspecting;
-        public Sequence tr;
-        public UnityEngine.GameObject ts;
-        public UnityEngine.GameObject tt;
+        public Sequence sceneVar_Qatar_MilitaryCamp_ZoomIntoGrenadeTruck_1;
+        public UnityEngine.GameObject sceneVar_SwatMilitaryGuard_1;
+        public UnityEngine.GameObject sceneVar_SwatMilitaryGuard_2;
         public Sequence sceneVar_Global_CellphoneTextBuzz;
         public Sequence sceneVar_Manhattan_FISTReichartOffice_ShowGrateBlownOpen;
         /// <summary>

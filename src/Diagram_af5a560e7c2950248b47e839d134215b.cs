@@ -1,6 +1,6 @@
 namespace AlvoDor.Generated
 {
-    public class Diagram_af5a560e7c2950248b47e839d134215b : Context
+    public partial class Diagram_af5a560e7c2950248b47e839d134215b : Context
     {
         public GlobalVariableContext _GlobalVariables_;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Phoenix.Sequence;
-using Phoenix.LogicManager;
+using Melnoro.Sequence;
 
 using Variables = AlvoDor.Generated.GlobalVariableContext;
 

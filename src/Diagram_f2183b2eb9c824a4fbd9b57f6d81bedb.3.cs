@@ -4,9 +4,7 @@ namespace AlvoDor.Generated
 	using UnityEngine;
 	using System.Runtime.InteropServices;
 	using AlvoDor;
-	using Phoenix.Sequence;
-	using Phoenix.LogicManager;
-	using LogicFuncs;
+	using Melnoro.Sequence;
 
 	public partial class Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb : Context
 	{
@@ -168,9 +166,9 @@ namespace AlvoDor.Generated
 			{
 				// Without an interface manager the subroutine is left open. Only a warning is
 				// logged.
-				if (LogicManager.InterfaceManager != null)
+				if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 				{
-					LogicManager.InterfaceManager.ReturnFromSubroutine("IncreaseImageCounter2");
+					Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("IncreaseImageCounter2");
 				}
 				else
 				{
@@ -437,9 +435,9 @@ namespace AlvoDor.Generated
 			this.flow_9bc13b22_3296_45df_b545_5e7ccdc9be4d_.In("QatarWheelPuzzleGetImage", this.localVar_tempString4, null, null, null, ref localVar_tempString3);
 			if (this.flow_9bc13b22_3296_45df_b545_5e7ccdc9be4d_.Out)
 			{
-				if (LogicManager.InterfaceManager != null)
+				if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 				{
-					LogicManager.InterfaceManager.ReturnFromSubroutine("IncreaseImageCounter3");
+					Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("IncreaseImageCounter3");
 				}
 				else
 				{

@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using AlvoDor;
-using Phoenix.LogicManager;
-using Phoenix.Sequence;
 
 namespace AlvoDor.Generated
 {
@@ -234,11 +232,11 @@ namespace AlvoDor.Generated
             {
                 // Control returns to the caller of the named subroutine only when the lookup
                 // reports output. Otherwise the subroutine is left without a return.
-                if(LogicManager.LogicManager.InterfaceManager != null)
+                if(Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                 {
                     // This name must match the subroutine entered below, or the return goes to the
                     // wrong place.
-                    LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("IncreaseImageCounter4");
+                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("IncreaseImageCounter4");
                 }
                 else
                 {

@@ -3,8 +3,6 @@ namespace AlvoDor.Generated
 	using System;
 	using Melnoro;
 	
-	using Phoenix.Sequence;
-	using Phoenix.Runtime.ScriptPackage;
 	using UnityEngine;
 
 	public partial class Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb: Context

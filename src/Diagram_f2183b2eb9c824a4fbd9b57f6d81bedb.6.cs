@@ -3,7 +3,7 @@ namespace AlvoDor.Generated
     /// <summary>
     /// Class Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb.
     /// </summary>
-    public partial class Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb : global::Context
+    public partial class Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb : Context
     {
         /// <summary>
         /// Points the 333963 a2 c145 4085 adef 7af5d79b83f6 out.

@@ -28,6 +28,9 @@ namespace Melnoro.LogicManager
 			{ "Cairo_AmmonsBar", typeof(Diagram_82e1eeecc76070f439d1b69fdeec8381) },
 			{ "Zurich_FoyerAndStairs", typeof(Diagram_9b8e5f988516dd34a95d390fee69f81d) },
 			{ "Zurich_FormalGarden", typeof(Diagram_6bb00d871efbd61478bb75090ed1d355) },
+			{ "Qatar_MilitaryCamp", typeof(Diagram_831153a8a7319f14da532d3115632919) },
+			{ "Qatar_OutsidePrisonCell", typeof(Diagram_af5a560e7c2950248b47e839d134215b) },
+			{ "Qatar_WheelPuzzle", typeof(Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
