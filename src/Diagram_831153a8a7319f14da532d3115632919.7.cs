@@ -598,7 +598,6 @@ namespace AlvoDor.Generated
             [In] object sender, 
             [In] EventArgs args)
         {
-            flow_aba9598c_d095_4298_a5e8_af994190c8f0_.In("ResetGuardConvo");
         }
         
         /// <summary>

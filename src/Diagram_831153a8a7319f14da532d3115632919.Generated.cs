@@ -120,12 +120,10 @@ namespace AlvoDor.Generated
 
 		public void point_671fe5c3_b039_4dba_ac4a_8d07ff76f463_In([In] System.Object sender, [In] System.EventArgs args)
 		{
-			flow_671fe5c3_b039_4dba_ac4a_8d07ff76f463_.In("FlashlightCloseup");
 		}
 
 		public void point_54180838_4e41_4ea7_845d_32fb2711ede3_In([In] System.Object sender, [In] System.EventArgs args)
 		{
-			flow_54180838_4e41_4ea7_845d_32fb2711ede3_.In("GuardTopicCounter");
 		}
 
 		public void point_ead8e155_9991_4ca4_af47_2e165d08c7f4_In([In] System.Object sender, [In] System.EventArgs args)
