@@ -28,6 +28,7 @@ namespace AlvoDor.Generated
 			saver.Save(typeof(int), "DispplayImageTimeCounter2", true, localVar_DispplayImageTimeCounter2);
 			saver.Save(typeof(string), "tempString4", true, localVar_tempString4);
 			saver.Save(typeof(int), "DisplayImageTimeCounter4", true, localVar_DisplayImageTimeCounter4);
+			saver.Save(typeof(string), "ImagesFound", true, localVar_ImagesFound);
 		}
 		
 		/// <summary>
@@ -49,6 +50,7 @@ namespace AlvoDor.Generated
 			localVar_DispplayImageTimeCounter2 = (int)loader.Load(typeof(int), "DispplayImageTimeCounter2", true, localVar_DispplayImageTimeCounter2);
 			localVar_tempString4 = (string)loader.Load(typeof(string), "tempString4", true, localVar_tempString4);
 			localVar_DisplayImageTimeCounter4 = (int)loader.Load(typeof(int), "DisplayImageTimeCounter4", true, localVar_DisplayImageTimeCounter4);
+			localVar_ImagesFound = (string)loader.Load(typeof(string), "ImagesFound", true, localVar_ImagesFound);
 		}
 		
 		/// <summary>
@@ -129,6 +131,7 @@ namespace AlvoDor.Generated
 			sceneVar_Qatar_WheelPuzzle_Wheel_DisplayImage2_Dismount = FindSceneBehaviorObject<ISequence>("Qatar_WheelPuzzle_Wheel_DisplayImage2_Dismount");
 			localVar_tempString4 = null;
 			localVar_DisplayImageTimeCounter4 = 0;
+			localVar_ImagesFound = "";
 			sceneVar_Qatar_WheelPuzzle_Wheel_DisplayImage4_Mount = FindSceneBehaviorObject<ISequence>("Qatar_WheelPuzzle_Wheel_DisplayImage4_Mount");
 			sceneVar_Qatar_WheelPuzzle_Wheel_DisplayImage4_FadeIn = FindSceneBehaviorObject<ISequence>("Qatar_WheelPuzzle_Wheel_DisplayImage4_FadeIn");
 			sceneVar_Qatar_WheelPuzzle_Wheel_DisplayImage4_FadeOut = FindSceneBehaviorObject<ISequence>("Qatar_WheelPuzzle_Wheel_DisplayImage4_FadeOut");
@@ -294,6 +297,17 @@ namespace AlvoDor.Generated
 					return (T)(object)localVar_DisplayImageTimeCounter4;
 				}
 			}
+			else if ("ImagesFound" == name)
+			{
+				if (typeof(string) != type)
+				{
+					VariableTypeMismatch("ImagesFound", type, typeof(string));
+				}
+				else
+				{
+					return (T)(object)localVar_ImagesFound;
+				}
+			}
 			else
 			{
 				VariableNotFound(name);
@@ -449,6 +463,17 @@ namespace AlvoDor.Generated
 				else
 				{
 					localVar_DisplayImageTimeCounter4 = (int)(object)value;
+				}
+			}
+			else if ("ImagesFound" == name)
+			{
+				if (typeof(string) != type)
+				{
+					VariableTypeMismatch("ImagesFound", type, typeof(string));
+				}
+				else
+				{
+					localVar_ImagesFound = (string)(object)value;
 				}
 			}
 			else
