@@ -4,9 +4,7 @@ namespace AlvoDor.Generated
 	using UnityEngine;
 	using System.Runtime.InteropServices;
 	using AlvoDor;
-	using Phoenix.Sequence;
-	using Phoenix.LogicManager;
-	using LogicFuncs;
+	using Melnoro.Sequence;
 
 	public partial class Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb : Context
 	{
@@ -94,7 +92,6 @@ namespace AlvoDor.Generated
 
 		public void point_46a4c1e8_b7d6_4354_a7d7_e6832d59879d_In([In] object sender, [In] EventArgs args)
 		{
-			this.flow_46a4c1e8_b7d6_4354_a7d7_e6832d59879d_.In("ImagesStart");
 		}
 
 		public void point_cb9ae05d_dc07_4b73_b386_b4381f536b5c_Wait([In] object sender, [In] EventArgs args)
@@ -168,9 +165,9 @@ namespace AlvoDor.Generated
 			{
 				// Without an interface manager the subroutine is left open. Only a warning is
 				// logged.
-				if (LogicManager.InterfaceManager != null)
+				if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 				{
-					LogicManager.InterfaceManager.ReturnFromSubroutine("IncreaseImageCounter2");
+					Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("IncreaseImageCounter2");
 				}
 				else
 				{
@@ -186,7 +183,6 @@ namespace AlvoDor.Generated
 
 		public void point_10859056_65dc_4a85_bec3_f9c7f9f587ce_In([In] object sender, [In] EventArgs args)
 		{
-			this.flow_10859056_65dc_4a85_bec3_f9c7f9f587ce_.In("WheelPuzzleSolvedSuccessful");
 		}
 
 		public void point_0147807b_bbd4_42e7_952b_e6860ddbc247_In([In] object sender, [In] EventArgs args)
@@ -437,9 +433,9 @@ namespace AlvoDor.Generated
 			this.flow_9bc13b22_3296_45df_b545_5e7ccdc9be4d_.In("QatarWheelPuzzleGetImage", this.localVar_tempString4, null, null, null, ref localVar_tempString3);
 			if (this.flow_9bc13b22_3296_45df_b545_5e7ccdc9be4d_.Out)
 			{
-				if (LogicManager.InterfaceManager != null)
+				if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 				{
-					LogicManager.InterfaceManager.ReturnFromSubroutine("IncreaseImageCounter3");
+					Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("IncreaseImageCounter3");
 				}
 				else
 				{
@@ -455,7 +451,6 @@ namespace AlvoDor.Generated
 
 		public void point_c9afb54e_798e_40ef_8283_8421ad74bed6_In([In] object sender, [In] EventArgs args)
 		{
-			this.flow_c9afb54e_798e_40ef_8283_8421ad74bed6_.In("WheelPuzzleSolvedSuccessful");
 		}
 
 		/// <summary>

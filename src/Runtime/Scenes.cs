@@ -38,6 +38,9 @@ namespace Melnoro.LogicManager
 			{ "Manhattan_Map", typeof(Diagram_5b9f8e0dbaff09a4cb6ef4d1fbf97e74) },
 			{ "Cairo_HostelRoom", typeof(Diagram_442905e9919a40749977747bff10e37b) },
 			{ "Cairo_MalachiHotel", typeof(Diagram_a23724186657c0d468f0808fddf79c24) },
+			{ "Qatar_MilitaryCamp", typeof(Diagram_831153a8a7319f14da532d3115632919) },
+			{ "Qatar_OutsidePrisonCell", typeof(Diagram_af5a560e7c2950248b47e839d134215b) },
+			{ "Qatar_WheelPuzzle", typeof(Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
