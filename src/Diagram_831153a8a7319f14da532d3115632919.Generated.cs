@@ -120,6 +120,7 @@ namespace AlvoDor.Generated
 
 		public void point_671fe5c3_b039_4dba_ac4a_8d07ff76f463_In([In] System.Object sender, [In] System.EventArgs args)
 		{
+			flow_671fe5c3_b039_4dba_ac4a_8d07ff76f463_.In("FlashlightCloseup");
 		}
 
 		public void point_54180838_4e41_4ea7_845d_32fb2711ede3_In([In] System.Object sender, [In] System.EventArgs args)
