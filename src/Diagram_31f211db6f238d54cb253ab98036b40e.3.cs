@@ -5,31 +5,7 @@ namespace AlvoDor.Generated {
 /// Saved state of one scene: flags for examined items and conversation steps, plus counters for
 /// fakes, analysed antiques and dialogue topics.
 /// </summary>
-public class Diagram_31f211db6f238d54cb253ab98036b40e : global::AlvoDor.Context {
-	public bool localVar_MainFurnitureAnalyzed;
-	public bool localVar_AntiqueClockAnalyzed;
-	public bool localVar_BookcaseAnalyzed;
-	public bool localVar_GoldUrnAnalyzed;
-	public bool localVar_GrandfatherClockAnalyzed;
-	public bool localVar_SmallCabinetAnalyzed;
-	public bool localVar_GlobeAnalyzed;
-	public bool localVar_MirrorAnalyzed;
-	public bool localVar_SmallMirrorAnalyzed;
-	public bool localVar_ButlerCooperating;
-	public bool localVar_EnteredCarolineRoomOnce;
-	public bool localVar_VaseAnalyzed;
-	public bool localVar_SculptureAnalyzed;
-	public bool localVar_ButlerTopicsExhausted;
-	public bool localVar_FakeAntiquesFound;
-	/// <summary>
-	/// The counters are stored as int under the same type token in Save and Load, so changing a
-	/// field's type here means changing both calls.
-	/// </summary>
-	public int localVar_FakesFound;
-	public int localVar_ButlerTopics;
-	public int localVar_MotherTopics;
-	public bool localVar_AskedAboutRoom;
-	public int localVar_AntiquesAnalyzed;
+public partial class Diagram_31f211db6f238d54cb253ab98036b40e : global::AlvoDor.Context {
 
 	/// <summary>
 	/// Each key string is the only link between a stored value and its field, so renaming a key or

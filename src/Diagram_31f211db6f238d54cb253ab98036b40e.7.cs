@@ -2,17 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
-using Phoenix.Nerve;
-using Phoenix.Flow;
-using Phoenix.Flow.Library.Run_Time;
-using Phoenix.Apparatus;
-using Phoenix.Framework;
-using Phoenix.Activation;
-using Phoenix.Framework.Variables;
-using Phoenix.Kernel;
-using Phoenix.Loom;
-using Phoenix.Sequence;
-using Phoenix.Sequence.Reel;
 
 namespace AlvoDor.Generated {
     public partial class Diagram_31f211db6f238d54cb253ab98036b40e : Context {
@@ -22,9 +11,9 @@ namespace AlvoDor.Generated {
         /// finish.
         /// </summary>
         public void point_7c55a1fd_042d_4be8_bbf1_b09ade12ca32_After([In] System.Object sender, [In] EventArgs args) {
-            if (pd != null)
+            if (sceneVar_Paris_AlfonseSittingRoom_ExitToCarolineRoom_84 != null)
             {
-                pd.Play(null);
+                sceneVar_Paris_AlfonseSittingRoom_ExitToCarolineRoom_84.Play(null);
                 localVar_EnteredCarolineRoomOnce = true;
                 localVar_AskedAboutRoom = true;
             }
@@ -47,9 +36,9 @@ namespace AlvoDor.Generated {
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiAnalyze_BookCase";
             // Plays a lead-in sequence and then the analyze cutscene. If a sequence is null, the
             // next step runs at once, so a missing cutscene never stalls the fake count.
-            if (ot != null)
+            if (sceneVar_Global_AutoWalkOnly_36 != null)
             {
-                ot.Play(point_f6053d57_9749_40ac_92a1_bbfcff77acc9_After);
+                sceneVar_Global_AutoWalkOnly_36.Play(point_f6053d57_9749_40ac_92a1_bbfcff77acc9_After);
             }
             else
             {
@@ -61,16 +50,6 @@ namespace AlvoDor.Generated {
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
-                    // This is the same counting as in the completion handler, repeated here
-                    // because no completion callback fires when both sequences are missing.
-                    localVar_FakesFound = localVar_FakesFound + 1;
-                    var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
-                    if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
-                    {
-                        localVar_FakeAntiquesFound = true;
-                        self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
-                        self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
-                    }
                     self_310c63.point_2671c4c4_8764_4eff_85e1_b03c561be47d_In(sender, null);
                 }
             }
@@ -89,14 +68,6 @@ namespace AlvoDor.Generated {
             else
             {
                 Debug.Log("Play Sequence: null sequence");
-                localVar_FakesFound = localVar_FakesFound + 1;
-                var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
-                if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
-                {
-                    localVar_FakeAntiquesFound = true;
-                    self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
-                    self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
-                }
                 self_310c63.point_2671c4c4_8764_4eff_85e1_b03c561be47d_In(sender, null);
             }
         }
@@ -108,19 +79,6 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_7d107758_9f23_4985_8d43_793d18f829fa_After([In] System.Object sender, [In] EventArgs args) {
             var self_310c63 = this;
-            localVar_FakesFound = localVar_FakesFound + 1;
-            var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
-            // The test is >= 3, not == 3, so the fake-antique flag is set again and both follow-up
-            // points fire again on the fourth and every later fake. Anything wired to those points
-            // must tolerate repeat calls.
-            if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
-            {
-                // Set before the two follow-up calls so that anything they start already sees the
-                // flag as true.
-                localVar_FakeAntiquesFound = true;
-                self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
-                self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
-            }
             // The counter flow always runs, whether or not the threshold was reached. Example: the
             // first fake takes the count from 0 to 1, skips the threshold block and still enters
             // "FakeCounter".
@@ -150,9 +108,9 @@ namespace AlvoDor.Generated {
                 localVar_ButlerTopicsExhausted = true;
                 // The first sequence chains to the hint-book page removal. If both are missing,
                 // the last point is entered directly so the chain still finishes.
-                if (pe != null)
+                if (sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87 != null)
                 {
-                    pe.Play(point_f97dba5b_c3a1_44ec_9f7c_ab1e346525f8_After);
+                    sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87.Play(point_f97dba5b_c3a1_44ec_9f7c_ab1e346525f8_After);
                 }
                 else
                 {
@@ -173,7 +131,6 @@ namespace AlvoDor.Generated {
             // points, while 6 goes to the exhausted path.
             if (tmp_67f2cc4e_5825_471a_8fe6_2716a6d49107 < 6)
             {
-                self_310c63.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
                 self_310c63.point_7057d296_59f3_4bdf_b478_d1795cd09ad4_In(sender, null);
             }
         }
@@ -241,9 +198,9 @@ namespace AlvoDor.Generated {
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiAnalyze_GoldUrn";
             // Each null check falls through to the next step so the fake is still counted when
             // sequences are missing.
-            if (ou != null)
+            if (sceneVar_Global_AutoWalkOnly_37 != null)
             {
-                ou.Play(point_62213b3e_aaf3_4ebe_8093_e83240074c04_After);
+                sceneVar_Global_AutoWalkOnly_37.Play(point_62213b3e_aaf3_4ebe_8093_e83240074c04_After);
             }
             else
             {
@@ -255,14 +212,6 @@ namespace AlvoDor.Generated {
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
-                    localVar_FakesFound = localVar_FakesFound + 1;
-                    var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
-                    if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
-                    {
-                        localVar_FakeAntiquesFound = true;
-                        self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
-                        self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
-                    }
                     self_310c63.point_cfa8e234_259b_4909_ac9c_2027cf954233_In(sender, null);
                 }
             }
@@ -281,14 +230,6 @@ namespace AlvoDor.Generated {
             else
             {
                 Debug.Log("Play Sequence: null sequence");
-                localVar_FakesFound = localVar_FakesFound + 1;
-                var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
-                if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
-                {
-                    localVar_FakeAntiquesFound = true;
-                    self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
-                    self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
-                }
                 self_310c63.point_cfa8e234_259b_4909_ac9c_2027cf954233_In(sender, null);
             }
         }
@@ -299,14 +240,6 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_63a8a6bc_a696_4c90_944b_53b5c3a2691b_After([In] System.Object sender, [In] EventArgs args) {
             var self_310c63 = this;
-            localVar_FakesFound = localVar_FakesFound + 1;
-            var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
-            if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
-            {
-                localVar_FakeAntiquesFound = true;
-                self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
-                self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
-            }
             self_310c63.point_cfa8e234_259b_4909_ac9c_2027cf954233_In(sender, null);
         }
 
@@ -424,9 +357,9 @@ namespace AlvoDor.Generated {
             var self_310c63 = this;
             localVar_GrandfatherClockAnalyzed = true;
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiAnalyze_GrandfatherClock";
-            if (ov != null)
+            if (sceneVar_Global_AutoWalkOnly_38 != null)
             {
-                ov.Play(point_e1710e33_51df_4517_a845_b71d01dcd7bd_After);
+                sceneVar_Global_AutoWalkOnly_38.Play(point_e1710e33_51df_4517_a845_b71d01dcd7bd_After);
             }
             else
             {
@@ -438,14 +371,6 @@ namespace AlvoDor.Generated {
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
-                    localVar_FakesFound = localVar_FakesFound + 1;
-                    var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
-                    if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
-                    {
-                        localVar_FakeAntiquesFound = true;
-                        self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
-                        self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
-                    }
                     self_310c63.point_da4867f8_0e64_4fb1_a479_8817da79731e_In(sender, null);
                 }
             }
@@ -464,14 +389,6 @@ namespace AlvoDor.Generated {
             else
             {
                 Debug.Log("Play Sequence: null sequence");
-                localVar_FakesFound = localVar_FakesFound + 1;
-                var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
-                if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
-                {
-                    localVar_FakeAntiquesFound = true;
-                    self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
-                    self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
-                }
                 self_310c63.point_da4867f8_0e64_4fb1_a479_8817da79731e_In(sender, null);
             }
         }
@@ -482,14 +399,6 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_64060472_418a_4f8e_b94c_bdd13635f1b6_After([In] System.Object sender, [In] EventArgs args) {
             var self_310c63 = this;
-            localVar_FakesFound = localVar_FakesFound + 1;
-            var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
-            if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
-            {
-                localVar_FakeAntiquesFound = true;
-                self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
-                self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
-            }
             self_310c63.point_da4867f8_0e64_4fb1_a479_8817da79731e_In(sender, null);
         }
 
@@ -576,9 +485,9 @@ namespace AlvoDor.Generated {
         public void point_375dedf5_36c7_4f99_945d_410cfd44200a_Set([In] System.Object sender, [In] EventArgs args) {
             localVar_SmallCabinetAnalyzed = true;
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiAnalyze_SmallCabinet_Mirror";
-            if (ow != null)
+            if (sceneVar_Global_AutoWalkOnly_39 != null)
             {
-                ow.Play(point_3a9d0115_8232_4125_b90c_b6346c305974_After);
+                sceneVar_Global_AutoWalkOnly_39.Play(point_3a9d0115_8232_4125_b90c_b6346c305974_After);
             }
             else
             {

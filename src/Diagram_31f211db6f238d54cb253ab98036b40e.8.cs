@@ -4,8 +4,7 @@ namespace AlvoDor.Generated
 	using System.Runtime.InteropServices;
 	using Melnoro;
 	using UnityEngine;
-	using Phoenix.Sequence;
-	using Phoenix.WorldState;
+	using Melnoro.Sequence;
 	
 	/// <summary>
 	/// Auto-Generated Script For Diagram: PosTest
@@ -29,7 +28,7 @@ namespace AlvoDor.Generated
 			_GlobalVariables_.AutoWalkMarker= "EventMarker_MalachiAnalyze_Globe";
 			// When the analyze sequence is missing, the After step is called at once with the same
 			// sender. This keeps the chain going to the dialogue and the fake count.
-			if (sequence_MalachiAnalyze_Globe != null) sequence_MalachiAnalyze_Globe.Play((SequenceEnded)point_ce44918e_3bb0_4961_acdd_7a0653a6563b_After);
+			if (sceneVar_Global_AutoWalkOnly_40 != null) sceneVar_Global_AutoWalkOnly_40.Play((SequenceEnded)point_ce44918e_3bb0_4961_acdd_7a0653a6563b_After);
 			else {Debug.Log("Play Sequence: null sequence");self.point_ce44918e_3bb0_4961_acdd_7a0653a6563b_After(sender, null);}
 		}
 
@@ -55,15 +54,6 @@ namespace AlvoDor.Generated
 					[In] EventArgs args)
 		{
 			Diagram_31f211db6f238d54cb253ab98036b40e self = this; 
-			// The globe, small mirror and vase chains each add one here. With all three analyzed
-			// the count runs 1, 2, 3, and the third one unlocks the achievement whatever order
-			// they came in.
-			localVar_FakesFound+=1;
-			Int32 temp2=localVar_FakesFound;
-			// Three is the fake threshold. Because the check is >= rather than ==, every fake
-			// found after the third sets FakeAntiquesFound again and re-fires both achievement
-			// handlers. Those handlers must tolerate repeat calls.
-			if ((temp2>=3)) {localVar_FakeAntiquesFound=true; self.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);self.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);}
 			// The FakeCounter event is raised on every increment, not only at the threshold, so
 			// listeners see each step of the count.
 			self.point_156fa94f_d0bb_485c_8a3c_e91f1e269647_In(sender, null);
@@ -162,7 +152,7 @@ namespace AlvoDor.Generated
 			_GlobalVariables_.AutoWalkMarker= "EventMarker_MalachiAnalyze_FirePlaceMirror";
 			// This fireplace-mirror chain ends after its dialogue and never reaches the fake
 			// counter, so this mirror does not add to FakesFound.
-			if (sequence_MalachiAnalyze_FireplaceMirror != null) sequence_MalachiAnalyze_FireplaceMirror.Play((SequenceEnded)point_88c3b827_64a9_4229_981b_a4e1beb947ff_After);
+			if (sceneVar_Global_AutoWalkOnly_41 != null) sceneVar_Global_AutoWalkOnly_41.Play((SequenceEnded)point_88c3b827_64a9_4229_981b_a4e1beb947ff_After);
 			else {Debug.Log("Play Sequence: null sequence");point_88c3b827_64a9_4229_981b_a4e1beb947ff_After(sender, null);}
 		}
 
@@ -256,7 +246,7 @@ namespace AlvoDor.Generated
 			_GlobalVariables_.AutoWalkMarker= "EventMarker_MalachiTalkToBrett";
 			// When the analyze sequence is missing, the dialogue step runs directly so the small
 			// mirror still reaches the fake counter.
-			if (sequence_MalachiAnalyze_SmallMirror != null) sequence_MalachiAnalyze_SmallMirror.Play((SequenceEnded)point_7ded5bc3_c3a5_40a6_9da2_d9709893f267_After);
+			if (sceneVar_Global_AutoWalkOnly_42 != null) sceneVar_Global_AutoWalkOnly_42.Play((SequenceEnded)point_7ded5bc3_c3a5_40a6_9da2_d9709893f267_After);
 			else {Debug.Log("Play Sequence: null sequence");point_7ded5bc3_c3a5_40a6_9da2_d9709893f267_After(sender, null);}
 		}
 
@@ -281,12 +271,6 @@ namespace AlvoDor.Generated
 					[In] EventArgs args)
 		{
 			Diagram_31f211db6f238d54cb253ab98036b40e self = this; 
-			localVar_FakesFound+=1;
-			Int32 temp3=localVar_FakesFound;
-			// This is the same threshold as the globe chain and shares the counter. If the small
-			// mirror is the third fake analyzed, temp3 reaches 3 here and this branch raises the
-			// achievement.
-			if ((temp3>=3)) {localVar_FakeAntiquesFound=true; self.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);self.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);}
 			self.point_680b1544_8164_4da2_b029_81cd3969e3d9_In(sender, null);
 		}
 
@@ -367,7 +351,7 @@ namespace AlvoDor.Generated
 			// cooperative butler skips his dialogue on every visit after EnteredCarolineRoomOnce
 			// is set and goes straight to the exit cutscene.
 			if (localVar_ButlerCooperating) {if (localVar_EnteredCarolineRoomOnce) {if (sceneVar_Paris_AlfonseSittingRoom_ExitToCarolineRoom!=null) sceneVar_Paris_AlfonseSittingRoom_ExitToCarolineRoom.Play(); else Debug.Log("Play Sequence: null sequence");}
-			else {if (sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicCarolinesRoom_ButlerCooperative!=null) sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicCarolinesRoom_ButlerCooperative.Play((SequenceEnded)point_f91e024e_759e_472a_85bb_e5d5368bc753_After); else {Debug.Log("Play Sequence: null sequence");if (sequence_Paris_CarolineAlfonseHint != null) {sequence_Paris_CarolineAlfonseHint.Play();localVar_EnteredCarolineRoomOnce=true;}
+			else {if (sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicCarolinesRoom_ButlerCooperative!=null) sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicCarolinesRoom_ButlerCooperative.Play((SequenceEnded)point_f91e024e_759e_472a_85bb_e5d5368bc753_After); else {Debug.Log("Play Sequence: null sequence");if (sceneVar_Paris_AlfonseSittingRoom_ExitToCarolineRoom_17 != null) {sceneVar_Paris_AlfonseSittingRoom_ExitToCarolineRoom_17.Play();localVar_EnteredCarolineRoomOnce=true;}
 			else {Debug.Log("Play Sequence: null sequence");localVar_EnteredCarolineRoomOnce=true;}
 			}
 			}}
@@ -385,7 +369,7 @@ namespace AlvoDor.Generated
 		{
 			// The flag is set on both branches, so a missing hint sequence still marks the room as
 			// entered. Without this the cooperative-butler dialogue would replay on every click.
-			if (sequence_Paris_CarolineAlfonseHint != null) {sequence_Paris_CarolineAlfonseHint.Play();localVar_EnteredCarolineRoomOnce=true;}
+			if (sceneVar_Paris_AlfonseSittingRoom_ExitToCarolineRoom_17 != null) {sceneVar_Paris_AlfonseSittingRoom_ExitToCarolineRoom_17.Play();localVar_EnteredCarolineRoomOnce=true;}
 			else {Debug.Log("Play Sequence: null sequence");localVar_EnteredCarolineRoomOnce=true;}
 		}
 
@@ -469,7 +453,7 @@ namespace AlvoDor.Generated
 			_GlobalVariables_.AutoWalkMarker= "EventMarker_MalachiAnalyze_Vase";
 			// The vase chain is analyze, then dialogue, then the fake increment. Each missing
 			// sequence falls through to the next step.
-			if (sequence_MalachiAnalyze_Vase != null) sequence_MalachiAnalyze_Vase.Play((SequenceEnded)point_5ec5c268_e11d_4fe2_9991_5ea0d281bbab_After);
+			if (sceneVar_Global_AutoWalkOnly_43 != null) sceneVar_Global_AutoWalkOnly_43.Play((SequenceEnded)point_5ec5c268_e11d_4fe2_9991_5ea0d281bbab_After);
 			else {Debug.Log("Play Sequence: null sequence");point_5ec5c268_e11d_4fe2_9991_5ea0d281bbab_After(sender, null);}
 		}
 
@@ -494,11 +478,6 @@ namespace AlvoDor.Generated
 					[In] EventArgs args)
 		{
 			Diagram_31f211db6f238d54cb253ab98036b40e self = this; 
-			localVar_FakesFound+=1;
-			Int32 temp4=localVar_FakesFound;
-			// This is the vase's copy of the threshold check. Changing the limit means editing all
-			// three copies, or they will disagree on when the achievement fires.
-			if ((temp4>=3)) {localVar_FakeAntiquesFound=true; self.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);self.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);}
 			self.point_72d8550f_28d0_494e_9411_585df1c9bb82_In(sender, null);
 		}
 
@@ -589,7 +568,7 @@ namespace AlvoDor.Generated
 			localVar_SculptureAnalyzed=true;
 			_GlobalVariables_.AutoWalkMarker= "EventMarker_MalachiAnalyze_Sculpture";
 			// The sculpture continues to its After step whether or not the sequence exists.
-			if (sequence_MalachiAnalyze_Sculpture != null) sequence_MalachiAnalyze_Sculpture.Play((SequenceEnded)point_f908ab5d_2dbd_4bca_a06f_9025d88db640_After);
+			if (sceneVar_Global_AutoWalkOnly_44 != null) sceneVar_Global_AutoWalkOnly_44.Play((SequenceEnded)point_f908ab5d_2dbd_4bca_a06f_9025d88db640_After);
 			else {Debug.Log("Play Sequence: null sequence");point_f908ab5d_2dbd_4bca_a06f_9025d88db640_After(sender, null);}
 		}
 	}

@@ -2,9 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
-using Phoenix.Serialization;
 using AlvoDor;
-using AlvoDor.Functions;
 
 namespace AlvoDor.Generated
 {

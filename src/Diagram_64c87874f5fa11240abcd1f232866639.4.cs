@@ -3,15 +3,8 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 using Melnoro;
-using Phoenix.Sequence;
-using Phoenix.Camera;
-using Phoenix.Blackboard;
-using Phoenix.Volume;
-using Phoenix.Programming;
-using Phoenix.Gameplay;
-using Phoenix.SceneGraph;
+using Melnoro.Gameplay;
 using UnityEngine;
-using Sequences;
 
 namespace AlvoDor.Generated
 {
@@ -277,13 +270,13 @@ namespace AlvoDor.Generated
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 				}
 			} else {
-				// The marker must be set before rf plays, so the walk targets the seat.
+				// The marker must be set before the auto-walk plays, so the walk targets the seat.
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSitDown";
-				if (rf != null) {
-					rf.Play(point_10ed130f_0639_4189_9d4d_8a217f1d2614_After);
+				if (seq_Global_AutoWalkOnly_2 != null) {
+					seq_Global_AutoWalkOnly_2.Play(point_10ed130f_0639_4189_9d4d_8a217f1d2614_After);
 				} else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
-					// If rf is missing, go straight to the greeting logic so the talk still
+					// If the auto-walk is missing, go straight to the greeting logic so the talk still
 					// starts.
 					me.point_ccd4c56b_6cf6_45ad_9700_5c89bb8473da_In(sender, null);
 				}
@@ -318,15 +311,11 @@ namespace AlvoDor.Generated
 					// Fallback chain when a sequence is null. Each missing sequence drops straight
 					// to the next step, so the reset, the menu rebuild and the TalkingToCaroline
 					// flag still happen with no cutscene at all.
-					if (rd != null) {
-						rd.Play(point_0f46e10e_d9d6_4d13_ad7b_9d1eb6dd0b9e_After);
+					if (seq_Paris_ChateauGarden_MalachiSitDown != null) {
+						seq_Paris_ChateauGarden_MalachiSitDown.Play(point_0f46e10e_d9d6_4d13_ad7b_9d1eb6dd0b9e_After);
 					} else {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						me.point_fa943a52_849b_453a_a809_8efee1bc78bf_In(sender, null);
-						me.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
-						// This flag is set last, after the menu is rebuilt, on every exit path
-						// from a greeting.
-						_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
 					}
 				}
 			}
@@ -335,13 +324,11 @@ namespace AlvoDor.Generated
 					sceneVar_Paris_ChateauGarden_TalkMalachiCaroline_OtherGreetings.Play(point_339c81f2_1a5a_48bb_b42c_eea7399c12f4_After);
 				} else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
-					if (re != null) {
-						re.Play(point_e0d10253_47c7_48af_ad8e_72524fbfd6f4_After);
+					if (seq_Paris_ChateauGarden_MalachiSitDown_2 != null) {
+						seq_Paris_ChateauGarden_MalachiSitDown_2.Play(point_e0d10253_47c7_48af_ad8e_72524fbfd6f4_After);
 					} else {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						me.point_fa943a52_849b_453a_a809_8efee1bc78bf_In(sender, null);
-						me.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
-						_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
 					}
 				}
 			}
@@ -360,13 +347,11 @@ namespace AlvoDor.Generated
 		public void point_ef1a6975_b552_426e_89a4_c61345796ba1_After([In] object sender, [In] System.EventArgs args)
 		{
 			Diagram_64c87874f5fa11240abcd1f232866639 me = this;
-			if (rd != null) {
-				rd.Play(point_0f46e10e_d9d6_4d13_ad7b_9d1eb6dd0b9e_After);
+			if (seq_Paris_ChateauGarden_MalachiSitDown != null) {
+				seq_Paris_ChateauGarden_MalachiSitDown.Play(point_0f46e10e_d9d6_4d13_ad7b_9d1eb6dd0b9e_After);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				me.point_fa943a52_849b_453a_a809_8efee1bc78bf_In(sender, null);
-				me.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
-				_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
 			}
 		}
 		
@@ -374,8 +359,6 @@ namespace AlvoDor.Generated
 		{
 			Diagram_64c87874f5fa11240abcd1f232866639 me = this;
 			me.point_fa943a52_849b_453a_a809_8efee1bc78bf_In(sender, null);
-			me.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
-			_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
 		}
 		
 		public void point_da883e13_0634_49e1_b85f_4876ee22165d_In(
@@ -439,13 +422,11 @@ namespace AlvoDor.Generated
 		public void point_339c81f2_1a5a_48bb_b42c_eea7399c12f4_After([In] object sender, [In] System.EventArgs args)
 		{
 			Diagram_64c87874f5fa11240abcd1f232866639 me = this;
-			if (re != null) {
-				re.Play(point_e0d10253_47c7_48af_ad8e_72524fbfd6f4_After);
+			if (seq_Paris_ChateauGarden_MalachiSitDown_2 != null) {
+				seq_Paris_ChateauGarden_MalachiSitDown_2.Play(point_e0d10253_47c7_48af_ad8e_72524fbfd6f4_After);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				me.point_fa943a52_849b_453a_a809_8efee1bc78bf_In(sender, null);
-				me.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
-				_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
 			}
 		}
 		
@@ -453,8 +434,6 @@ namespace AlvoDor.Generated
 		{
 			Diagram_64c87874f5fa11240abcd1f232866639 me = this;
 			me.point_fa943a52_849b_453a_a809_8efee1bc78bf_In(sender, null);
-			me.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
-			_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
 		}
 		
 		public void point_4f1e9115_ca41_463e_9524_e7a105355a84_In(
@@ -481,8 +460,8 @@ namespace AlvoDor.Generated
 			// plays. Each missing sequence skips ahead to the next step in that chain.
 			if (localVar_SpokeToCarolineOnce) {
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSitDown";
-				if (rc != null) {
-					rc.Play(point_4ce1655e_6882_4d82_8000_32ac290d061e_After);
+				if (seq_Global_AutoWalkOnly != null) {
+					seq_Global_AutoWalkOnly.Play(point_4ce1655e_6882_4d82_8000_32ac290d061e_After);
 				} else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					if (sceneVar_Paris_ChateauGarden_MalachiSitDown != null) {
@@ -568,8 +547,6 @@ namespace AlvoDor.Generated
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				me.point_ac53b940_3863_4bcf_900a_ccc704b12794_In(sender, null);
-				me.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
-				_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
 			}
 		}
 		
@@ -613,8 +590,6 @@ namespace AlvoDor.Generated
 		{
 			Diagram_64c87874f5fa11240abcd1f232866639 me = this;
 			me.point_ac53b940_3863_4bcf_900a_ccc704b12794_In(sender, null);
-			me.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
-			_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
 		}
 		
 		public void point_ac53b940_3863_4bcf_900a_ccc704b12794_In(

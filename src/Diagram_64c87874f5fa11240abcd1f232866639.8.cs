@@ -1,22 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Phoenix.Building;
-using Phoenix.Communication;
-using Phoenix.Drawing;
-using Phoenix.Gameplay;
-using Phoenix.IO;
-using Phoenix.Objects;
-using Phoenix.Objects.Actions;
-using Phoenix.Objects.Characters;
-using Phoenix.Objects.Devices;
-using Phoenix.People.Testimony;
-using Phoenix.Sequence;
-using Phoenix.Tags;
-using Phoenix.Unity.Effects;
-using Phoenix.Utils;
+using Melnoro.Gameplay;
 using UnityEngine;
-using Component=Phoenix.Objects.Component;
 
 
 namespace AlvoDor.Generated
@@ -26,27 +12,9 @@ namespace AlvoDor.Generated
     /// this class. The sequence fields may be left unset, and every play site checks for null and
     /// logs "Play Sequence: null sequence" instead of throwing.
     /// </summary>
-    public class Diagram_64c87874f5fa11240abcd1f232866639 : Context
+    public partial class Diagram_64c87874f5fa11240abcd1f232866639 : Context
     {
-        /// <summary>
-        /// Shared story state that the handlers below read and write. Nothing in this class checks
-        /// it for null.
-        /// </summary>
-        public GlobalVariableContext _GlobalVariables_;
-        public global::Sequence sceneVar_Global_FadeIn;
-        public global::Sequence sceneVar_Paris_ChateauGarden_David_WallSitDown;
-        public global::Sequence sceneVar_Paris_ChateauGarden_Caroline_Sitting;
-        public global::Sequence sceneVar_Paris_ChateauGarden_CustomersSitting;
-        public global::Sequence sceneVar_Paris_ChateauGarden_LockEyesOnCaroline;
-        public global::Sequence qz;
-        /// <summary>
-        /// The ledger handler below reads this as its second condition, and only while the analysis
-        /// is unsolved, because &amp;&amp; short-circuits.
-        /// </summary>
-        public bool localVar_ShownLedgers;
-        public global::Sequence sceneVar_HintBook_RemovePage_Paris_CarolineAlfonse_VisitChateau;
-        public global::Sequence sceneVar_Paris_ChateauGarden_HideCaroline;
-        public global::Sequence sceneVar_Paris_ChateauGarden_TeleportLedgerToTable;
+        public global::Sequence seq_Paris_ChateauGarden_Lantern_Destroy;
         
         
         /// <summary>
@@ -470,7 +438,7 @@ namespace AlvoDor.Generated
         }
         
         /// <summary>
-        /// Plays qz only while Ch4_LanternAndMatches is in one of the two statuses checked below.
+        /// Plays the lantern-destroy sequence only while Ch4_LanternAndMatches is in one of the two statuses checked below.
         /// </summary>
         public void point_014e7490_cf99_4712_8f9b_701d9a8bcb2a_Out([In] object sender, [In] System.EventArgs args)
         {
@@ -481,9 +449,9 @@ namespace AlvoDor.Generated
             // same value.
             if (tmp0 == Melnoro.Gameplay.InventoryItemStatus.Has || tmp0 == Melnoro.Gameplay.InventoryItemStatus.Hidden)
             {
-                if ((this.qz != null))
+                if ((this.seq_Paris_ChateauGarden_Lantern_Destroy != null))
                 {
-                    this.qz.Play(default(Melnoro.Sequence.SequenceEnded));
+                    this.seq_Paris_ChateauGarden_Lantern_Destroy.Play(default(Melnoro.Sequence.SequenceEnded));
                 }
                 else
                 {

@@ -1,4 +1,3 @@
-using AlvoDor.Inventory;
 
 namespace AlvoDor.Generated
 {
@@ -77,6 +76,7 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_Paris_ChateauGarden_TalkMalachiCaroline_TopicHerself;
         public global::Sequence sceneVar_Paris_ChateauGarden_TalkMalachiCaroline_TopicHerMother;
         public global::Sequence sceneVar_Global_SwitchToMainCam;
+        public global::Sequence seq_Global_SwitchToMainCam;
         public global::Sequence sceneVar_Paris_ChateauGarden_TalkMalachiCaroline_TopicHerFather_ShownLedger;
         public global::Sequence sceneVar_Paris_ChateauGarden_TalkMalachiCaroline_TopicFamilyBusines_ShownLedger;
         public global::Sequence sceneVar_Paris_ChateauGarden_TalkMalachiCaroline_TopicHerFather_NotShownLedger;
@@ -100,6 +100,7 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_Paris_ChateauGarden_TalkMalachi_David_Look;
         public global::Sequence sceneVar_Paris_ChateauGarden_TalkMalachi_David_Talk;
         public global::Sequence sceneVar_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye;
+        public global::Sequence seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye;
         public global::Sequence sceneVar_Manhattan_MalachiTakeMedication;
         public global::Sequence sceneVar_HintBook_AddPage_Dossier_CarolineAlfonse_DataPoint_MarriedAgain;
         public global::Sequence sceneVar_HintBook_AddPage_Dossier_CarolineAlfonse_DataPoint_Wealthy;
@@ -107,8 +108,12 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_Sequence3;
         public global::Sequence sceneVar_Inventory_TalkMalachi_General_UseWrongItemOnFemale;
         public global::Sequence sceneVar_Global_AutoWalkOnly;
+        public global::Sequence seq_Global_AutoWalkOnly;
+        public global::Sequence seq_Global_AutoWalkOnly_2;
         public global::Sequence sceneVar_Paris_ChateauGarden_Lantern_Take;
         public global::Sequence sceneVar_Paris_ChateauGarden_MalachiSitDown;
+        public global::Sequence seq_Paris_ChateauGarden_MalachiSitDown;
+        public global::Sequence seq_Paris_ChateauGarden_MalachiSitDown_2;
         public global::Sequence sceneVar_Sequence4;
         public global::Sequence sceneVar_Sequence5;
         public global::Sequence sceneVar_Sequence6;

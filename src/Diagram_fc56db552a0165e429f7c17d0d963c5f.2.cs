@@ -9,7 +9,7 @@ namespace AlvoDor.Generated
         /// Each key written here must match the key read back in Load. Renaming one side alone
         /// makes the loader fall back to the current field value and lose the saved state.
         /// </summary>
-        public override void Save(in IContextSaver saver)
+        public override void Save(IContextSaver saver)
         {
 			saver.Save(typeof(bool), "SafeFound", true, localVar_SafeFound);
 			saver.Save(typeof(bool), "GotCertificateDataPoint", true, localVar_GotCertificateDataPoint);
@@ -28,7 +28,7 @@ namespace AlvoDor.Generated
         /// the field. The casts unbox, so a null or differently typed result for a bool or int key
         /// would throw at runtime.
         /// </summary>
-        public override void Load(in IContextLoader loader)
+        public override void Load(IContextLoader loader)
         {
 			localVar_SafeFound = (bool)loader.Load(typeof(bool), "SafeFound", true, localVar_SafeFound);
 			localVar_GotCertificateDataPoint = (bool)loader.Load(typeof(bool), "GotCertificateDataPoint", true, localVar_GotCertificateDataPoint);
@@ -194,7 +194,7 @@ namespace AlvoDor.Generated
 			sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_Letter_Translation = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_Letter_Translation");
 		}
 
-		public override void SetGlobalVariables(in Context context)
+		public override void SetGlobalVariables(Context context)
 		{
 			// This is a direct cast, so a context that is not a GlobalVariableContext throws
 			// InvalidCastException. The flow methods rely on _GlobalVariables_ being set before
@@ -208,7 +208,7 @@ namespace AlvoDor.Generated
 		/// Names are matched with ordinal, case-sensitive string equality. The requested type must
 		/// equal the stored type exactly: asking for object or a base type reports a mismatch.
 		/// </summary>
-		public override T Get<T>(in string name)
+		public override T Get<T>(string name)
 		{
 			System.Type requested = typeof(T);
 			// The order of these checks does not matter because the names are distinct. A new
@@ -337,7 +337,7 @@ namespace AlvoDor.Generated
 		/// This takes the same name and exact-type rules as Get. On a mismatch or an unknown name
 		/// the field keeps its old value and only the base report runs.
 		/// </summary>
-		public override void Set<T>(in string name, in T value)
+		public override void Set<T>(string name, T value)
 		{
 			System.Type requested = typeof(T);
 			if("SafeFound" == name)

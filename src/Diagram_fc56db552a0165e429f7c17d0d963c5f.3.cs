@@ -2,9 +2,7 @@ namespace AlvoDor.Generated
 {		
 	using System;
 	using System.Runtime.InteropServices;
-	using Phoenix.Sequence;	
-	using Phoenix.Flow;
-	using Phoenix.Object;
+	using Melnoro.Sequence;
 	
 	public partial class Diagram_fc56db552a0165e429f7c17d0d963c5f : Context
 	{
@@ -23,15 +21,6 @@ namespace AlvoDor.Generated
 		else
 		{
 		staticContext.point_8a3495c5_ca95_47cc_9849_0cbc71539f6e_In/*Diagram/Safe/Sound/Start@In*/(sender, null);
-		if
-		(
-		sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null
-
-		) {
-			( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
-		} else {
-			UnityEngine.Debug.Log( "Play Sequence: null sequence" );
-		}
 		}
 		}
 		
@@ -540,15 +529,6 @@ namespace AlvoDor.Generated
 		else
 		{
 		staticContext.point_8a3495c5_ca95_47cc_9849_0cbc71539f6e_In/*Diagram/Safe/Sound/Start@In*/(sender, null);
-		if
-		(
-		sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null
-
-		) {
-			( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
-		} else {
-			UnityEngine.Debug.Log( "Play Sequence: null sequence" );
-		}
 		}
 		}
 		
@@ -653,15 +633,6 @@ namespace AlvoDor.Generated
 		// Buttons "2" and "3" use this sound flow, "0" and "1" use point_8a3495c5, and "4" and "5"
 		// use point_ef085c1c. Keep this mapping per button when adding keys.
 		staticContext.point_2bdc8e35_0074_4c22_b1f8_c6b72a0a0819_In/*Diagram/Safe/SoundNF/Start@In*/(sender, null);
-		if
-		(
-		sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null
-
-		) {
-			( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
-		} else {
-			UnityEngine.Debug.Log( "Play Sequence: null sequence" );
-		}
 		}
 		}
 		
@@ -743,15 +714,6 @@ namespace AlvoDor.Generated
 		else
 		{
 		staticContext.point_2bdc8e35_0074_4c22_b1f8_c6b72a0a0819_In/*Diagram/Safe/SoundNF/Start@In*/(sender, null);
-		if
-		(
-		sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null
-
-		) {
-			( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
-		} else {
-			UnityEngine.Debug.Log( "Play Sequence: null sequence" );
-		}
 		}
 		}
 		
@@ -782,15 +744,6 @@ namespace AlvoDor.Generated
 		else
 		{
 		staticContext.point_ef085c1c_3241_4e48_9429_14b55902cfcf_In/*Diagram/Safe/SoundEnd/Start@In*/(sender, null);
-		if
-		(
-		sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null
-
-		) {
-			( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
-		} else {
-			UnityEngine.Debug.Log( "Play Sequence: null sequence" );
-		}
 		}
 		}
 		
@@ -863,15 +816,6 @@ namespace AlvoDor.Generated
 		else
 		{
 		staticContext.point_ef085c1c_3241_4e48_9429_14b55902cfcf_In/*Diagram/Safe/SoundEnd/Start@In*/(sender, null);
-		if
-		(
-		sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null
-
-		) {
-			( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
-		} else {
-			UnityEngine.Debug.Log( "Play Sequence: null sequence" );
-		}
 		}
 		}
 		
@@ -893,6 +837,353 @@ namespace AlvoDor.Generated
 			flow_9ad62fb9_9e44_4506_b377_a1213cbbefa6_.In();
 		}
 		
+		public void point_4c361951_c4dd_4de2_9495_29ef4bfebf96_In([In]object sender, [In]EventArgs args)
+		{
+			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
+			// Same as the other keypad buttons: a digit counts only once the divorce article is read;
+			// before that the "PressButtonEarly" proxy plays the refusal line.
+			if (_GlobalVariables_.Paris_Bibliotheque_DivorceArticleRead)
+			{
+				localVar_CurrentSafeButton = "6";
+				staticContext.point_c5da9037_8b32_4414_a4ac_727de34871e6_Set(sender, null);
+			}
+			else
+			{
+				staticContext.point_067afae9_51b3_49e7_9da8_21091e8f149b_In(sender, null);
+			}
+		}
 		
+		public void point_067afae9_51b3_49e7_9da8_21091e8f149b_In([In]object sender, [In]EventArgs args)
+		{
+			flow_067afae9_51b3_49e7_9da8_21091e8f149b_.In("PressButtonEarly");
+		}
+		
+		public void point_e0b3c245_e4a9_498f_ad67_f9a217d3a990_In([In]object sender, [In]EventArgs args)
+		{
+			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
+			// Same as the other keypad buttons: a digit counts only once the divorce article is read;
+			// before that the "PressButtonEarly" proxy plays the refusal line.
+			if (_GlobalVariables_.Paris_Bibliotheque_DivorceArticleRead)
+			{
+				localVar_CurrentSafeButton = "7";
+				staticContext.point_c5da9037_8b32_4414_a4ac_727de34871e6_Set(sender, null);
+			}
+			else
+			{
+				staticContext.point_067afae9_51b3_49e7_9da8_21091e8f149b_In(sender, null);
+			}
+		}
+		
+		public void point_a08db991_a72f_4b62_b901_ac27ae53ba43_In([In]object sender, [In]EventArgs args)
+		{
+			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
+			// Same as the other keypad buttons: a digit counts only once the divorce article is read;
+			// before that the "PressButtonEarly" proxy plays the refusal line.
+			if (_GlobalVariables_.Paris_Bibliotheque_DivorceArticleRead)
+			{
+				localVar_CurrentSafeButton = "8";
+				staticContext.point_c5da9037_8b32_4414_a4ac_727de34871e6_Set(sender, null);
+			}
+			else
+			{
+				staticContext.point_8103ff05_f536_40c9_bfc1_5df9911a72d2_In(sender, null);
+			}
+		}
+		
+		public void point_8103ff05_f536_40c9_bfc1_5df9911a72d2_In([In]object sender, [In]EventArgs args)
+		{
+			flow_8103ff05_f536_40c9_bfc1_5df9911a72d2_.In("PressButtonEarly");
+		}
+		
+		public void point_ba191b4d_f8a1_40f5_9b2b_62bb05aa30fe_In([In]object sender, [In]EventArgs args)
+		{
+			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
+			// Same as the other keypad buttons: a digit counts only once the divorce article is read;
+			// before that the "PressButtonEarly" proxy plays the refusal line.
+			if (_GlobalVariables_.Paris_Bibliotheque_DivorceArticleRead)
+			{
+				localVar_CurrentSafeButton = "9";
+				staticContext.point_c5da9037_8b32_4414_a4ac_727de34871e6_Set(sender, null);
+			}
+			else
+			{
+				staticContext.point_8103ff05_f536_40c9_bfc1_5df9911a72d2_In(sender, null);
+			}
+		}
+		
+		public void point_27dc3bb8_c81f_4956_8a3d_5c6f6cd13bc8_In([In]object sender, [In]EventArgs args)
+		{
+			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
+			// Same as the other keypad buttons: a digit counts only once the divorce article is read;
+			// before that the "PressButtonEarly" proxy plays the refusal line.
+			if (_GlobalVariables_.Paris_Bibliotheque_DivorceArticleRead)
+			{
+				localVar_CurrentSafeButton = "Reset";
+				staticContext.point_c5da9037_8b32_4414_a4ac_727de34871e6_Set(sender, null);
+			}
+			else
+			{
+				staticContext.point_c6f39708_387c_45d8_bac9_75aa26224079_In(sender, null);
+			}
+		}
+		
+		public void point_c6f39708_387c_45d8_bac9_75aa26224079_In([In]object sender, [In]EventArgs args)
+		{
+			flow_c6f39708_387c_45d8_bac9_75aa26224079_.In("PressButtonEarly");
+		}
+		
+		public void point_910ffd07_a9e0_49b8_99a6_7a22a1354b5d_In([In]object sender, [In]EventArgs args)
+		{
+			if (sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_Bed_Look != null)
+			{
+				( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_Bed_Look ).Play( ( SequenceEnded ) null );
+			}
+			else
+			{
+				UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+			}
+		}
+		
+		/// <summary>
+		/// The head on the dresser: Look always, Operate always (it opens the hidden panel the
+		/// first time, and only comments after the safe is found).
+		/// </summary>
+		public void point_39a1341a_5891_4e6c_8ea0_3500913233e6_In([In]object sender, [In]EventArgs args)
+		{
+			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
+			flow_39a1341a_5891_4e6c_8ea0_3500913233e6_.In(false);
+			staticContext.point_f62d41e5_5a93_43fa_b669_cdb57834139e_In(flow_39a1341a_5891_4e6c_8ea0_3500913233e6_, null);
+			staticContext.point_c45382dd_7659_4616_95e2_df7ada6b276d_In(flow_39a1341a_5891_4e6c_8ea0_3500913233e6_, null);
+		}
+		
+		public void point_f62d41e5_5a93_43fa_b669_cdb57834139e_In([In]object sender, [In]EventArgs args)
+		{
+			flow_f62d41e5_5a93_43fa_b669_cdb57834139e_.In();
+		}
+		
+		public void point_c45382dd_7659_4616_95e2_df7ada6b276d_In([In]object sender, [In]EventArgs args)
+		{
+			flow_c45382dd_7659_4616_95e2_df7ada6b276d_.In();
+		}
+		
+		public void point_f85449f5_0869_41c9_bcfe_3b8dbd77d4c1_In([In]object sender, [In]EventArgs args)
+		{
+			// The head comment depends on whether the safe has been found, as the mural's does.
+			if (localVar_SafeFound)
+			{
+				if (sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_Head_Look_AfterSafe != null)
+				{
+					( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_Head_Look_AfterSafe ).Play( ( SequenceEnded ) null );
+				}
+				else
+				{
+					UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+				}
+			}
+			else
+			{
+				if (sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_Head_Look_BeforeSafe != null)
+				{
+					( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_Head_Look_BeforeSafe ).Play( ( SequenceEnded ) null );
+				}
+				else
+				{
+					UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Operating the head finds the safe: SafeFound is set, the points are given, and after
+		/// David's line the hidden panel opens, the safe becomes clickable, its display shows the
+		/// code and the hint page for the code is added. Once found, only Malachi's line plays.
+		/// </summary>
+		public void point_dd643384_0e7b_40ba_9b4a_37ec890ea1d1_Set([In]object sender, [In]EventArgs args)
+		{
+			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
+			if (localVar_SafeFound)
+			{
+				if (sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_Head_Operate_AfterSafe != null)
+				{
+					( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_Head_Operate_AfterSafe ).Play( ( SequenceEnded ) null );
+				}
+				else
+				{
+					UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+				}
+				return;
+			}
+			localVar_SafeFound = true;
+			staticContext.point_6ae67126_de58_468f_922f_80544e8644ca_In(sender, null);
+			if (sceneVar_Paris_AlfonseCarolineRoom_TalkDavid_Malachi_Head_Operate != null)
+			{
+				( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkDavid_Malachi_Head_Operate ).Play( new SequenceEnded( point_dd643384_0e7b_40ba_9b4a_37ec890ea1d1_After ) );
+			}
+			else
+			{
+				UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+				staticContext.point_dd643384_0e7b_40ba_9b4a_37ec890ea1d1_After(sender, null);
+			}
+		}
+		
+		public void point_dd643384_0e7b_40ba_9b4a_37ec890ea1d1_After([In]object sender, [In]EventArgs args)
+		{
+			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
+			if (sceneVar_Paris_AlfonseCarolineRoom_HiddenPanel_Opened != null)
+			{
+				( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_HiddenPanel_Opened ).Play( ( SequenceEnded ) null );
+			}
+			else
+			{
+				UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+			}
+			if (sceneVar_Paris_AlfonseCarolineRoom_SetMainSafeClickable != null)
+			{
+				( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_SetMainSafeClickable ).Play( ( SequenceEnded ) null );
+			}
+			else
+			{
+				UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+			}
+			staticContext.point_ac57b6da_be19_4233_b05c_c00028ff8013_In(sender, null);
+			if (sceneVar_HintBook_AddPage_Paris_CarolineAlfonse_LearnSafeCode != null)
+			{
+				( ( ISequence ) sceneVar_HintBook_AddPage_Paris_CarolineAlfonse_LearnSafeCode ).Play( ( SequenceEnded ) null );
+			}
+			else
+			{
+				UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+			}
+		}
+		
+		public void point_6ae67126_de58_468f_922f_80544e8644ca_In([In]object sender, [In]EventArgs args)
+		{
+			flow_6ae67126_de58_468f_922f_80544e8644ca_.In(2);
+		}
+		
+		public void point_fed30f31_e272_4993_b1a8_028913555438_In([In]object sender, [In]EventArgs args)
+		{
+			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
+			flow_fed30f31_e272_4993_b1a8_028913555438_.In(false);
+			staticContext.point_33416fb8_3ff3_4b67_98e9_77e061d32c57_In(flow_fed30f31_e272_4993_b1a8_028913555438_, null);
+		}
+		
+		public void point_33416fb8_3ff3_4b67_98e9_77e061d32c57_In([In]object sender, [In]EventArgs args)
+		{
+			flow_33416fb8_3ff3_4b67_98e9_77e061d32c57_.In();
+		}
+		
+		/// <summary>
+		/// Once the librarian has been asked about St Armand, the bookcase look names his book:
+		/// the book counts as seen (the chateau garden reads that flag) and the first such look
+		/// gives a point.
+		/// </summary>
+		public void point_afc103dc_9426_48dc_9292_db557a422c10_In([In]object sender, [In]EventArgs args)
+		{
+			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
+			if (_GlobalVariables_.Paris_AskedLibrarianAboutStArmand)
+			{
+				_GlobalVariables_.Paris_AlfonseCarolineRoom_SawStArmandBook = true;
+				if (sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_Bookcase_Look_AfterStArmand != null)
+				{
+					( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_Bookcase_Look_AfterStArmand ).Play( ( SequenceEnded ) null );
+				}
+				else
+				{
+					UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+				}
+				staticContext.point_4fb5d0cf_e67f_4bb1_95c3_ab1fe6e4e1b5_In(sender, null);
+			}
+			else
+			{
+				if (sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_Bookcase_Look_BeforeStArmand != null)
+				{
+					( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_Bookcase_Look_BeforeStArmand ).Play( ( SequenceEnded ) null );
+				}
+				else
+				{
+					UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+				}
+			}
+		}
+		
+		public void point_4fb5d0cf_e67f_4bb1_95c3_ab1fe6e4e1b5_In([In]object sender, [In]EventArgs args)
+		{
+			flow_4fb5d0cf_e67f_4bb1_95c3_ab1fe6e4e1b5_.In();
+			if (flow_4fb5d0cf_e67f_4bb1_95c3_ab1fe6e4e1b5_.FirstTime)
+			{
+				point_8cf808ed_2830_4516_82d3_1710bcec2dd4_In(flow_4fb5d0cf_e67f_4bb1_95c3_ab1fe6e4e1b5_, null);
+			}
+		}
+		
+		public void point_8cf808ed_2830_4516_82d3_1710bcec2dd4_In([In]object sender, [In]EventArgs args)
+		{
+			flow_8cf808ed_2830_4516_82d3_1710bcec2dd4_.In(1);
+		}
+		
+		public void point_239567ff_8b31_4d51_b940_2d529e8a6f56_In([In]object sender, [In]EventArgs args)
+		{
+			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
+			flow_239567ff_8b31_4d51_b940_2d529e8a6f56_.In(false);
+			staticContext.point_b3e28c06_9f57_4c55_af4a_8827af3c5b8d_In(flow_239567ff_8b31_4d51_b940_2d529e8a6f56_, null);
+		}
+		
+		public void point_b3e28c06_9f57_4c55_af4a_8827af3c5b8d_In([In]object sender, [In]EventArgs args)
+		{
+			flow_b3e28c06_9f57_4c55_af4a_8827af3c5b8d_.In();
+		}
+		
+		/// <summary>
+		/// The certificate gives the second data point of the room, as the magazines give the
+		/// first: the flag, then after the look the dossier page, a point and the room check, once.
+		/// </summary>
+		public void point_83e6b8c6_2dd7_4d85_9781_c13f67cd4698_Set([In]object sender, [In]EventArgs args)
+		{
+			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
+			localVar_GotCertificateDataPoint = true;
+			if (sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_Certificate_Look != null)
+			{
+				( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_Certificate_Look ).Play( new SequenceEnded( point_83e6b8c6_2dd7_4d85_9781_c13f67cd4698_After ) );
+			}
+			else
+			{
+				UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+				staticContext.point_887aac4b_75e5_4157_b8fa_3614ff6d21a0_In(sender, null);
+			}
+		}
+		
+		public void point_83e6b8c6_2dd7_4d85_9781_c13f67cd4698_After([In]object sender, [In]EventArgs args)
+		{
+			point_887aac4b_75e5_4157_b8fa_3614ff6d21a0_In(sender, null);
+		}
+		
+		public void point_887aac4b_75e5_4157_b8fa_3614ff6d21a0_In([In]object sender, [In]EventArgs args)
+		{
+			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
+			flow_887aac4b_75e5_4157_b8fa_3614ff6d21a0_.In();
+			if (flow_887aac4b_75e5_4157_b8fa_3614ff6d21a0_.FirstTime)
+			{
+				if (sceneVar_HintBook_AddPage_Dossier_CarolineAlfonse_DataPoint_Intelligent != null)
+				{
+					( ( ISequence ) sceneVar_HintBook_AddPage_Dossier_CarolineAlfonse_DataPoint_Intelligent ).Play( ( SequenceEnded ) null );
+				}
+				else
+				{
+					UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+				}
+				staticContext.point_77c8ca87_60be_423e_8351_2404e7a90abc_In(sender, null);
+				staticContext.point_15c60421_a616_49ce_815b_2a63c76e1c45_In(sender, null);
+			}
+		}
+		
+		public void point_77c8ca87_60be_423e_8351_2404e7a90abc_In([In]object sender, [In]EventArgs args)
+		{
+			flow_77c8ca87_60be_423e_8351_2404e7a90abc_.In(1);
+		}
+		
+		public void point_15c60421_a616_49ce_815b_2a63c76e1c45_In([In]object sender, [In]EventArgs args)
+		{
+			flow_15c60421_a616_49ce_815b_2a63c76e1c45_.In("RoomCompletionChecker");
+		}
 	}
 }

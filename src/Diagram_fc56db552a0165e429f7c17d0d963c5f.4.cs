@@ -23,15 +23,9 @@ public partial class Diagram_fc56db552a0165e429f7c17d0d963c5f: AlvoDor.Context
             }
             else
             {
-                // This node is called before the cutscene plays, so its effect is already in place
-                // even when the sequence is missing.
+                // The "PressButtonEarly" proxy plays the refusal cutscene through its right end
+                // (point_f61208e0).
                 _context.point_c6f39708_387c_45d8_bac9_75aa26224079_In(sender, null);
-                if(sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null) {
-                    sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch.Play(null);
-                }
-                else {
-                    UnityEngine.Debug.Log("Play Sequence: null sequence");
-                }
             }
         }
         
@@ -138,40 +132,40 @@ public partial class Diagram_fc56db552a0165e429f7c17d0d963c5f: AlvoDor.Context
         }
         
         /// <summary>
-        /// Start of a fixed chain: ol feeds this node, which then triggers the next link in the
+        /// Start of a fixed chain: sceneVar_SafeButtonEnter_Interaction_2 feeds this node, which then triggers the next link in the
         /// chain.
         /// </summary>
         public void point_827b7e89_c43c_4fa2_b260_472f81330789_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             var _context = this;
-            flow_827b7e89_c43c_4fa2_b260_472f81330789_.In(ol);
+            flow_827b7e89_c43c_4fa2_b260_472f81330789_.In(sceneVar_SafeButtonEnter_Interaction_2);
             _context.point_9afb58ba_dc42_4dc0_bf5b_a714354d51e8_In(flow_827b7e89_c43c_4fa2_b260_472f81330789_, null);
         }
         
         /// <summary>
-        /// Feeds the result of the preceding node on to the next: om here, then oo and op, each
+        /// Feeds the result of the preceding node on to the next: SafeButton3 here, then 6 and 9, each
         /// through its own flow object in a fixed order.
         /// </summary>
         public void point_9afb58ba_dc42_4dc0_bf5b_a714354d51e8_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             var _context = this;
-            flow_9afb58ba_dc42_4dc0_bf5b_a714354d51e8_.In(om);
+            flow_9afb58ba_dc42_4dc0_bf5b_a714354d51e8_.In(sceneVar_SafeButton3_Interaction_2);
             _context.point_83c21463_7f8c_4b65_8708_03c27ff9716a_In(flow_9afb58ba_dc42_4dc0_bf5b_a714354d51e8_, null);
         }
         
         public void point_0a698ea4_1925_4a5b_bd13_90d3d7d633c7_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             var _context = this;
-            flow_0a698ea4_1925_4a5b_bd13_90d3d7d633c7_.In(op);
+            flow_0a698ea4_1925_4a5b_bd13_90d3d7d633c7_.In(sceneVar_SafeButton9_Interaction_2);
         }
         
         /// <summary>
-        /// Third link of the chain; op is pushed only after oo.
+        /// Third link of the chain; SafeButton9 is pushed only after SafeButton6.
         /// </summary>
         public void point_83c21463_7f8c_4b65_8708_03c27ff9716a_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             var _context = this;
-            flow_83c21463_7f8c_4b65_8708_03c27ff9716a_.In(oo);
+            flow_83c21463_7f8c_4b65_8708_03c27ff9716a_.In(sceneVar_SafeButton6_Interaction_2);
             _context.point_0a698ea4_1925_4a5b_bd13_90d3d7d633c7_In(flow_83c21463_7f8c_4b65_8708_03c27ff9716a_, null);
         }
         
@@ -299,7 +293,7 @@ public partial class Diagram_fc56db552a0165e429f7c17d0d963c5f: AlvoDor.Context
         }
         /// <summary>
         /// Finished-room exit. The first pass sets the auto-walk marker and chains three stages:
-        /// of, then the exit-after-finished cutscene, then the plain exit. Each stage starts in the
+        /// the auto-walk (sceneVar_Global_AutoWalkOnly_2), then the exit-after-finished cutscene, then the plain exit. Each stage starts in the
         /// previous stage's callback. A missing stage is skipped, and the chain falls through to
         /// the next one.
         /// </summary>
@@ -311,8 +305,8 @@ public partial class Diagram_fc56db552a0165e429f7c17d0d963c5f: AlvoDor.Context
                 // The marker is set before any cutscene plays, so the auto-walk target is ready
                 // when the sequences use it.
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_TalkToDavidMalachi";
-                if(of != null) {
-                    of.Play(point_58e5267b_d39e_406c_b6ac_fbaada035e0d_After);
+                if(sceneVar_Global_AutoWalkOnly_2 != null) {
+                    sceneVar_Global_AutoWalkOnly_2.Play(point_58e5267b_d39e_406c_b6ac_fbaada035e0d_After);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -370,7 +364,7 @@ public partial class Diagram_fc56db552a0165e429f7c17d0d963c5f: AlvoDor.Context
             }
         }
         /// <summary>
-        /// Second stage of the finish chain, run after of completes. It plays the
+        /// Second stage of the finish chain, run after the auto-walk completes. It plays the
         /// exit-after-finished cutscene and hands off to the final exit.
         /// </summary>
         public void point_58e5267b_d39e_406c_b6ac_fbaada035e0d_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)

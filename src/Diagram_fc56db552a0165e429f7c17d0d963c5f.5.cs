@@ -1,16 +1,10 @@
 using UnityEngine;
 using System.Runtime.InteropServices;
-using Phoenix.Contracts;
 using Melnoro;
-using Phoenix.Conversation;
-using Phoenix.Gameplay;
-using Phoenix.Sequence;
-using Phoenix.State;
-using Phoenix.UI;
+using Melnoro.Gameplay;
 using System;
 
 using AlvoDor;
-using AlvoDor.Directive;
 
 namespace AlvoDor.Generated
 {
@@ -32,7 +26,7 @@ namespace AlvoDor.Generated
 			var thiz = this; // Debugging aid
 			// The flow is fed first, then passed as the sender to the next step.
 			flow_ec4c043c_ea6c_4720_ac41_e8bc76373136_.In(false);
-			thiz.point_2e1c55fd_0b2f_45d7_b4b3_bd294ebf330a_In(flow_ec4c043c_ea6c_4720_ac41_e8bc76373136_);
+			thiz.point_2e1c55fd_0b2f_45d7_b4b3_bd294ebf330a_In(flow_ec4c043c_ea6c_4720_ac41_e8bc76373136_, null);
 		}
 		public void point_4bb80f1d_d685_428b_ba87_440b9c5ab762_In([In] System.Object sender = null, [In] System.EventArgs args = null)
 			{
@@ -394,9 +388,9 @@ namespace AlvoDor.Generated
 			
 			// This runs only if the pickup sequence is null. Otherwise point_d97cb331_After starts
 			// it when the pickup finishes.
-			if ( oi != null )
+			if ( sceneVar_Paris_AlfonseCarolineRoom_DestroyAccountLedger_2 != null )
 			{
-				oi.Play(point_5519ecf1_0adf_46dc_921e_df0614123645_After);
+				sceneVar_Paris_AlfonseCarolineRoom_DestroyAccountLedger_2.Play(point_5519ecf1_0adf_46dc_921e_df0614123645_After);
 			}
 			else
 			{
@@ -426,9 +420,9 @@ namespace AlvoDor.Generated
 		public void point_d97cb331_76b0_42e9_b601_e99a3eaca217_After([In] System.Object sender = null, [In] System.EventArgs args = null)
 			{
 			var thiz = this; // Debugging aid
-			if ( oi != null )
+			if ( sceneVar_Paris_AlfonseCarolineRoom_DestroyAccountLedger_2 != null )
 			{
-				oi.Play(point_5519ecf1_0adf_46dc_921e_df0614123645_After);
+				sceneVar_Paris_AlfonseCarolineRoom_DestroyAccountLedger_2.Play(point_5519ecf1_0adf_46dc_921e_df0614123645_After);
 			}
 			else
 			{

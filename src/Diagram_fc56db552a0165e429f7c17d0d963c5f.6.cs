@@ -1,18 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
-using Ceto.Common.Serialization;
 using Melnoro;
-using Phoenix.Gameplay;
-using Phoenix.Input;
-using Phoenix.Interactions.Operation;
-using Phoenix.Observation;
+using Melnoro.Gameplay;
 using AlvoDor;
-using AlvoDor.Interpretation;
-using Phoenix.Sequence;
-using Phoenix.Unity.VisualScript.Nodes.SceneSpecific;
-using Phoenix.Unity.VisualScript.Nodes.States;
-using Phoenix.Unity.Visualization.Behaviours;
-using Phoenix.Utility;
+using Melnoro.Sequence;
 using UnityEngine;
 
 namespace AlvoDor.Generated
@@ -24,9 +15,9 @@ namespace AlvoDor.Generated
 
       public void point_9433a3ea_e01e_471d_b799_763891947336_In([In] object sender, [In] EventArgs args)
       {
-         // This plays the safe opening sequence, then oj, then ok, each only when it is assigned.
+         // This plays the safe opening sequence, then the safe-items layer change, then the no-closeup layer change, each only when it is assigned.
          // A missing one logs and is skipped, so the chain goes on. Every one of the eight paths
-         // ends with the same two calls, point_827b7e89 then point_bc5ebc42. The safe buttons are
+         // ends with point_bc5ebc42, the "DisableSafeButtons" proxy, whose right end runs point_827b7e89. The safe buttons are
          // therefore turned off even when every sequence is missing.
          var __context = this;
          if((sceneVar_Paris_AlfonseCarolineRoom_SafeOpening != null))
@@ -34,35 +25,31 @@ namespace AlvoDor.Generated
             ((ISequence)sceneVar_Paris_AlfonseCarolineRoom_SafeOpening).Play(((SequenceEnded)(null)));
             // All Play calls pass a null callback. Nothing waits for a sequence to end, so the
             // follow-up calls below run right after the plays start, not after they finish.
-            if((oj != null))
+            if((sceneVar_Paris_AlfonseCarolineRoom_SafeItems_Intreraction_LayerChange_2 != null))
             {
-               ((ISequence)oj).Play(((SequenceEnded)(null)));
-               if((ok != null))
+               ((ISequence)sceneVar_Paris_AlfonseCarolineRoom_SafeItems_Intreraction_LayerChange_2).Play(((SequenceEnded)(null)));
+               if((sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2 != null))
                {
-                  ((ISequence)ok).Play(((SequenceEnded)(null)));
-                  __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
+                  ((ISequence)sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2).Play(((SequenceEnded)(null)));
                   __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
                }
                else
                {
                   Debug.Log("Play Sequence: null sequence");
-                  __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
                   __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
                }
             }
             else
             {
                Debug.Log("Play Sequence: null sequence");
-               if((ok != null))
+               if((sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2 != null))
                {
-                  ((ISequence)ok).Play(((SequenceEnded)(null)));
-                  __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
+                  ((ISequence)sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2).Play(((SequenceEnded)(null)));
                   __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
                }
                else
                {
                   Debug.Log("Play Sequence: null sequence");
-                  __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
                   __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
                }
             }
@@ -70,35 +57,31 @@ namespace AlvoDor.Generated
          else
          {
             Debug.Log("Play Sequence: null sequence");
-            if((oj != null))
+            if((sceneVar_Paris_AlfonseCarolineRoom_SafeItems_Intreraction_LayerChange_2 != null))
             {
-               ((ISequence)oj).Play(((SequenceEnded)(null)));
-               if((ok != null))
+               ((ISequence)sceneVar_Paris_AlfonseCarolineRoom_SafeItems_Intreraction_LayerChange_2).Play(((SequenceEnded)(null)));
+               if((sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2 != null))
                {
-                  ((ISequence)ok).Play(((SequenceEnded)(null)));
-                  __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
+                  ((ISequence)sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2).Play(((SequenceEnded)(null)));
                   __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
                }
                else
                {
                   Debug.Log("Play Sequence: null sequence");
-                  __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
                   __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
                }
             }
             else
             {
                Debug.Log("Play Sequence: null sequence");
-               if((ok != null))
+               if((sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2 != null))
                {
-                  ((ISequence)ok).Play(((SequenceEnded)(null)));
-                  __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
+                  ((ISequence)sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2).Play(((SequenceEnded)(null)));
                   __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
                }
                else
                {
                   Debug.Log("Play Sequence: null sequence");
-                  __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
                   __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
                }
             }
@@ -280,7 +263,7 @@ namespace AlvoDor.Generated
 
       /// <summary>
       /// This restores a hidden panel that was already found. It plays the panel-opened state and
-      /// oe, then always continues to point_ac57b6da, even when both sequences are missing. Nothing
+      /// SetMainSafeClickable_2, then always continues to point_ac57b6da, even when both sequences are missing. Nothing
       /// happens when the safe has not been found.
       /// </summary>
       public void point_2ad071ea_19c3_4d30_90b6_4b76103668e6_Out([In] object sender, [In] EventArgs args)
@@ -291,9 +274,9 @@ namespace AlvoDor.Generated
             if((sceneVar_Paris_AlfonseCarolineRoom_HiddenPanel_Opened != null))
             {
                ((ISequence)sceneVar_Paris_AlfonseCarolineRoom_HiddenPanel_Opened).Play(((SequenceEnded)(null)));
-               if((oe != null))
+               if((sceneVar_Paris_AlfonseCarolineRoom_SetMainSafeClickable_2 != null))
                {
-                  ((ISequence)oe).Play(((SequenceEnded)(null)));
+                  ((ISequence)sceneVar_Paris_AlfonseCarolineRoom_SetMainSafeClickable_2).Play(((SequenceEnded)(null)));
                   __context.point_ac57b6da_be19_4233_b05c_c00028ff8013_In(sender, null);
                }
                else
@@ -305,9 +288,9 @@ namespace AlvoDor.Generated
             else
             {
                Debug.Log("Play Sequence: null sequence");
-               if((oe != null))
+               if((sceneVar_Paris_AlfonseCarolineRoom_SetMainSafeClickable_2 != null))
                {
-                  ((ISequence)oe).Play(((SequenceEnded)(null)));
+                  ((ISequence)sceneVar_Paris_AlfonseCarolineRoom_SetMainSafeClickable_2).Play(((SequenceEnded)(null)));
                   __context.point_ac57b6da_be19_4233_b05c_c00028ff8013_In(sender, null);
                }
                else
@@ -418,7 +401,7 @@ namespace AlvoDor.Generated
       }
 
       /// <summary>
-      /// When the room loads with the safe already open, this runs the same two follow-ups as the
+      /// When the room loads with the safe already open, this runs the same follow-up as the
       /// end of the opening sequence, in the same order. This keeps the safe buttons turned off
       /// after a reload.
       /// </summary>
@@ -427,7 +410,6 @@ namespace AlvoDor.Generated
          var __context = this;
          if(localVar_SafeIsOpen)
          {
-            __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
             __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
          }
       }

@@ -8,7 +8,7 @@ namespace AlvoDor.Generated
 		/// The second subscribes the handlers. The third fires the start points and calls Loaded on
 		/// the non-hover nodes.
 		/// </summary>
-		public override void Init(in UnityEngine.GameObject go)
+		public override void Init(UnityEngine.GameObject go)
 		{
 			// The name diagram refers to the same object as this. The start-point calls at the end
 			// of Init go through this alias.
@@ -219,7 +219,7 @@ namespace AlvoDor.Generated
 						// shares its id with the first of the four DisableCollider steps below.
 						// Only that step has a handler here. The other three are only created and
 						// loaded.
-						this.flow_c5446f6d_6f2c_495f_b2a8_ed172389578a_ = new global::PosScriptMeta_QuantumProxyRight();
+						this.flow_c5446f6d_6f2c_495f_b2a8_ed172389578a_ = new global::PosScriptMeta_QuantumProxyRight("DisableSafeButtons");
 					}
 					// Four separate DisableCollider steps are created here, each with its own
 					// Loaded call further down.
@@ -231,7 +231,7 @@ namespace AlvoDor.Generated
 				{
 					
 					{
-						this.flow_28d3cd7d_ddec_4c79_8a98_30c965590d12_ = new global::PosScriptMeta_QuantumProxyRight();
+						this.flow_28d3cd7d_ddec_4c79_8a98_30c965590d12_ = new global::PosScriptMeta_QuantumProxyRight("PressButtonEarly");
 					}
 				}
 				{

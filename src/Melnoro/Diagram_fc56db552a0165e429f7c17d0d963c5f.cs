@@ -1,18 +1,14 @@
 using UnityEngine;
 
-namespace Melnoro
+namespace AlvoDor.Generated
 {
-    namespace Script
-    {
-        namespace Generated
-        {
-            public partial class @Diagram_fc56db552a0165e429f7c17d0d963c5f : global::Context
+            public partial class @Diagram_fc56db552a0165e429f7c17d0d963c5f : Context
             {
                 /// <summary>
                 /// This holds the global variable context. It is public, so other code reads and
                 /// writes it directly, and the class does not check it for null.
                 /// </summary>
-                public  global::GlobalVariableContext  _GlobalVariables_;
+                public  GlobalVariableContext  _GlobalVariables_;
                 public  global::Sequence sceneVar_Global_FadeIn;
                 public  global::UnityEngine.GameObject sceneVar_Mural_Interaction;
                 /// <summary>
@@ -60,6 +56,7 @@ namespace Melnoro
                 public  global::Sequence sceneVar_Paris_AlfonseCarolineRoom_ExitToSittingRoom;
                 public  global::UnityEngine.GameObject sceneVar_ExitCloseupButton;
                 public  global::Sequence sceneVar_Global_SwitchToMainCam;
+                public  global::Sequence sceneVar_Global_SwitchToMainCam_2;
                 /// <summary>
                 /// This flag and localVar_GotMagazineDataPoint are two separate booleans, one per
                 /// dossier clue in this room.
@@ -67,7 +64,10 @@ namespace Melnoro
                 public  bool localVar_GotCertificateDataPoint;
                 public  bool localVar_GotMagazineDataPoint;
                 public  global::Sequence sceneVar_Paris_AlfonseCarolineRoom_DestroyAccountLedger;
+                public  global::Sequence sceneVar_Paris_AlfonseCarolineRoom_DestroyAccountLedger_2;
                 public  global::Sequence sceneVar_Global_AutoWalkOnly;
+                public  global::Sequence sceneVar_Global_AutoWalkOnly_2;
+                public  global::Sequence sceneVar_Global_AutoWalkOnly_3;
                 /// <summary>
                 /// This flag is independent of localVar_SafeUnlocked and localVar_SafeFound. None
                 /// of these booleans is derived from another inside this class.
@@ -81,6 +81,7 @@ namespace Melnoro
                 public  global::UnityEngine.GameObject sceneVar_SafeMain_Interaction;
                 public  global::Sequence sceneVar_Paris_AlfonseCarolineRoom_SafeZoomIn;
                 public  global::Sequence sceneVar_Paris_AlfonseCarolineRoom_SetMainSafeClickable;
+                public  global::Sequence sceneVar_Paris_AlfonseCarolineRoom_SetMainSafeClickable_2;
                 /// <summary>
                 /// Fields named flow_ followed by a GUID are generated node references. The GUID in
                 /// the name is the only thing that identifies each one, so keep a name unchanged
@@ -105,7 +106,9 @@ namespace Melnoro
                 public  global::Sequence sceneVar_HintBook_AddPage_Paris_CarolineAlfonse_LearnSafeCode;
                 public  global::Sequence flow_f92bb9e1_835d_4f7d_87bb_5110768e098c;
                 public  global::Sequence sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup;
+                public  global::Sequence sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2;
                 public  global::Sequence sceneVar_Paris_AlfonseCarolineRoom_SafeItems_Intreraction_LayerChange;
+                public  global::Sequence sceneVar_Paris_AlfonseCarolineRoom_SafeItems_Intreraction_LayerChange_2;
                 /// <summary>
                 /// The code being typed on the keypad is held as a string, not an int. Digits can
                 /// then be appended one at a time, and a leading zero survives: "0123" keeps four
@@ -158,17 +161,21 @@ namespace Melnoro
                 public  global::UnityEngine.GameObject sceneVar_SafeButton1_Interaction;
                 public  global::UnityEngine.GameObject sceneVar_SafeButton2_Interaction;
                 public  global::UnityEngine.GameObject sceneVar_SafeButton3_Interaction;
+                public  global::UnityEngine.GameObject sceneVar_SafeButton3_Interaction_2;
                 public  global::UnityEngine.GameObject sceneVar_SafeButton4_Interaction;
                 public  global::UnityEngine.GameObject sceneVar_SafeButton5_Interaction;
                 public  global::UnityEngine.GameObject sceneVar_SafeButton6_Interaction;
+                public  global::UnityEngine.GameObject sceneVar_SafeButton6_Interaction_2;
                 public  global::UnityEngine.GameObject sceneVar_SafeButton7_Interaction;
                 public  global::UnityEngine.GameObject sceneVar_SafeButton8_Interaction;
                 public  global::UnityEngine.GameObject sceneVar_SafeButton9_Interaction;
+                public  global::UnityEngine.GameObject sceneVar_SafeButton9_Interaction_2;
                 /// <summary>
                 /// Reset and Enter are the only keypad buttons that are not digits.
                 /// </summary>
                 public  global::UnityEngine.GameObject sceneVar_SafeButtonReset_Interaction;
                 public  global::UnityEngine.GameObject sceneVar_SafeButtonEnter_Interaction;
+                public  global::UnityEngine.GameObject sceneVar_SafeButtonEnter_Interaction_2;
                 /// <summary>
                 /// This holds the label of the keypad button most recently pressed, stored as a
                 /// string so it can be appended to the current code.
@@ -372,6 +379,4 @@ namespace Melnoro
                     this.@Reset();
                 }
             }
-        }
-    }
 }

@@ -22,6 +22,9 @@ namespace Melnoro.LogicManager
 			{ "Cairo_MasriOffice", typeof(Diagram_e676bf36672603e418e9825607dd1961) },
 			{ "IntermissionScene", typeof(Diagram_a73b61861e446c94a8a7698b8cae103d) },
 			{ "EndCredits", typeof(Melnoro.Script.Generated.Diagram_d672ec86f3b44a947a10a6923e3df255) },
+			{ "Paris_AlfonseSittingRoom", typeof(Diagram_31f211db6f238d54cb253ab98036b40e) },
+			{ "Paris_AlfonseCarolineRoom", typeof(Diagram_fc56db552a0165e429f7c17d0d963c5f) },
+			{ "Paris_ChateauGarden", typeof(Diagram_64c87874f5fa11240abcd1f232866639) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
