@@ -41,6 +41,9 @@ namespace Melnoro.LogicManager
 			{ "Qatar_MilitaryCamp", typeof(Diagram_831153a8a7319f14da532d3115632919) },
 			{ "Qatar_OutsidePrisonCell", typeof(Diagram_af5a560e7c2950248b47e839d134215b) },
 			{ "Qatar_WheelPuzzle", typeof(Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb) },
+			{ "Paris_AlfonseSittingRoom", typeof(Diagram_31f211db6f238d54cb253ab98036b40e) },
+			{ "Paris_AlfonseCarolineRoom", typeof(Diagram_fc56db552a0165e429f7c17d0d963c5f) },
+			{ "Paris_ChateauGarden", typeof(Diagram_64c87874f5fa11240abcd1f232866639) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
