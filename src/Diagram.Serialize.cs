@@ -1,5 +1,5 @@
 using Melnoro;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated
 {

@@ -1,11 +1,5 @@
-using Phoenix.Sequence;
-using Phoenix.Debugging;
+using Melnoro.Sequence;
 using UnityEngine;
-using PhoenixRuntime;
-using BabyRoads;
-using GaussianCloudRuntime;
-using CinemachineShot;
-using Phoenix.Stories;
 using System;
 using System.Runtime.InteropServices;
 namespace AlvoDor.Generated
@@ -492,7 +486,6 @@ namespace AlvoDor.Generated
             flow_aee6e26b_1a22_4cc9_b986_a7fe3e9d85d8_.In(false);
             @this.point_1a7333c7_372e_4dda_a70f_ee196cf3a6dc_In(flow_aee6e26b_1a22_4cc9_b986_a7fe3e9d85d8_, null);
             @this.point_76f0de8d_d197_42c7_8ca1_0b0a12348857_In(flow_aee6e26b_1a22_4cc9_b986_a7fe3e9d85d8_, null);
-            @this.point_dfd03518_f8d4_400c_a014_dc1ca70f5885_In(flow_aee6e26b_1a22_4cc9_b986_a7fe3e9d85d8_, null);
         }
         
         /// <summary>
@@ -582,6 +575,105 @@ namespace AlvoDor.Generated
             // called next.
             flow_dfd03518_f8d4_400c_a014_dc1ca70f5885_.In(qi);
             @this.point_11a3317d_1057_4431_a00b_d0797add6c74_In(flow_dfd03518_f8d4_400c_a014_dc1ca70f5885_, null);
+        }
+
+        /// <summary>
+        /// Add Item. Runs first in Init. The St Armand photo is the one item this scene reads: the
+        /// puzzle close-up offers it for the "SpecialPhotoZoom" subroutine.
+        /// </summary>
+        public void point_391c02bd_4fed_4d63_a5c6_c3ebedfb1e58_In([In] object sender, [In] EventArgs args)
+        {
+            flow_391c02bd_4fed_4d63_a5c6_c3ebedfb1e58_.In(_GlobalVariables_.Ch4_StArmandPhoto);
+        }
+
+        /// <summary>
+        /// Point Input. Registers "ItemSelect", the subroutine every slot click calls before a piece
+        /// is held; "ItemSwap" and "ItemUnselect" are registered beside it.
+        /// </summary>
+        public void point_c9e55917_2111_4206_bf20_a27e827eb045_In([In] object sender, [In] EventArgs args)
+        {
+            flow_c9e55917_2111_4206_bf20_a27e827eb045_.In("ItemSelect");
+        }
+
+        /// <summary>
+        /// Adds 1 point, once, at the end of the first-visit cutscenes.
+        /// </summary>
+        public void point_e98d1722_7eb8_4a54_abdb_5adaf7ff94cd_In([In] object sender, [In] EventArgs args)
+        {
+            flow_e98d1722_7eb8_4a54_abdb_5adaf7ff94cd_.In(1);
+        }
+
+        /// <summary>
+        /// The body of the "ItemSelect" subroutine, built like "ItemSwap" and "ItemUnselect": the
+        /// busy sequence, then the piece in the selected slot is read through
+        /// "ParisCatacombsPuzzleGet" plus the type, its animation name goes to EventArg1, the piece
+        /// counts as held, the select sequence plays, then the unbusy one, then the return.
+        /// </summary>
+        public void point_15718d54_31a4_4601_b153_5dca42069b5a_In([In] object sender, [In] EventArgs args)
+        {
+            var @this = this;
+            if (sceneVar_Paris_Catacombs_SetBusy != null) sceneVar_Paris_Catacombs_SetBusy.Play(new SequenceEnded(point_15718d54_31a4_4601_b153_5dca42069b5a_After));
+            else
+            {
+                Debug.Log("Play Sequence: null sequence");
+                @this.point_ea75bfff_f841_42d8_a3d0_f6d219121b07_Set(sender, null);
+            }
+        }
+
+        public void point_15718d54_31a4_4601_b153_5dca42069b5a_After([In] object sender, [In] EventArgs args) {
+            var @this = this;
+            @this.point_ea75bfff_f841_42d8_a3d0_f6d219121b07_Set(sender, null);
+        }
+
+        public void point_ea75bfff_f841_42d8_a3d0_f6d219121b07_Set([In] object sender, [In] EventArgs args)
+        {
+            var @this = this;
+            flow_ea75bfff_f841_42d8_a3d0_f6d219121b07_.Set("ParisCatacombsPuzzleGet", localVar_PuzzleSelectedItemType, ref localVar_PuzzleSelectedMethod);
+            @this.point_bd555159_5a1c_4bc8_854a_9c63a9a6dc95_In(flow_ea75bfff_f841_42d8_a3d0_f6d219121b07_, null);
+        }
+
+        /// <summary>
+        /// External Function: Get(string argOne, string argTwo, string argThree, string argFour, string argFive)
+        /// </summary>
+        public void point_bd555159_5a1c_4bc8_854a_9c63a9a6dc95_In([In] object sender, [In] EventArgs args)
+        {
+            var @this = this;
+            flow_bd555159_5a1c_4bc8_854a_9c63a9a6dc95_.In(localVar_PuzzleSelectedMethod, localVar_PuzzleSelectedSlot, null, null, null, ref localVar_PuzzleSelectedItem);
+            if (flow_bd555159_5a1c_4bc8_854a_9c63a9a6dc95_.Out)
+                @this.point_d7e7ad0a_46ad_4823_85eb_ec57ad9228a1_Set(flow_bd555159_5a1c_4bc8_854a_9c63a9a6dc95_, null);
+        }
+
+        public void point_d7e7ad0a_46ad_4823_85eb_ec57ad9228a1_Set([In] object sender, [In] EventArgs args)
+        {
+            var @this = this;
+            flow_d7e7ad0a_46ad_4823_85eb_ec57ad9228a1_.Set("GeoAnim_", localVar_PuzzleSelectedItemType, localVar_PuzzleSelectedItem, ref _GlobalVariables_.EventArg1);
+            localVar_PuzzleItemSelected = true;
+            if (sceneVar_Paris_Catacombs_Puzzle_SelectSkull != null) sceneVar_Paris_Catacombs_Puzzle_SelectSkull.Play(new SequenceEnded(point_15718d54_31a4_4601_b153_5dca42069b5a_Selected));
+            else
+            {
+                Debug.Log("Play Sequence: null sequence");
+                @this.point_15718d54_31a4_4601_b153_5dca42069b5a_Selected(sender, null);
+            }
+        }
+
+        public void point_15718d54_31a4_4601_b153_5dca42069b5a_Selected([In] object sender, [In] EventArgs args) {
+            if (sceneVar_Paris_Catacombs_SetUnbusy != null) sceneVar_Paris_Catacombs_SetUnbusy.Play(new SequenceEnded(point_15718d54_31a4_4601_b153_5dca42069b5a_Return));
+            else
+            {
+                Debug.Log("Play Sequence: null sequence");
+                point_15718d54_31a4_4601_b153_5dca42069b5a_Return(sender, null);
+            }
+        }
+
+        public void point_15718d54_31a4_4601_b153_5dca42069b5a_Return([In] object sender, [In] EventArgs args) {
+            if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
+            {
+            	Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("ItemSelect");
+            }
+            else
+            {
+            	Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
+            }
         }
     }
 }

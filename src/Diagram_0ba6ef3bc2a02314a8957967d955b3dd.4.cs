@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 using UnityEngine;
 
 namespace AlvoDor.Generated

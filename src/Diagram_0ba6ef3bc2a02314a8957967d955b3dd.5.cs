@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace AlvoDor.Generated
 {
 using AlvoDor;
-using Phoenix.LogicManager;
+using Melnoro.LogicManager;
 public partial class Diagram_0ba6ef3bc2a02314a8957967d955b3dd : Context
 {
 	

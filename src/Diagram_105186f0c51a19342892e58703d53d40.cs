@@ -1,10 +1,10 @@
 using System;
 using UnityEngine;
-using Phoenix.Gameplay;
+using Melnoro.Gameplay;
 using Melnoro;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 namespace AlvoDor.Generated {
-    public class Diagram_105186f0c51a19342892e58703d53d40 : Context {
+    public partial class Diagram_105186f0c51a19342892e58703d53d40 : Context {
         public GlobalVariableContext _GlobalVariables_;
         public global::Sequence sceneVar_Global_MapInstantFadeIn;
         public GameObject sceneVar_Catacombs_Interaction;

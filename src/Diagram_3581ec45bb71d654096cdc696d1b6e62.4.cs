@@ -5,38 +5,8 @@ namespace AlvoDor.Generated
 	/// key equal to the field name without the localVar_ prefix, so renaming a field keeps old
 	/// saves only if its key string stays the same.
 	/// </summary>
-	public class Diagram_3581ec45bb71d654096cdc696d1b6e62 : Context
+	public partial class Diagram_3581ec45bb71d654096cdc696d1b6e62 : Context
 	{
-		public bool localVar_BaristaTopicsExhausted;
-
-		public bool localVar_DavidTopicsExhausted;
-
-		public int localVar_ArmyTopics;
-
-		public int localVar_DavidTopics;
-
-		public int localVar_JokesCounter;
-
-		public bool localVar_CanTalkToBarista;
-
-		public bool localVar_ToldDavidAboutMarkham;
-
-		public bool localVar_ToldDavidAboutCaroline;
-
-		public bool localVar_DavidPissed;
-
-		public int localVar_CoffeesPurchased;
-
-		public int localVar_CoffeeSugarCounter;
-
-		public int localVar_CoffeeStirCounter;
-
-		public string localVar_CoffeeCutterType;
-
-		public int localVar_CoffeeCreamCounter;
-
-		public string localVar_tempString1;
-
 		public override void Save(IContextSaver saver)
 		{
 			// Keys are written with setGlobal true, so they share the game-wide save namespace; a

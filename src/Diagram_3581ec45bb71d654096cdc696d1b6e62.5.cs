@@ -7,8 +7,6 @@ using UnityEngine;
 
 using System.Runtime.InteropServices;
 using Melnoro;
-using Phoenix.Contracts;
-using Phoenix.Flow;
 using AlvoDor;
 
 namespace AlvoDor.Generated

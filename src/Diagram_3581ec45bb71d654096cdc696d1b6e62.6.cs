@@ -4,7 +4,7 @@ namespace AlvoDor.Generated
 	using UnityEngine;
 	using Melnoro;
 	using System.Runtime.InteropServices;
-	using Phoenix.Sequence;
+	using Melnoro.Sequence;
 
 
 	

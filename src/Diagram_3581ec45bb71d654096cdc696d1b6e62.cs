@@ -1,9 +1,5 @@
 using UnityEngine;
 using Melnoro;
-using Phoenix.FX;
-using Phoenix.Objects;
-using Phoenix.Modules.Interactions;
-using Phoenix.Objects.Characters;
 using AlvoDor;
 
 namespace AlvoDor.Generated {
@@ -228,6 +224,25 @@ namespace AlvoDor.Generated {
 		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightTasteWrongShape;
 		public Sequence sceneVar_EvaToB_Ch8CoffeeShop_ServeCoffee;
 		public Sequence sceneVar_Paris_HotelLobby_FixingsCounterInset_Coffee_ResetPosition;
+		public Sequence rg;
+		public Sequence ri;
+		public Sequence rj;
+		public Sequence rk;
+		public Sequence rl;
+		public Sequence rm;
+		public UnityEngine.GameObject rn;
+		public UnityEngine.GameObject ro;
+		public Sequence rp;
+		public Sequence rq;
+		public Sequence rr;
+		public Sequence rs;
+		public Sequence rt;
+		public Sequence ru;
+		public Sequence rv;
+		public Sequence rw;
+		public Sequence rx;
+		public Sequence ry;
+		public Sequence rz;
 		/// <summary>
 		/// Script flow nodes, one field per node. Many nodes share a type:
 		/// PosScriptTopic_FirstHello alone is used by more than ten of these fields. The type
@@ -428,13 +443,5 @@ namespace AlvoDor.Generated {
 		public PosScriptMeta_QuantumProxyLeft flow_a92156c0_d26c_4cf7_bb79_a5a1b1aa06d3_;
 		public PosScriptMenuBar_AddPoints flow_11c3e623_5c5a_406f_b93d_7bc7ac44797c_;
 		public PosScriptMeta_QuantumProxyLeft flow_690ca45a_83d7_47ae_affe_e63ba01f2d0c_;
-		/// <summary>
-		/// Does no work. The fields keep their defaults until assigned: null for references and
-		/// strings, 0 for ints and false for bools.
-		/// </summary>
-		public Diagram_3581ec45bb71d654096cdc696d1b6e62()
-		{
-
-		}
 	}
 }

@@ -1,11 +1,10 @@
 namespace AlvoDor.Generated {
     using System;
-    using System.Diagnostics;
     using System.Runtime.InteropServices;
     using UnityEngine;
     using Melnoro;
     using AlvoDor;
-    using Phoenix.Sequence;
+    using Melnoro.Sequence;
 
 
     public partial class Diagram_81ca98c59c8ba1b4f8041490276492c3 : Context {

@@ -1,12 +1,8 @@
 using System.Runtime.InteropServices;
 
 using UnityEngine;
-using UnityEngine.Video;
-using UnityEngine.UI;
 using Melnoro;
 using AlvoDor;
-using AlvoDor.Analysis;
-using ExtensionMethods;
 
 namespace AlvoDor.Generated {
     public partial class Diagram_81ca98c59c8ba1b4f8041490276492c3 : Context {
@@ -17,7 +13,7 @@ namespace AlvoDor.Generated {
         /// before the first subscription. Nothing fires until the third phase, so handlers never
         /// see a node that is not yet wired.
         /// </summary>
-        public override void Init(in GameObject go) {
+        public override void Init(GameObject go) {
             flow_305eb5bd_ac80_4fb8_9e52_c1f24646530c_ = new PosScriptInv_AddItem();
             flow_8eb75785_6c64_4e14_8708_0ec5621ca819_ = new PosScriptAw_ProposeLook();
             // Hover components are attached to the scene's game object with AddComponent, unlike
@@ -41,7 +37,7 @@ namespace AlvoDor.Generated {
             flow_0440a60a_54ad_4a7e_9d5a_60d2f902af15_ = new PosScriptTopic_Clear();
             flow_48915f02_1cc7_49b1_b0bd_434b7450369a_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ExitCloseupButton);
             flow_48915f02_1cc7_49b1_b0bd_434b7450369a_.SetDiagramName("Paris_Bibliotheque");
-            flow_a0adc824_8363_44d0_bed1_1d1d0165b782_ = new PosScriptMeta_QuantumProxyRight();
+            flow_a0adc824_8363_44d0_bed1_1d1d0165b782_ = new global::PosScriptMeta_QuantumProxyRight("UseCoffeeOnDavid");
             flow_0063c35a_33c0_4dd0_ad66_eb1c751e57ee_ = new PosScriptTopic_AddAndShow(this, "Paris_Bibliotheque", "0063c35a-33c0-4dd0-ad66-eb1c751e57ee");
             flow_00d218cf_6f2a_43b9_b6ae_a47324517ff7_ = new PosScriptAw_ProposeUseItem();
             flow_855aeb19_dc9c_4ad1_9d99_de0bd835c789_ = new PosScriptInv_RemoveItem();
@@ -112,7 +108,7 @@ namespace AlvoDor.Generated {
             flow_978227e9_39af_4bb3_be68_e3e82820f37a_ = new PosScriptTopic_FirstHello(this, "Paris_Bibliotheque", "978227e9-39af-4bb3-be68-e3e82820f37a");
             flow_f320c7de_e844_48bd_92e6_6d3ae5a0bae6_ = new PosScriptSubroutine_Add();
             flow_bb5ebea8_9def_4de4_a7b9_bccf8687325a_ = new PosScriptMenuBar_AddPoints();
-            flow_cee86309_02ff_4f4f_9bba_81bb187d6969_ = new PosScriptMeta_QuantumProxyRight();
+            flow_cee86309_02ff_4f4f_9bba_81bb187d6969_ = new global::PosScriptMeta_QuantumProxyRight("ArticleCounter");
             flow_c10e3d8f_fa3d_4590_9fb0_52b5b46e5efc_ = new PosScriptInv_AddItem();
             flow_c6fd85ee_fded_459e_b326_a3e29ae49f72_ = new PosScriptInv_AddItem();
             flow_63268a8f_f213_49e8_939e_066d284f83d9_ = new PosScriptInv_AddItem();
@@ -120,7 +116,7 @@ namespace AlvoDor.Generated {
             flow_c91e4749_7d17_4056_bf5a_452df078f966_ = new PosScriptMenuBar_AddPoints();
             flow_61ba9030_9477_4f9b_8437_4ddcfcb5a612_ = new PosScriptInv_AddItem();
             flow_a74f8e9b_0265_4b83_ae78_023c6fa33f30_ = new PosScriptMenuBar_AddPoints();
-            flow_67555fb7_09c5_41b8_8ef6_06735bd5b36b_ = new PosScriptMeta_QuantumProxyRight();
+            flow_67555fb7_09c5_41b8_8ef6_06735bd5b36b_ = new global::PosScriptMeta_QuantumProxyRight("LibrarianTopicCounter");
             flow_8084401e_de8c_4ef6_9698_93fc6f7dd346_ = new PosScriptAw_Build();
             flow_3bbf405a_fb77_4cd0_8e36_ddb0c0c98f04_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Password_Interaction);
             flow_3bbf405a_fb77_4cd0_8e36_ddb0c0c98f04_.SetDiagramName("Paris_Bibliotheque");
@@ -134,7 +130,7 @@ namespace AlvoDor.Generated {
             flow_6a8422a0_b68e_4c45_b024_570ae6ee36f6_ = new PosScriptTopic_FirstHello(this, "Paris_Bibliotheque", "6a8422a0-b68e-4c45-b024-570ae6ee36f6");
             flow_d1359beb_219b_42ed_9d0a_2405642b2ed0_ = new PosScriptTopic_FirstHello(this, "Paris_Bibliotheque", "d1359beb-219b-42ed-9d0a-2405642b2ed0");
             flow_0d946526_daf5_415b_a2a7_5d8d72971791_ = new PosScriptMenuBar_AddPoints();
-            flow_14d5edd6_c8e0_4c94_a2a5_81c7f4ac5d18_ = new PosScriptMeta_QuantumProxyRight();
+            flow_14d5edd6_c8e0_4c94_a2a5_81c7f4ac5d18_ = new global::PosScriptMeta_QuantumProxyRight("FlirtingLoop");
             flow_c4890909_3a57_45df_b91b_ea09c919d9d9_ = new PosScriptSeq_Wait();
             flow_ff096d41_0855_403e_a451_c3f911c0b05f_ = new PosScriptMeta_QuantumProxyLeft();
             flow_1dee78f5_004a_4be7_ba34_08d7376cc894_ = new PosScriptAw_ProposeOperate();
@@ -236,10 +232,6 @@ namespace AlvoDor.Generated {
             // another wait, c4890909, and this proxy all lead there, so that point must tolerate
             // being entered from any of them, possibly more than once.
             flow_14d5edd6_c8e0_4c94_a2a5_81c7f4ac5d18_.Out += point_5f3debbb_70c8_4f57_86df_9c67f918c1bb_In;
-            // The wait c48f9f14 was already subscribed to 3fab28aa above. Both targets run each
-            // time the wait triggers.
-            flow_c48f9f14_f915_475d_98df_9d279ee46888_.Triggered += point_5f3debbb_70c8_4f57_86df_9c67f918c1bb_In;
-            flow_c4890909_3a57_45df_b91b_ea09c919d9d9_.Triggered += point_5f3debbb_70c8_4f57_86df_9c67f918c1bb_In;
             // The second target of this wait runs after the shared point 5f3debbb has handled the
             // same trigger.
             flow_c4890909_3a57_45df_b91b_ea09c919d9d9_.Triggered += point_ff096d41_0855_403e_a451_c3f911c0b05f_In;

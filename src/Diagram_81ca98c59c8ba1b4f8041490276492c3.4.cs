@@ -12,7 +12,7 @@ namespace AlvoDor.Generated
 		/// declared type exactly (bool or int), since a mismatch only reports and leaves the stored
 		/// value unchanged.
 		/// </summary>
-		public override void Set<T>(in string name, in T value)
+		public override void Set<T>(string name, T value)
         {
             // typeof(T) is the static type argument, not the runtime type of value, so passing an
             // int through a wider type argument such as object is reported as a mismatch.
@@ -150,7 +150,7 @@ namespace AlvoDor.Generated
 
 
 		// Start -> SetVariable
-		public void point_305eb5bd_ac80_4fb8_9e52_c1f24646530c_In(in object sender, in EventArgs args)
+		public void point_305eb5bd_ac80_4fb8_9e52_c1f24646530c_In(object sender, EventArgs args)
 		{
 
 			// The filled cup is passed to the flow node before the story flags below are set, so
@@ -168,7 +168,7 @@ namespace AlvoDor.Generated
 		}
 
 		// C# Function -> Debug
-		public void point_c588a5b3_0b64_4d41_bb23_b2851baaea27_In(in object sender, in EventArgs args)
+		public void point_c588a5b3_0b64_4d41_bb23_b2851baaea27_In(object sender, EventArgs args)
 		{
 
 			// The distracted flag picks which look line plays; flirting talk is only possible once
@@ -225,7 +225,7 @@ namespace AlvoDor.Generated
 		}
 
 		// Bypass If Play Mont Froi Photo
-		public void point_9bf6df0b_058c_4f94_a52e_e856c01f033c_In(in object sender, in EventArgs args)
+		public void point_9bf6df0b_058c_4f94_a52e_e856c01f033c_In(object sender, EventArgs args)
 		{
 			// A local alias for this; the calls below go through it and reach the same instance.
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _diagram_ = this;
@@ -250,7 +250,7 @@ namespace AlvoDor.Generated
 		}
 
 		// Begin Dialog
-		public void point_8eb75785_6c64_4e14_8708_0ec5621ca819_In(in object sender, in EventArgs args)
+		public void point_8eb75785_6c64_4e14_8708_0ec5621ca819_In(object sender, EventArgs args)
 		{
 
 			flow_8eb75785_6c64_4e14_8708_0ec5621ca819_.In(
@@ -259,7 +259,7 @@ namespace AlvoDor.Generated
 
 		// Head_Ressource_Masha_Malachi
 		// Watch Malachi Emoting
-		public void point_4f8dd112_3a7f_48c8_824d_1869b0ed199a_In(in object sender, in EventArgs args)
+		public void point_4f8dd112_3a7f_48c8_824d_1869b0ed199a_In(object sender, EventArgs args)
 		{
 
 			flow_4f8dd112_3a7f_48c8_824d_1869b0ed199a_.In(
@@ -267,7 +267,7 @@ namespace AlvoDor.Generated
 		}
 
 		// Skip Photo and Return Below Computer Terminal
-		public void point_00d218cf_6f2a_43b9_b6ae_a47324517ff7_In(in object sender, in EventArgs args)
+		public void point_00d218cf_6f2a_43b9_b6ae_a47324517ff7_In(object sender, EventArgs args)
 		{
 
 			// The filled cup goes to the skip-photo node the same way the start point passes it.
@@ -276,7 +276,7 @@ namespace AlvoDor.Generated
 			);	// C# Pin-Function
 		}
 		// If Has Password
-		public void point_ccd43368_7d75_47d5_ba66_215efcb7d270_In(in object sender, in EventArgs args)
+		public void point_ccd43368_7d75_47d5_ba66_215efcb7d270_In(object sender, EventArgs args)
 		{
 			// Decides what David says when asked for the password, based on PasswordDesired and
 			// then on whether the librarian is distracted.
@@ -342,7 +342,7 @@ namespace AlvoDor.Generated
 		}
 		// Pass Password Event
 		// After: Lobby_Malachi_David_Talk_Passphrase
-		public void point_966e87df_7be7_4e61_871b_1a33e5e9307a_After(in object sender, in EventArgs args)
+		public void point_966e87df_7be7_4e61_871b_1a33e5e9307a_After(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _diagram_ = this;
 			// Sequence-end callback; it forwards to the same password step as the null path above.
@@ -350,7 +350,7 @@ namespace AlvoDor.Generated
 		}
 		// Pass Password Event
 		// Input
-		public void point_0440a60a_54ad_4a7e_9d5a_60d2f902af15_In(in object sender, in EventArgs args)
+		public void point_0440a60a_54ad_4a7e_9d5a_60d2f902af15_In(object sender, EventArgs args)
 		{
 			// The two status checks below run independently, so both branches can fire in one
 			// call.
@@ -401,7 +401,7 @@ namespace AlvoDor.Generated
 
 		}
 		// C# Function -> Gameplay Function
-		public void point_5bfbea3d_a274_42a0_934e_e5dea5886e28_In(in object sender, in EventArgs args)
+		public void point_5bfbea3d_a274_42a0_934e_e5dea5886e28_In(object sender, EventArgs args)
 		{
 
 			// Play: FadeToBlack_MapScreen
@@ -416,7 +416,7 @@ namespace AlvoDor.Generated
 			}
 		}
 		// Bypass Flirt With Librarian
-		public void point_18894f3c_5833_4dd4_abcb_4920dbd58662_In(in object sender, in EventArgs args)
+		public void point_18894f3c_5833_4dd4_abcb_4920dbd58662_In(object sender, EventArgs args)
 		{
 
 			// Option name, two flags and a zero count; the name must match the one used in the
@@ -429,7 +429,7 @@ namespace AlvoDor.Generated
 			);	// C# Pin-Function
 		}
 		// If Player used the photo
-		public void point_8aad6067_6132_4d37_beb8_20ab358aa590_In(in object sender, in EventArgs args)
+		public void point_8aad6067_6132_4d37_beb8_20ab358aa590_In(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _this_ = this;
 
@@ -453,7 +453,7 @@ namespace AlvoDor.Generated
 
 		// Pass Password Event
 		// Play: TalkMalachiDavid_TopicFlirt_SecondTime
-		public void point_f95469fe_970b_4fca_bc01_f628458ca295_In(in object sender, in EventArgs args)
+		public void point_f95469fe_970b_4fca_bc01_f628458ca295_In(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _diagram_ = this;
 
@@ -474,20 +474,20 @@ namespace AlvoDor.Generated
 		}
 		// Pass Password Event
 		// After: TalkMalachiDavid_TopicFlirt_SecondTime
-		public void point_f95469fe_970b_4fca_bc01_f628458ca295_After(in object sender, in EventArgs args)
+		public void point_f95469fe_970b_4fca_bc01_f628458ca295_After(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _diagram_ = this;
 			_diagram_.point_1862eccc_cb7d_4c82_aaff_e31cdbbe0a26_In(sender, null);
 		}
 		// Pass Password Event
 		// Buzzer and Argument with Malachi
-		public void point_1862eccc_cb7d_4c82_aaff_e31cdbbe0a26_In(in object sender, in EventArgs args)
+		public void point_1862eccc_cb7d_4c82_aaff_e31cdbbe0a26_In(object sender, EventArgs args)
 		{
 			flow_1862eccc_cb7d_4c82_aaff_e31cdbbe0a26_.In(
 			);	// C# Pin-Function
 		}
 		// Pass Password Event
-		public void point_0063c35a_33c0_4dd0_ad66_eb1c751e57ee_In(in object sender, in EventArgs args)
+		public void point_0063c35a_33c0_4dd0_ad66_eb1c751e57ee_In(object sender, EventArgs args)
 		{
 
 			// The coffee option takes true for its first flag where the flirt bypass takes false.
@@ -499,7 +499,7 @@ namespace AlvoDor.Generated
 			);	// C# Pin-Function
 		}
 		// Pass Password Event
-		public void point_12fb3e53_6024_4c71_8c64_c593c1cac975_In(in object sender, in EventArgs args)
+		public void point_12fb3e53_6024_4c71_8c64_c593c1cac975_In(object sender, EventArgs args)
 		{
 
 			// Goodbye is the only option here with both flags true.
@@ -512,7 +512,7 @@ namespace AlvoDor.Generated
 		}
 
 		// End Dialog
-		public void point_d5fa2cd1_129c_403a_bb25_3d8e1a166843_In(in object sender, in EventArgs args)
+		public void point_d5fa2cd1_129c_403a_bb25_3d8e1a166843_In(object sender, EventArgs args)
 		{
 
 			// Play: Global_SwitchToMainCam
@@ -526,7 +526,7 @@ namespace AlvoDor.Generated
 			}
 		}
 		// Talk Librarian About Flirting
-		public void point_6a7e9f75_4de1_4e69_8d8e_f4689ad60f62_In(in object sender, in EventArgs args)
+		public void point_6a7e9f75_4de1_4e69_8d8e_f4689ad60f62_In(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _diagram_ = this;
 
@@ -546,14 +546,14 @@ namespace AlvoDor.Generated
 		}
 		// Talk Librarian About Flirting
 		// After: TalkMalachiDavid_TopicFlirt_FirstTime
-		public void point_6a7e9f75_4de1_4e69_8d8e_f4689ad60f62_After(in object sender, in EventArgs args)
+		public void point_6a7e9f75_4de1_4e69_8d8e_f4689ad60f62_After(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _diagram_ = this;
 			_diagram_.point_18894f3c_5833_4dd4_abcb_4920dbd58662_In(sender, null);
 		}
 		// Talk Librarian About Coffee
 		// --- If ---
-		public void point_5c41fcd6_a22f_406e_89b7_35ffae4b604b_In(in object sender, in EventArgs args)
+		public void point_5c41fcd6_a22f_406e_89b7_35ffae4b604b_In(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _diagram_ = this;
 
@@ -594,13 +594,13 @@ namespace AlvoDor.Generated
 		}
 		// Talk Librarian About Coffee
 		// After: TalkMalachiDavid_TopicCoffee
-		public void point_acbe2764_f22e_47f1_9fa3_b89612e583f5_After(in object sender, in EventArgs args)
+		public void point_acbe2764_f22e_47f1_9fa3_b89612e583f5_After(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _diagram_ = this;
 			_diagram_.point_4cdc60c9_7af2_4830_b41c_c514b2179232_In(sender, null);
 		}
 		// Talk Librarian About Coffee
-		public void point_4cdc60c9_7af2_4830_b41c_c514b2179232_In(in object sender, in EventArgs args)
+		public void point_4cdc60c9_7af2_4830_b41c_c514b2179232_In(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _this_ = this;
 
@@ -614,7 +614,7 @@ namespace AlvoDor.Generated
 		}
 		// Talk Librarian About Coffee
 		// After Coffee
-		public void point_a120b7f4_972f_4d3d_9682_52780ac10a2d_In(in object sender, in EventArgs args)
+		public void point_a120b7f4_972f_4d3d_9682_52780ac10a2d_In(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _diagram_ = this;
 
@@ -633,7 +633,7 @@ namespace AlvoDor.Generated
 		}
 		// Talk Librarian About Coffee
 		// Set Autowalk Event Marker and Move To David Success!
-		public void point_aec88d09_cd56_4f5e_8a22_af421d1f89d3_Set(in object sender, in EventArgs args)
+		public void point_aec88d09_cd56_4f5e_8a22_af421d1f89d3_Set(object sender, EventArgs args)
 		{
 			// AutoWalkMarker is global state, so it must be set before the autowalk sequence reads
 			// it.
@@ -652,21 +652,6 @@ namespace AlvoDor.Generated
 				UnityEngine.Debug.Log($"Play Sequence: null sequence");
 
 
-				// Play: TalkMalachiDavid_TopicCoffee
-				// SPLIT into multiple sequences
-				// Ask A Question: Coffee Topic
-				if(null != this.sceneVar_Paris_Bibliotheque_TalkMalachiDavid_TopicCoffee)
-				{
-					(this.sceneVar_Paris_Bibliotheque_TalkMalachiDavid_TopicCoffee as Melnoro.Sequence.ISequence).Play(new Melnoro.Sequence.SequenceEnded(point_acbe2764_f22e_47f1_9fa3_b89612e583f5_After));
-				}
-				else
-				{
-					UnityEngine.Debug.Log($"Play Sequence: null sequence");
-					_diagram_.point_4cdc60c9_7af2_4830_b41c_c514b2179232_In(sender, null);
-				}
-				// ---------------------------------------------------
-
-
 				// Run Function pointer
 				_diagram_.point_9833fd10_4b45_4fe5_9d12_702b4eba0f1a_In(sender, null);
 
@@ -676,31 +661,16 @@ namespace AlvoDor.Generated
 		// Talk Librarian About Coffee
 		// Set Autowalk Event Marker and Move To David Success!
 		// After Set EventMarker
-		public void point_bcf10c2b_7066_45f1_b573_5849a5362949_After(in object sender, in EventArgs args)
+		public void point_bcf10c2b_7066_45f1_b573_5849a5362949_After(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _diagram_ = this;
-
-			// Play: TalkMalachiDavid_TopicCoffee
-			// SPLIT into multiple sequences
-			// Ask A Question: Coffee Topic
-			if(null != this.sceneVar_Paris_Bibliotheque_TalkMalachiDavid_TopicCoffee)
-			{
-				(this.sceneVar_Paris_Bibliotheque_TalkMalachiDavid_TopicCoffee as Melnoro.Sequence.ISequence).Play(new Melnoro.Sequence.SequenceEnded(point_acbe2764_f22e_47f1_9fa3_b89612e583f5_After));
-			}
-			else
-			{
-				UnityEngine.Debug.Log($"Play Sequence: null sequence");
-				_diagram_.point_4cdc60c9_7af2_4830_b41c_c514b2179232_In(sender, null);
-			}
-			// ---------------------------------------------------
-
 
 			// Run Function pointer
 			_diagram_.point_9833fd10_4b45_4fe5_9d12_702b4eba0f1a_In(sender, null);
 
 		}
 		// Run Function pointer
-		public void point_9833fd10_4b45_4fe5_9d12_702b4eba0f1a_In(in object sender, in EventArgs args)
+		public void point_9833fd10_4b45_4fe5_9d12_702b4eba0f1a_In(object sender, EventArgs args)
 		{
 
 			// The function is named by a string, so renaming its target means changing this
@@ -710,7 +680,7 @@ namespace AlvoDor.Generated
 			);	// C# Pin-Function
 		}
 		// Librarian Distraction Setup
-		public void point_855aeb19_dc9c_4ad1_9d99_de0bd835c789_In(in object sender, in EventArgs args)
+		public void point_855aeb19_dc9c_4ad1_9d99_de0bd835c789_In(object sender, EventArgs args)
 		{
 			// A chain of sequences, each starting the next from its end callback; when one is
 			// missing, the following step is called at once, so the hint pages and the check still
@@ -784,7 +754,7 @@ namespace AlvoDor.Generated
 		}
 		// After: Global_AutowalkDavidOnly
 		// Librarian Distraction Setup
-		public void point_f651b9b6_3781_47b9_b494_6f2bb34fddf8_After(in object sender, in EventArgs args)
+		public void point_f651b9b6_3781_47b9_b494_6f2bb34fddf8_After(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _diagram_ = this;
 
@@ -829,7 +799,7 @@ namespace AlvoDor.Generated
 		}
 		// Librarian Distraction Setup
 		// After: LibrarianDistractionSetup
-		public void point_cca1cf71_574a_4fc7_a2d0_50d7a50bb1a7_After(in object sender, in EventArgs args)
+		public void point_cca1cf71_574a_4fc7_a2d0_50d7a50bb1a7_After(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _diagram_ = this;
 
@@ -862,7 +832,7 @@ namespace AlvoDor.Generated
 		}
 		// Librarian Distraction Setup
 		// After: HintBook_AddPage_Paris_Library_GetPassword
-		public void point_d257157b_7dff_4432_aa05_b751396eff59_After(in object sender, in EventArgs args)
+		public void point_d257157b_7dff_4432_aa05_b751396eff59_After(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _diagram_ = this;
 
@@ -882,7 +852,7 @@ namespace AlvoDor.Generated
 		}
 		// Librarian Distraction Setup
 		// After: HintBook_RemovePage_Paris_Library_DistractLibrarian
-		public void point_074d292a_9618_449c_9a82_c2acc83725bb_After(in object sender, in EventArgs args)
+		public void point_074d292a_9618_449c_9a82_c2acc83725bb_After(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _diagram_ = this;
 			// Final step of the distraction setup; it always leads to the count check.
@@ -890,7 +860,7 @@ namespace AlvoDor.Generated
 		}
 		// Librarian Distraction Setup
 		// --- If ---
-		public void point_70b23159_fa70_4773_97b8_90a956ddcf21_In(in object sender, in EventArgs args)
+		public void point_70b23159_fa70_4773_97b8_90a956ddcf21_In(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _diagram_ = this;
 
@@ -906,7 +876,7 @@ namespace AlvoDor.Generated
 			// ---------------------------------------------------
 		}
 		// Gameplay Function: Wait
-		public void point_c48f9f14_f915_475d_98df_9d279ee46888_Wait(in object sender, in EventArgs args)
+		public void point_c48f9f14_f915_475d_98df_9d279ee46888_Wait(object sender, EventArgs args)
 		{
 
 			// The 5 matches the 5-second delay in the ExitBypass renderer comment; the meaning of
@@ -919,7 +889,7 @@ namespace AlvoDor.Generated
 			);	// C# Pin-Function
 		}
 		// Sleep After Two Failures
-		public void point_3fab28aa_b449_4b64_9f07_5f859e62565d_In(in object sender, in EventArgs args)
+		public void point_3fab28aa_b449_4b64_9f07_5f859e62565d_In(object sender, EventArgs args)
 		{
 
 			// The loop is named by the string "FlirtingLoop", so it must match that name exactly.
@@ -929,14 +899,14 @@ namespace AlvoDor.Generated
 		}
 
 		// Pass Bypass Event
-		public void point_afa2c61a_2721_44bc_82f1_919f46aeefd0_In(in object sender, in EventArgs args)
+		public void point_afa2c61a_2721_44bc_82f1_919f46aeefd0_In(object sender, EventArgs args)
 		{
 			flow_afa2c61a_2721_44bc_82f1_919f46aeefd0_.In(
 			);	// C# Pin-Function
 		}
 		// Flirt with Librarian: sets LibrarianTopicsExhausted if we go too long
 		// If Player Already Read Ch3 Hint
-		public void point_bb2cfb37_2618_4106_87ef_3ddb5290762c_In(in object sender, in EventArgs args)
+		public void point_bb2cfb37_2618_4106_87ef_3ddb5290762c_In(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _this_ = this;
 
@@ -951,7 +921,7 @@ namespace AlvoDor.Generated
 		}
 		// Bypass ExitBypass Renderer
 		// Enable ExitBypass Renderer after 5 seconds
-		public void point_18fa6433_4674_4e71_a24a_51d585d3c338_In(in object sender, in EventArgs args)
+		public void point_18fa6433_4674_4e71_a24a_51d585d3c338_In(object sender, EventArgs args)
 		{
 
 			flow_18fa6433_4674_4e71_a24a_51d585d3c338_.In(
@@ -959,7 +929,7 @@ namespace AlvoDor.Generated
 		}
 
 		// Begin Dialog
-		public void point_16695922_f3e0_4731_813a_a1b4c60fdf8f_In(in object sender, in EventArgs args)
+		public void point_16695922_f3e0_4731_813a_a1b4c60fdf8f_In(object sender, EventArgs args)
 		{
 
 			// Play: Talk_Malachi_Computers_Look
@@ -974,7 +944,7 @@ namespace AlvoDor.Generated
 		}
 
 		// Begin Dialog
-		public void point_38c24767_4077_48e1_b402_093c2fcf4f6d_In(in object sender, in EventArgs args)
+		public void point_38c24767_4077_48e1_b402_093c2fcf4f6d_In(object sender, EventArgs args)
 		{
 
 			// Play: Talk_Malachi_Computers_Look_WhileFlirting

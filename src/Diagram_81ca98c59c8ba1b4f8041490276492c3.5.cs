@@ -3,23 +3,8 @@ using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Phoenix.AccessorTables;
-using Phoenix.Gameplay;
-using Phoenix.LogicManager;
-using Phoenix.Sequence;
-using Phoenix.Games.Characters;
-using Phoenix.Persistence;
-using Phoenix.Sound;
-using Phoenix.Utility;
-using Phoenix.Dialog;
-using Phoenix.Visibility;
-using Phoenix.Games.Myst;
-using Phoenix.Games.Myst.Books;
-using Phoenix.Games.Myst.Compasses;
-using Phoenix.Games.Myst.CombinationLocks;
-using Phoenix.Games.Myst.Keys;
-using Phoenix.Games.Myst.Levers;
-using Phoenix.Games.Myst.SlidesProjectors;
+using Melnoro.Gameplay;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated {
   public partial class Diagram_81ca98c59c8ba1b4f8041490276492c3 : Context {

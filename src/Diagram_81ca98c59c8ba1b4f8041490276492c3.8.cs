@@ -3,13 +3,9 @@ namespace AlvoDor.Generated
 	using System;
 	using System.Runtime.InteropServices;
 	
-	using Phoenix.Globals;
-	using Phoenix.LogicManager;
-	using Phoenix.Random;
+	using Melnoro.LogicManager;
 	using AlvoDor;
-	using Phoenix.Sequence;
-	using Phoenix.Object;
-	using Phoenix.Dialog;
+	using Melnoro.Sequence;
 
 	using UnityEngine;
 	

@@ -17,6 +17,7 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_Paris_Bibliotheque_ExitToMap;
         public GameObject sceneVar_Computer_Interaction;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_Computers_Look;
+        public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_Computers_Look_WhileFlirting;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_FoundEngagementArticle;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_FoundUnenagementArticle;
         public global::Sequence sceneVar_Paris_Bibliotheque_DestroyPasswordPaper;
@@ -120,6 +121,7 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_David_Look_WhileFlirting_TalkedAboutFlirting;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_David_Look_WhileFlirting_NotTalkedAboutFlirting;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_David_Talk_ExhaustedTopics;
+        public global::Sequence sceneVar_Paris_Bibliotheque_LobbyMalachi_David_Talk_Passphrase;
         public global::Sequence pn;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachiDavid_TopicFlirt_FirstTime;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachiDavid_TopicFlirt_SecondTime;
@@ -150,6 +152,7 @@ namespace AlvoDor.Generated
         public GameObject sceneVar_Librarian_Interaction;
         public global::Sequence sceneVar_Paris_Bibliotheque_Librarian_WorkStart;
         public global::Sequence sceneVar_Global_AutowalkDavidOnly;
+        public global::Sequence sceneVar_Global_AutowalkMalachiToDavid;
         public global::Sequence sceneVar_Paris_Bibliotheque_David_LibrarianDistractStart;
         public global::Sequence pr;
         public global::Sequence ps;

@@ -1,16 +1,8 @@
 using System;
 using Melnoro;
-using Phoenix.Commands;
-using Phoenix.Characters;
-using Phoenix.Conversations;
-using Phoenix.FiniteStateMachines;
-using Phoenix.Interactions;
-using Phoenix.SceneManagement;
-using Phoenix.Save;
 using AlvoDor;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using Phoenix.Widgets;
 
 namespace AlvoDor.Generated
 {
@@ -76,6 +68,7 @@ namespace AlvoDor.Generated
             sceneVar_Paris_Bibliotheque_ExitToMap = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_ExitToMap");
             sceneVar_Computer_Interaction = this.FindSceneObject("Computer_Interaction");
             sceneVar_Paris_Bibliotheque_TalkMalachi_Computers_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_Computers_Look");
+            sceneVar_Paris_Bibliotheque_TalkMalachi_Computers_Look_WhileFlirting = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_Computers_Look_WhileFlirting");
             sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_FoundEngagementArticle = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_ComputerInset_FoundEngagementArticle");
             sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_FoundUnenagementArticle = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_ComputerInset_FoundUnenagementArticle");
             sceneVar_Paris_Bibliotheque_DestroyPasswordPaper = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_DestroyPasswordPaper");
@@ -165,6 +158,7 @@ namespace AlvoDor.Generated
             sceneVar_Paris_Bibliotheque_TalkMalachi_David_Look_WhileFlirting_TalkedAboutFlirting = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_David_Look_WhileFlirting_TalkedAboutFlirting");
             sceneVar_Paris_Bibliotheque_TalkMalachi_David_Look_WhileFlirting_NotTalkedAboutFlirting = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_David_Look_WhileFlirting_NotTalkedAboutFlirting");
             sceneVar_Paris_Bibliotheque_TalkMalachi_David_Talk_ExhaustedTopics = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_David_Talk_ExhaustedTopics");
+            sceneVar_Paris_Bibliotheque_LobbyMalachi_David_Talk_Passphrase = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_LobbyMalachi_David_Talk_Passphrase");
             // pn, pq and pw all repeat the "Global_SwitchToMainCam" lookup already stored in
             // sceneVar_Global_SwitchToMainCam.
             pn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
@@ -194,6 +188,7 @@ namespace AlvoDor.Generated
             sceneVar_Librarian_Interaction = this.FindSceneObject("Librarian_Interaction");
             sceneVar_Paris_Bibliotheque_Librarian_WorkStart = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_Librarian_WorkStart");
             sceneVar_Global_AutowalkDavidOnly = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutowalkDavidOnly");
+            sceneVar_Global_AutowalkMalachiToDavid = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutowalkMalachiToDavid");
             sceneVar_Paris_Bibliotheque_David_LibrarianDistractStart = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_David_LibrarianDistractStart");
             pr = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             ps = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");

@@ -22,6 +22,10 @@ namespace Melnoro.LogicManager
 			{ "Cairo_MasriOffice", typeof(Diagram_e676bf36672603e418e9825607dd1961) },
 			{ "IntermissionScene", typeof(Diagram_a73b61861e446c94a8a7698b8cae103d) },
 			{ "EndCredits", typeof(Melnoro.Script.Generated.Diagram_d672ec86f3b44a947a10a6923e3df255) },
+			{ "Paris_HotelLobby", typeof(Diagram_3581ec45bb71d654096cdc696d1b6e62) },
+			{ "Paris_Catacombs", typeof(Diagram_0ba6ef3bc2a02314a8957967d955b3dd) },
+			{ "Paris_Map", typeof(Diagram_105186f0c51a19342892e58703d53d40) },
+			{ "Paris_Bibliotheque", typeof(Diagram_81ca98c59c8ba1b4f8041490276492c3) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
