@@ -44,6 +44,10 @@ namespace Melnoro.LogicManager
 			{ "Paris_AlfonseSittingRoom", typeof(Diagram_31f211db6f238d54cb253ab98036b40e) },
 			{ "Paris_AlfonseCarolineRoom", typeof(Diagram_fc56db552a0165e429f7c17d0d963c5f) },
 			{ "Paris_ChateauGarden", typeof(Diagram_64c87874f5fa11240abcd1f232866639) },
+			{ "Paris_HotelLobby", typeof(Diagram_3581ec45bb71d654096cdc696d1b6e62) },
+			{ "Paris_Catacombs", typeof(Diagram_0ba6ef3bc2a02314a8957967d955b3dd) },
+			{ "Paris_Map", typeof(Diagram_105186f0c51a19342892e58703d53d40) },
+			{ "Paris_Bibliotheque", typeof(Diagram_81ca98c59c8ba1b4f8041490276492c3) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
