@@ -11,7 +11,7 @@ namespace AlvoDor.Generated {
         /// call is moved above the wiring block, the events it raises go nowhere and no error is
         /// reported.
         /// </summary>
-        public override void Init(in GameObject go) {
+        public override void Init(GameObject go) {
             // Each FirstHello node gets this context, the diagram name and a GUID string. The GUID
             // is the same as the one embedded in the node's own field name, so the string and the
             // field name must stay paired if either changes. Only this node type receives the
@@ -20,10 +20,10 @@ namespace AlvoDor.Generated {
             // Nodes of the same type are separate instances with separate fields. Each one is
             // wired and loaded on its own, so a node left out of the wiring block or the Loaded
             // sequence does nothing here, even if a sibling of the same type is wired.
-            flow_e34d3d5b_ded0_4f11_9a0e_8749bc008737_ = new PosScriptMeta_QuantumProxyRight();
+            flow_e34d3d5b_ded0_4f11_9a0e_8749bc008737_ = new global::PosScriptMeta_QuantumProxyRight("LetterInteraction");
             flow_5880b0c0_719f_46c5_b930_8f16bd0f88b0_ = new PosScriptMeta_EnableCollider();
             flow_b71b2625_2d95_417a_9143_200b2c2d7187_ = new PosScriptMeta_QuantumProxyLeft();
-            flow_0d576fa3_a553_4bfa_b52e_413490bf2205_ = new PosScriptMeta_QuantumProxyRight();
+            flow_0d576fa3_a553_4bfa_b52e_413490bf2205_ = new global::PosScriptMeta_QuantumProxyRight("DexterTextCheck");
             // The Wait node reports through Triggered rather than Out. That handler is subscribed
             // in the wiring block like the others, before this node's Loaded call.
             flow_53e6819b_5c98_4005_80e9_27e6725a459a_ = new PosScriptSeq_Wait();
@@ -31,16 +31,16 @@ namespace AlvoDor.Generated {
             flow_c99dfb55_4c51_4d72_b175_31befb84f7cb_ = new PosScriptCellphone_NewMessage();
             flow_bb3fde91_215d_4895_9fdc_406c7543eaad_ = new PosScriptEvent_LoadCheck();
             flow_c1600bfc_667a_416e_ba2d_be6b1611e552_ = new PosScriptTopic_FirstHello(this, "Manhattan_MalachisOffice", "c1600bfc-667a-416e-ba2d-be6b1611e552");
-            flow_ae42259b_7e46_451d_9a79_a720865543a6_ = new PosScriptMeta_QuantumProxyRight();
+            flow_ae42259b_7e46_451d_9a79_a720865543a6_ = new global::PosScriptMeta_QuantumProxyRight("LetterDesk");
             // Hover nodes are not created with new. AddComponent attaches them to go and binds
             // them to the given scene object. Each run of Init therefore adds another set of
             // components to go. Nothing in this method removes the components added by an earlier
             // run.
             flow_1cec316b_1862_4be1_a713_92612b62a041_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Art1_Interaction);
             ((PosClickableObject)flow_1cec316b_1862_4be1_a713_92612b62a041_).SetDiagramName("Manhattan_MalachisOffice");
-            // This hover node and the one for mj are bound to plain fields rather than sceneVar_
-            // fields. They are wired the same way as the others: through Out to a Build handler.
-            flow_82529a38_c971_45b7_9fb8_a223bcd2fbe1_ = AddComponent<PosScriptEvent_HoverGameObject>(go, mh);
+            // This hover node and the one for the opened letter are bound to the _1 lookups of their
+            // objects. They are wired the same way as the others: through Out to a Build handler.
+            flow_82529a38_c971_45b7_9fb8_a223bcd2fbe1_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_LetterFromBarozzi_Interaction_1);
             ((PosClickableObject)flow_82529a38_c971_45b7_9fb8_a223bcd2fbe1_).SetDiagramName("Manhattan_MalachisOffice");
             flow_5c6899df_a6af_4892_851b_ef55184f9865_ = new PosScriptAw_Build();
             flow_3f92ca64_63fb_43ad_804f_adee16413a22_ = new PosScriptAw_ProposeOperate();
@@ -48,7 +48,7 @@ namespace AlvoDor.Generated {
             ((PosClickableObject)flow_f4b44708_610e_4ac7_8aa1_36876f8c9819_).SetDiagramName("Manhattan_MalachisOffice");
             flow_91cf95a5_d31b_47f0_994c_0ff25c84a948_ = new PosScriptMeta_EnableCollider();
             flow_5e0c0938_4ada_463f_97f5_b851fdf1bc9c_ = new PosScriptMenuBar_AddPoints();
-            flow_61e6d43f_733e_48a0_88f5_b95daded57ed_ = AddComponent<PosScriptEvent_HoverGameObject>(go, mj);
+            flow_61e6d43f_733e_48a0_88f5_b95daded57ed_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_LetterFromBarozziOpen_Interaction_1);
             ((PosClickableObject)flow_61e6d43f_733e_48a0_88f5_b95daded57ed_).SetDiagramName("Manhattan_MalachisOffice");
             flow_bab06f16_1cb8_47c7_b440_e3091601f92d_ = new PosScriptAw_ProposeLook();
             flow_a9e67c25_0a70_49f8_8a63_cbc93719ae3e_ = new PosScriptAw_Build();

@@ -153,7 +153,7 @@ namespace AlvoDor.Generated {
     /// and the handlers that read _GlobalVariables_ cannot run until this has been called.
     /// </summary>
     public override void SetGlobalVariables([global::System.Runtime.InteropServices.In] global::AlvoDor.Context context) {
-      _GlobalVariables_ = (global::AlvoDor.GlobalVariableContext) context;
+      _GlobalVariables_ = (global::AlvoDor.Generated.GlobalVariableContext) context;
     }
 
     /// <summary>

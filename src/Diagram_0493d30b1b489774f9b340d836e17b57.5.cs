@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Phoenix.Objects.Properties;
 
 namespace AlvoDor.Generated
 {
@@ -302,7 +301,7 @@ namespace AlvoDor.Generated
 		    var c_ = this; 
             // The flow step comes before the after-poster sequence, which then continues into
             // point_3194... from its callback.
-            flow_47a90321_913b_49f3_910b_800962c49839_.In(ml);
+            flow_47a90321_913b_49f3_910b_800962c49839_.In(sceneVar_LetterFromBarozziOpen_Interaction_3);
             if (sceneVar_Manhattan_MalachisOffice_TalkMalachi_BarozziLetter_Look_AfterPoster != null) 
 			{
 				sceneVar_Manhattan_MalachisOffice_TalkMalachi_BarozziLetter_Look_AfterPoster.Play(point_b92a3091_4079_4e34_9e09_158c9b6fa68a_After);
@@ -367,7 +366,7 @@ namespace AlvoDor.Generated
         /// </summary>
 		public void point_91cf95a5_d31b_47f0_994c_0ff25c84a948_In([In] object sender, [In] System.EventArgs args)
 		{
-            flow_91cf95a5_d31b_47f0_994c_0ff25c84a948_.In(mk);
+            flow_91cf95a5_d31b_47f0_994c_0ff25c84a948_.In(sceneVar_LetterFromBarozziOpen_Interaction_2);
             // The check-mail page is removed only after the visit page has been started. The
             // player therefore never has neither page.
             if (sceneVar_HintBook_RemovePage_Manhattan_Business_Ch1CheckMail != null) 
@@ -520,9 +519,9 @@ namespace AlvoDor.Generated
             // missing sequences.
             if (_GlobalVariables_.Manhattan_InCh6) 
 			{
-				if (lw != null)
+				if (sceneVar_Ch6_Art_Look_1 != null)
 				{ 
-					lw.Play(null);
+					sceneVar_Ch6_Art_Look_1.Play(null);
 				} 
 				else 
 				{
@@ -620,12 +619,12 @@ namespace AlvoDor.Generated
 					if (sceneVar_Manhattan_MalachisOffice_TalkMalachi_Ch6_Newspaper_Look_TalkedToGretchen != null)
 					{ 
 						sceneVar_Manhattan_MalachisOffice_TalkMalachi_Ch6_Newspaper_Look_TalkedToGretchen.Play(null);
-						// mn starts as soon as the narration is started, not after it ends,
+						// sceneVar_NewspaperCh6ZoomIn_1 starts as soon as the narration is started, not after it ends,
 						// because the narration is played with no callback. It plays even if the
 						// narration sequence is missing.
-						if (mn != null)
+						if (sceneVar_NewspaperCh6ZoomIn_1 != null)
 						{ 
-							mn.Play(null);
+							sceneVar_NewspaperCh6ZoomIn_1.Play(null);
 						} 
 						else 
 						{
@@ -635,9 +634,9 @@ namespace AlvoDor.Generated
 					else 
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
-						if (mn != null)
+						if (sceneVar_NewspaperCh6ZoomIn_1 != null)
 						{ 
-							mn.Play(null);
+							sceneVar_NewspaperCh6ZoomIn_1.Play(null);
 						} 
 						else 
 						{

@@ -282,13 +282,13 @@ namespace AlvoDor.Generated {
         }
         
         /// <summary>
-        /// As with the chair, chapter 6 uses lx for the desk look, and every other chapter uses the
+        /// As with the chair, chapter 6 uses sceneVar_Ch6_Furniture_Look_1 for the desk look, and every other chapter uses the
         /// general desk cutscene.
         /// </summary>
         public void point_b0f4a418_46a8_46f7_bb22_5b5469fdad42_In([System.Runtime.InteropServices.In()] object sender, [System.Runtime.InteropServices.In()] System.EventArgs args) {
             if (this._GlobalVariables_.Manhattan_InCh6) {
-                if ((this.lx != null)) {
-                    ((Melnoro.Sequence.ISequence)(this.lx)).Play(null);
+                if ((this.sceneVar_Ch6_Furniture_Look_1 != null)) {
+                    ((Melnoro.Sequence.ISequence)(this.sceneVar_Ch6_Furniture_Look_1)).Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -407,7 +407,7 @@ namespace AlvoDor.Generated {
         
         /// <summary>
         /// Whether the superglue is needed decides the path. If it is needed, the pickup cutscene
-        /// plays, then mi, then point_5bce4d65 hands over Ch3_Superglue. If it is not needed, only
+        /// plays, then sceneVar_Superglue_Destroy_1, then point_5bce4d65 hands over Ch3_Superglue. If it is not needed, only
         /// the NoNeed cutscene plays and the item is not given.
         /// </summary>
         public void point_bf809640_3a96_4f0b_bb12_94cc94292a5d_In([System.Runtime.InteropServices.In()] object sender, [System.Runtime.InteropServices.In()] System.EventArgs args) {
@@ -417,11 +417,11 @@ namespace AlvoDor.Generated {
                     ((Melnoro.Sequence.ISequence)(@this.sceneVar_Manhattan_MalachisOffice_TalkMalachi_Ch3DeskInset_Superglue_Pickup)).Play(new Melnoro.Sequence.SequenceEnded(this.point_e8faf66d_5393_4992_a254_3fa4afd1feff_After));
                 }
                 else {
-                    // Without the pickup cutscene, this goes straight to mi and the item step, so
+                    // Without the pickup cutscene, this goes straight to sceneVar_Superglue_Destroy_1 and the item step, so
                     // the superglue is still given.
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((@this.mi != null)) {
-                        ((Melnoro.Sequence.ISequence)(@this.mi)).Play(null);
+                    if ((@this.sceneVar_Superglue_Destroy_1 != null)) {
+                        ((Melnoro.Sequence.ISequence)(@this.sceneVar_Superglue_Destroy_1)).Play(null);
                         @this.point_5bce4d65_4c0c_4ff6_889f_fbfc21357f6a_In(sender, null);
                     }
                     else {
@@ -441,13 +441,13 @@ namespace AlvoDor.Generated {
         }
         
         /// <summary>
-        /// This runs after the superglue pickup cutscene ends. mi starts here, and the item step
-        /// follows at once without waiting for mi to finish.
+        /// This runs after the superglue pickup cutscene ends. sceneVar_Superglue_Destroy_1 starts here, and the item step
+        /// follows at once without waiting for sceneVar_Superglue_Destroy_1 to finish.
         /// </summary>
         public void point_e8faf66d_5393_4992_a254_3fa4afd1feff_After([System.Runtime.InteropServices.In()] object sender, [System.Runtime.InteropServices.In()] System.EventArgs args) {
             Diagram_0493d30b1b489774f9b340d836e17b57 @this = this;
-            if ((@this.mi != null)) {
-                ((Melnoro.Sequence.ISequence)(@this.mi)).Play(null);
+            if ((@this.sceneVar_Superglue_Destroy_1 != null)) {
+                ((Melnoro.Sequence.ISequence)(@this.sceneVar_Superglue_Destroy_1)).Play(null);
                 @this.point_5bce4d65_4c0c_4ff6_889f_fbfc21357f6a_In(sender, null);
             }
             else {
@@ -467,19 +467,19 @@ namespace AlvoDor.Generated {
         }
         
         /// <summary>
-        /// In chapter 6, me plays first and mf follows when me ends. In other chapters only mf
-        /// plays. Either way point_61c6a9b1 runs right after mf starts, or at once if mf is null.
+        /// In chapter 6, sceneVar_Set_NewspaperCh6_1 plays first and sceneVar_ZoomIntoDesk_1 follows when sceneVar_Set_NewspaperCh6_1 ends. In other chapters only sceneVar_ZoomIntoDesk_1
+        /// plays. Either way point_61c6a9b1 runs right after sceneVar_ZoomIntoDesk_1 starts, or at once if sceneVar_ZoomIntoDesk_1 is null.
         /// </summary>
         public void point_33a3308e_35bd_491c_9cf9_d1ffb1442e74_In([System.Runtime.InteropServices.In()] object sender, [System.Runtime.InteropServices.In()] System.EventArgs args) {
             Diagram_0493d30b1b489774f9b340d836e17b57 @this = this;
             if (@this._GlobalVariables_.Manhattan_InCh6) {
-                if ((@this.me != null)) {
-                    ((Melnoro.Sequence.ISequence)(@this.me)).Play(new Melnoro.Sequence.SequenceEnded(this.point_9cbfc10c_d609_4cea_8c1f_02f96e446fab_After));
+                if ((@this.sceneVar_Set_NewspaperCh6_1 != null)) {
+                    ((Melnoro.Sequence.ISequence)(@this.sceneVar_Set_NewspaperCh6_1)).Play(new Melnoro.Sequence.SequenceEnded(this.point_9cbfc10c_d609_4cea_8c1f_02f96e446fab_After));
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((@this.mf != null)) {
-                        ((Melnoro.Sequence.ISequence)(@this.mf)).Play(null);
+                    if ((@this.sceneVar_ZoomIntoDesk_1 != null)) {
+                        ((Melnoro.Sequence.ISequence)(@this.sceneVar_ZoomIntoDesk_1)).Play(null);
                         @this.point_61c6a9b1_04a3_456b_a356_9d020b49c4f8_In(sender, null);
                     }
                     else {
@@ -489,8 +489,8 @@ namespace AlvoDor.Generated {
                 }
             }
             else {
-                if ((@this.mf != null)) {
-                    ((Melnoro.Sequence.ISequence)(@this.mf)).Play(null);
+                if ((@this.sceneVar_ZoomIntoDesk_1 != null)) {
+                    ((Melnoro.Sequence.ISequence)(@this.sceneVar_ZoomIntoDesk_1)).Play(null);
                     @this.point_61c6a9b1_04a3_456b_a356_9d020b49c4f8_In(sender, null);
                 }
                 else {
@@ -501,13 +501,13 @@ namespace AlvoDor.Generated {
         }
         
         /// <summary>
-        /// This runs when me ends, and continues with mf and point_61c6a9b1 as in the non-chapter-6
+        /// This runs when sceneVar_Set_NewspaperCh6_1 ends, and continues with sceneVar_ZoomIntoDesk_1 and point_61c6a9b1 as in the non-chapter-6
         /// branch.
         /// </summary>
         public void point_9cbfc10c_d609_4cea_8c1f_02f96e446fab_After([System.Runtime.InteropServices.In()] object sender, [System.Runtime.InteropServices.In()] System.EventArgs args) {
             Diagram_0493d30b1b489774f9b340d836e17b57 @this = this;
-            if ((@this.mf != null)) {
-                ((Melnoro.Sequence.ISequence)(@this.mf)).Play(null);
+            if ((@this.sceneVar_ZoomIntoDesk_1 != null)) {
+                ((Melnoro.Sequence.ISequence)(@this.sceneVar_ZoomIntoDesk_1)).Play(null);
                 @this.point_61c6a9b1_04a3_456b_a356_9d020b49c4f8_In(sender, null);
             }
             else {
