@@ -1,9 +1,7 @@
 using UnityEngine;
 using System;
 using System.Runtime.InteropServices;
-using Phoenix.Diagram.Actions.Implementation;
-using Phoenix.Diagram.Actions;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 using Melnoro;
 
 namespace AlvoDor.Generated

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Phoenix.Gameplay;
+using Melnoro.Gameplay;
 using UnityEngine;
 namespace AlvoDor.Generated
 {

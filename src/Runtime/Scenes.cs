@@ -23,6 +23,7 @@ namespace Melnoro.LogicManager
 			{ "IntermissionScene", typeof(Diagram_a73b61861e446c94a8a7698b8cae103d) },
 			{ "EndCredits", typeof(Melnoro.Script.Generated.Diagram_d672ec86f3b44a947a10a6923e3df255) },
 			{ "Manhattan_MalachisOffice", typeof(Diagram_0493d30b1b489774f9b340d836e17b57) },
+			{ "Manhattan_RectorAntiques", typeof(Diagram_49b434d0a6826fc48ae30de6e47b3c80) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
