@@ -1,5 +1,5 @@
 namespace AlvoDor.Generated {
-	public partial class Diagram_e8298bff231429142838055325d8737b : global::Melnoro.Context {
+	public partial class Diagram_e8298bff231429142838055325d8737b : global::AlvoDor.Context {
 		/// <summary>
 		/// Each saved entry pairs a key name with a declared type. Load reads the same eight keys
 		/// with the same types, so renaming a key or changing its type here without making the same
@@ -7,7 +7,7 @@ namespace AlvoDor.Generated {
 		/// values are written, including the three scratch strings, so a save taken mid-sequence
 		/// keeps whatever they held.
 		/// </summary>
-		public override void Save([global::System.Runtime.InteropServices.InAttribute()]global::Melnoro.IContextSaver saver) {
+		public override void Save([global::System.Runtime.InteropServices.InAttribute()]global::AlvoDor.IContextSaver saver) {
 			saver.Save(typeof(global::System.Boolean), "CanBuyRose", true, (object)this.localVar_CanBuyRose);
 			saver.Save(typeof(global::System.Boolean), "OnLeftSide", true, (object)this.localVar_OnLeftSide);
 			saver.Save(typeof(global::System.Boolean), "isCharacterCrossing", true, (object)this.localVar_isCharacterCrossing);
@@ -17,7 +17,7 @@ namespace AlvoDor.Generated {
 			saver.Save(typeof(global::System.String), "tempString2", true, (object)this.localVar_tempString2);
 			saver.Save(typeof(global::System.String), "tempString3", true, (object)this.localVar_tempString3);
 		}
-		public override void Load([global::System.Runtime.InteropServices.InAttribute()]global::Melnoro.IContextLoader loader) {
+		public override void Load([global::System.Runtime.InteropServices.InAttribute()]global::AlvoDor.IContextLoader loader) {
 			// The current field value goes in as the last argument. Because Reset runs first, that
 			// value is the reset default when nothing has been restored yet. The result is cast by
 			// unboxing, so for the Boolean and Int32 keys a null result or a boxed value of
@@ -174,8 +174,8 @@ namespace AlvoDor.Generated {
 		/// any other type throws InvalidCastException here rather than later. A null context passes
 		/// the cast and is stored as null.
 		/// </summary>
-		public override void SetGlobalVariables([global::System.Runtime.InteropServices.InAttribute()]global::Melnoro.Context context) {
-			this._GlobalVariables_ = (global::Melnoro.GlobalVariableContext)(object)context;
+		public override void SetGlobalVariables([global::System.Runtime.InteropServices.InAttribute()]global::AlvoDor.Context context) {
+			this._GlobalVariables_ = (global::AlvoDor.Generated.GlobalVariableContext)(object)context;
 		}
 		/// <summary>
 		/// Looks up one of the eight script variables by its exact key. The string == comparison is

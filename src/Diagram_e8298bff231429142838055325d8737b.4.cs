@@ -2,18 +2,11 @@ namespace AlvoDor.Generated
 {
 	using System;
 	using System.Runtime.InteropServices;
-	using Phoenix.Framework;
-	using Phoenix.Logic;
-	using Phoenix.LogicManager;
 	using System.Linq;
-	using Phoenix.Collections;
 	using AlvoDor;
-	using Phoenix.Utils;
-	using Gene = Phoenix.Blocks.Gene;
 	using UnityEngine;
-	using Phoenix.Blocks.Voyeurs; 
 	using Text = System.Text;
-	using Phoenix.Sequence;
+	using Melnoro.Sequence;
 
 
 	public partial class Diagram_e8298bff231429142838055325d8737b : AlvoDor.Context
@@ -292,8 +285,8 @@ namespace AlvoDor.Generated
 			((Melnoro.Sequence.ISequence)sceneVar_Manhattan_RectorAntiquesExterior_Malachi_EnterFromCherries).Play((Melnoro.Sequence.SequenceEnded)null); 
 			// The cherries entrance has no end callback. The side flag is set by the end of the
 			// second sequence, or directly when that sequence is missing.
-			if (od != null) {
-			((Melnoro.Sequence.ISequence)od).Play(new Melnoro.Sequence.SequenceEnded(point_f244794d_6188_49e5_aacb_d8306429dcbe_After)); 
+			if (tempVar1_2 != null) {
+			((Melnoro.Sequence.ISequence)tempVar1_2).Play(new Melnoro.Sequence.SequenceEnded(point_f244794d_6188_49e5_aacb_d8306429dcbe_After)); 
 			}
 			else{ 
 			UnityEngine.Debug.Log("Play Sequence: null sequence" ); 
@@ -304,8 +297,8 @@ namespace AlvoDor.Generated
 			UnityEngine.Debug.Log("Play Sequence: null sequence" ); 
 			// The second sequence still plays when the cherries entrance is missing, so the side
 			// flag is set either way.
-			if (od != null) {
-			((Melnoro.Sequence.ISequence)od).Play(new Melnoro.Sequence.SequenceEnded(point_f244794d_6188_49e5_aacb_d8306429dcbe_After)); 
+			if (tempVar1_2 != null) {
+			((Melnoro.Sequence.ISequence)tempVar1_2).Play(new Melnoro.Sequence.SequenceEnded(point_f244794d_6188_49e5_aacb_d8306429dcbe_After)); 
 			}
 			else{ 
 			UnityEngine.Debug.Log("Play Sequence: null sequence" ); 
@@ -350,8 +343,8 @@ namespace AlvoDor.Generated
 					{ 
 						if (sceneVar_Manhattan_RectorAntiquesExterior_Malachi_EnterFromCherries != null) {
 			((Melnoro.Sequence.ISequence)sceneVar_Manhattan_RectorAntiquesExterior_Malachi_EnterFromCherries).Play((Melnoro.Sequence.SequenceEnded)null); 
-			if (od != null) {
-			((Melnoro.Sequence.ISequence)od).Play(new Melnoro.Sequence.SequenceEnded(point_f244794d_6188_49e5_aacb_d8306429dcbe_After)); 
+			if (tempVar1_2 != null) {
+			((Melnoro.Sequence.ISequence)tempVar1_2).Play(new Melnoro.Sequence.SequenceEnded(point_f244794d_6188_49e5_aacb_d8306429dcbe_After)); 
 			}
 			else{ 
 			UnityEngine.Debug.Log("Play Sequence: null sequence" ); 
@@ -360,8 +353,8 @@ namespace AlvoDor.Generated
 			}
 			else{ 
 			UnityEngine.Debug.Log("Play Sequence: null sequence" ); 
-			if (od != null) {
-			((Melnoro.Sequence.ISequence)od).Play(new Melnoro.Sequence.SequenceEnded(point_f244794d_6188_49e5_aacb_d8306429dcbe_After)); 
+			if (tempVar1_2 != null) {
+			((Melnoro.Sequence.ISequence)tempVar1_2).Play(new Melnoro.Sequence.SequenceEnded(point_f244794d_6188_49e5_aacb_d8306429dcbe_After)); 
 			}
 			else{ 
 			UnityEngine.Debug.Log("Play Sequence: null sequence" ); 
@@ -520,13 +513,6 @@ namespace AlvoDor.Generated
 			else{ 
 			// If the sequence is missing, the second citizen goes straight to waiting for the
 			// green light.
-			UnityEngine.Debug.Log("Play Sequence: null sequence" ); 
-			self.point_f758f331_2570_43e9_817c_bf5a78589671_In(sender, null);
-			}
-				if (sceneVar_Manhattan_RectorAntiquesExterior_Citizen02_WalkToStreet != null) {
-			((Melnoro.Sequence.ISequence)sceneVar_Manhattan_RectorAntiquesExterior_Citizen02_WalkToStreet).Play(new Melnoro.Sequence.SequenceEnded(point_34ef5168_eae9_4f81_8539_c73862343d89_After)); 
-			}
-			else{ 
 			UnityEngine.Debug.Log("Play Sequence: null sequence" ); 
 			self.point_f758f331_2570_43e9_817c_bf5a78589671_In(sender, null);
 			}

@@ -4,7 +4,6 @@
 namespace AlvoDor.Generated
 {
 	using System;
-	using Phoenix.Scenes;
 
 	public partial class Diagram_e8298bff231429142838055325d8737b : AlvoDor.Context
 	{

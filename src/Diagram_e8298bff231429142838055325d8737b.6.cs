@@ -3,18 +3,8 @@ namespace AlvoDor.Generated {
     using System.Runtime.InteropServices;
     using UnityEngine;
     using Melnoro;
-    using Phoenix.Sequence;
-    using Phoenix.Debugging;
-    using Phoenix.Objects;
-    using Phoenix.Objects.Commands;
-    using Phoenix.Resolution;
-    using Phoenix.Serialization;
-    using Phoenix.Serialization.Loading;
-    using Phoenix.Gameplay;
-    using Phoenix.Actors;
-    using Phoenix.Logic;
-    using Phoenix.Unity.Actors;
-    using Phoenix.Unity.Cameras;
+    using Melnoro.Sequence;
+    using Melnoro.Gameplay;
     
     
     public partial class Diagram_e8298bff231429142838055325d8737b: Context {
@@ -291,8 +281,8 @@ namespace AlvoDor.Generated {
             if (((tempVar_150 == InventoryItemStatus.Selected) 
                         || (tempVar_150 == InventoryItemStatus.Has))) {
                 // Talk malachi newspaper stand look after buying
-                if ((sceneVar_Manhattan_RectorAntiquesExterior_TalkMalachi_NewspaperStandCloseup_Look_AfterBuyingNewspaper != null)) {
-                    sceneVar_Manhattan_RectorAntiquesExterior_TalkMalachi_NewspaperStandCloseup_Look_AfterBuyingNewspaper.Play();
+                if ((tempVar1_1 != null)) {
+                    tempVar1_1.Play();
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -300,8 +290,8 @@ namespace AlvoDor.Generated {
             }
             if ((tempVar_150 == InventoryItemStatus.Hidden)) {
                 // Talk malachi newspaper stand look before buying
-                if ((sceneVar_Manhattan_RectorAntiquesExterior_TalkMalachi_NewspaperStandCloseup_Look_BeforeBuyingNewspaper != null)) {
-                    sceneVar_Manhattan_RectorAntiquesExterior_TalkMalachi_NewspaperStandCloseup_Look_BeforeBuyingNewspaper.Play();
+                if ((tempVar2_1 != null)) {
+                    tempVar2_1.Play();
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -350,8 +340,8 @@ namespace AlvoDor.Generated {
             if (((tempVar_152 == InventoryItemStatus.Selected) 
                         || (tempVar_152 == InventoryItemStatus.Has))) {
                 // Operate newspaper stand after buying
-                if ((sceneVar_Manhattan_RectorAntiquesExterior_TalkMalachi_NewspaperStandCloseup_UseItem_Quarter_AfterBuyingNewspaper != null)) {
-                    sceneVar_Manhattan_RectorAntiquesExterior_TalkMalachi_NewspaperStandCloseup_UseItem_Quarter_AfterBuyingNewspaper.Play();
+                if ((tempVar3 != null)) {
+                    tempVar3.Play();
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -493,8 +483,8 @@ namespace AlvoDor.Generated {
         
         public void point_4e9bb18c_dd47_43d3_a891_adc690a7e922_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args) {
             // Malachi get wallet
-            if ((sceneVar_Manhattan_RectorAntiquesExterior_Malachi_GetWallet != null)) {
-                sceneVar_Manhattan_RectorAntiquesExterior_Malachi_GetWallet.Play();
+            if ((tempVar4 != null)) {
+                tempVar4.Play();
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");

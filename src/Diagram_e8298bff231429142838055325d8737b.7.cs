@@ -291,6 +291,8 @@ namespace AlvoDor.Generated
         {
             Diagram_e8298bff231429142838055325d8737b self = this;
             self.point_b86ad557_91b7_4fdc_9a20_ade7e1825b70_In(sender, null);
+            // With its update subroutine registered, the traffic light (Methods piece) starts.
+            self.TrafficLightStart();
         }
 
         /// <summary>

@@ -1,17 +1,7 @@
 using System;
 using UnityEngine;
 using Melnoro;
-using Phoenix.Unity;
-using Phoenix.Unity.Animation;
-using Phoenix.Unity.Cameras;
-using Phoenix.Unity.Cutscenes;
-using Phoenix.Unity.Narrative;
-using Phoenix.Unity.Projection;
-using Phoenix.Unity.Scene;
-using Phoenix.Unity.Sound;
-using Phoenix.Unity.Visibility;
 using AlvoDor;
-using Phoenix.Units;
 
 namespace AlvoDor.Generated
 {
@@ -23,7 +13,7 @@ namespace AlvoDor.Generated
     /// "CanBuyRose" becomes localVar_CanBuyRose. Keep the comment and the field name in step when
     /// renaming either.
     /// </summary>
-    public class Diagram_e8298bff231429142838055325d8737b : Context
+    public partial class Diagram_e8298bff231429142838055325d8737b : Context
     { 
         /// <summary>
         /// Unlike the localVar_ fields, this holds a whole GlobalVariableContext rather than a
@@ -202,13 +192,13 @@ namespace AlvoDor.Generated
         
         // Scene variable "NewspaperUnit_BuyPaper" : Scene Prop Variable
         
-        public global::Sequence sceneVar_NewspaperUnit_BuyPaper;
+        public global::Sequence tempVar1_1;
         
         /// <summary>
         /// A Sequence with the same sceneVar_ prefix as the newspaper-unit sequences around it.
         /// Like every reference field here, it is null until something assigns it.
         /// </summary>
-        public global::Sequence sceneVar_NewspaperUnit_FollowUp;
+        public global::Sequence tempVar2_1;
 
         // Scene variable "Manhattan_RectorAntiquesExterior_TalkMalachi_NewspaperStandCloseup_Operate_AfterBuyingNewspaper" : Scene Prop Variable
         
@@ -224,7 +214,7 @@ namespace AlvoDor.Generated
         
         // Scene variable "NewspaperUnit_PickUpNewspaper" : Scene Prop Variable
         
-        public global::Sequence sceneVar_NewspaperUnit_PickUpNewspaper;
+        public global::Sequence tempVar3;
 
         // Scene variable "NewspaperCloseup_Interaction" : Scene Prop Variable
         
@@ -236,7 +226,7 @@ namespace AlvoDor.Generated
         
         // Scene variable "NewspaperUnit_CloseupStandIntroduction" : Scene Prop Variable
         
-        public global::Sequence sceneVar_NewspaperUnit_CloseupStandIntroduction;
+        public global::Sequence tempVar4;
 
         // Scene variable "RallyPoster_Interaction" : Scene Prop Variable
         
@@ -318,7 +308,7 @@ namespace AlvoDor.Generated
         /// A Sequence field named with the sceneVar_ prefix like its neighbours. It is null until
         /// assigned, so anything starting it has to allow for an unbound value.
         /// </summary>
-        public global::Sequence sceneVar_Manhattan_RectorAntiquesExterior_Ch6Sequence;
+        public global::Sequence tempVar1_2;
     
         // Scene variable "Manhattan_RectorAntiquesExterior_TalkMalachi_Ch6_FlowerStand_Operate" : Scene Prop Variable
         

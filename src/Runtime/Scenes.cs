@@ -24,6 +24,7 @@ namespace Melnoro.LogicManager
 			{ "EndCredits", typeof(Melnoro.Script.Generated.Diagram_d672ec86f3b44a947a10a6923e3df255) },
 			{ "Manhattan_MalachisOffice", typeof(Diagram_0493d30b1b489774f9b340d836e17b57) },
 			{ "Manhattan_RectorAntiques", typeof(Diagram_49b434d0a6826fc48ae30de6e47b3c80) },
+			{ "Manhattan_RectorAntiquesExterior", typeof(Diagram_e8298bff231429142838055325d8737b) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
