@@ -3,25 +3,8 @@ namespace AlvoDor.Generated
   using System;
   using System.Runtime.InteropServices;
   using Melnoro;
-  using Phoenix.Object;
-  using Phoenix.Sequence;
-  using Phoenix.Props;
-  using Phoenix.Collections;
-  using Phoenix.Data;
-  using Phoenix.Scene;
-  using Phoenix.Diagram;
-  using Phoenix.SoundScape;
-  using Phoenix.PathEngine;
-  using Phoenix.LogicManager;
-  using Phoenix.PersistComponent;
-  using Phoenix.Prefs;
-  using Phoenix.Library;
-  using Phoenix.Utility;
+  using Melnoro.Sequence;
   using AlvoDor;
-  using AlvoDor.Mod;
-  using Phoenix.InGameConsole;
-  using Phoenix.XmlData;
-  using AlvoDor.Bootstrap.Mongoose.Flow;
   using UnityEngine;
 
   public partial class Diagram_8057f5df85349d044a344276a4a5e888 : Context
@@ -32,13 +15,13 @@ namespace AlvoDor.Generated
     }
 
     /// <summary>
-    /// The auto-walk marker is set before je plays. The file look runs from je's After callback, or
-    /// directly when je is missing.
+    /// The auto-walk marker is set before sceneVar_Global_AutoWalkOnly6 plays. The file look runs from sceneVar_Global_AutoWalkOnly6's After callback, or
+    /// directly when sceneVar_Global_AutoWalkOnly6 is missing.
     /// </summary>
     public void point_31bbc0f2_d7a4_4b0a_994b_6cbc396703cd_Set([In]System.Object sender, [In]EventArgs args)
     {
       _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiFolderPickup";
-      if (je != null) je.Play(point_5a12ebba_1213_4760_8ec3_52882254581d_After);
+      if (sceneVar_Global_AutoWalkOnly6 != null) sceneVar_Global_AutoWalkOnly6.Play(point_5a12ebba_1213_4760_8ec3_52882254581d_After);
       else   
       {
         Debug.Log("Play Sequence: null sequence");
@@ -66,7 +49,7 @@ namespace AlvoDor.Generated
       flow_2a74d7cf_6a79_423e_932c_f56e4c86df45_.In("ManhattanPuzzleBoxSavePieces", "7", null, null, null, ref localVar_PuzzleBoxSection7SlotsContent);
       if (flow_2a74d7cf_6a79_423e_932c_f56e4c86df45_.Out) 
       {
-        if (LogicManager.InterfaceManager != null) LogicManager.InterfaceManager.ReturnFromSubroutine("PuzzleBoxSaveData");
+        if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("PuzzleBoxSaveData");
         else   
         {
           Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
@@ -323,7 +306,7 @@ namespace AlvoDor.Generated
       flow_cbe47484_bef2_456f_a5b2_f41c80c6390b_.In("ManhattanPuzzleBoxLoadPieces", "7", localVar_PuzzleBoxSection7SlotsContent, null, null);
       if (flow_cbe47484_bef2_456f_a5b2_f41c80c6390b_.Out) 
       {
-        if (LogicManager.InterfaceManager != null) LogicManager.InterfaceManager.ReturnFromSubroutine("PuzzleBoxLoadData");
+        if (Melnoro.LogicManager.LogicManager.InterfaceManager != null) Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("PuzzleBoxLoadData");
         else   
         {
           Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
@@ -436,12 +419,12 @@ namespace AlvoDor.Generated
 
     public void point_0b12f20d_c9a9_4be9_b86c_cd284b6c916a_In([In]System.Object sender, [In]EventArgs args)
     {
-      // A solved box goes straight to jk. An unsolved box first plays the not-solved exit reaction
-      // and reaches jk from its After callback. If that reaction is missing, jk plays at once, so
-      // jk always plays when it exists.
+      // A solved box goes straight to sceneVar_Manhattan_FISTReichartOffice_SwitchToDisplayCabinetCloseupCam3. An unsolved box first plays the not-solved exit reaction
+      // and reaches sceneVar_Manhattan_FISTReichartOffice_SwitchToDisplayCabinetCloseupCam3 from its After callback. If that reaction is missing, sceneVar_Manhattan_FISTReichartOffice_SwitchToDisplayCabinetCloseupCam3 plays at once, so
+      // sceneVar_Manhattan_FISTReichartOffice_SwitchToDisplayCabinetCloseupCam3 always plays when it exists.
       if (localVar_PuzzleComplete) 
       {
-        if (jk != null) jk.Play();
+        if (sceneVar_Manhattan_FISTReichartOffice_SwitchToDisplayCabinetCloseupCam3 != null) sceneVar_Manhattan_FISTReichartOffice_SwitchToDisplayCabinetCloseupCam3.Play();
         else   
         {
           Debug.Log("Play Sequence: null sequence");
@@ -453,7 +436,7 @@ namespace AlvoDor.Generated
         else   
         {
           Debug.Log("Play Sequence: null sequence");
-          if (jk != null) jk.Play();
+          if (sceneVar_Manhattan_FISTReichartOffice_SwitchToDisplayCabinetCloseupCam3 != null) sceneVar_Manhattan_FISTReichartOffice_SwitchToDisplayCabinetCloseupCam3.Play();
           else   
           {
             Debug.Log("Play Sequence: null sequence");
@@ -464,7 +447,7 @@ namespace AlvoDor.Generated
 
     public void point_5e1e4940_d187_4785_9beb_6e9c37ddefbd_After([In]System.Object sender, [In]EventArgs args)
     {
-      if (jk != null) jk.Play();
+      if (sceneVar_Manhattan_FISTReichartOffice_SwitchToDisplayCabinetCloseupCam3 != null) sceneVar_Manhattan_FISTReichartOffice_SwitchToDisplayCabinetCloseupCam3.Play();
       else   
       {
         Debug.Log("Play Sequence: null sequence");
@@ -474,9 +457,9 @@ namespace AlvoDor.Generated
     public void point_65b5eca9_3887_4b7c_84a8_d8e0f6c76b41_Set([In]System.Object sender, [In]EventArgs args)
     {
       _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiAtDisplayCase";
-      // The walk target is set to the display case before jc plays. The cabinet close-up camera
-      // follows jc's After callback, or switches at once when jc is missing.
-      if (jc != null) jc.Play(point_ac07e8d7_be10_4925_9ff5_3e57e2b1a277_After);
+      // The walk target is set to the display case before sceneVar_Global_AutoWalkOnly5 plays. The cabinet close-up camera
+      // follows sceneVar_Global_AutoWalkOnly5's After callback, or switches at once when sceneVar_Global_AutoWalkOnly5 is missing.
+      if (sceneVar_Global_AutoWalkOnly5 != null) sceneVar_Global_AutoWalkOnly5.Play(point_ac07e8d7_be10_4925_9ff5_3e57e2b1a277_After);
       else   
       {
         Debug.Log("Play Sequence: null sequence");

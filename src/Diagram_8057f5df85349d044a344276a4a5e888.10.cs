@@ -1,50 +1,9 @@
 using System;
 using Melnoro;
-using Phoenix.Gameplay;
+using Melnoro.Gameplay;
 using AlvoDor;
-using AlvoDor.Descriptor;
-using AlvoDor.AssemblyInfo;
-using AlvoDor.Processor;
-using AlvoDor.Variables;
-using DrawLogic.DataTypes;
-using AlvoDor.Source.Sb;
-using AlvoDor.Source.Sb.Diag;
-using Phoenix.Sell;
-using Phoenix.AnimEvents;
-using Phoenix.Input;
-using Phoenix.Breakdown;
-using Phoenix.Gameplay.Logic;
 namespace AlvoDor.Generated {
-public partial class Diagram_8057f5df85349d044a344276a4a5e888: AlvoDor.Context {public GlobalVariableContext _GlobalVariables_;
-public global::Sequence sceneVar_Global_FadeIn;
-public global::Sequence jb;
-public bool localVar_PuzzleItemSelected;
-public string localVar_PuzzleSelectedSwapItemType;
-public string localVar_PuzzleSelectedItemType;
-public string localVar_PuzzleSelectedSlot;
-public string localVar_PuzzleSelectedSwapSlot;
-public global::Sequence jl;
-public global::Sequence sceneVar_Manhattan_FISTReichartOffice_PuzzleBox_DataKeyTake;
-public global::Sequence jr;
-public global::Sequence sceneVar_HintBook_AddPage_Manhattan_Reichart_ViewKeyContents;
-public global::PosScriptSubroutine_Call flow_2378ae2b_e646_468a_9afc_941cd11a232f_;
-public global::PosScriptSubroutine_Call flow_c6e0c733_3a08_4739_9562_5f2caa2c3cbd_;
-public global::PosScriptSubroutine_Call flow_1e4bcacb_1dab_49f3_b039_6c7d9aac19f3_;
-public global::PosScriptSubroutine_Call flow_45e94e71_e147_4020_a48b_ccf87dcb0483_;
-public global::PosScriptSubroutine_Call flow_52969ebe_395b_4535_9cb7_966cd1682c9c_;
-public global::PosScriptSubroutine_Call flow_94c42591_900e_471a_8bca_b4f9c26180b9_;
-public global::PosScriptSubroutine_Call flow_c9e80ad5_7853_4d37_81d1_490086c535d4_;
-public global::PosScriptSubroutine_Call flow_5da80246_e0f9_481e_b6c8_9d9c51c42dfa_;
-public global::PosScriptSubroutine_Call flow_4ac29980_3d50_4ad3_8765_be7fd86543ea_;
-public global::PosScriptSubroutine_Call flow_9b871e9f_3e16_439a_9615_b3051644b2cb_;
-public global::PosScriptSubroutine_Call flow_22faca72_8ee0_4660_9ae6_00d2787d8cc2_;
-public global::PosScriptSubroutine_Call flow_f0e7e2af_6e65_4d91_840e_aa23ee392ac6_;
-public global::PosScriptAw_Build flow_d103c7a5_d184_4c4e_97f2_50ece1054561_;
-public global::PosScriptAw_ProposeLook flow_ffa7c829_e2c9_4618_b8d9_efa63925431f_;
-public global::PosScriptAw_ProposeHand flow_a3f3531c_09be_4e2e_9f22_80e915dbe0cb_;
-public global::PosScriptInv_AddItem flow_da8e6aee_2107_4b07_b386_430460efc8c1_;
-public global::PosScriptMenuBar_AddPoints flow_846ccd50_deb1_446e_83c4_6b32f64cc79b_;
-public global::PosScriptTopic_FirstHello flow_874e896c_71e9_453b_91c9_41c54070db15_;
+public partial class Diagram_8057f5df85349d044a344276a4a5e888: AlvoDor.Context {
 /// <summary>
 /// Slot click handler. The same click means "pick this item" when nothing is selected and "swap
 /// with this item" when something already is, so the swap fields are only written while the first
@@ -191,7 +150,7 @@ this.flow_f0e7e2af_6e65_4d91_840e_aa23ee392ac6_.In("ItemUnselect");
 public void point_e243abd9_0cf4_4f20_9f61_a1b8617a9d01_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
 // Sequence slots may be left unassigned; every Play is null-guarded and only logs, so a missing
 // sequence never stops the rest of the chain.
-if (this.jl != null) {this.jl.Play();
+if (this.sceneVar_Manhattan_FISTReichartOffice_TalkMalachi_PuzzleBoxInset_DataKey_Look2 != null) {this.sceneVar_Manhattan_FISTReichartOffice_TalkMalachi_PuzzleBoxInset_DataKey_Look2.Play();
 }
 else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 }
@@ -215,9 +174,9 @@ this.flow_a3f3531c_09be_4e2e_9f22_80e915dbe0cb_.In();
 public void point_a199bfc2_8032_470b_a500_ea28f9ee1f04_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
 Diagram_8057f5df85349d044a344276a4a5e888 diagram = this;
 // When the take sequence exists, the item is added only from its completion callback, so the key
-// enters the inventory after the animation; jr starts at once alongside it rather than waiting.
+// enters the inventory after the animation; sceneVar_Global_TakeItemAudio2 starts at once alongside it rather than waiting.
 if (this.sceneVar_Manhattan_FISTReichartOffice_PuzzleBox_DataKeyTake != null) {this.sceneVar_Manhattan_FISTReichartOffice_PuzzleBox_DataKeyTake.Play(this.point_a199bfc2_8032_470b_a500_ea28f9ee1f04_After);
-if (this.jr != null) {this.jr.Play();
+if (this.sceneVar_Global_TakeItemAudio2 != null) {this.sceneVar_Global_TakeItemAudio2.Play();
 }
 else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 }
@@ -225,7 +184,7 @@ else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 // With no take sequence the item is added immediately instead, so the key is still granted and the
 // scoring chain still runs; removing this call would leave the key untakeable in that case.
-if (this.jr != null) {this.jr.Play();
+if (this.sceneVar_Global_TakeItemAudio2 != null) {this.sceneVar_Global_TakeItemAudio2.Play();
 }
 else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 }
@@ -294,9 +253,9 @@ diagram.point_f10c4142_443a_45d2_b426_7d7b9fa9349f_In(sender, null);
 diagram.point_b19615ad_000b_4a7b_916f_a912f8b1abf7_In(sender, null);
 }
 public void point_8b4b565a_3ccd_422d_bb90_b1d2ed1b98a6_Out([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
-// jb plays only when the file item is Held or Grabbed; any other status skips it silently.
+// sceneVar_Manhattan_FISTReichartOffice_DestroyMalachiFile2 plays only when the file item is Held or Grabbed; any other status skips it silently.
 InventoryItemStatus status = this._GlobalVariables_.Ch6_MalachiFile.Status;
-if (status == InventoryItemStatus.Held || status == InventoryItemStatus.Grabbed) {if (this.jb != null) {this.jb.Play();
+if (status == InventoryItemStatus.Held || status == InventoryItemStatus.Grabbed) {if (this.sceneVar_Manhattan_FISTReichartOffice_DestroyMalachiFile2 != null) {this.sceneVar_Manhattan_FISTReichartOffice_DestroyMalachiFile2.Play();
 }
 else {UnityEngine.Debug.Log("Play Sequence: null sequence");
 }

@@ -1,6 +1,5 @@
 using Melnoro;
 using AlvoDor;
-using Slate;
 
 namespace AlvoDor.Generated
 {

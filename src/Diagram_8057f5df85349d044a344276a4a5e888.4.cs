@@ -1,11 +1,10 @@
 using AlvoDor;
 using AlvoDor.Generated;
-using AlvoDor.Generated.GlobalVariables;
 
 
 using UnityEngine;
 
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated
 {
@@ -14,56 +13,56 @@ namespace AlvoDor.Generated
 		//--------------------------------------------------------------
 		// CONTEXT MARSHALLING
 		
-		public override void Save(in IContextSaver saver)
+		public override void Save(IContextSaver saver)
 		{
 			// Each key written here must match the key read in Load exactly. A renamed or
 			// misspelled key on only one side would let that value drop out of a save round-trip.
-			saver.Save<int>("KidPhotosSeen", true, localVar_KidPhotosSeen);
-			saver.Save<bool>("PuzzleBoxOpen", true, localVar_PuzzleBoxOpen);
-			saver.Save<bool>("PuzzleItemSelected", true, localVar_PuzzleItemSelected);
-			saver.Save<string>("PuzzleSelectedSwapItemType", true, localVar_PuzzleSelectedSwapItemType);
-			saver.Save<string>("PuzzleSelectedItemType", true, localVar_PuzzleSelectedItemType);
-			saver.Save<string>("PuzzleSelectedItem", true, localVar_PuzzleSelectedItem);
-			saver.Save<string>("PuzzleSelectedSlot", true, localVar_PuzzleSelectedSlot);
-			saver.Save<string>("PuzzleSelectedSwapItem", true, localVar_PuzzleSelectedSwapItem);
-			saver.Save<string>("PuzzleSelectedSwapSlot", true, localVar_PuzzleSelectedSwapSlot);
-			saver.Save<bool>("PuzzleComplete", true, localVar_PuzzleComplete);
+			saver.Save(typeof(int), "KidPhotosSeen", true, localVar_KidPhotosSeen);
+			saver.Save(typeof(bool), "PuzzleBoxOpen", true, localVar_PuzzleBoxOpen);
+			saver.Save(typeof(bool), "PuzzleItemSelected", true, localVar_PuzzleItemSelected);
+			saver.Save(typeof(string), "PuzzleSelectedSwapItemType", true, localVar_PuzzleSelectedSwapItemType);
+			saver.Save(typeof(string), "PuzzleSelectedItemType", true, localVar_PuzzleSelectedItemType);
+			saver.Save(typeof(string), "PuzzleSelectedItem", true, localVar_PuzzleSelectedItem);
+			saver.Save(typeof(string), "PuzzleSelectedSlot", true, localVar_PuzzleSelectedSlot);
+			saver.Save(typeof(string), "PuzzleSelectedSwapItem", true, localVar_PuzzleSelectedSwapItem);
+			saver.Save(typeof(string), "PuzzleSelectedSwapSlot", true, localVar_PuzzleSelectedSwapSlot);
+			saver.Save(typeof(bool), "PuzzleComplete", true, localVar_PuzzleComplete);
 			// The section keys run 2, 1, 3 to 7, not in numeric order. Load reads them in the same
 			// order, so keep both lists in step when adding or moving a key.
-			saver.Save<string>("PuzzleBoxSection2SlotsContent", true, localVar_PuzzleBoxSection2SlotsContent);
-			saver.Save<string>("PuzzleBoxSection1SlotsContent", true, localVar_PuzzleBoxSection1SlotsContent);
-			saver.Save<string>("PuzzleBoxSection3SlotsContent", true, localVar_PuzzleBoxSection3SlotsContent);
-			saver.Save<string>("PuzzleBoxSection4SlotsContent", true, localVar_PuzzleBoxSection4SlotsContent);
-			saver.Save<string>("PuzzleBoxSection5SlotsContent", true, localVar_PuzzleBoxSection5SlotsContent);
-			saver.Save<string>("PuzzleBoxSection6SlotsContent", true, localVar_PuzzleBoxSection6SlotsContent);
-			saver.Save<string>("PuzzleBoxSection7SlotsContent", true, localVar_PuzzleBoxSection7SlotsContent);
-			saver.Save<bool>("PuzzlePieceLocked", true, localVar_PuzzlePieceLocked);
+			saver.Save(typeof(string), "PuzzleBoxSection2SlotsContent", true, localVar_PuzzleBoxSection2SlotsContent);
+			saver.Save(typeof(string), "PuzzleBoxSection1SlotsContent", true, localVar_PuzzleBoxSection1SlotsContent);
+			saver.Save(typeof(string), "PuzzleBoxSection3SlotsContent", true, localVar_PuzzleBoxSection3SlotsContent);
+			saver.Save(typeof(string), "PuzzleBoxSection4SlotsContent", true, localVar_PuzzleBoxSection4SlotsContent);
+			saver.Save(typeof(string), "PuzzleBoxSection5SlotsContent", true, localVar_PuzzleBoxSection5SlotsContent);
+			saver.Save(typeof(string), "PuzzleBoxSection6SlotsContent", true, localVar_PuzzleBoxSection6SlotsContent);
+			saver.Save(typeof(string), "PuzzleBoxSection7SlotsContent", true, localVar_PuzzleBoxSection7SlotsContent);
+			saver.Save(typeof(bool), "PuzzlePieceLocked", true, localVar_PuzzlePieceLocked);
 		}
 		
-		public override void Load(in IContextLoader loader)
+		public override void Load(IContextLoader loader)
 		{
 			// Every read passes the field's current value as the third argument, using the same
 			// key and type that Save wrote. Changing a type here, such as int to bool, must be
 			// mirrored in Save.
-			localVar_KidPhotosSeen = loader.Load<int>("KidPhotosSeen", true, localVar_KidPhotosSeen);
-			localVar_PuzzleBoxOpen = loader.Load<bool>("PuzzleBoxOpen", true, localVar_PuzzleBoxOpen);
-			localVar_PuzzleItemSelected = loader.Load<bool>("PuzzleItemSelected", true, localVar_PuzzleItemSelected);
-			localVar_PuzzleSelectedSwapItemType = loader.Load<string>("PuzzleSelectedSwapItemType", true, localVar_PuzzleSelectedSwapItemType);
-			localVar_PuzzleSelectedItemType = loader.Load<string>("PuzzleSelectedItemType", true, localVar_PuzzleSelectedItemType);
-			localVar_PuzzleSelectedItem = loader.Load<string>("PuzzleSelectedItem", true, localVar_PuzzleSelectedItem);
-			localVar_PuzzleSelectedSlot = loader.Load<string>("PuzzleSelectedSlot", true, localVar_PuzzleSelectedSlot);
-			localVar_PuzzleSelectedSwapItem = loader.Load<string>("PuzzleSelectedSwapItem", true, localVar_PuzzleSelectedSwapItem);
-			localVar_PuzzleSelectedSwapSlot = loader.Load<string>("PuzzleSelectedSwapSlot", true, localVar_PuzzleSelectedSwapSlot);
-			localVar_PuzzleComplete = loader.Load<bool>("PuzzleComplete", true, localVar_PuzzleComplete);
+			localVar_KidPhotosSeen = (int)loader.Load(typeof(int), "KidPhotosSeen", true, localVar_KidPhotosSeen);
+			localVar_PuzzleBoxOpen = (bool)loader.Load(typeof(bool), "PuzzleBoxOpen", true, localVar_PuzzleBoxOpen);
+			localVar_PuzzleItemSelected = (bool)loader.Load(typeof(bool), "PuzzleItemSelected", true, localVar_PuzzleItemSelected);
+			localVar_PuzzleSelectedSwapItemType = (string)loader.Load(typeof(string), "PuzzleSelectedSwapItemType", true, localVar_PuzzleSelectedSwapItemType);
+			localVar_PuzzleSelectedItemType = (string)loader.Load(typeof(string), "PuzzleSelectedItemType", true, localVar_PuzzleSelectedItemType);
+			localVar_PuzzleSelectedItem = (string)loader.Load(typeof(string), "PuzzleSelectedItem", true, localVar_PuzzleSelectedItem);
+			localVar_PuzzleSelectedSlot = (string)loader.Load(typeof(string), "PuzzleSelectedSlot", true, localVar_PuzzleSelectedSlot);
+			localVar_PuzzleSelectedSwapItem = (string)loader.Load(typeof(string), "PuzzleSelectedSwapItem", true, localVar_PuzzleSelectedSwapItem);
+			localVar_PuzzleSelectedSwapSlot = (string)loader.Load(typeof(string), "PuzzleSelectedSwapSlot", true, localVar_PuzzleSelectedSwapSlot);
+			localVar_PuzzleComplete = (bool)loader.Load(typeof(bool), "PuzzleComplete", true, localVar_PuzzleComplete);
 			// Section 2 is read before section 1, matching the order used in Save.
-			localVar_PuzzleBoxSection2SlotsContent = loader.Load<string>("PuzzleBoxSection2SlotsContent", true, localVar_PuzzleBoxSection2SlotsContent);
-			localVar_PuzzleBoxSection1SlotsContent = loader.Load<string>("PuzzleBoxSection1SlotsContent", true, localVar_PuzzleBoxSection1SlotsContent);
-			localVar_PuzzleBoxSection3SlotsContent = loader.Load<string>("PuzzleBoxSection3SlotsContent", true, localVar_PuzzleBoxSection3SlotsContent);
-			localVar_PuzzleBoxSection4SlotsContent = loader.Load<string>("PuzzleBoxSection4SlotsContent", true, localVar_PuzzleBoxSection4SlotsContent);
-			localVar_PuzzleBoxSection5SlotsContent = loader.Load<string>("PuzzleBoxSection5SlotsContent", true, localVar_PuzzleBoxSection5SlotsContent);
-			localVar_PuzzleBoxSection6SlotsContent = loader.Load<string>("PuzzleBoxSection6SlotsContent", true, localVar_PuzzleBoxSection6SlotsContent);
-			localVar_PuzzleBoxSection7SlotsContent = loader.Load<string>("PuzzleBoxSection7SlotsContent", true, localVar_PuzzleBoxSection7SlotsContent);
-			localVar_PuzzlePieceLocked = loader.Load<bool>("PuzzlePieceLocked", true, localVar_PuzzlePieceLocked);
+			localVar_PuzzleBoxSection2SlotsContent = (string)loader.Load(typeof(string), "PuzzleBoxSection2SlotsContent", true, localVar_PuzzleBoxSection2SlotsContent);
+			localVar_PuzzleBoxSection1SlotsContent = (string)loader.Load(typeof(string), "PuzzleBoxSection1SlotsContent", true, localVar_PuzzleBoxSection1SlotsContent);
+			localVar_PuzzleBoxSection3SlotsContent = (string)loader.Load(typeof(string), "PuzzleBoxSection3SlotsContent", true, localVar_PuzzleBoxSection3SlotsContent);
+			localVar_PuzzleBoxSection4SlotsContent = (string)loader.Load(typeof(string), "PuzzleBoxSection4SlotsContent", true, localVar_PuzzleBoxSection4SlotsContent);
+			localVar_PuzzleBoxSection5SlotsContent = (string)loader.Load(typeof(string), "PuzzleBoxSection5SlotsContent", true, localVar_PuzzleBoxSection5SlotsContent);
+			localVar_PuzzleBoxSection6SlotsContent = (string)loader.Load(typeof(string), "PuzzleBoxSection6SlotsContent", true, localVar_PuzzleBoxSection6SlotsContent);
+			localVar_PuzzleBoxSection7SlotsContent = (string)loader.Load(typeof(string), "PuzzleBoxSection7SlotsContent", true, localVar_PuzzleBoxSection7SlotsContent);
+			localVar_PuzzlePieceLocked = (bool)loader.Load(typeof(bool), "PuzzlePieceLocked", true, localVar_PuzzlePieceLocked);
 		}
 		
 		/// <summary>
@@ -377,6 +376,9 @@ namespace AlvoDor.Generated
 			sceneVar_UnSelect_Interaction4 = this.FindSceneObject("UnSelect_Interaction");
 			sceneVar_BoxBlocker_Interaction3 = this.FindSceneObject("BoxBlocker_Interaction");
 			sceneVar_Global_TakeItemAudio2 = this.FindSceneBehaviorObject<ISequence>("Global_TakeItemAudio");
+			sceneVar_Manhattan_PuzzleBox_PieceSelect = this.FindSceneBehaviorObject<ISequence>("Manhattan_PuzzleBox_PieceSelect");
+			sceneVar_Manhattan_PuzzleBox_Complete = this.FindSceneBehaviorObject<ISequence>("Manhattan_PuzzleBox_Complete");
+			sceneVar_PuzzleBox_PieceDeselectSequence = this.FindSceneBehaviorObject<ISequence>("PuzzleBox_PieceDeselectSequence");
 			sceneVar_Manhattan_FISTReichartOffice_TalkMalachi_PuzzleBoxInset_PuzzleBoxPiece_Locked2 = this.FindSceneBehaviorObject<ISequence>("Manhattan_FISTReichartOffice_TalkMalachi_PuzzleBoxInset_PuzzleBoxPiece_Locked");
 			
 			sceneVar_HintBook_AddPage_Manhattan_Reichart_ViewKeyContents = this.FindSceneBehaviorObject<ISequence>("HintBook_AddPage_Manhattan_Reichart_ViewKeyContents");
@@ -388,7 +390,7 @@ namespace AlvoDor.Generated
 		/// The cast throws InvalidCastException if the context passed in is not a
 		/// GlobalVariableContext.
 		/// </summary>
-		public override void SetGlobalVariables(in Context context)
+		public override void SetGlobalVariables(Context context)
 		{
 			_GlobalVariables_ = (GlobalVariableContext)context;
 		}

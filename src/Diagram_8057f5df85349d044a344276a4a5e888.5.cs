@@ -3,14 +3,9 @@ namespace AlvoDor.Generated
     using System;
     using System.Runtime.InteropServices;
     using UnityEngine;
-    using Phoenix.Gameplay;
-    using Phoenix.Dialogue;
-    using Phoenix.StandardLibrary;
+    using Melnoro.Gameplay;
     using Melnoro;
-    using Phoenix.Sequence;
-    using Phoenix.LogicManager;
-    using Phoenix.UI;
-    using Phoenix.Scripting;
+    using Melnoro.Sequence;
     
     public partial class Diagram_8057f5df85349d044a344276a4a5e888 : Context
     {
@@ -417,9 +412,9 @@ namespace AlvoDor.Generated
                         // Without this branch the screen would stay open.
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         // Return From Subroutine
-                        if (LogicManager.InterfaceManager != null)
+                        if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                         {
-                            LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSelect");
+                            Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSelect");
                         }
                         else
                         {
@@ -458,9 +453,9 @@ namespace AlvoDor.Generated
         public void point_189d9178_c625_4942_b8f9_4058c841c2bf_After([In] System.Object sender, [In] System.EventArgs args)
         {
             // Return From Subroutine
-            if (LogicManager.InterfaceManager != null)
+            if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
             {
-                LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSelect");
+                Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSelect");
             }
             else
             {
@@ -494,7 +489,7 @@ namespace AlvoDor.Generated
             var ctx = this;
             
             // GetPuzzlePieceItem
-            flow_54d4d674_b971_4372_9d6f_bcd6f3ee6dbb_.In(flowInput_54d4d674_b971_4372_9d6f_bcd6f3ee6dbb_);
+            flow_54d4d674_b971_4372_9d6f_bcd6f3ee6dbb_.In(sceneVar_UnSelect_Interaction2);
             
             // Get Diagram Variable
             ctx.
@@ -614,9 +609,9 @@ namespace AlvoDor.Generated
                     if (localVar_PuzzlePieceLocked)
                     {
                         // Play_Sequence
-                        if (sceneVar_Manhattan_FISTReichartOffice_PuzzleBox_Error != null)
+                        if (sceneVar_Manhattan_FISTReichartOffice_TalkMalachi_PuzzleBoxInset_PuzzleBoxPiece_Locked2 != null)
                         {
-                            sceneVar_Manhattan_FISTReichartOffice_PuzzleBox_Error.Play(new SequenceEnded(point_40cb7a6a_abd3_43fd_9dfa_d7c8bbc361bb_After));
+                            sceneVar_Manhattan_FISTReichartOffice_TalkMalachi_PuzzleBoxInset_PuzzleBoxPiece_Locked2.Play(new SequenceEnded(point_40cb7a6a_abd3_43fd_9dfa_d7c8bbc361bb_After));
                         }
                         else
                         {
@@ -642,9 +637,9 @@ namespace AlvoDor.Generated
                             {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 // Return From Subroutine
-                                if (LogicManager.InterfaceManager != null)
+                                if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                                 {
-                                    LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSelect");
+                                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSelect");
                                 }
                                 else
                                 {
@@ -676,9 +671,9 @@ namespace AlvoDor.Generated
                             {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 // Return From Subroutine
-                                if (LogicManager.InterfaceManager != null)
+                                if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                                 {
-                                    LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSelect");
+                                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSelect");
                                 }
                                 else
                                 {
@@ -718,9 +713,9 @@ namespace AlvoDor.Generated
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 // Return From Subroutine
-                if (LogicManager.InterfaceManager != null)
+                if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                 {
-                    LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSelect");
+                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSelect");
                 }
                 else
                 {
@@ -742,9 +737,9 @@ namespace AlvoDor.Generated
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if (LogicManager.InterfaceManager != null)
+                if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                 {
-                    LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSelect");
+                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSelect");
                 }
                 else
                 {
@@ -762,7 +757,7 @@ namespace AlvoDor.Generated
             var ctx = this;
             
             // GetPuzzlePieceItem
-            flow_d751f584_bf02_422f_95f3_aa4c2fbb51ba_.In(flowInput_d751f584_bf02_422f_95f3_aa4c2fbb51ba_);
+            flow_d751f584_bf02_422f_95f3_aa4c2fbb51ba_.In(sceneVar_UnSelect_Interaction3);
             
             ctx.
             point_d16fe29b_2b9d_4502_ac73_9f21bbce80cc_In(flow_d751f584_bf02_422f_95f3_aa4c2fbb51ba_, null);
@@ -875,9 +870,9 @@ namespace AlvoDor.Generated
                                 // so the swap screen closes.
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 // Return From Subroutine
-                                if (LogicManager.InterfaceManager != null)
+                                if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                                 {
-                                    LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSwap");
+                                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSwap");
                                 }
                                 else
                                 {
@@ -918,9 +913,9 @@ namespace AlvoDor.Generated
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if (LogicManager.InterfaceManager != null)
+                        if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                         {
-                            LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSwap");
+                            Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSwap");
                         }
                         else
                         {
@@ -959,9 +954,9 @@ namespace AlvoDor.Generated
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if (LogicManager.InterfaceManager != null)
+                if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                 {
-                    LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSwap");
+                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSwap");
                 }
                 else
                 {
@@ -976,9 +971,9 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_0b3d5c68_9e61_4748_a4cc_f6f8078bbe72_After([In] System.Object sender, [In] System.EventArgs args)
         {
-            if (LogicManager.InterfaceManager != null)
+            if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
             {
-                LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSwap");
+                Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine(@"ItemSwap");
             }
             else
             {

@@ -1,30 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Phoenix.Actions;
-using Phoenix.Apply;
-using Phoenix.Broadcast;
-using Phoenix.Camera;
-using Phoenix.Evidence;
-using Phoenix.Flow;
-using Phoenix.General;
-using Phoenix.Gui;
-using Phoenix.HintSystem;
-using Phoenix.Impression;
-using Phoenix.Inventory;
-using Phoenix.LogicManager;
-using Phoenix.Palm;
-using Phoenix.RadialMenu;
-using Phoenix.Rewind;
-using Phoenix.SaveLoad;
-using Phoenix.SceneManagement;
-using Phoenix.SceneObjects;
-using Phoenix.Sequence;
-using Phoenix.Spatial;
-using Phoenix.Statistics;
-using Phoenix.Trigger;
-using Phoenix.Variables;
-using Phoenix.Visibility;
-using Phoenix.Voice;
+using Melnoro.Sequence;
 using UnityEngine;
 
 namespace AlvoDor.Generated
@@ -595,7 +571,7 @@ namespace AlvoDor.Generated
 		{
 
 			// ReturnSubroutine
-			this.flow_f5619481_8130_4c7e_bc8d_2aa4823a729b_.In(puzzleBoxSolveReturnValue);
+			this.flow_f5619481_8130_4c7e_bc8d_2aa4823a729b_.In(sceneVar_BoxBlocker_Interaction2);
 		}
 
 		/// <param name="sender">System.Object</param>
@@ -607,7 +583,7 @@ namespace AlvoDor.Generated
 			var thiz = this;
 
 			// ReturnSubroutine
-			this.flow_78d5d26b_cc6d_43c5_952d_9a48ccc448b2_.In(puzzleBoxCheckReturnValue);
+			this.flow_78d5d26b_cc6d_43c5_952d_9a48ccc448b2_.In(sceneVar_UnSelect_Interaction4);
 			// The check return value goes out first and the solve return value follows right after
 			// in the same call.
 			thiz.point_f5619481_8130_4c7e_bc8d_2aa4823a729b_In(this.flow_78d5d26b_cc6d_43c5_952d_9a48ccc448b2_, null);
@@ -670,7 +646,7 @@ namespace AlvoDor.Generated
 			var thiz = this;
 
 			// ForkSubroutine
-			this.flow_f02a250f_bf64_4f86_8194_08eb87688e89_.In(forkSubroutineArgument);
+			this.flow_f02a250f_bf64_4f86_8194_08eb87688e89_.In(sceneVar_BoxBlocker_Interaction3);
 			thiz.point_571bae74_fc52_4a7d_92e9_7cf3961da8a0_In(this.flow_f02a250f_bf64_4f86_8194_08eb87688e89_, null);
 		}
 
@@ -698,11 +674,11 @@ namespace AlvoDor.Generated
 				this.localVar_PuzzleSelectedSlot = "0";
 
 				// SetUnbusy
-				if (this.sceneVar_SetUnbusySequence != null)
+				if (this.sceneVar_Paris_Catacombs_SetUnbusy2 != null)
 				{
 					// As with swapping, the unbusy sequence returns from "ItemUnselect" in its
 					// callback; the inline return only runs when that sequence is missing.
-					this.sceneVar_SetUnbusySequence.Play(point_cdeacf2b_582e_4353_8cbd_d9b2fa890a1f_After);
+					this.sceneVar_Paris_Catacombs_SetUnbusy2.Play(point_cdeacf2b_582e_4353_8cbd_d9b2fa890a1f_After);
 				}
 				else
 				{
@@ -725,9 +701,9 @@ namespace AlvoDor.Generated
 			this.localVar_PuzzleSelectedSlot = "0";
 
 			// SetUnbusy
-			if (this.sceneVar_SetUnbusySequence != null)
+			if (this.sceneVar_Paris_Catacombs_SetUnbusy2 != null)
 			{
-				this.sceneVar_SetUnbusySequence.Play(point_cdeacf2b_582e_4353_8cbd_d9b2fa890a1f_After);
+				this.sceneVar_Paris_Catacombs_SetUnbusy2.Play(point_cdeacf2b_582e_4353_8cbd_d9b2fa890a1f_After);
 			}
 			else
 			{

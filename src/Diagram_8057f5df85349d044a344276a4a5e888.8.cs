@@ -7,7 +7,7 @@ namespace AlvoDor.Generated
         #region Events
         /// <summary>
         /// Entry point for looking at the cryptology book. It plays up to four sequences one after
-        /// another: this.ja, the close-up zoom, the walking disable and the interaction hide. Each
+        /// another: this.sceneVar_Global_AutoWalkOnly4, the close-up zoom, the walking disable and the interaction hide. Each
         /// one runs the next step from its completion callback. If a sequence is null, it is logged
         /// and the next step runs straight away. So the knowledge flags are always set in the end,
         /// even when every sequence is missing.
@@ -18,9 +18,9 @@ namespace AlvoDor.Generated
             // Set before any sequence plays, so the marker is already in place whichever sequence
             // in the chain ends up running first.
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiBookLook";
-            if(this.ja != null)
+            if(this.sceneVar_Global_AutoWalkOnly4 != null)
                 {
-                    this.ja.Play( point_7f8774e1_d4cf_435b_80f0_e3ea854243f0_After );
+                    this.sceneVar_Global_AutoWalkOnly4.Play( point_7f8774e1_d4cf_435b_80f0_e3ea854243f0_After );
                 }
                 else
                 {
@@ -62,7 +62,7 @@ namespace AlvoDor.Generated
         }
         
         /// <summary>
-        /// Called when this.ja finishes. It resumes the chain at the close-up zoom and keeps the
+        /// Called when this.sceneVar_Global_AutoWalkOnly4 finishes. It resumes the chain at the close-up zoom and keeps the
         /// same null fall-through to the later steps.
         /// </summary>
         public void point_7f8774e1_d4cf_435b_80f0_e3ea854243f0_After( [In] object sender, [In] System.EventArgs args  )
@@ -525,7 +525,7 @@ namespace AlvoDor.Generated
         /// <summary>
         /// Look action on the puzzle box. If the box is not yet solved, the NotAnalyzed line plays
         /// whatever the key's status is. If it is solved, HOME or ACTIVE plays the after-opening
-        /// line and UNOWNED plays this.jf. Any other status plays nothing.
+        /// line and UNOWNED plays this.sceneVar_Manhattan_FISTReichartOffice_TalkMalachi_PuzzleBox_Look_NotAnalyzed2. Any other status plays nothing.
         /// </summary>
         public void point_ed59644e_2a1b_4109_8849_0f75f4714a53_In( [In] object sender, [In] System.EventArgs args  )
         {
@@ -550,9 +550,9 @@ namespace AlvoDor.Generated
                     {
                     if(gvar_f5fdda97e68a4bcf94deefb6fb3407cd == Melnoro.Gameplay.InventoryItemStatus.UNOWNED)
                         {
-                        if(this.jf != null)
+                        if(this.sceneVar_Manhattan_FISTReichartOffice_TalkMalachi_PuzzleBox_Look_NotAnalyzed2 != null)
                             {
-                                this.jf.Play( null );
+                                this.sceneVar_Manhattan_FISTReichartOffice_TalkMalachi_PuzzleBox_Look_NotAnalyzed2.Play( null );
                             }
                             else
                             {

@@ -1,11 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Melnoro.Sequence;
-using GeometryScript.Flowchart;
-using GeometryScript.Language;
-using GeometryScript.Melnoro;
-using GeometryScript.Sequence;
-using GeometryScript.Sequence.Unity;
 using UnityEngine;
 
 namespace AlvoDor.Generated {
@@ -76,10 +71,10 @@ namespace AlvoDor.Generated {
 			// The walk marker is set before the sequence plays, so it is in place for whatever
 			// that sequence does.
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiComputerUseStanding";
-			if (iy != null) {
+			if (sceneVar_Global_AutoWalkOnly2 != null) {
 				// The else branch repeats the body of the After callback inline, so the chain
 				// still goes on when the sequence is missing. Keep both copies in step.
-				iy.Play(this.point_d86de630_1298_4c23_bc94_7c04bf1b7c05_After);
+				sceneVar_Global_AutoWalkOnly2.Play(this.point_d86de630_1298_4c23_bc94_7c04bf1b7c05_After);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				diagram.point_0b53ad5d_d1dc_491f_95d2_eaa41ebfa954_In(sender, null);
@@ -126,8 +121,8 @@ namespace AlvoDor.Generated {
 		public void point_b4e6d9e4_e6b0_4010_b1e8_0bc33086d84f_Set([In] object sender, [In] EventArgs args) {
 			var diagram = this;
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiComputerUseStanding";
-			if (iy != null) {
-				iy.Play(this.point_0e1b1e93_f462_4b7d_94a3_468f1670ad44_After);
+			if (sceneVar_Global_AutoWalkOnly2 != null) {
+				sceneVar_Global_AutoWalkOnly2.Play(this.point_0e1b1e93_f462_4b7d_94a3_468f1670ad44_After);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				// This is the inline copy of the After callback below, so the key still counts as
@@ -259,8 +254,8 @@ namespace AlvoDor.Generated {
 			}
 		}
 		public void point_37a1ad71_ed10_416e_ae89_54ab388e5576_In([In] object sender, [In] EventArgs args) {
-			if (jd != null) {
-				jd.Play();
+			if (sceneVar_Manhattan_FISTReichartOffice_SwitchToDisplayCabinetCloseupCam2 != null) {
+				sceneVar_Manhattan_FISTReichartOffice_SwitchToDisplayCabinetCloseupCam2.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}

@@ -80,8 +80,8 @@ namespace AlvoDor.Generated
         /// The AuxSequenceN and AuxObjectN fields are told apart only by their number. Renumbering
         /// them changes which object each name refers to.
         /// </summary>
-        public Sequence sceneVar_AuxSequence1;
-        public Sequence sceneVar_AuxSequence2;
+        public Sequence sceneVar_Global_AutoWalkOnly2;
+        public Sequence sceneVar_Global_AutoWalkOnly3;
         public Sequence sceneVar_HintBook_AddPage_Dossier_Reichart_DataPoint_School;
         /// <summary>
         /// As an int this starts at 0, and nothing here caps it. Any test of it against a photo
@@ -105,17 +105,17 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_General_Walking_Disable;
         public Sequence sceneVar_Manhattan_FISTReichartOffice_CryptologyPageCloseUp_ZoomOut;
         public Sequence sceneVar_General_Walking_Enable;
-        public Sequence sceneVar_AuxSequence3;
+        public Sequence sceneVar_Global_AutoWalkOnly4;
         public Sequence sceneVar_Manhattan_FISTReichartOffice_Interactions_Hide;
         public Sequence sceneVar_Manhattan_FISTReichartOffice_Interactions_Show;
         public Sequence sceneVar_Manhattan_FISTReichartOffice_TalkMalachi_Awards_Look;
-        public Sequence sceneVar_AuxSequence4;
-        public Sequence sceneVar_AuxSequence5;
+        public Sequence sceneVar_Manhattan_FISTReichartOffice_DestroyMalachiFile2;
+        public Sequence sceneVar_Global_AutoWalkOnly5;
         public GameObject sceneVar_DaughterPhoto_Interaction;
         public GameObject sceneVar_WeddingPhoto_Interaction;
         public GameObject sceneVar_SonPhoto_Interaction;
         public GameObject sceneVar_ExitCloseupButton_PhotoCloseup;
-        public Sequence sceneVar_AuxSequence6;
+        public Sequence sceneVar_Manhattan_FISTReichartOffice_SwitchToDisplayCabinetCloseupCam2;
         /// <summary>
         /// This starts false, meaning no piece is selected. The selection strings below stay null
         /// until they are first assigned.
@@ -124,16 +124,16 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_Inventory_ZoomIntoMalachiFile;
         public Sequence sceneVar_Inventory_TalkMalachi_MalachiFile_Zoom;
         public Sequence sceneVar_Global_TakeItemAudio;
-        public Sequence sceneVar_AuxSequence7;
+        public Sequence sceneVar_Global_AutoWalkOnly6;
         public Sequence sceneVar_Manhattan_FISTReichartOffice_TalkMalachi_PuzzleBoxInset_DataKey_Look;
-        public Sequence sceneVar_AuxSequence8;
+        public Sequence sceneVar_Manhattan_FISTReichartOffice_TalkMalachi_PuzzleBox_Look_NotAnalyzed2;
         public Sequence sceneVar_Manhattan_FISTReichartOffice_MoebiusPuzzleBox_Tutorial;
         public Sequence sceneVar_HintBook_AddPage_Manhattan_Reichart_DecodePasswordHint;
         public Sequence sceneVar_HintBook_AddPage_Manhattan_Reichart_OpenPuzzleBox;
         public Sequence sceneVar_HintBook_RemovePage_Manhattan_Reichart_UseKey;
         public Sequence sceneVar_Paris_Catacombs_SetBusy;
-        public Sequence sceneVar_AuxSequence9;
-        public Sequence sceneVar_AuxSequence10;
+        public Sequence sceneVar_Paris_Catacombs_SetBusy2;
+        public Sequence sceneVar_Paris_Catacombs_SetBusy3;
         /// <summary>
         /// Selection state is kept in two parallel sets of three strings: item, item type and slot
         /// for the selected piece, and the same three for the swap target. Each of these starts
@@ -147,13 +147,13 @@ namespace AlvoDor.Generated
         public string localVar_PuzzleSelectedSwapItem;
         public string localVar_PuzzleSelectedSwapSlot;
         public Sequence sceneVar_Paris_Catacombs_SetUnbusy;
-        public Sequence sceneVar_AuxSequence11;
+        public Sequence sceneVar_Paris_Catacombs_SetUnbusy2;
         /// <summary>
         /// This starts false. It is a separate flag from localVar_PuzzleBoxOpen, so solving the
         /// puzzle and opening the box are two distinct states.
         /// </summary>
         public bool localVar_PuzzleComplete;
-        public Sequence sceneVar_AuxSequence12;
+        public Sequence sceneVar_Paris_Catacombs_SetUnbusy3;
         /// <summary>
         /// There is one content string per puzzle-box section. Sections 1 to 7 match the first
         /// digit of the Slot collision fields. Sections 1 and 2 are declared here and sections 3 to
@@ -162,7 +162,7 @@ namespace AlvoDor.Generated
         public string localVar_PuzzleBoxSection2SlotsContent;
         public string localVar_PuzzleBoxSection1SlotsContent;
         public GameObject sceneVar_ExitCloseupButton_PuzzleBoxCloseup;
-        public Sequence sceneVar_AuxSequence13;
+        public Sequence sceneVar_Manhattan_FISTReichartOffice_SwitchToDisplayCabinetCloseupCam3;
         /// <summary>
         /// PieceSelect, PieceSwap and PieceUnselect are three sequences kept side by side. The
         /// unselect path also has its own object, sceneVar_UnSelect_Interaction.
@@ -210,7 +210,7 @@ namespace AlvoDor.Generated
         public string localVar_PuzzleBoxSection6SlotsContent;
         public string localVar_PuzzleBoxSection7SlotsContent;
         public GameObject sceneVar_ReichartDataKey_Interaction;
-        public Sequence sceneVar_AuxSequence14;
+        public Sequence sceneVar_Manhattan_FISTReichartOffice_TalkMalachi_PuzzleBoxInset_DataKey_Look2;
         public Sequence sceneVar_Manhattan_FISTReichartOffice_PuzzleBox_DataKeyTake;
         /// <summary>
         /// This starts false, meaning pieces are not locked. The Locked and DoesNotFit sequences
@@ -227,17 +227,20 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_Manhattan_FISTReichartOffice_TalkMalachi_PuzzleBoxInset_Exit_NotSolved;
         public Sequence sceneVar_Manhattan_FISTReichartOffice_PuzzleBox_PieceUnselect;
         public GameObject sceneVar_UnSelect_Interaction;
-        public GameObject sceneVar_AuxObject1;
-        public GameObject sceneVar_AuxObject2;
+        public GameObject sceneVar_UnSelect_Interaction2;
+        public GameObject sceneVar_UnSelect_Interaction3;
         /// <summary>
         /// BoxBlocker is a GameObject of its own, apart from the slot colliders.
         /// </summary>
         public GameObject sceneVar_BoxBlocker_Interaction;
-        public GameObject sceneVar_AuxObject3;
-        public GameObject sceneVar_AuxObject4;
-        public GameObject sceneVar_AuxObject5;
-        public Sequence sceneVar_AuxSequence15;
-        public Sequence sceneVar_AuxSequence16;
+        public GameObject sceneVar_BoxBlocker_Interaction2;
+        public GameObject sceneVar_UnSelect_Interaction4;
+        public GameObject sceneVar_BoxBlocker_Interaction3;
+        public Sequence sceneVar_Global_TakeItemAudio2;
+        public Sequence sceneVar_Manhattan_FISTReichartOffice_TalkMalachi_PuzzleBoxInset_PuzzleBoxPiece_Locked2;
+        public Sequence sceneVar_Manhattan_PuzzleBox_PieceSelect;
+        public Sequence sceneVar_Manhattan_PuzzleBox_Complete;
+        public Sequence sceneVar_PuzzleBox_PieceDeselectSequence;
         public Sequence sceneVar_HintBook_AddPage_Manhattan_Reichart_ViewKeyContents;
         public Sequence sceneVar_HintBook_RemovePage_Manhattan_Reichart_OpenPuzzleBox;
         /// <summary>
