@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using HutongGames.PlayMaker;
 
 namespace AlvoDor.Generated
 {
@@ -10,9 +9,9 @@ namespace AlvoDor.Generated
 	/// fields. All members are public, so any code holding the instance can read or overwrite any
 	/// of them.
 	/// </summary>
-	public class Diagram_4b27708a1f4991b418b617c6517bfe0c: AlvoDor.Context {
+	public partial class Diagram_4b27708a1f4991b418b617c6517bfe0c: AlvoDor.Context {
 		// Context Variable  
-		public AlvoDor.GlobalVariableContext _GlobalVariables_;
+		public AlvoDor.Generated.GlobalVariableContext _GlobalVariables_;
 		/// <summary>
 		/// Object and Sequence references start as null and stay null until something assigns them;
 		/// nothing in this class checks or fills them. A reader should handle a null reference for

@@ -26,6 +26,8 @@ namespace Melnoro.LogicManager
 			{ "Manhattan_RectorAntiques", typeof(Diagram_49b434d0a6826fc48ae30de6e47b3c80) },
 			{ "Manhattan_RectorAntiquesExterior", typeof(Diagram_e8298bff231429142838055325d8737b) },
 			{ "Manhattan_FISTReichartOffice", typeof(Diagram_8057f5df85349d044a344276a4a5e888) },
+			{ "Manhattan_FISTLobby", typeof(Diagram_c409b44b9a3eefb4bb155b31772152ee) },
+			{ "Manhattan_FISTAmbleOffice", typeof(Diagram_4b27708a1f4991b418b617c6517bfe0c) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
