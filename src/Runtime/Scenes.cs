@@ -48,6 +48,12 @@ namespace Melnoro.LogicManager
 			{ "Paris_Catacombs", typeof(Diagram_0ba6ef3bc2a02314a8957967d955b3dd) },
 			{ "Paris_Map", typeof(Diagram_105186f0c51a19342892e58703d53d40) },
 			{ "Paris_Bibliotheque", typeof(Diagram_81ca98c59c8ba1b4f8041490276492c3) },
+			{ "Manhattan_MalachisOffice", typeof(Diagram_0493d30b1b489774f9b340d836e17b57) },
+			{ "Manhattan_RectorAntiques", typeof(Diagram_49b434d0a6826fc48ae30de6e47b3c80) },
+			{ "Manhattan_RectorAntiquesExterior", typeof(Diagram_e8298bff231429142838055325d8737b) },
+			{ "Manhattan_FISTReichartOffice", typeof(Diagram_8057f5df85349d044a344276a4a5e888) },
+			{ "Manhattan_FISTLobby", typeof(Diagram_c409b44b9a3eefb4bb155b31772152ee) },
+			{ "Manhattan_FISTAmbleOffice", typeof(Diagram_4b27708a1f4991b418b617c6517bfe0c) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
