@@ -1,10 +1,8 @@
 using UnityEngine;
 using System;
 using Melnoro;
-using Phoenix.Flow;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 using AlvoDor;
-using AlvoDor.Interfaces;
 using System.Runtime.InteropServices;
 namespace AlvoDor.Generated {
         public partial class Diagram_7b633d222390f1a4dbfe38d91ba39b27 : Context

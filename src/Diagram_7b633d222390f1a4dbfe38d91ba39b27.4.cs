@@ -1,11 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using Phoenix.Framework;
-using Phoenix.Items;
 using AlvoDor;
-using Phoenix.Sequence;
-using Phoenix.SubBehaviors;
-using Phoenix.Tweening;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated
 {
@@ -734,9 +730,9 @@ namespace AlvoDor.Generated
             // Unlike the boat pole chain, the next point is called right after Play and not from
             // an end callback, so point_b74be843 runs without waiting for this sequence to finish.
             // Both branches go on to it, so only the log differs when the sequence is missing.
-            if ((object)wi != null)
+            if ((object)sceneVar_Venice_BarozziAntiqueShop_DestroyNecklace_2 != null)
             {
-                ((ISequence)wi).Play((SequenceEnded)null);
+                ((ISequence)sceneVar_Venice_BarozziAntiqueShop_DestroyNecklace_2).Play((SequenceEnded)null);
                 diagram_7b633d222390f1a4dbfe38d91ba39b27.point_b74be843_de4e_47ef_9759_a823dd8c92ea_In(sender, null);
             }
             else

@@ -24,8 +24,8 @@ namespace AlvoDor.Generated
                 // The marker is set before any sequence plays, so whatever reads it sees this
                 // value for the first sequence.
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkBarozzi";
-                if (wp != null) {
-                    wp.Play (point_b0d3c950_3938_46c3_93ba_6741cad7be78_After);
+                if (sceneVar_Global_AutoWalkOnly_4 != null) {
+                    sceneVar_Global_AutoWalkOnly_4.Play (point_b0d3c950_3938_46c3_93ba_6741cad7be78_After);
                 } else {
                     Debug.Log ("Play Sequence: null sequence");
                     if (sceneVar_HintBook_AddPage_Dossier_LewisChessman_Section1 != null) {
@@ -165,8 +165,8 @@ namespace AlvoDor.Generated
                 int local = localVar_PotentialTopics;
                 if (local > 0) {
                     _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkBarozzi";
-                    if (wj != null) {
-                        wj.Play (point_f06deb10_f866_484b_8fab_951c3e2d23e3_After);
+                    if (sceneVar_Global_AutoWalkOnly_2 != null) {
+                        sceneVar_Global_AutoWalkOnly_2.Play (point_f06deb10_f866_484b_8fab_951c3e2d23e3_After);
                     } else {
                         Debug.Log ("Play Sequence: null sequence");
                         if (sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGreetings != null) {
@@ -176,7 +176,6 @@ namespace AlvoDor.Generated
                             // The reset runs before the topic list is rebuilt, in the same order
                             // as the greeting's callback uses.
                             @this.point_47211951_8897_435b_bff5_ead82574db80_In (sender, null);
-                            @this.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In (sender, null);
                         }
                     }
                 }
@@ -198,7 +197,6 @@ namespace AlvoDor.Generated
                 } else {
                     Debug.Log ("Play Sequence: null sequence");
                     @this.point_47211951_8897_435b_bff5_ead82574db80_In (sender, null);
-                    @this.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In (sender, null);
                 }
         }
 
@@ -207,7 +205,6 @@ namespace AlvoDor.Generated
             Diagram_7b633d222390f1a4dbfe38d91ba39b27 @this = this;
 
                 @this.point_47211951_8897_435b_bff5_ead82574db80_In (sender, null);
-                @this.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In (sender, null);
         }
 
         /// <summary>
@@ -322,38 +319,6 @@ namespace AlvoDor.Generated
                 } else {
                     Debug.Log ("Play Sequence: null sequence");
                     @this.point_d7624541_5376_454f_84f0_8f96fd3e34e3_In (sender, null);
-                    localVar_BarozziTopics++;
-                    localVar_PotentialTopics--;
-                    int local = localVar_BarozziTopics;
-                    // The threshold is 4 topics. The count is read after the increment, so the
-                    // fourth topic discussed closes the conversation. For example, if
-                    // BarozziTopics goes from 3 to 4, the topics are exhausted and the goodbye
-                    // plays. Going from 2 to 3 instead rebuilds the menu.
-                    if (local >= 4) {
-                        localVar_BarozziTopicsExhausted = true;
-                        if (sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null) {
-                            sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play (point_c2125d40_f454_471f_a74c_8d3d301de3bd_After);
-                        } else {
-                            Debug.Log ("Play Sequence: null sequence");
-                            @this.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In (sender, null);
-                            if (wk != null) {
-                                wk.Play (null);
-                            } else {
-                                Debug.Log ("Play Sequence: null sequence");
-                            }
-                        }
-                        // This is called right after GeneralGoodbye starts, not from its callback.
-                        // It therefore runs before the goodbye sequence ends.
-                        @this.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In (sender, null);
-                    }
-                    // The ">= 4" and "< 4" tests use the same snapshot in local, so exactly one of
-                    // the two branches runs per topic.
-                    if (local < 4) {
-                        // The topic list is rebuilt first, then the conversation is reset. This
-                        // keeps the order used after the greeting.
-                        @this.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In (sender, null);
-                        @this.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In (sender, null);
-                    }
                 }
         }
 
@@ -362,30 +327,6 @@ namespace AlvoDor.Generated
             Diagram_7b633d222390f1a4dbfe38d91ba39b27 @this = this;
 
                 @this.point_d7624541_5376_454f_84f0_8f96fd3e34e3_In (sender, null);
-                localVar_BarozziTopics++;
-                localVar_PotentialTopics--;
-                int local = localVar_BarozziTopics;
-                // This repeats the threshold from the handler above. The count is read after the
-                // increment, so the fourth topic ends the conversation.
-                if (local >= 4) {
-                    localVar_BarozziTopicsExhausted = true;
-                    if (sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null) {
-                        sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play (point_c2125d40_f454_471f_a74c_8d3d301de3bd_After);
-                    } else {
-                        Debug.Log ("Play Sequence: null sequence");
-                        @this.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In (sender, null);
-                        if (wk != null) {
-                            wk.Play (null);
-                        } else {
-                            Debug.Log ("Play Sequence: null sequence");
-                        }
-                    }
-                    @this.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In (sender, null);
-                }
-                if (local < 4) {
-                    @this.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In (sender, null);
-                    @this.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In (sender, null);
-                }
         }
 
         /// <summary>
@@ -397,8 +338,8 @@ namespace AlvoDor.Generated
             Diagram_7b633d222390f1a4dbfe38d91ba39b27 @this = this;
 
                 @this.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In (sender, null);
-                if (wk != null) {
-                    wk.Play (null);
+                if (sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2 != null) {
+                    sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2.Play (null);
                 } else {
                     Debug.Log ("Play Sequence: null sequence");
                 }
@@ -492,30 +433,6 @@ namespace AlvoDor.Generated
                     // From here on, the counting matches the Antique Business topic: the counter
                     // flow is entered, BarozziTopics goes up and PotentialTopics goes down.
                     @this.point_1cf66bb3_61c0_4c9e_920f_42412ff60196_In (sender, null);
-                    localVar_BarozziTopics++;
-                    localVar_PotentialTopics--;
-                    int local = localVar_BarozziTopics;
-                    // This is the same threshold of 4 as in the Antique Business topic. All three
-                    // copies must change together.
-                    if (local >= 4) {
-                        localVar_BarozziTopicsExhausted = true;
-                        if (sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null) {
-                            sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play (point_c2125d40_f454_471f_a74c_8d3d301de3bd_After);
-                        } else {
-                            Debug.Log ("Play Sequence: null sequence");
-                            @this.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In (sender, null);
-                            if (wk != null) {
-                                wk.Play (null);
-                            } else {
-                                Debug.Log ("Play Sequence: null sequence");
-                            }
-                        }
-                        @this.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In (sender, null);
-                    }
-                    if (local < 4) {
-                        @this.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In (sender, null);
-                        @this.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In (sender, null);
-                    }
                 }
         }
     }

@@ -2,52 +2,21 @@ namespace AlvoDor.Generated
 {
   using System;
   using System.Runtime.InteropServices;
-  using Phoenix.Sequence;
-  using Phoenix.Scene;
   using UnityEngine;
   using AlvoDor;
-  using AlvoDor.ProgramFlow;
-  using Phoenix.World;
   using Melnoro;
 
   public partial class Diagram_7b633d222390f1a4dbfe38d91ba39b27 : Context
   {
-    public GlobalVariableContext _GlobalVariables_;
-    public global::Sequence sceneVar_Global_FadeIn;
-    public bool localVar_FigurinePurchased = false;
-    public bool localVar_BiancaTopicsExplored = false;
-    public int localVar_BiancaTopicCounter = 0;
-    public global::Sequence sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_TopicExhaustDialogue;
-    public global::Sequence sceneVar_HintBook_AddPage_Dossier_BiancaCardolo_DataPoint_Wealthy;
-    public global::Sequence wh;
-    public global::Sequence sceneVar_Venice_BarozziAntiqueShop_DestroyNecklace;
-    public global::Sequence sceneVar_Venice_BarozziAntiqueShop_LadyLamp_Look;
-    public global::Sequence sceneVar_Venice_BarozziAntiqueShop_LadyLamp_Take;
-    public global::Sequence sceneVar_Venice_BarozziAntiqueShop_Protestor_Look;
-    public global::Sequence sceneVar_Venice_BarozziAntiqueShop_Protestor_Talk;
-    public global::Sequence sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye;
-    public global::Sequence wk;
-    public global::Sequence sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_TopicFinishAntiqueAnalysis;
-    public global::Sequence sceneVar_Venice_BarozziAntiqueShop_DestroyFigurine;
-    public global::Sequence wl;
-    public bool localVar_TalkedAboutFigurine = false;
-    public global::Sequence wm;
-    public global::Sequence wo;
-    public bool localVar_BarozziTopicsExhausted = false;
-    public int localVar_BarozziTopics = 0;
-    public int localVar_PotentialTopics = 0;
-    public PosScriptSubroutine_Call flow_5893326c_0c6c_4cdd_8da3_10298d0c22af_;
-    public PosScriptMenuBar_AddPoints flow_7f0fbcc3_1000_477a_9675_1dd254916500_;
-    public PosScriptMeta_QuantumProxyLeft flow_4e9939cc_2cf6_4352_867d_d65e7c506a84_;
-    public PosScriptAw_Build flow_3f77d074_ee39_4505_b79d_dd821e629fce_;
-    public PosScriptAw_ProposeLook flow_ac92aea1_e3ee_4594_9158_afd042773b2f_;
-    public PosScriptAw_ProposeHand flow_844bfd74_cc51_41b8_8e79_f4bb0c0d225b_;
-    public PosScriptAw_Build flow_4d831273_a79b_4b61_aa58_b0321463bba3_;
-    public PosScriptAw_ProposeLook flow_d06589ca_2fa9_48e9_b738_f6c24e3e96da_;
-    public PosScriptAw_ProposeTalk flow_2462b4c1_3bdb_45fb_8f9b_b88400a4010f_;
-    public PosScriptMenuBar_AddPoints flow_b47c3c26_60f1_4027_ad68_2cdec05feded_;
-    public PosScriptSubroutine_Add flow_8e4c4c06_afa8_4564_aa6c_002a889b7f13_;
-    public PosScriptTopic_FirstHello flow_eaedff44_da79_4d25_8a1d_77787dcb0af8_;
+    public global::Sequence sceneVar_Venice_BarozziAntiqueShop_DestroyBoatPole_2;
+    public global::Sequence sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2;
+    public global::Sequence sceneVar_Venice_BarozziAntiqueShop_DestroyFigurine_2;
+    public global::Sequence sceneVar_Venice_BarozziAntiqueShop_ShowFigurine_2;
+    public global::Sequence sceneVar_Global_AutoWalkOnly_3;
+    public global::Sequence sceneVar_Venice_BarozziAntiqueShop_DestroyNecklace_2;
+    public global::Sequence sceneVar_Global_AutoWalkOnly_2;
+    public global::Sequence sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_3;
+    public global::Sequence sceneVar_Global_AutoWalkOnly_4;
  public void point_14e281c0_52cd_4b8c_adf0_1c66d457d84b_After ( [In] object sender , [In] System.EventArgs args ) {
 #line hidden
    Diagram_7b633d222390f1a4dbfe38d91ba39b27 @do = this  ;
@@ -68,38 +37,6 @@ namespace AlvoDor.Generated
      Debug.Log( "Play Sequence: null sequence" ) ;
      @do.point_80ac0ca2_e33b_4df7_b673_36b25f3d6e6c_In( sender, null ) ;
      @do.point_b6aa1491_cd9c_4a57_ab9b_23ed9f48c0f0_In( sender, null ) ;
-     // This must stay in step with point_53ce2494_IncrementInt. Both raise the used-topic count
-     // and lower the remaining potential topics by one each.
-     localVar_BarozziTopics++;
-     localVar_PotentialTopics--;
-     int by = localVar_BarozziTopics  ;
-     // For example, BarozziTopics going from 3 to 4 marks the talk exhausted and starts the
-     // goodbye. At 2 to 3 the talk continues through the two calls below.
-     if ( by >= 4 ) {
-      localVar_BarozziTopicsExhausted = true;
-       if ( sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null ) {
-         sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play( point_c2125d40_f454_471f_a74c_8d3d301de3bd_After ) ;
-       }
-       else {
-       Debug.Log( "Play Sequence: null sequence" ) ;
-       // When the goodbye sequence is missing, this call and wk run in its place. Otherwise
-       // point_c2125d40_After handles what follows.
-       @do.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In( sender, null ) ;
-       if ( wk != null ) {
-         wk.Play( null ) ;
-       }
-       else {
-       Debug.Log( "Play Sequence: null sequence" ) ;
-       }
-       }
-     @do.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In( sender, null ) ;
-       }
-     // The test reads the captured value in by, so exactly one of the two branches runs for each
-     // increment.
-     if ( by < 4 ) {
-     @do.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In( sender, null ) ;
-     @do.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In( sender, null ) ;
-       }
      }
      }
    // Below 3 Bianca topics, the counter has not reached the exhaust point and the talk goes on
@@ -157,8 +94,8 @@ namespace AlvoDor.Generated
    else {
    Debug.Log( "Play Sequence: null sequence" ) ;
    @as.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In( sender, null ) ;
-   if ( wk != null ) {
-     wk.Play( null ) ;
+   if ( sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2 != null ) {
+     sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2.Play( null ) ;
    }
    else {
    Debug.Log( "Play Sequence: null sequence" ) ;
@@ -288,7 +225,7 @@ namespace AlvoDor.Generated
  }
 
  /// <summary>
- /// The purchase runs as a chain of wo, the antique-analysis dialogue, then the figurine removal.
+ /// The purchase runs as a chain of sceneVar_Global_AutoWalkOnly_3, the antique-analysis dialogue, then the figurine removal.
  /// Each missing sequence logs a message and drops to the next step, so the flag, points and
  /// subroutine return still happen.
  /// </summary>
@@ -300,8 +237,8 @@ namespace AlvoDor.Generated
    // branch runs.
    _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkBarozzi";
    }
-    if ( wo != null ) {
-      wo.Play( point_1d0c8d67_dc98_4854_ac99_07a3a287b2b5_After ) ;
+    if ( sceneVar_Global_AutoWalkOnly_3 != null ) {
+      sceneVar_Global_AutoWalkOnly_3.Play( point_1d0c8d67_dc98_4854_ac99_07a3a287b2b5_After ) ;
     }
     else {
     Debug.Log( "Play Sequence: null sequence" ) ;
@@ -338,7 +275,7 @@ namespace AlvoDor.Generated
  }
 
  /// <summary>
- /// This continues the chain after wo finishes. It repeats the fallback logic of the purchase
+ /// This continues the chain after sceneVar_Global_AutoWalkOnly_3 finishes. It repeats the fallback logic of the purchase
  /// handler from the analysis step onward.
  /// </summary>
  public void point_1d0c8d67_dc98_4854_ac99_07a3a287b2b5_After ( [In] object sender , [In] System.EventArgs args ) {
@@ -435,25 +372,11 @@ namespace AlvoDor.Generated
    int @as = localVar_BarozziTopics  ;
    if ( @as >= 4 ) {
     localVar_BarozziTopicsExhausted = true;
-     if ( sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null ) {
-       sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play( point_c2125d40_f454_471f_a74c_8d3d301de3bd_After ) ;
-     }
-     else {
-     Debug.Log( "Play Sequence: null sequence" ) ;
-     by.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In( sender, null ) ;
-     if ( wk != null ) {
-       wk.Play( null ) ;
-     }
-     else {
-     Debug.Log( "Play Sequence: null sequence" ) ;
-     }
-     }
    by.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In( sender, null ) ;
      }
    // The test reads the captured count, not the field, so a change made by the calls above cannot
    // make both branches run.
    if ( @as < 4 ) {
-   by.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In( sender, null ) ;
    by.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In( sender, null ) ;
      }
 
@@ -482,10 +405,10 @@ namespace AlvoDor.Generated
 
  public void point_3d3dd112_26ca_4fe9_985d_040d968e4a5d_Out ( [In] object sender , [In] System.EventArgs args ) {
 #line hidden
-   // A purchase takes precedence over the figurine talk, so only one of wl and wm plays.
+   // A purchase takes precedence over the figurine talk, so only one of sceneVar_Venice_BarozziAntiqueShop_DestroyFigurine_2 and sceneVar_Venice_BarozziAntiqueShop_ShowFigurine_2 plays.
    if ( localVar_FigurinePurchased ) {
-     if ( wl != null ) {
-       wl.Play( null ) ;
+     if ( sceneVar_Venice_BarozziAntiqueShop_DestroyFigurine_2 != null ) {
+       sceneVar_Venice_BarozziAntiqueShop_DestroyFigurine_2.Play( null ) ;
      }
      else {
      Debug.Log( "Play Sequence: null sequence" ) ;
@@ -495,8 +418,8 @@ namespace AlvoDor.Generated
    else {
    // If the figurine was neither bought nor discussed, neither sequence plays.
    if ( localVar_TalkedAboutFigurine ) {
-     if ( wm != null ) {
-       wm.Play( null ) ;
+     if ( sceneVar_Venice_BarozziAntiqueShop_ShowFigurine_2 != null ) {
+       sceneVar_Venice_BarozziAntiqueShop_ShowFigurine_2.Play( null ) ;
      }
      else {
      Debug.Log( "Play Sequence: null sequence" ) ;
@@ -521,8 +444,8 @@ namespace AlvoDor.Generated
    // Both inventory states count as held. Checking only InInventory would miss an item the player
    // has just picked up.
    if ( @as == Melnoro.Gameplay.InventoryItemStatus.InInventory || @as == Melnoro.Gameplay.InventoryItemStatus.NewlyInInventory ) {
-     if ( wh != null ) {
-       wh.Play( null ) ;
+     if ( sceneVar_Venice_BarozziAntiqueShop_DestroyBoatPole_2 != null ) {
+       sceneVar_Venice_BarozziAntiqueShop_DestroyBoatPole_2.Play( null ) ;
      }
      else {
      Debug.Log( "Play Sequence: null sequence" ) ;

@@ -1,24 +1,15 @@
 using System;
-using Phoenix.Gameplay;
-using Phoenix.GraphContexts;
-using Phoenix.LogicManager;
-using Phoenix.SceneManagement;
-using Phoenix.InterfaceManager;
-using Phoenix.Sequence;
-using Phoenix.SoundManagement;
-using Phoenix.Movie;
-using Phoenix.Inset;
-using Phoenix.Properties;
+using Melnoro.Gameplay;
+using Melnoro.Sequence;
 using Melnoro;
 using UnityEngine;
-using Phoenix.PuzzleSystem;
 
 using AlvoDor;
 namespace AlvoDor.Generated
 {
     using Sequence = global::Sequence;
 
-    public class Diagram_b7d8a235278a455418b5227c627121aa : Context
+    public partial class Diagram_b7d8a235278a455418b5227c627121aa : Context
     {
         public GlobalVariableContext _GlobalVariables_;
         public Sequence sceneVar_Global_FadeIn;
@@ -289,12 +280,12 @@ namespace AlvoDor.Generated
             flow_8ee50b37_7f05_41b1_8e16_b469890b98cc_ = new PosScriptAnalysis_ShowInset();
             flow_0992f460_456c_4b40_bd9a_ddb4d909dbb6_ = new PosScriptAw_ProposeAnalyze();
             flow_11294eb3_02ff_4637_ab64_53dae9d696d7_ = new PosScriptTopic_FirstHello(this, "Venice_CardoloHome", "11294eb3-02ff-4637-ab64-53dae9d696d7");
-            flow_bdc3c206_0879_4c3b_a49f_42985c2dd75a_ = new PosScriptMeta_QuantumProxyRight();
+            flow_bdc3c206_0879_4c3b_a49f_42985c2dd75a_ = new global::PosScriptMeta_QuantumProxyRight("BeginDanteConversation");
             flow_3075fc7d_85ff_411b_a942_38bacba25f86_ = new PosScriptMeta_QuantumProxyLeft();
             flow_7ce8b18d_3d74_4689_b122_6f1753f98df1_ = new PosScriptTopic_AddAndShow(this, "Venice_CardoloHome", "7ce8b18d-3d74-4689-b122-6f1753f98df1");
             flow_33240625_2169_4d59_96a7_e305094dfd79_ = new PosScriptTopic_Clear();
             flow_732efb85_c5ed_4103_a135_6567544d37c0_ = new PosScriptTopic_AddAndShow(this, "Venice_CardoloHome", "732efb85-c5ed-4103-a135-6567544d37c0");
-            flow_e414426e_7ce1_4f11_b235_f88e2bcb0632_ = new PosScriptMeta_QuantumProxyRight();
+            flow_e414426e_7ce1_4f11_b235_f88e2bcb0632_ = new global::PosScriptMeta_QuantumProxyRight("ResetDanteConversation");
             flow_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_ = new PosScriptTopic_Clear();
             flow_7d5657cd_5453_4595_8183_db4ee0e24aaa_ = new PosScriptTopic_AddAndShow(this, "Venice_CardoloHome", "7d5657cd-5453-4595-8183-db4ee0e24aaa");
             flow_cdd26145_0f01_45c0_b920_2040cdacaee9_ = new PosScriptTopic_FirstHello(this, "Venice_CardoloHome", "cdd26145-0f01-45c0-b920-2040cdacaee9");
@@ -372,7 +363,6 @@ namespace AlvoDor.Generated
             flow_0992f460_456c_4b40_bd9a_ddb4d909dbb6_.Triggered += point_8ee50b37_7f05_41b1_8e16_b469890b98cc_In;
             flow_7ce8b18d_3d74_4689_b122_6f1753f98df1_.Triggered += point_11294eb3_02ff_4637_ab64_53dae9d696d7_In;
             flow_732efb85_c5ed_4103_a135_6567544d37c0_.Triggered += point_bbce2218_6661_4e67_8f54_3ed2f9d6a63f_IncrementInt;
-            flow_57cc069c_78dd_4a84_b6ab_4a9d59b72dd9_.Triggered += point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In;
             flow_e414426e_7ce1_4f11_b235_f88e2bcb0632_.Out += point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In;
             flow_42ddee9a_8ada_41f1_bd5a_f18830c4ea30_.Triggered += point_81f54a33_3aab_48ee_bdc2_19148eeb59cf_IncrementInt;
             flow_7d5657cd_5453_4595_8183_db4ee0e24aaa_.Triggered += point_cdd26145_0f01_45c0_b920_2040cdacaee9_In;
@@ -924,7 +914,6 @@ namespace AlvoDor.Generated
                     // here in the same order: set seated, fire the proxy, build the menu.
                     self._GlobalVariables_.MalachiSitting = true;
                     self.point_a29c664f_1eae_4fd4_9209_fcbca138c513_In(sender, null);
-                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 }
             }
             if (flow_f234e4a0_1852_4289_8dae_8b41fa78a2ae_.Otherwise)
@@ -975,7 +964,6 @@ namespace AlvoDor.Generated
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         self._GlobalVariables_.MalachiSitting = true;
                         self.point_a29c664f_1eae_4fd4_9209_fcbca138c513_In(sender, null);
-                        self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                     }
                 }
             }
@@ -1001,7 +989,6 @@ namespace AlvoDor.Generated
             Diagram_b7d8a235278a455418b5227c627121aa self = this;
             self._GlobalVariables_.MalachiSitting = true;
             self.point_a29c664f_1eae_4fd4_9209_fcbca138c513_In(sender, null);
-            self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
         }
         public void point_a29c664f_1eae_4fd4_9209_fcbca138c513_In(object sender, EventArgs args)
         {
@@ -1072,7 +1059,6 @@ namespace AlvoDor.Generated
             Diagram_b7d8a235278a455418b5227c627121aa self = this;
             self._GlobalVariables_.MalachiSitting = true;
             self.point_a29c664f_1eae_4fd4_9209_fcbca138c513_In(sender, null);
-            self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
         }
         /// <summary>
         /// The load check's True branch only fades in and skips the entry logic, so no greeting
@@ -1606,17 +1592,6 @@ namespace AlvoDor.Generated
             else
             {
                 self.point_b0a5cee5_6804_4889_82de_8d0e6ebaea35_In(sender, null);
-                if (this.sceneVar_Venice_CardoloHome_TalkMalachi_Dante_Talk != null)
-                {
-                    this.sceneVar_Venice_CardoloHome_TalkMalachi_Dante_Talk.Play(point_4bde2551_8b96_4efe_a6b5_fb64d0f2e90b_After);
-                }
-                else
-                {
-                    UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    self._GlobalVariables_.MalachiSitting = true;
-                    self.localVar_DanteSitting = true;
-                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
-                }
             }
         }
         public void point_b0a5cee5_6804_4889_82de_8d0e6ebaea35_In(object sender, EventArgs args)
@@ -1889,7 +1864,6 @@ namespace AlvoDor.Generated
                 {
                     this.localVar_HimselfTopicsExplored = true;
                     self.point_3075fc7d_85ff_411b_a942_38bacba25f86_In(sender, null);
-                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 }
                 if (i_ != 2)
                 {
@@ -1909,7 +1883,6 @@ namespace AlvoDor.Generated
             {
                 this.localVar_HimselfTopicsExplored = true;
                 self.point_3075fc7d_85ff_411b_a942_38bacba25f86_In(sender, null);
-                self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
             }
             if (i_ != 2)
             {
@@ -1957,7 +1930,6 @@ namespace AlvoDor.Generated
                 {
                     this.localVar_HimselfTopicsExplored = true;
                     self.point_3075fc7d_85ff_411b_a942_38bacba25f86_In(sender, null);
-                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 }
                 if (i_ != 2)
                 {
@@ -1976,7 +1948,6 @@ namespace AlvoDor.Generated
             {
                 this.localVar_HimselfTopicsExplored = true;
                 self.point_3075fc7d_85ff_411b_a942_38bacba25f86_In(sender, null);
-                self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
             }
             if (i_ != 2)
             {
@@ -2104,7 +2075,6 @@ namespace AlvoDor.Generated
                 if (i_ == 4)
                 {
                     this.localVar_BiancaTopicsExplored = true;
-                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                     self.point_c9f0999a_d1fd_4b70_995a_6a910fed6fe4_In(sender, null);
                 }
                 if (i_ != 4)
@@ -2123,7 +2093,6 @@ namespace AlvoDor.Generated
             if (i_ == 4)
             {
                 this.localVar_BiancaTopicsExplored = true;
-                self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 self.point_c9f0999a_d1fd_4b70_995a_6a910fed6fe4_In(sender, null);
             }
             if (i_ != 4)
@@ -2454,7 +2423,6 @@ namespace AlvoDor.Generated
                 if (i_ == 4)
                 {
                     this.localVar_BiancaTopicsExplored = true;
-                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                     self.point_c9f0999a_d1fd_4b70_995a_6a910fed6fe4_In(sender, null);
                 }
                 if (i_ != 4)
@@ -2473,7 +2441,6 @@ namespace AlvoDor.Generated
             if (i_ == 4)
             {
                 this.localVar_BiancaTopicsExplored = true;
-                self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 self.point_c9f0999a_d1fd_4b70_995a_6a910fed6fe4_In(sender, null);
             }
             if (i_ != 4)
@@ -2514,7 +2481,6 @@ namespace AlvoDor.Generated
                 if (i_ == 4)
                 {
                     this.localVar_BiancaTopicsExplored = true;
-                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                     self.point_c9f0999a_d1fd_4b70_995a_6a910fed6fe4_In(sender, null);
                 }
                 if (i_ != 4)
@@ -2547,7 +2513,6 @@ namespace AlvoDor.Generated
             if (i_ == 4)
             {
                 this.localVar_BiancaTopicsExplored = true;
-                self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 self.point_c9f0999a_d1fd_4b70_995a_6a910fed6fe4_In(sender, null);
             }
             if (i_ != 4)
@@ -2638,7 +2603,6 @@ namespace AlvoDor.Generated
                 if (i_ == 4)
                 {
                     this.localVar_BiancaTopicsExplored = true;
-                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                     self.point_c9f0999a_d1fd_4b70_995a_6a910fed6fe4_In(sender, null);
                 }
                 if (i_ != 4)
@@ -2657,7 +2621,6 @@ namespace AlvoDor.Generated
             if (i_ == 4)
             {
                 this.localVar_BiancaTopicsExplored = true;
-                self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 self.point_c9f0999a_d1fd_4b70_995a_6a910fed6fe4_In(sender, null);
             }
             if (i_ != 4)
@@ -2684,7 +2647,6 @@ namespace AlvoDor.Generated
                 if (i_ == 2)
                 {
                     this.localVar_MurderTopicsExplored = true;
-                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                     self.point_1508cc8b_0c5f_4328_8dc5_30dd02a0a565_In(sender, null);
                 }
                 if (i_ != 2)
@@ -2741,7 +2703,6 @@ namespace AlvoDor.Generated
                 if (i_ == 2)
                 {
                     this.localVar_MurderTopicsExplored = true;
-                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                     self.point_1508cc8b_0c5f_4328_8dc5_30dd02a0a565_In(sender, null);
                 }
                 if (i_ != 2)
@@ -2761,7 +2722,6 @@ namespace AlvoDor.Generated
             if (i_ == 2)
             {
                 this.localVar_MurderTopicsExplored = true;
-                self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 self.point_1508cc8b_0c5f_4328_8dc5_30dd02a0a565_In(sender, null);
             }
             if (i_ != 2)
@@ -2829,7 +2789,6 @@ namespace AlvoDor.Generated
                 if (i_ == 2)
                 {
                     this.localVar_MurderTopicsExplored = true;
-                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                     self.point_1508cc8b_0c5f_4328_8dc5_30dd02a0a565_In(sender, null);
                 }
                 if (i_ != 2)
@@ -2848,7 +2807,6 @@ namespace AlvoDor.Generated
             if (i_ == 2)
             {
                 this.localVar_MurderTopicsExplored = true;
-                self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 self.point_1508cc8b_0c5f_4328_8dc5_30dd02a0a565_In(sender, null);
             }
             if (i_ != 2)
@@ -2879,9 +2837,9 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_ece37d72_bc28_4a6a_8db6_7f88a8f08d26_In(object sender, EventArgs args)
         {
-            if (LogicManager.LogicManager.InterfaceManager != null)
+            if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
             {
-                LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DanteReturnTopic");
+                Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DanteReturnTopic");
             }
             else
             {

@@ -1,5 +1,4 @@
 using Melnoro;
-using Phoenix.Objects;
 using AlvoDor;
 using AlvoDor.Generated;
 using System;
@@ -202,6 +201,8 @@ namespace AlvoDor.Generated
             this.sceneVar_Venice_BiancaBedroom_TalkMalachi_DresserInset_Gloves_Look_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Venice_BiancaBedroom_TalkMalachi_DresserInset_Gloves_Look");
             this.sceneVar_Venice_BiancaBedroom_TalkMalachi_DresserInset_Gloves_Pickup_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Venice_BiancaBedroom_TalkMalachi_DresserInset_Gloves_Pickup");
             this.sceneVar_Global_TakeItemAudio = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TakeItemAudio");
+            this.sceneVar_Venice_BiancaBedroom_TalkMalachi_DresserSelf_Gloves = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Venice_BiancaBedroom_TalkMalachi_DresserSelf_Gloves");
+            this.sceneVar_Venice_BiancaBedroom_TalkMalachi_MedicalCabinet_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Venice_BiancaBedroom_TalkMalachi_MedicalCabinet_Look");
         }
 
         /// <summary>

@@ -1,5 +1,5 @@
 using Melnoro;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
@@ -23,9 +23,9 @@ namespace AlvoDor.Generated
             	// Play returns at once here. The left flag stays true until
             	// point_15fcf2d7_7563_46a2_9c6b_8981bd2151e0_After clears it, so code that reads
             	// localVar_DresserDrawerLftOpen before then still sees the drawer open.
-            	if ((leftDrawerSequence != null)) 
+            	if ((sceneVar_Venice_BiancaBedroom_DresserDrawerLft_Close_2 != null)) 
                 {
-                    (leftDrawerSequence as ISequence).Play(point_51989897_0c26_42b3_bec8_b42ac37fc527_After); 
+                    (sceneVar_Venice_BiancaBedroom_DresserDrawerLft_Close_2 as ISequence).Play(point_51989897_0c26_42b3_bec8_b42ac37fc527_After); 
                 }
                 else
                 {
@@ -50,9 +50,9 @@ namespace AlvoDor.Generated
                         // and never alongside the left ones.
                         if ((localVar_DresserDrawerRtOpen))
                         {
-                        	if ((rightDrawerSequence != null)) 
+                        	if ((sceneVar_Venice_BiancaBedroom_DresserDrawerRt_Close_2 != null)) 
                             {
-                                (rightDrawerSequence as ISequence).Play(point_29d4dbf6_403d_4565_b00c_1b78bf2883a0_After); 
+                                (sceneVar_Venice_BiancaBedroom_DresserDrawerRt_Close_2 as ISequence).Play(point_29d4dbf6_403d_4565_b00c_1b78bf2883a0_After); 
                             }
                             else
                             {
@@ -100,9 +100,9 @@ namespace AlvoDor.Generated
                 // unchanged.
                 if ((localVar_DresserDrawerRtOpen))
                 {
-                	if ((rightDrawerSequence != null)) 
+                	if ((sceneVar_Venice_BiancaBedroom_DresserDrawerRt_Close_2 != null)) 
                     {
-                        (rightDrawerSequence as ISequence).Play(point_29d4dbf6_403d_4565_b00c_1b78bf2883a0_After); 
+                        (sceneVar_Venice_BiancaBedroom_DresserDrawerRt_Close_2 as ISequence).Play(point_29d4dbf6_403d_4565_b00c_1b78bf2883a0_After); 
                     }
                     else
                     {
@@ -156,9 +156,9 @@ namespace AlvoDor.Generated
             			localVar_DresserDrawerLftOpen = false;
                 if ((localVar_DresserDrawerRtOpen))
                 {
-                	if ((rightDrawerSequence != null)) 
+                	if ((sceneVar_Venice_BiancaBedroom_DresserDrawerRt_Close_2 != null)) 
                     {
-                        (rightDrawerSequence as ISequence).Play(point_29d4dbf6_403d_4565_b00c_1b78bf2883a0_After); 
+                        (sceneVar_Venice_BiancaBedroom_DresserDrawerRt_Close_2 as ISequence).Play(point_29d4dbf6_403d_4565_b00c_1b78bf2883a0_After); 
                     }
                     else
                     {
@@ -205,9 +205,9 @@ namespace AlvoDor.Generated
             			localVar_DresserDrawerLftOpen = false;
             if ((localVar_DresserDrawerRtOpen))
             {
-            	if ((rightDrawerSequence != null)) 
+            	if ((sceneVar_Venice_BiancaBedroom_DresserDrawerRt_Close_2 != null)) 
                 {
-                    (rightDrawerSequence as ISequence).Play(point_29d4dbf6_403d_4565_b00c_1b78bf2883a0_After); 
+                    (sceneVar_Venice_BiancaBedroom_DresserDrawerRt_Close_2 as ISequence).Play(point_29d4dbf6_403d_4565_b00c_1b78bf2883a0_After); 
                 }
                 else
                 {
@@ -618,9 +618,9 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_9816f317_0c09_4687_9631_661e3645ac94_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            if ((deskInsetLookSequence != null)) 
+            if ((sceneVar_Venice_BiancaBedroom_TalkMalachi_DeskInset_OtherItems_Look_6 != null)) 
             {
-                (deskInsetLookSequence as ISequence).Play(null); 
+                (sceneVar_Venice_BiancaBedroom_TalkMalachi_DeskInset_OtherItems_Look_6 as ISequence).Play(null); 
             }
             else
             {
@@ -644,9 +644,9 @@ namespace AlvoDor.Generated
         {
             // deskInsetOtherLookSequence is a separate field from deskInsetLookSequence. Assigning
             // one does not cover the other.
-            if ((deskInsetOtherLookSequence != null)) 
+            if ((sceneVar_Venice_BiancaBedroom_TalkMalachi_DeskInset_OtherItems_Look_4 != null)) 
             {
-                (deskInsetOtherLookSequence as ISequence).Play(null); 
+                (sceneVar_Venice_BiancaBedroom_TalkMalachi_DeskInset_OtherItems_Look_4 as ISequence).Play(null); 
             }
             else
             {

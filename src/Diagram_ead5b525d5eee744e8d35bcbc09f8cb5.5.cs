@@ -78,8 +78,8 @@ var flowSender = flow_ae27eee4_ae92_4dc4_b974_1aab8d2a5068_;
  // point_4dde2e77-81c9-4beb-a8e2-36132bd8e40e
  public void point_4dde2e77_81c9_4beb_a8e2_36132bd8e40e_In([In] System.Object sender, [In] System.EventArgs args){
  // Play Sequence.Venice_BiancaBedroom_TalkMalachi_DeskInset_Notebook_Look
-if (wv!=null) {
- wv.Play(null);
+if (sceneVar_Venice_BiancaBedroom_TalkMalachi_DeskInset_OtherItems_Look_3!=null) {
+ sceneVar_Venice_BiancaBedroom_TalkMalachi_DeskInset_OtherItems_Look_3.Play(null);
 } else{
  UnityEngine.Debug.Log("Play Sequence: null sequence");
 
@@ -142,8 +142,8 @@ var flowSender = flow_ba02ef2e_7e2a_4834_ba46_18f505fe6d14_;
  // point_26b51214-2475-4a3f-b696-225ba055758f
  public void point_26b51214_2475_4a3f_b696_225ba055758f_In([In] System.Object sender, [In] System.EventArgs args){
  // Play Sequence.Venice_BiancaBedroom_TalkMalachi_DeskInset_Pen_Look
-if (wx!=null) {
- wx.Play(null);
+if (sceneVar_Venice_BiancaBedroom_TalkMalachi_DeskInset_OtherItems_Look_5!=null) {
+ sceneVar_Venice_BiancaBedroom_TalkMalachi_DeskInset_OtherItems_Look_5.Play(null);
 } else{
  UnityEngine.Debug.Log("Play Sequence: null sequence");
 
@@ -174,8 +174,8 @@ var flowSender = flow_f5ff5926_c25a_4f25_a324_2234ffb1b3ae_;
  // point_11c4ac41-6258-4f49-9b42-dbb6bd1f6671
  public void point_11c4ac41_6258_4f49_9b42_dbb6bd1f6671_In([In] System.Object sender, [In] System.EventArgs args){
  // Play Sequence.Venice_BiancaBedroom_TalkMalachi_DeskInset_Pencil_Look
-if (wu!=null) {
- wu.Play(null);
+if (sceneVar_Venice_BiancaBedroom_TalkMalachi_DeskInset_OtherItems_Look_2!=null) {
+ sceneVar_Venice_BiancaBedroom_TalkMalachi_DeskInset_OtherItems_Look_2.Play(null);
 } else{
  UnityEngine.Debug.Log("Play Sequence: null sequence");
 
@@ -306,8 +306,8 @@ flow_c5d16391_03f2_4220_a542_2ff090b5b4f3_.In();
  // point_555d9798-7235-4c1e-b8ab-64790fbed904
  public void point_555d9798_7235_4c1e_b8ab_64790fbed904_In([In] System.Object sender, [In] System.EventArgs args){
  // Play Sequence.Venice_BiancaBedroom_TalkMalachi_DeskInset_Sponge_Look
-if (wz!=null) {
- wz.Play(null);
+if (sceneVar_Venice_BiancaBedroom_TalkMalachi_DeskInset_SideDrawers_Look_2!=null) {
+ sceneVar_Venice_BiancaBedroom_TalkMalachi_DeskInset_SideDrawers_Look_2.Play(null);
 } else{
  UnityEngine.Debug.Log("Play Sequence: null sequence");
 

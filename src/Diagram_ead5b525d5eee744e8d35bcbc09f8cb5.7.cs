@@ -4,8 +4,8 @@ namespace AlvoDor.Generated
 	using AlvoDor;
 	using Melnoro;
 	using UnityEngine;
-	using Phoenix.Gameplay;
-	using Phoenix.Sequence;
+	using Melnoro.Gameplay;
+	using Melnoro.Sequence;
 
 
 	public partial class Diagram_ead5b525d5eee744e8d35bcbc09f8cb5 : Context
@@ -120,13 +120,13 @@ namespace AlvoDor.Generated
 		if ((object) sceneVar_Venice_BiancaBedroom_DeskDrawer_Opened != null) { ((ISequence) sceneVar_Venice_BiancaBedroom_DeskDrawer_Opened).Play(point_4acf0035_c12c_45af_9f77_534787ca739b_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence");
 		// This is the null fallback of the line above and mirrors point_4acf0035. Edits to either
 		// copy must be repeated in the other.
-		if ((object) wq != null) { ((ISequence) wq).Play(point_c1b5e418_45d8_4c63_be31_c4c03df17de0_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence");
+		if ((object) sceneVar_Venice_BiancaBedroom_Interaction_DeskDrawer_Activate_2 != null) { ((ISequence) sceneVar_Venice_BiancaBedroom_Interaction_DeskDrawer_Activate_2).Play(point_c1b5e418_45d8_4c63_be31_c4c03df17de0_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence");
 		// The keycard item shows only when its status is Grappled or InInventory. Any other status
 		// leaves it hidden.
 		var c = _GlobalVariables_.Ch1_Keycard.Status;
 		if(c == InventoryItemStatus.Grappled || c == InventoryItemStatus.InInventory)
 		{
-			if ((object) wr != null) { ((ISequence) wr).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); };
+			if ((object) sceneVar_Venice_BiancaBedroom_DestroyKeycard_2 != null) { ((ISequence) sceneVar_Venice_BiancaBedroom_DestroyKeycard_2).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); };
 		}
 		};
 	} 
@@ -149,16 +149,16 @@ namespace AlvoDor.Generated
 	}
 
 	/// <summary>
-	/// This runs after DeskDrawer_Opened finishes. It starts wq and defers the keycard check to
-	/// point_c1b5e418. If wq is null, the check runs here at once.
+	/// This runs after DeskDrawer_Opened finishes. It starts sceneVar_Venice_BiancaBedroom_Interaction_DeskDrawer_Activate_2 and defers the keycard check to
+	/// point_c1b5e418. If sceneVar_Venice_BiancaBedroom_Interaction_DeskDrawer_Activate_2 is null, the check runs here at once.
 	/// </summary>
 	public void point_4acf0035_c12c_45af_9f77_534787ca739b_After([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]EventArgs args)
 	{
-	if ((object) wq != null) { ((ISequence) wq).Play(point_c1b5e418_45d8_4c63_be31_c4c03df17de0_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence");
+	if ((object) sceneVar_Venice_BiancaBedroom_Interaction_DeskDrawer_Activate_2 != null) { ((ISequence) sceneVar_Venice_BiancaBedroom_Interaction_DeskDrawer_Activate_2).Play(point_c1b5e418_45d8_4c63_be31_c4c03df17de0_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence");
 	var c = _GlobalVariables_.Ch1_Keycard.Status;
 	if(c == InventoryItemStatus.Grappled || c == InventoryItemStatus.InInventory)
 	{
-		if ((object) wr != null) { ((ISequence) wr).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); };
+		if ((object) sceneVar_Venice_BiancaBedroom_DestroyKeycard_2 != null) { ((ISequence) sceneVar_Venice_BiancaBedroom_DestroyKeycard_2).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); };
 	}
 	};
 	}
@@ -172,7 +172,7 @@ namespace AlvoDor.Generated
 	var c = _GlobalVariables_.Ch1_Keycard.Status;
 	if(c == InventoryItemStatus.Grappled || c == InventoryItemStatus.InInventory)
 	{
-	if ((object) wr != null) { ((ISequence) wr).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); };
+	if ((object) sceneVar_Venice_BiancaBedroom_DestroyKeycard_2 != null) { ((ISequence) sceneVar_Venice_BiancaBedroom_DestroyKeycard_2).Play(null); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); };
 	}
 	}
 

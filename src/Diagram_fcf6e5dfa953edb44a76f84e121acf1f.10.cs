@@ -2,13 +2,7 @@ namespace AlvoDor.Generated {
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
-using Phoenix.Conversation;
-using Phoenix.Conversation.Relationship;
-using Phoenix.Sequence;
-using Phoenix.LogicManager;
-using Phoenix.CharacterController;
-using Phoenix.Objects;
-using Phoenix.Objects.Characters;
+using Melnoro.Sequence;
 public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 	/// <summary>
 	/// Entry for the "robbed or molested" question. It plays the asker's question, then the
@@ -43,7 +37,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 						// Both calls run in order when the murders block is complete, and
 						// point_36d44d16 is skipped. Swapping them may change which follow-up
 						// logic sees the updated state first.
-						host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 						host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 					}
 					else
@@ -58,7 +51,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 				host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 				if (host.localVar_BruTopicMurdersDone)
 				{
-					host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 					host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 				}
 				else
@@ -83,7 +75,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 				host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 				if (host.localVar_BruTopicMurdersDone)
 				{
-					host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 					host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 				}
 				else
@@ -98,7 +89,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 			host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 			if (host.localVar_BruTopicMurdersDone)
 			{
-				host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 				host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 			}
 			else
@@ -115,7 +105,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 		host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 		if (host.localVar_BruTopicMurdersDone)
 		{
-			host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 			host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 		}
 		else
@@ -127,7 +116,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 		host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 		if (host.localVar_BruTopicMurdersDone)
 		{
-			host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 			host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 		}
 		else
@@ -155,7 +143,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 					host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 					if (host.localVar_BruTopicMurdersDone)
 					{
-						host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 						host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 					}
 					else
@@ -173,7 +160,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 				host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 				if (host.localVar_BruTopicMurdersDone)
 				{
-					host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 					host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 				}
 				else
@@ -199,7 +185,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 				host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 				if (host.localVar_BruTopicMurdersDone)
 				{
-					host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 					host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 				}
 				else
@@ -215,7 +200,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 			host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 			if (host.localVar_BruTopicMurdersDone)
 			{
-				host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 				host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 			}
 			else
@@ -233,7 +217,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 		host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 		if (host.localVar_BruTopicMurdersDone)
 		{
-			host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 			host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 		}
 		else
@@ -246,7 +229,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 		host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 		if (host.localVar_BruTopicMurdersDone)
 		{
-			host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 			host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 		}
 		else
@@ -275,7 +257,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 					host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 					if (host.localVar_BruTopicMurdersDone)
 					{
-						host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 						host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 					}
 					else
@@ -290,7 +271,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 				host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 				if (host.localVar_BruTopicMurdersDone)
 				{
-					host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 					host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 				}
 				else
@@ -314,7 +294,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 				host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 				if (host.localVar_BruTopicMurdersDone)
 				{
-					host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 					host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 				}
 				else
@@ -329,7 +308,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 			host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 			if (host.localVar_BruTopicMurdersDone)
 			{
-				host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 				host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 			}
 			else
@@ -342,7 +320,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 		host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 		if (host.localVar_BruTopicMurdersDone)
 		{
-			host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 			host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 		}
 		else
@@ -354,7 +331,6 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 		host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 		if (host.localVar_BruTopicMurdersDone)
 		{
-			host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 			host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 		}
 		else
@@ -480,23 +456,23 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 					// The global flag is set before the return, so logic resumed by
 					// ReturnFromSubroutine already sees it.
 					_GlobalVariables_.Venice_MurderBridge_BrunettaFinishedTalking = true;
-					if (LogicManager.InterfaceManager!=null)
-						LogicManager.InterfaceManager.ReturnFromSubroutine("BrunettaCheck");
+					if (Melnoro.LogicManager.LogicManager.InterfaceManager!=null)
+						Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("BrunettaCheck");
 					else
 						Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 				}
-				else if (LogicManager.InterfaceManager!=null)
-					LogicManager.InterfaceManager.ReturnFromSubroutine("BrunettaCheck");
+				else if (Melnoro.LogicManager.LogicManager.InterfaceManager!=null)
+					Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("BrunettaCheck");
 				else
 					Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 			}
-			else if (LogicManager.InterfaceManager!=null)
-				LogicManager.InterfaceManager.ReturnFromSubroutine("BrunettaCheck");
+			else if (Melnoro.LogicManager.LogicManager.InterfaceManager!=null)
+				Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("BrunettaCheck");
 			else
 				Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 		}
-		else if (LogicManager.InterfaceManager!=null)
-			LogicManager.InterfaceManager.ReturnFromSubroutine("BrunettaCheck");
+		else if (Melnoro.LogicManager.LogicManager.InterfaceManager!=null)
+			Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("BrunettaCheck");
 		else
 			Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
 	}

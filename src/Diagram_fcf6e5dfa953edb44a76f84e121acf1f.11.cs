@@ -1,13 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Phoenix.Actors;
-using Phoenix.Gameplay;
-using Phoenix.LogicManager;
-using Phoenix.Scene;
-using Phoenix.Geometry;
-using Phoenix.Sequence;
-using Phoenix.Visual;
+using Melnoro.Gameplay;
+using Melnoro.Sequence;
 namespace AlvoDor.Generated
 {
   public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f: Context
@@ -71,12 +66,12 @@ namespace AlvoDor.Generated
 
     /// <summary>
     /// This ends the appeased goodbye and does the same work as the not-appeased handler below.
-    /// Both play yg and the walk-off without waiting, then enter the data point.
+    /// Both play brunettaTopicGoodbyeSequence and the walk-off without waiting, then enter the data point.
     /// </summary>
     public void point_69099c02_2dd3_481b_9a39_e633622799bc_After  ([In]System.Object sender, [In]EventArgs args)
     {
-      if (yg != null)
-        ((ISequence)yg).Play(null);
+      if (brunettaTopicGoodbyeSequence != null)
+        ((ISequence)brunettaTopicGoodbyeSequence).Play(null);
       else
         Debug.Log("Play Sequence: null sequence");
       if (sceneVar_Venice_MurderBridge_Brunetta_WalksOffScreen != null)
@@ -94,8 +89,8 @@ namespace AlvoDor.Generated
 
     public void point_bd93af9b_3ead_4af8_8a0b_06487ae15a75_After  ([In]System.Object sender, [In]EventArgs args)
     {
-      if (yg != null)
-        ((ISequence)yg).Play(null);
+      if (brunettaTopicGoodbyeSequence != null)
+        ((ISequence)brunettaTopicGoodbyeSequence).Play(null);
       else
         Debug.Log("Play Sequence: null sequence");
       if (sceneVar_Venice_MurderBridge_Brunetta_WalksOffScreen != null)
@@ -333,17 +328,8 @@ if (flow_52fa0d88_7442_44bc_9c1e_89b64f10315d_.Out)
       // The flag is set to true just before the check below, so that check always passes here and
       // the hint call depends only on localVar_FeloneHasNecklace.
       localVar_FelTopicChoseGood = true; // SetBoolean = true;
-      this.point_101c02b6_8766_4ea4_bbec_aa820ba30ac3_In ( sender, null);
       this.point_1b5a51c8_1e5e_428f_bc0f_f058333975d2_In ( sender, null);
       this.point_86f49cfb_85cc_49cd_9670_627ae819017a_In ( sender, null);
-      // The hint below depends on a good topic choice combined with her having the necklace.
-      if (localVar_FelTopicChoseGood)
-      {
-      if (localVar_FeloneHasNecklace)
-      {
-      this.point_f9209671_4402_4307_9a30_55651a841088_In ( sender, null);
-      }
-      }
     }
     public void point_1b5a51c8_1e5e_428f_bc0f_f058333975d2_In  ([In]System.Object sender, [In]EventArgs args)
     {

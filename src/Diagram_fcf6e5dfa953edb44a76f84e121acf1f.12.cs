@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using AlvoDor;
-using AlvoDor.Gui;
-using Phoenix.Sequence;
 using UnityEngine;
 
 namespace AlvoDor.Generated
@@ -194,7 +192,7 @@ namespace AlvoDor.Generated
 		{
 			// This method and point_3f5e036b..._After repeat the necklace handover so both the
 			// played and missing-scene paths end in point_7ece7394..._In.
-			if(ye != null) { ye.Play(point_3f5e036b_4127_4020_9db0_24bf28d8016b_After); } else 
+			if(feloneWalkToConversationSequence != null) { feloneWalkToConversationSequence.Play(point_3f5e036b_4127_4020_9db0_24bf28d8016b_After); } else 
 			{ 
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				// Hint-book pages are removed right after the necklace scene starts, while
@@ -258,15 +256,6 @@ namespace AlvoDor.Generated
 			point_788771ef_6511_4fac_b0cf_51b12b1e4a1d_In(sender, null);
 			if(sceneVar_Venice_MurderBridge_StopFeloneWalkSequences != null) { sceneVar_Venice_MurderBridge_StopFeloneWalkSequences.Play(); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			point_90a2966f_11bc_4b7f_a56d_fbb1ec1c7132_In(sender, null);
-			// FeloneHasNecklace was just set to true above, so here only FelTopicChoseGood
-			// decides.
-			if (localVar_FelTopicChoseGood)
-			{ 
-				if (localVar_FeloneHasNecklace)
-				{
-					point_f9209671_4402_4307_9a30_55651a841088_In(sender, null);
-				}
-			}
 		}
 
 		public void point_788771ef_6511_4fac_b0cf_51b12b1e4a1d_In([In]object sender, [In]EventArgs args)
@@ -276,7 +265,6 @@ namespace AlvoDor.Generated
 			flow_788771ef_6511_4fac_b0cf_51b12b1e4a1d_.In(2);
 			if (flow_788771ef_6511_4fac_b0cf_51b12b1e4a1d_.Out)
 			{
-				point_c414577d_9848_462e_9a7d_b76fcf2b7ca9_In(flow_788771ef_6511_4fac_b0cf_51b12b1e4a1d_, null);
 				point_1815cefb_2b4c_4fce_be07_41176a78d790_In(flow_788771ef_6511_4fac_b0cf_51b12b1e4a1d_, null);
 			}
 		}

@@ -1,36 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Phoenix.AssetManagement;
-using Phoenix.AssetManagement.Catalog;
-using Phoenix.Baggage;
-using Phoenix.Baggage.Decorations;
-using Phoenix.Common.Messaging;
-using Phoenix.Common.Realtime;
-using Phoenix.Gameplay;
-using Phoenix.Gameplay.Tutorial;
-using Phoenix.Interaction;
-using Phoenix.Interaction.Costume;
-using Phoenix.Interaction.Dialog;
-using Phoenix.Interaction.Interactions;
-using Phoenix.Interaction.Painting;
-using Phoenix.Interaction.Path;
-using Phoenix.Interaction.Scriptable;
-using Phoenix.IO;
-using Phoenix.IO.Files;
-using Phoenix.IO.Persistence;
-using Phoenix.IO.Resources;
-using Phoenix.IO.Services;
-using Phoenix.Localization;
-using Phoenix.Navigation;
-using Phoenix.Rendering;
-using Phoenix.Sequence.Actions;
-using Phoenix.Sequence.FX;
-using Phoenix.Sequence;
-using Phoenix.Commons.Debugging;
-using AlvoDor.Library;
-using AlvoDor.Managed.Actions;
-using AlvoDor.Managed.Events;
+using Melnoro.Gameplay;
+using Melnoro.Sequence;
 using AlvoDor;
 namespace AlvoDor.Generated
 {
@@ -41,16 +13,16 @@ namespace AlvoDor.Generated
 		/// known; when it is unknown, only the FeloneUnknown sequence plays and no follow-up point
 		/// is reached.
 		/// </summary>
-		public void point_d78fc521_e039_437c_921d_ab514447ded7_In([In]Object sender, [In]EventArgs args)
+		public void point_d78fc521_e039_437c_921d_ab514447ded7_In([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			if( this.localVar_FeloneNameKnown ==  true )
 			{
 				// The name-known sequence continues in point_3f5e036b..._After. Every step in the
 				// else branch below runs only when this sequence is null.
-				if( this.sceneVar_Felone_UseItem_Necklace_NameKnown != null )
+				if( this.feloneWalkToConversationSequence != null )
 				{
-					this.sceneVar_Felone_UseItem_Necklace_NameKnown.Play(new SequenceEnded(point_3f5e036b_4127_4020_9db0_24bf28d8016b_After));
+					this.feloneWalkToConversationSequence.Play(new SequenceEnded(point_3f5e036b_4127_4020_9db0_24bf28d8016b_After));
 				}
 				else
 				{
@@ -139,7 +111,7 @@ namespace AlvoDor.Generated
 		/// remove Bianca_Locals, add Bianca_Killers, add Felone_Ease. Each is skipped with a log if
 		/// null, and the rest still run.
 		/// </summary>
-		public void point_542c28c1_42f7_48f8_9698_28c96ea1f076_In([In]Object sender, [In]EventArgs args)
+		public void point_542c28c1_42f7_48f8_9698_28c96ea1f076_In([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			if( this.sceneVar_Venice_MurderBridge_TalkMalachiFelone_TopicMurder_FirstTime_NecklaceNotGiven != null )
@@ -269,7 +241,7 @@ namespace AlvoDor.Generated
 				_context.point_8fae5181_dc02_42a2_8baf_6a69ef1a88a4_In(sender, null);
 			}
 		}
-		public void point_542c28c1_42f7_48f8_9698_28c96ea1f076_After([In]Object sender, [In]EventArgs args)
+		public void point_542c28c1_42f7_48f8_9698_28c96ea1f076_After([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			_context.point_8fae5181_dc02_42a2_8baf_6a69ef1a88a4_In(sender, null);
@@ -278,7 +250,7 @@ namespace AlvoDor.Generated
 		/// Feeds 1 into the flow node and forwards only when its Out is true. This makes continuing
 		/// to point_2a0629c6 conditional on the node's own state.
 		/// </summary>
-		public void point_8fae5181_dc02_42a2_8baf_6a69ef1a88a4_In([In]Object sender, [In]EventArgs args)
+		public void point_8fae5181_dc02_42a2_8baf_6a69ef1a88a4_In([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			this.flow_8fae5181_dc02_42a2_8baf_6a69ef1a88a4_.In(1);
@@ -288,16 +260,16 @@ namespace AlvoDor.Generated
 				_context.point_2a0629c6_3ca3_4395_9c78_16d17a19db13_In(this.flow_8fae5181_dc02_42a2_8baf_6a69ef1a88a4_, null);
 			}
 		}
-		public void point_2a0629c6_3ca3_4395_9c78_16d17a19db13_In([In]Object sender, [In]EventArgs args)
+		public void point_2a0629c6_3ca3_4395_9c78_16d17a19db13_In([In]object sender, [In]EventArgs args)
 		{
 			this.flow_2a0629c6_3ca3_4395_9c78_16d17a19db13_.In();
 		}
-		public void point_0ee6f561_9f83_422e_9ef7_c7d3333c4275_In([In]Object sender, [In]EventArgs args)
+		public void point_0ee6f561_9f83_422e_9ef7_c7d3333c4275_In([In]object sender, [In]EventArgs args)
 		{
-			// feloneLeavesFlowValue is passed through unchanged. It is set elsewhere in the class.
-			this.flow_0ee6f561_9f83_422e_9ef7_c7d3333c4275_.In(this.feloneLeavesFlowValue);
+			// houseDoorInteractionSecond is passed through unchanged. It is set elsewhere in the class.
+			this.flow_0ee6f561_9f83_422e_9ef7_c7d3333c4275_.In(this.houseDoorInteractionSecond);
 		}
-		public void point_9f86b557_13d6_4928_a26f_da0fe57aa3f7_In([In]Object sender, [In]EventArgs args)
+		public void point_9f86b557_13d6_4928_a26f_da0fe57aa3f7_In([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			// Whether or not the SeeTheirFaces sequence exists, point_be8b91dd..._IncrementInt
@@ -312,7 +284,7 @@ namespace AlvoDor.Generated
 				_context.point_be8b91dd_b9d6_4cb1_860e_3853f265fb07_IncrementInt(sender, null);
 			}
 		}
-		public void point_9f86b557_13d6_4928_a26f_da0fe57aa3f7_After([In]Object sender, [In]EventArgs args)
+		public void point_9f86b557_13d6_4928_a26f_da0fe57aa3f7_After([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			_context.point_be8b91dd_b9d6_4cb1_860e_3853f265fb07_IncrementInt(sender, null);
@@ -323,7 +295,7 @@ namespace AlvoDor.Generated
 		/// callback. A null step is skipped and the next one is tried right away, so the chain
 		/// always ends in the leave handling.
 		/// </summary>
-		public void point_c459a4eb_270d_4ed4_ada9_70b5073749f8_In([In]Object sender, [In]EventArgs args)
+		public void point_c459a4eb_270d_4ed4_ada9_70b5073749f8_In([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			if( this.localVar_FeloneAngry ==  true )
@@ -342,9 +314,9 @@ namespace AlvoDor.Generated
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
-						if( this.sceneVar_Felone_Leave != null )
+						if( this.hideFeloneAfterTalkSequence != null )
 						{
-							this.sceneVar_Felone_Leave.Play(new SequenceEnded(point_6e6e7688_9a60_4d2a_a399_2e15af2a1b86_After));
+							this.hideFeloneAfterTalkSequence.Play(new SequenceEnded(point_6e6e7688_9a60_4d2a_a399_2e15af2a1b86_After));
 						}
 						else
 						{
@@ -373,9 +345,9 @@ namespace AlvoDor.Generated
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
-						if( this.sceneVar_Felone_Leave != null )
+						if( this.hideFeloneAfterTalkSequence != null )
 						{
-							this.sceneVar_Felone_Leave.Play(new SequenceEnded(point_6e6e7688_9a60_4d2a_a399_2e15af2a1b86_After));
+							this.hideFeloneAfterTalkSequence.Play(new SequenceEnded(point_6e6e7688_9a60_4d2a_a399_2e15af2a1b86_After));
 						}
 						else
 						{
@@ -391,7 +363,7 @@ namespace AlvoDor.Generated
 		/// End of the angry goodbye. This and point_b272c1b2..._After are identical; both join the
 		/// shared Goodbye step.
 		/// </summary>
-		public void point_26023f3a_bf36_451a_a5fb_eda41e61d339_After([In]Object sender, [In]EventArgs args)
+		public void point_26023f3a_bf36_451a_a5fb_eda41e61d339_After([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			if( this.sceneVar_Venice_MurderBridge_TalkMalachiFelone_Goodbye != null )
@@ -401,9 +373,9 @@ namespace AlvoDor.Generated
 			else
 			{
 				Debug.Log("Play Sequence: null sequence");
-				if( this.sceneVar_Felone_Leave != null )
+				if( this.hideFeloneAfterTalkSequence != null )
 				{
-					this.sceneVar_Felone_Leave.Play(new SequenceEnded(point_6e6e7688_9a60_4d2a_a399_2e15af2a1b86_After));
+					this.hideFeloneAfterTalkSequence.Play(new SequenceEnded(point_6e6e7688_9a60_4d2a_a399_2e15af2a1b86_After));
 				}
 				else
 				{
@@ -413,12 +385,12 @@ namespace AlvoDor.Generated
 				}
 			}
 		}
-		public void point_2cd59d8c_ec8b_48d6_b15d_95ce4e25cec6_After([In]Object sender, [In]EventArgs args)
+		public void point_2cd59d8c_ec8b_48d6_b15d_95ce4e25cec6_After([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
-			if( this.sceneVar_Felone_Leave != null )
+			if( this.hideFeloneAfterTalkSequence != null )
 			{
-				this.sceneVar_Felone_Leave.Play(new SequenceEnded(point_6e6e7688_9a60_4d2a_a399_2e15af2a1b86_After));
+				this.hideFeloneAfterTalkSequence.Play(new SequenceEnded(point_6e6e7688_9a60_4d2a_a399_2e15af2a1b86_After));
 			}
 			else
 			{
@@ -431,13 +403,13 @@ namespace AlvoDor.Generated
 		/// Terminal step of the goodbye chain, reached from Felone_Leave's end or from any null
 		/// fallback above.
 		/// </summary>
-		public void point_6e6e7688_9a60_4d2a_a399_2e15af2a1b86_After([In]Object sender, [In]EventArgs args)
+		public void point_6e6e7688_9a60_4d2a_a399_2e15af2a1b86_After([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			this.localVar_FeloneOutside = false;
 			_context.point_0ee6f561_9f83_422e_9ef7_c7d3333c4275_In(sender, null);
 		}
-		public void point_b272c1b2_3764_4de8_a19a_6846158bb3d5_After([In]Object sender, [In]EventArgs args)
+		public void point_b272c1b2_3764_4de8_a19a_6846158bb3d5_After([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			if( this.sceneVar_Venice_MurderBridge_TalkMalachiFelone_Goodbye != null )
@@ -447,9 +419,9 @@ namespace AlvoDor.Generated
 			else
 			{
 				Debug.Log("Play Sequence: null sequence");
-				if( this.sceneVar_Felone_Leave != null )
+				if( this.hideFeloneAfterTalkSequence != null )
 				{
-					this.sceneVar_Felone_Leave.Play(new SequenceEnded(point_6e6e7688_9a60_4d2a_a399_2e15af2a1b86_After));
+					this.hideFeloneAfterTalkSequence.Play(new SequenceEnded(point_6e6e7688_9a60_4d2a_a399_2e15af2a1b86_After));
 				}
 				else
 				{
@@ -459,11 +431,11 @@ namespace AlvoDor.Generated
 				}
 			}
 		}
-		public void point_af24b282_5120_4ebf_b890_29b73a190950_In([In]Object sender, [In]EventArgs args)
+		public void point_af24b282_5120_4ebf_b890_29b73a190950_In([In]object sender, [In]EventArgs args)
 		{
 			this.flow_af24b282_5120_4ebf_b890_29b73a190950_.In("ResetFeloneConversation");
 		}
-		public void point_ef4b9b9b_4561_4a9a_b9b2_a3b3e4a27ae8_In([In]Object sender, [In]EventArgs args)
+		public void point_ef4b9b9b_4561_4a9a_b9b2_a3b3e4a27ae8_In([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			// The flow is given false before point_fb018c65 runs, so that point sees the updated
@@ -471,11 +443,11 @@ namespace AlvoDor.Generated
 			this.flow_ef4b9b9b_4561_4a9a_b9b2_a3b3e4a27ae8_.In(false);
 			_context.point_fb018c65_3712_4de0_ba05_2b3658e1220c_In(this.flow_ef4b9b9b_4561_4a9a_b9b2_a3b3e4a27ae8_, null);
 		}
-		public void point_fb018c65_3712_4de0_ba05_2b3658e1220c_In([In]Object sender, [In]EventArgs args)
+		public void point_fb018c65_3712_4de0_ba05_2b3658e1220c_In([In]object sender, [In]EventArgs args)
 		{
 			this.flow_fb018c65_3712_4de0_ba05_2b3658e1220c_.In();
 		}
-		public void point_7976af7a_6770_42ab_ba5b_33955b858490_In([In]Object sender, [In]EventArgs args)
+		public void point_7976af7a_6770_42ab_ba5b_33955b858490_In([In]object sender, [In]EventArgs args)
 		{
 			if( this.localVar_AskedBrunettaAboutWitnesses ==  true )
 			{
@@ -504,7 +476,7 @@ namespace AlvoDor.Generated
 		/// Runs on return to the main camera. NPCLayerFix is optional, but the ReadyToFish check
 		/// below runs whether or not it exists.
 		/// </summary>
-		public void point_51aec275_98cf_4e3a_a472_5611b0039243_In([In]Object sender, [In]EventArgs args)
+		public void point_51aec275_98cf_4e3a_a472_5611b0039243_In([In]object sender, [In]EventArgs args)
 		{
 			this.flow_51aec275_98cf_4e3a_a472_5611b0039243_.In(true);
 			if( this.sceneVar_Venice_MurderBridge_NPCLayerFix != null )
@@ -525,9 +497,9 @@ namespace AlvoDor.Generated
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
-						if( this.sceneVar_BoatPoleUse_Finish != null )
+						if( this.walkAwayFromFishingSequence != null )
 						{
-							this.sceneVar_BoatPoleUse_Finish.Play();
+							this.walkAwayFromFishingSequence.Play();
 						}
 						else
 						{
@@ -549,9 +521,9 @@ namespace AlvoDor.Generated
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
-						if( this.sceneVar_BoatPoleUse_Finish != null )
+						if( this.walkAwayFromFishingSequence != null )
 						{
-							this.sceneVar_BoatPoleUse_Finish.Play();
+							this.walkAwayFromFishingSequence.Play();
 						}
 						else
 						{
@@ -561,11 +533,11 @@ namespace AlvoDor.Generated
 				}
 			}
 		}
-		public void point_3827341a_dc3a_4e07_96b3_425b8cd369c2_After([In]Object sender, [In]EventArgs args)
+		public void point_3827341a_dc3a_4e07_96b3_425b8cd369c2_After([In]object sender, [In]EventArgs args)
 		{
-			if( this.sceneVar_BoatPoleUse_Finish != null )
+			if( this.walkAwayFromFishingSequence != null )
 			{
-				this.sceneVar_BoatPoleUse_Finish.Play();
+				this.walkAwayFromFishingSequence.Play();
 			}
 			else
 			{
@@ -576,7 +548,7 @@ namespace AlvoDor.Generated
 		/// Camera switch back to the main camera. Point_51aec275 and the Felone-returns check run
 		/// either after the switch ends or immediately if no switch sequence exists.
 		/// </summary>
-		public void point_834c5688_fc6b_43b8_ab49_eb96ab462c9d_In([In]Object sender, [In]EventArgs args)
+		public void point_834c5688_fc6b_43b8_ab49_eb96ab462c9d_In([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			if( this.sceneVar_Global_SwitchToMainCam != null )
@@ -596,7 +568,7 @@ namespace AlvoDor.Generated
 				}
 			}
 		}
-		public void point_834c5688_fc6b_43b8_ab49_eb96ab462c9d_After([In]Object sender, [In]EventArgs args)
+		public void point_834c5688_fc6b_43b8_ab49_eb96ab462c9d_After([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			_context.point_51aec275_98cf_4e3a_a472_5611b0039243_In(sender, null);
@@ -606,7 +578,7 @@ namespace AlvoDor.Generated
 				_context.point_f7dfd682_5d93_4f6b_8e17_aa08bcd7bbfa_In(sender, null);
 			}
 		}
-		public void point_f7dfd682_5d93_4f6b_8e17_aa08bcd7bbfa_In([In]Object sender, [In]EventArgs args)
+		public void point_f7dfd682_5d93_4f6b_8e17_aa08bcd7bbfa_In([In]object sender, [In]EventArgs args)
 		{
 			this.flow_f7dfd682_5d93_4f6b_8e17_aa08bcd7bbfa_.In("FeloneReturns");
 		}
@@ -614,7 +586,7 @@ namespace AlvoDor.Generated
 		/// Continues only when both the good topic choice and the necklace flag are true; otherwise
 		/// it does nothing.
 		/// </summary>
-		public void point_e04b5aaf_8949_4893_97c4_794bae9ddd03_In([In]Object sender, [In]EventArgs args)
+		public void point_e04b5aaf_8949_4893_97c4_794bae9ddd03_In([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			if( this.localVar_FelTopicChoseGood ==  true )
@@ -625,7 +597,7 @@ namespace AlvoDor.Generated
 				}
 			}
 		}
-		public void point_3b0964d8_9ef9_4163_ad6c_ab50e9cd5ae8_Out([In]Object sender, [In]EventArgs args)
+		public void point_3b0964d8_9ef9_4163_ad6c_ab50e9cd5ae8_Out([In]object sender, [In]EventArgs args)
 		{
 			_GlobalVariables_.DynamicLoadAllowed = true;
 		}
@@ -633,7 +605,7 @@ namespace AlvoDor.Generated
 		/// The wait at point_695f482e starts only while Felone's part of this location is
 		/// unfinished.
 		/// </summary>
-		public void point_46718a7c_4913_449c_b94d_de23730f50e0_Out([In]Object sender, [In]EventArgs args)
+		public void point_46718a7c_4913_449c_b94d_de23730f50e0_Out([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			if( _GlobalVariables_.Venice_MurderBridge_FeloneDone ==  false )
@@ -641,7 +613,7 @@ namespace AlvoDor.Generated
 				_context.point_695f482e_b82a_46cb_a5f4_21581a84d6a6_Wait(sender, null);
 			}
 		}
-		public void point_11c844ac_043f_4cad_8eb0_b62916603839_Out([In]Object sender, [In]EventArgs args)
+		public void point_11c844ac_043f_4cad_8eb0_b62916603839_Out([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			_context.point_88db0d08_b9c2_4cb0_aee4_74b148d7512b_In(sender, null);
@@ -650,7 +622,7 @@ namespace AlvoDor.Generated
 		/// Scene start. In testing mode, the Brunetta-robbery and phone-call flags are set first so
 		/// the Brunetta branch below is taken.
 		/// </summary>
-		public void point_b18a0de8_41f3_4587_a850_93d573011eca_Out([In]Object sender, [In]EventArgs args)
+		public void point_b18a0de8_41f3_4587_a850_93d573011eca_Out([In]object sender, [In]EventArgs args)
 		{
 			Diagram_fcf6e5dfa953edb44a76f84e121acf1f _context = this;
 			if( _GlobalVariables_.IsTesting ==  true )

@@ -1,8 +1,6 @@
-using UnityEngine.Events;
 using UnityEngine;
 using AlvoDor;
 using Melnoro;
-using QuickGraph;
 using AlvoDor.Generated;
 
 namespace AlvoDor.Generated {

@@ -1,8 +1,8 @@
 namespace AlvoDor.Generated
 {
     using AlvoDor;
-    using Phoenix.Sequence;
-    using Phoenix.Gameplay;
+    using Melnoro.Sequence;
+    using Melnoro.Gameplay;
     using System;
     using System.Runtime.InteropServices;
     using UnityEngine;
@@ -839,9 +839,9 @@ namespace AlvoDor.Generated
             else
             {
                 Debug.Log("Play Sequence: null sequence");
-                if (this.sceneVar_Venice_MurderBridge_Malachi_BoatPoleNotNoticed != null)
+                if (this.loadBoatPolePovSequence != null)
                 {
-                    this.sceneVar_Venice_MurderBridge_Malachi_BoatPoleNotNoticed.Play(new SequenceEnded(this.point_0cdd38e9_1dc2_4555_8047_31e837af5fb8_After));
+                    this.loadBoatPolePovSequence.Play(new SequenceEnded(this.point_0cdd38e9_1dc2_4555_8047_31e837af5fb8_After));
                 }
                 else
                 {
@@ -878,9 +878,9 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_457d2269_4cbf_4992_9378_d675671bfc9b_After([In] object sender, [In] EventArgs args)
         {
-            if (this.sceneVar_Venice_MurderBridge_Malachi_BoatPoleNotNoticed != null)
+            if (this.loadBoatPolePovSequence != null)
             {
-                this.sceneVar_Venice_MurderBridge_Malachi_BoatPoleNotNoticed.Play(new SequenceEnded(this.point_0cdd38e9_1dc2_4555_8047_31e837af5fb8_After));
+                this.loadBoatPolePovSequence.Play(new SequenceEnded(this.point_0cdd38e9_1dc2_4555_8047_31e837af5fb8_After));
             }
             else
             {

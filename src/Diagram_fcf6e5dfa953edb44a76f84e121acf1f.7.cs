@@ -6,16 +6,8 @@ namespace AlvoDor.Generated
 	using UnityEngine;
 	using Melnoro;
 	using AlvoDor;
-	using Phoenix.SceneManagement;
-	using Phoenix.Variables;
-	using Phoenix.Objects;
 	using Object=UnityEngine.Object;
-	using WaitInput=AlvoDor.WaitInput;
-	using ButtonState=Character.ButtonState;
-	using StopMode=Phoenix.Sequence.StopMode;
-	using Phoenix.Graph;
 	using System.Linq.Expressions;
-	using Phoenix.Flow;
 	
 	public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context
 	{
@@ -74,9 +66,9 @@ namespace AlvoDor.Generated
 			else { UnityEngine.Debug.Log("Play Sequence: null sequence");
 			// This null branch repeats the body of point_add68665_..._After. Keep the two copies
 			// in step when either one changes.
-			if (null != yf)
+			if (null != keyMoveOffscreenSequence)
 			{
-			yf.Play();
+			keyMoveOffscreenSequence.Play();
 			// The walk-away sequence hands on to point_dcecb6a8_..._After, which enters
 			// point_dd026216_..._In. If the sequence is missing, that step is called directly so
 			// the chain does not stop.
@@ -99,9 +91,9 @@ namespace AlvoDor.Generated
 		public void point_add68665_a4f1_4a0d_a7c8_6465d2551f55_After([In] object sender, [In] EventArgs args)
 		{
 			var _ = this;
-			if (null != yf)
+			if (null != keyMoveOffscreenSequence)
 			{
-			yf.Play();
+			keyMoveOffscreenSequence.Play();
 			if (null != sceneVar_Venice_MurderBridge_WalkAwayFromFishing) sceneVar_Venice_MurderBridge_WalkAwayFromFishing.Play(point_dcecb6a8_55a0_4300_b357_5476f0b464d9_After);
 			else { UnityEngine.Debug.Log("Play Sequence: null sequence");
 			_.point_dd026216_9510_4390_acda_fac1c79b8574_In(sender, null);
@@ -177,9 +169,9 @@ namespace AlvoDor.Generated
 			_GlobalVariables_.Venice_MurderBridge_ReadyToFish = false;
 			// Without an interface manager, only a warning is logged. The subroutine stays
 			// unreturned, while the flag change above still takes effect.
-			if (LogicManager.InterfaceManager != null)
+			if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 			{
-				LogicManager.InterfaceManager.ReturnFromSubroutine("HookPickup");
+				Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("HookPickup");
 			}
 			else
 			{
@@ -209,7 +201,7 @@ namespace AlvoDor.Generated
 		
 		public void point_d2628228_3656_44a8_a452_65ab8deed261_In([In] object sender, [In] EventArgs args)
 		{
-			flow_d2628228_3656_44a8_a452_65ab8deed261_.In(yq);
+			flow_d2628228_3656_44a8_a452_65ab8deed261_.In(houseDoorInteractionFirst);
 		}
 		
 		public void point_68a6a236_9588_44e6_b8e6_bb7e4de6d73a_In([In] object sender, [In] EventArgs args)
@@ -334,18 +326,18 @@ namespace AlvoDor.Generated
 		}
 		
 		/// <summary>
-		/// The greeting, then yj, then yo play in turn, each started by the previous one's
+		/// The greeting, then autoWalkOnlySequence, then placeMalachiAndFeloneSequence play in turn, each started by the previous one's
 		/// callback. A missing sequence falls through to the next one inline.
 		/// </summary>
 		public void point_bd363ac9_9db9_4180_b793_62cd0d409ee1_In([In] object sender, [In] EventArgs args)
 		{
 			if (null != sceneVar_Venice_MurderBridge_TalkMalachiFelone_FirstTimeGreeting) sceneVar_Venice_MurderBridge_TalkMalachiFelone_FirstTimeGreeting.Play(point_bd363ac9_9db9_4180_b793_62cd0d409ee1_After);
 			else { UnityEngine.Debug.Log("Play Sequence: null sequence");
-			// AutoWalkMarker is set before yj plays, in both this path and the greeting callback.
+			// AutoWalkMarker is set before autoWalkOnlySequence plays, in both this path and the greeting callback.
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkFelone";
-			if (null != yj) yj.Play(point_3151f058_394e_40aa_a6c4_7d560cfba4b3_After);
+			if (null != autoWalkOnlySequence) autoWalkOnlySequence.Play(point_3151f058_394e_40aa_a6c4_7d560cfba4b3_After);
 			else { UnityEngine.Debug.Log("Play Sequence: null sequence");
-			if (null != yo) yo.Play(point_c3af1991_f817_466a_9099_2ca15739c90c_After);
+			if (null != placeMalachiAndFeloneSequence) placeMalachiAndFeloneSequence.Play(point_c3af1991_f817_466a_9099_2ca15739c90c_After);
 			else { UnityEngine.Debug.Log("Play Sequence: null sequence"); localVar_FeloneOutside = true; }
 			
 			}
@@ -356,9 +348,9 @@ namespace AlvoDor.Generated
 		public void point_bd363ac9_9db9_4180_b793_62cd0d409ee1_After([In] object sender, [In] EventArgs args)
 		{
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkFelone";
-			if (null != yj) yj.Play(point_3151f058_394e_40aa_a6c4_7d560cfba4b3_After);
+			if (null != autoWalkOnlySequence) autoWalkOnlySequence.Play(point_3151f058_394e_40aa_a6c4_7d560cfba4b3_After);
 			else { UnityEngine.Debug.Log("Play Sequence: null sequence");
-			if (null != yo) yo.Play(point_c3af1991_f817_466a_9099_2ca15739c90c_After);
+			if (null != placeMalachiAndFeloneSequence) placeMalachiAndFeloneSequence.Play(point_c3af1991_f817_466a_9099_2ca15739c90c_After);
 			else { UnityEngine.Debug.Log("Play Sequence: null sequence"); localVar_FeloneOutside = true; }
 			
 			}
@@ -366,7 +358,7 @@ namespace AlvoDor.Generated
 		
 		public void point_3151f058_394e_40aa_a6c4_7d560cfba4b3_After([In] object sender, [In] EventArgs args)
 		{
-			if (null != yo) yo.Play(point_c3af1991_f817_466a_9099_2ca15739c90c_After);
+			if (null != placeMalachiAndFeloneSequence) placeMalachiAndFeloneSequence.Play(point_c3af1991_f817_466a_9099_2ca15739c90c_After);
 			else { UnityEngine.Debug.Log("Play Sequence: null sequence"); localVar_FeloneOutside = true; }
 			
 		}
@@ -383,24 +375,24 @@ namespace AlvoDor.Generated
 		
 		public void point_20a4a277_4f96_467d_b75d_a0d6aaef13ab_In([In] object sender, [In] EventArgs args)
 		{
-			flow_20a4a277_4f96_467d_b75d_a0d6aaef13ab_.In(yn, false);
+			flow_20a4a277_4f96_467d_b75d_a0d6aaef13ab_.In(signoraTeethTongueMesh, false);
 		}
 		
 		/// <summary>
-		/// This node and the next two each pass false with a different value (yl, ym, yn), running
+		/// This node and the next two each pass false with a different value (signoraEyeMesh, signoraFeloneMesh, signoraTeethTongueMesh), running
 		/// in that fixed order.
 		/// </summary>
 		public void point_a501d7e0_634b_488a_8cf5_a033c28d475e_In([In] object sender, [In] EventArgs args)
 		{
 			var _ = this;
-			flow_a501d7e0_634b_488a_8cf5_a033c28d475e_.In(yl, false);
+			flow_a501d7e0_634b_488a_8cf5_a033c28d475e_.In(signoraEyeMesh, false);
 			_.point_ee28f14a_4280_494a_87d3_36fcbbcbfebf_In(flow_a501d7e0_634b_488a_8cf5_a033c28d475e_, null);
 		}
 		
 		public void point_ee28f14a_4280_494a_87d3_36fcbbcbfebf_In([In] object sender, [In] EventArgs args)
 		{
 			var _ = this;
-			flow_ee28f14a_4280_494a_87d3_36fcbbcbfebf_.In(ym, false);
+			flow_ee28f14a_4280_494a_87d3_36fcbbcbfebf_.In(signoraFeloneMesh, false);
 			_.point_20a4a277_4f96_467d_b75d_a0d6aaef13ab_In(flow_ee28f14a_4280_494a_87d3_36fcbbcbfebf_, null);
 		}
 		

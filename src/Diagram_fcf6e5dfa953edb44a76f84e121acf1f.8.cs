@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Phoenix.LogicManager.Items;
-using Phoenix.Sequence;
 using AlvoDor;
-using Phoenix.Util;
-using FlowBinding;
 
 namespace AlvoDor.Generated
 {
@@ -220,7 +216,6 @@ namespace AlvoDor.Generated
                 if (localVar_BruTopicHimselfDone)
                 {
                     vthis.point_41f70333_0737_4950_b782_5f27b1c589db_In(sender, null);
-                    vthis.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                 }
                 else
                 {
@@ -240,7 +235,6 @@ namespace AlvoDor.Generated
             if (localVar_BruTopicHimselfDone)
             {
                 vthis.point_41f70333_0737_4950_b782_5f27b1c589db_In(sender, null);
-                vthis.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
             }
             else
             {
@@ -311,7 +305,6 @@ namespace AlvoDor.Generated
                 if (localVar_BruTopicHimselfDone)
                 {
                     vthis.point_41f70333_0737_4950_b782_5f27b1c589db_In(sender, null);
-                    vthis.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                 }
                 else
                 {
@@ -330,7 +323,6 @@ namespace AlvoDor.Generated
             if (localVar_BruTopicHimselfDone)
             {
                 vthis.point_41f70333_0737_4950_b782_5f27b1c589db_In(sender, null);
-                vthis.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
             }
             else
             {
@@ -606,9 +598,9 @@ namespace AlvoDor.Generated
             flow_696f958b_3002_41c1_9ea0_ab1997b2f736_.In();
             if (flow_696f958b_3002_41c1_9ea0_ab1997b2f736_.FirstTime)
             {
-                if (yp!=null)
+                if (feloneHouseLeaveSequence!=null)
                 {
-                    yp.Play();
+                    feloneHouseLeaveSequence.Play();
                 }
                 else
                 {

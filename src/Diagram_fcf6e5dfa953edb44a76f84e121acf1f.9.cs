@@ -7,54 +7,8 @@ using System;
 using System.Runtime.InteropServices;
 using Melnoro;
 using AlvoDor;
-using AlvoDor.Nodes;
-using AlvoDor.Serialization;
-using AlvoDor.Diagnostics;
-using Phoenix.Characters;
-using Phoenix.Locations;
-using Phoenix.Persistence;
-using Phoenix.Preferences;
-using Phoenix.Scenes;
-using Phoenix.Series;
-using Phoenix.UI;
-using Phoenix.Sequence;
-using Phoenix.Music;
-using Phoenix.Sound;
-using Phoenix.Collections;
-using Phoenix.Gameplay;
-using Phoenix.Actors;
-using Phoenix.Dialog;
-using Phoenix.GridSpace;
-using Phoenix.Pathfinding;
-using Phoenix.Render;
-using Phoenix.Effects;
-using PortraitEffect = Phoenix.UI.PortraitEffect;                                      // alias to workaround enum name conflict with Effects.Level
-using Phoenix.Cameras;
-using Phoenix.Render.Metrics;
-using Phoenix.Deployables;
-using Phoenix.Abilities;
-using Phoenix.Influence;
-using Phoenix.Loading;
-using Phoenix.World.Reputation;
-using Phoenix.Objectives;
-using Phoenix.Story;
-using Phoenix.Video;
-using Phoenix.UI.RapidUI;
+using Melnoro.Sequence;
 using UnityEngine;
-using Assets.Scripts.Gamelogic;
-using LocationView = Phoenix.UI.RapidUI.LocationView;        // alias to override the default Phoenix.Locations.LocationView
-using Animation = UnityEngine.Animation;                     // alias to workaround having 2 namespaces with "Animation"
-using Effect = Phoenix.Effects.Effect;                       // alias to workaround name conflicts with Phoenix/Unity types
-using Effects = Phoenix.Effects;                             // alias to workaround having both Phoenix.Effects and Phoenix.Render.Effects
-using RenderEffectType = Phoenix.Render.Effects.EffectType;  // alias to workaround name conflicts with Phoenix.Effects
-using Pathfinding = Phoenix.Pathfinding.Pathfinding;         // alias to workaround name conflicts with Phoenix.Pathfinding
-using Random = UnityEngine.Random;                           // alias to workaround name conflicts with System.Random
-using Timer = Phoenix.Timer;                                 // alias to workaround name conflicts with System.Timer
-using Partner = Phoenix.Partner;                             // alias to workaround name conflicts with Phoenix.Influence.Partner
-using Rect = UnityEngine.Rect;                               // alias to workaround name conflicts with Phoenix.UI.Panels.Rect
-using LogType = Phoenix.LogType;                             // alias to workaround name conflicts with UnityEngine.LogType
-using StoryFlag = Phoenix.Objectives.StoryFlag;              // alias to workaround name conflicts with Phoenix.StoryFlag
-using FlagType = Phoenix.Objectives.FlagType;                // alias to workaround name conflicts with Phoenix.StoryFlag
 
 namespace AlvoDor.Generated
 {
@@ -143,7 +97,6 @@ namespace AlvoDor.Generated
                 // When the cutscene is missing, this does the same work as the After handler. That
                 // way His Orders is still marked done and the resetter and check still run.
                 localVar_BruTopicHisOrdersDone=true;
-                _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                 _this.point_37a3dc0b_ca27_4d66_9871_1920194da9d5_In(sender, null);
                 _this.point_dbf1ef1e_d66a_4e2a_abaa_485490a05e28_In(sender, null);
             }
@@ -161,7 +114,6 @@ namespace AlvoDor.Generated
             // shared point_4134d2c4 step runs, then BrunettaResetter, then BrunettaCheck. Keep
             // this order the same in every copy.
             localVar_BruTopicHisOrdersDone=true;
-            _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
             _this.point_37a3dc0b_ca27_4d66_9871_1920194da9d5_In(sender, null);
             _this.point_dbf1ef1e_d66a_4e2a_abaa_485490a05e28_In(sender, null);
         }
@@ -287,7 +239,6 @@ namespace AlvoDor.Generated
             else {
                 Debug.Log ("Play Sequence: null sequence");
                 localVar_BruTopicHisOrdersDone=true;
-                _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                 _this.point_37a3dc0b_ca27_4d66_9871_1920194da9d5_In(sender, null);
                 _this.point_dbf1ef1e_d66a_4e2a_abaa_485490a05e28_In(sender, null);
             }
@@ -302,7 +253,6 @@ namespace AlvoDor.Generated
             Diagram_fcf6e5dfa953edb44a76f84e121acf1f _this = this;
             
             localVar_BruTopicHisOrdersDone=true;
-            _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
             _this.point_37a3dc0b_ca27_4d66_9871_1920194da9d5_In(sender, null);
             _this.point_dbf1ef1e_d66a_4e2a_abaa_485490a05e28_In(sender, null);
         }
@@ -325,7 +275,6 @@ namespace AlvoDor.Generated
                 // calls, so the state is settled when BrunettaCheck or BrunettaResetter read it.
                 localVar_BrunettaAppeased=true;
                 localVar_BruTopicHisOrdersDone=true;
-                _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                 _this.point_37a3dc0b_ca27_4d66_9871_1920194da9d5_In(sender, null);
                 _this.point_dbf1ef1e_d66a_4e2a_abaa_485490a05e28_In(sender, null);
             }
@@ -343,7 +292,6 @@ namespace AlvoDor.Generated
             // His Orders answers only mark the topic done.
             localVar_BrunettaAppeased=true;
             localVar_BruTopicHisOrdersDone=true;
-            _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
             _this.point_37a3dc0b_ca27_4d66_9871_1920194da9d5_In(sender, null);
             _this.point_dbf1ef1e_d66a_4e2a_abaa_485490a05e28_In(sender, null);
         }
@@ -592,7 +540,6 @@ namespace AlvoDor.Generated
                         // Bypass
                         if (localVar_BruTopicMurdersDone)
                         {
-                            _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                             _this.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
                         }
                         else
@@ -616,7 +563,6 @@ namespace AlvoDor.Generated
                         // Bypass
                         if (localVar_BruTopicMurdersDone)
                         {
-                            _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                             _this.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
                         }
                         else
@@ -651,7 +597,6 @@ namespace AlvoDor.Generated
                     // Bypass
                     if (localVar_BruTopicMurdersDone)
                     {
-                        _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                         _this.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
                     }
                     else
@@ -675,7 +620,6 @@ namespace AlvoDor.Generated
                     // Bypass
                     if (localVar_BruTopicMurdersDone)
                     {
-                        _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                         _this.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
                     }
                     else
@@ -700,7 +644,6 @@ namespace AlvoDor.Generated
             // BrunettaResetter. Otherwise it only re-enters the point_36d44d16 flow.
             if (localVar_BruTopicMurdersDone)
             {
-                _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                 _this.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
             }
             else
@@ -759,7 +702,6 @@ namespace AlvoDor.Generated
             _this.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
             if (localVar_BruTopicMurdersDone)
             {
-                _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                 _this.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
             }
             else

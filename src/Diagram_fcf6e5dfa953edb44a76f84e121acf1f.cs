@@ -152,7 +152,7 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_Venice_MurderBridge_Malachi_BoatPoleUse_End;
         public Sequence sceneVar_Venice_MurderBridge_TalkMalachiBrunetta_WalkToBridge;
         public Sequence sceneVar_Venice_MurderBridge_TalkMalachiFelone_WalkToConversation;
-        public Sequence ye;
+        public Sequence feloneWalkToConversationSequence;
         /// <summary>
         /// Starts false on a new instance.
         /// </summary>
@@ -164,7 +164,7 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_Global_SwitchToMainCam;
         public Sequence sceneVar_Venice_MurderBridge_TalkMalachiBrunetta_TopicBiancaCardolo;
         public Sequence sceneVar_Venice_MurderBridge_Key_MoveOffscreen;
-        public Sequence yf;
+        public Sequence keyMoveOffscreenSequence;
         public Sequence sceneVar_Venice_MurderBridge_TalkMalachiBrunetta_FinalGoodbye_BrunettaAppeased;
         public Sequence sceneVar_Venice_MurderBridge_TalkMalachiBrunetta_FinalGoodbye_BrunettaNotAppeased;
         public Sequence sceneVar_Venice_MurderBridge_Brunetta_WalksOffScreen;
@@ -195,7 +195,7 @@ namespace AlvoDor.Generated
         /// </summary>
         public int localVar_FelHerselfTopics;
         public Sequence sceneVar_Venice_MurderBridge_Brunetta_CigaretteMount;
-        public Sequence yg;
+        public Sequence brunettaTopicGoodbyeSequence;
         /// <summary>
         /// Starts false on a new instance.
         /// </summary>
@@ -206,7 +206,7 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_Venice_MurderBridge_LoadBoatPole;
         public Sequence sceneVar_Venice_MurderBridge_LoadCigarette;
         public Sequence sceneVar_Venice_MurderBridge_LoadBoatPolePOV;
-        public Sequence yh;
+        public Sequence loadBoatPolePovSequence;
         /// <summary>
         /// Hint book pages come in Add/Remove pairs for the same page name. A page that is only
         /// added, and never removed through its partner, stays in the book.
@@ -227,12 +227,12 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_Venice_General_EverythingFinished;
         public Sequence sceneVar_Venice_MurderBridge_TalkMalachiBrunetta_WalkUpBridge;
         public Sequence sceneVar_Venice_MurderBridge_WalkAwayFromFishing;
-        public Sequence yi;
+        public Sequence walkAwayFromFishingSequence;
         public Sequence sceneVar_Venice_MurderBridge_WalkToSteps;
         public Sequence sceneVar_Venice_MurderBridge_LoadFeloneNecklace;
         public Sequence sceneVar_Global_AutoWalkOnly;
         public Sequence sceneVar_Venice_MurderBridge_KnockOnFeloneDoor;
-        public Sequence yj;
+        public Sequence autoWalkOnlySequence;
         public Sequence sceneVar_Venice_MurderBridge_Felone_HouseLeave;
         public Sequence sceneVar_Venice_MurderBridge_HideFeloneAfterTalk;
         /// <summary>
@@ -240,19 +240,19 @@ namespace AlvoDor.Generated
         /// </summary>
         public bool localVar_FeloneOutside;
         public Sequence sceneVar_Venice_MurderBridge_PlaceFeloneForAnalysis;
-        public Sequence yk;
+        public Sequence hideFeloneAfterTalkSequence;
         public Sequence sceneVar_Venice_MurderBridge_PlaceMalachiAndFelone;
-        public UnityEngine.GameObject yl;
-        public UnityEngine.GameObject ym;
-        public UnityEngine.GameObject yn;
+        public UnityEngine.GameObject signoraEyeMesh;
+        public UnityEngine.GameObject signoraFeloneMesh;
+        public UnityEngine.GameObject signoraTeethTongueMesh;
         public Sequence sceneVar_Venice_MurderBridge_TalkMalachi_Canal_UseItem_PuttyNoPole;
         public Sequence sceneVar_Inventory_TalkMalachi_General_UseWrongItemNotMuchGood;
-        public Sequence yo;
+        public Sequence placeMalachiAndFeloneSequence;
         public Sequence sceneVar_Venice_MurderBridge_TalkMalachiFelone_FirstTimeGreeting;
-        public Sequence yp;
+        public Sequence feloneHouseLeaveSequence;
         public Sequence sceneVar_Venice_MurderBridge_Felone_HouseEnter;
-        public UnityEngine.GameObject yq;
-        public UnityEngine.GameObject yr;
+        public UnityEngine.GameObject houseDoorInteractionFirst;
+        public UnityEngine.GameObject houseDoorInteractionSecond;
         /// <summary>
         /// Flow nodes. Each field is named flow_ plus the node's id, with hyphens turned into
         /// underscores because C# identifiers cannot contain them, and a trailing underscore added.

@@ -1,20 +1,9 @@
 namespace AlvoDor.Generated
 {
-    using FlowCanvas;
-    using FlowCanvas.Nodes;
-    using NodeCanvas.Framework;
-    using ParadoxNotion.Design;
-    using ParadoxNotion;
-    using Panda;
-    using Pathfinding;
-    using Relics;
     using UnityEngine;
-    using UnityEngine.Events;
     using UnityEngine.SceneManagement;
-    using UnityEngine.Sequencing;
-    using AlvoDor.Runtime;
     /// <summary>Auto-generated EvdaZo Flow.Script.Script</summary>
-    public class Diagram_b8d091e31004fd043bdf4d55d9c36818 : Context
+    public partial class Diagram_b8d091e31004fd043bdf4d55d9c36818 : Context
     {
         /// <summary>
         /// Assigned only through SetGlobalVariables. Every handler below reads or writes chapter
@@ -58,40 +47,40 @@ namespace AlvoDor.Generated
         /// The only right-hand proxy. Its Out event is wired in Init to the handler that clears
         /// ReturnToMenu and plays the splash sequence.
         /// </summary>
-        public EvdaZoMeta_QuantumProxyRight flow_c68776ea_866b_4d50_bffb_f99ad339d605_;
-        public EvdaZoMeta_QuantumProxyLeft flow_7de7e4ad_17e6_4f69_804c_fd5e487903bf_;
-        public EvdaZoCutscene_Reveal flow_4b7e82ef_edf9_489c_9d82_663731100e02_;
-        public EvdaZoMeta_QuantumProxyLeft flow_04d438e3_b6d8_49d2_be1f_58363fbad916_;
-        public EvdaZoCutscene_Reveal flow_1da2970a_2e17_4123_b223_9fb4e2e22437_;
-        public EvdaZoMeta_QuantumProxyLeft flow_a4b5091c_f6b0_4139_9c02_b0c06ba73206_;
-        public EvdaZoCutscene_Reveal flow_59b7c43d_9acb_481c_9c92_8ba9ecfd1e93_;
-        public EvdaZoMeta_QuantumProxyLeft flow_cef86b4e_7ebe_461e_a01c_7d5b8e950723_;
-        public EvdaZoCutscene_Reveal flow_0baec80e_f09f_4ca8_85ca_f5b672e42758_;
-        public EvdaZoMeta_QuantumProxyLeft flow_474fc5b0_9b6f_4694_b13b_7f29aa81abfc_;
-        public EvdaZoCutscene_Reveal flow_4d23692a_540a_4c4a_a157_ad08e8013c0b_;
-        public EvdaZoMeta_QuantumProxyLeft flow_aa5637ef_b0e3_4312_b2ff_fa87919b2bb3_;
-        public EvdaZoCutscene_Reveal flow_c59cb06c_b433_4d61_a742_630defeb5d59_;
-        public EvdaZoMeta_QuantumProxyLeft flow_4c88c7c1_ae93_40fb_b7a6_f7b0c77b1d81_;
-        public EvdaZoCutscene_Reveal flow_39337c70_6407_40eb_be8a_44cb28dd99b5_;
-        public EvdaZoMeta_QuantumProxyLeft flow_4fbf52c4_c8aa_4581_9250_f5ac220451ec_;
-        public EvdaZoCutscene_Reveal flow_f408c9e4_c9bc_4be8_bfe7_17e4fb2d8073_;
-        public EvdaZoCellphone_NewMessage flow_05f43b1b_ed4a_47a8_9b7d_630a4bf45f31_;
-        public EvdaZoCellphone_NewMessage flow_6ec5142f_a48e_43a0_a97d_f49358ec4345_;
-        public EvdaZoCellphone_NewMessage flow_3d9e0859_f052_4bda_baa2_f529cf62e3a0_;
-        public EvdaZoCellphone_NewMessage flow_a267ae28_41b6_4628_a97c_c3b9d58f870b_;
-        public EvdaZoCutscene_Reveal flow_96d6ea18_8782_4ea2_9780_3eaf1a9160f9_;
-        public EvdaZoMeta_QuantumProxyLeft flow_27dd7e5d_b5cd_40a3_8100_7bbde6174826_;
-        public EvdaZoMeta_QuantumProxyLeft flow_0916f4e8_9ab3_4b89_93ca_44b01cbd8c96_;
-        public EvdaZoCellphone_NewMessage flow_d2420027_9315_4fb3_a18a_8a8d4c0a77e9_;
-        public EvdaZoCutscene_Reveal flow_7ba91931_ebf6_42d9_8e33_b2db17a05a64_;
-        public EvdaZoMeta_QuantumProxyLeft flow_6129dccc_89d5_41bf_aebd_67b1900c1718_;
-        public EvdaZoCutscene_Reveal flow_897cdcf6_922f_4e74_b0d8_90eab1e0a044_;
-        public EvdaZoCutscene_Reveal flow_d27c3cfb_3730_4088_911c_13510bec280d_;
-        public EvdaZoMeta_QuantumProxyLeft flow_6f7fb347_ee3f_46c4_baeb_e8dcf9b3ae7f_;
-        public EvdaZoCutscene_Reveal flow_d1235062_48fb_4217_bcf8_4d1b57f0ba92_;
-        public EvdaZoMeta_QuantumProxyLeft flow_64ae869b_a07b_439d_9f09_f60489549413_;
-        public EvdaZoMeta_QuantumProxyLeft flow_ffa5d3b5_0504_4ebc_9d04_eb02426279a0_;
-        public EvdaZoMeta_QuantumProxyLeft flow_2b51c41f_15a2_4e88_b4e2_f1a077eaeb0f_;
+        public PosScriptMeta_QuantumProxyRight flow_c68776ea_866b_4d50_bffb_f99ad339d605_;
+        public PosScriptMeta_QuantumProxyLeft flow_7de7e4ad_17e6_4f69_804c_fd5e487903bf_;
+        public PosScriptCutscene_Reveal flow_4b7e82ef_edf9_489c_9d82_663731100e02_;
+        public PosScriptMeta_QuantumProxyLeft flow_04d438e3_b6d8_49d2_be1f_58363fbad916_;
+        public PosScriptCutscene_Reveal flow_1da2970a_2e17_4123_b223_9fb4e2e22437_;
+        public PosScriptMeta_QuantumProxyLeft flow_a4b5091c_f6b0_4139_9c02_b0c06ba73206_;
+        public PosScriptCutscene_Reveal flow_59b7c43d_9acb_481c_9c92_8ba9ecfd1e93_;
+        public PosScriptMeta_QuantumProxyLeft flow_cef86b4e_7ebe_461e_a01c_7d5b8e950723_;
+        public PosScriptCutscene_Reveal flow_0baec80e_f09f_4ca8_85ca_f5b672e42758_;
+        public PosScriptMeta_QuantumProxyLeft flow_474fc5b0_9b6f_4694_b13b_7f29aa81abfc_;
+        public PosScriptCutscene_Reveal flow_4d23692a_540a_4c4a_a157_ad08e8013c0b_;
+        public PosScriptMeta_QuantumProxyLeft flow_aa5637ef_b0e3_4312_b2ff_fa87919b2bb3_;
+        public PosScriptCutscene_Reveal flow_c59cb06c_b433_4d61_a742_630defeb5d59_;
+        public PosScriptMeta_QuantumProxyLeft flow_4c88c7c1_ae93_40fb_b7a6_f7b0c77b1d81_;
+        public PosScriptCutscene_Reveal flow_39337c70_6407_40eb_be8a_44cb28dd99b5_;
+        public PosScriptMeta_QuantumProxyLeft flow_4fbf52c4_c8aa_4581_9250_f5ac220451ec_;
+        public PosScriptCutscene_Reveal flow_f408c9e4_c9bc_4be8_bfe7_17e4fb2d8073_;
+        public PosScriptCellphone_NewMessage flow_05f43b1b_ed4a_47a8_9b7d_630a4bf45f31_;
+        public PosScriptCellphone_NewMessage flow_6ec5142f_a48e_43a0_a97d_f49358ec4345_;
+        public PosScriptCellphone_NewMessage flow_3d9e0859_f052_4bda_baa2_f529cf62e3a0_;
+        public PosScriptCellphone_NewMessage flow_a267ae28_41b6_4628_a97c_c3b9d58f870b_;
+        public PosScriptCutscene_Reveal flow_96d6ea18_8782_4ea2_9780_3eaf1a9160f9_;
+        public PosScriptMeta_QuantumProxyLeft flow_27dd7e5d_b5cd_40a3_8100_7bbde6174826_;
+        public PosScriptMeta_QuantumProxyLeft flow_0916f4e8_9ab3_4b89_93ca_44b01cbd8c96_;
+        public PosScriptCellphone_NewMessage flow_d2420027_9315_4fb3_a18a_8a8d4c0a77e9_;
+        public PosScriptCutscene_Reveal flow_7ba91931_ebf6_42d9_8e33_b2db17a05a64_;
+        public PosScriptMeta_QuantumProxyLeft flow_6129dccc_89d5_41bf_aebd_67b1900c1718_;
+        public PosScriptCutscene_Reveal flow_897cdcf6_922f_4e74_b0d8_90eab1e0a044_;
+        public PosScriptCutscene_Reveal flow_d27c3cfb_3730_4088_911c_13510bec280d_;
+        public PosScriptMeta_QuantumProxyLeft flow_6f7fb347_ee3f_46c4_baeb_e8dcf9b3ae7f_;
+        public PosScriptCutscene_Reveal flow_d1235062_48fb_4217_bcf8_4d1b57f0ba92_;
+        public PosScriptMeta_QuantumProxyLeft flow_64ae869b_a07b_439d_9f09_f60489549413_;
+        public PosScriptMeta_QuantumProxyLeft flow_ffa5d3b5_0504_4ebc_9d04_eb02426279a0_;
+        public PosScriptMeta_QuantumProxyLeft flow_2b51c41f_15a2_4e88_b4e2_f1a077eaeb0f_;
         /// <summary>
         /// Reset runs here so the sequence fields are resolved before Init, and again whenever
         /// Reset is called.
@@ -106,40 +95,40 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             // Every node is created fresh on each Init, so state from an earlier Init is not
             // carried over.
-            flow_c68776ea_866b_4d50_bffb_f99ad339d605_ = new EvdaZoMeta_QuantumProxyRight();
-            flow_7de7e4ad_17e6_4f69_804c_fd5e487903bf_ = new EvdaZoMeta_QuantumProxyLeft();
-            flow_4b7e82ef_edf9_489c_9d82_663731100e02_ = new EvdaZoCutscene_Reveal();
-            flow_04d438e3_b6d8_49d2_be1f_58363fbad916_ = new EvdaZoMeta_QuantumProxyLeft();
-            flow_1da2970a_2e17_4123_b223_9fb4e2e22437_ = new EvdaZoCutscene_Reveal();
-            flow_a4b5091c_f6b0_4139_9c02_b0c06ba73206_ = new EvdaZoMeta_QuantumProxyLeft();
-            flow_59b7c43d_9acb_481c_9c92_8ba9ecfd1e93_ = new EvdaZoCutscene_Reveal();
-            flow_cef86b4e_7ebe_461e_a01c_7d5b8e950723_ = new EvdaZoMeta_QuantumProxyLeft();
-            flow_0baec80e_f09f_4ca8_85ca_f5b672e42758_ = new EvdaZoCutscene_Reveal();
-            flow_474fc5b0_9b6f_4694_b13b_7f29aa81abfc_ = new EvdaZoMeta_QuantumProxyLeft();
-            flow_4d23692a_540a_4c4a_a157_ad08e8013c0b_ = new EvdaZoCutscene_Reveal();
-            flow_aa5637ef_b0e3_4312_b2ff_fa87919b2bb3_ = new EvdaZoMeta_QuantumProxyLeft();
-            flow_c59cb06c_b433_4d61_a742_630defeb5d59_ = new EvdaZoCutscene_Reveal();
-            flow_4c88c7c1_ae93_40fb_b7a6_f7b0c77b1d81_ = new EvdaZoMeta_QuantumProxyLeft();
-            flow_39337c70_6407_40eb_be8a_44cb28dd99b5_ = new EvdaZoCutscene_Reveal();
-            flow_4fbf52c4_c8aa_4581_9250_f5ac220451ec_ = new EvdaZoMeta_QuantumProxyLeft();
-            flow_f408c9e4_c9bc_4be8_bfe7_17e4fb2d8073_ = new EvdaZoCutscene_Reveal();
-            flow_05f43b1b_ed4a_47a8_9b7d_630a4bf45f31_ = new EvdaZoCellphone_NewMessage();
-            flow_6ec5142f_a48e_43a0_a97d_f49358ec4345_ = new EvdaZoCellphone_NewMessage();
-            flow_3d9e0859_f052_4bda_baa2_f529cf62e3a0_ = new EvdaZoCellphone_NewMessage();
-            flow_a267ae28_41b6_4628_a97c_c3b9d58f870b_ = new EvdaZoCellphone_NewMessage();
-            flow_96d6ea18_8782_4ea2_9780_3eaf1a9160f9_ = new EvdaZoCutscene_Reveal();
-            flow_27dd7e5d_b5cd_40a3_8100_7bbde6174826_ = new EvdaZoMeta_QuantumProxyLeft();
-            flow_0916f4e8_9ab3_4b89_93ca_44b01cbd8c96_ = new EvdaZoMeta_QuantumProxyLeft();
-            flow_d2420027_9315_4fb3_a18a_8a8d4c0a77e9_ = new EvdaZoCellphone_NewMessage();
-            flow_7ba91931_ebf6_42d9_8e33_b2db17a05a64_ = new EvdaZoCutscene_Reveal();
-            flow_6129dccc_89d5_41bf_aebd_67b1900c1718_ = new EvdaZoMeta_QuantumProxyLeft();
-            flow_897cdcf6_922f_4e74_b0d8_90eab1e0a044_ = new EvdaZoCutscene_Reveal();
-            flow_d27c3cfb_3730_4088_911c_13510bec280d_ = new EvdaZoCutscene_Reveal();
-            flow_6f7fb347_ee3f_46c4_baeb_e8dcf9b3ae7f_ = new EvdaZoMeta_QuantumProxyLeft();
-            flow_d1235062_48fb_4217_bcf8_4d1b57f0ba92_ = new EvdaZoCutscene_Reveal();
-            flow_64ae869b_a07b_439d_9f09_f60489549413_ = new EvdaZoMeta_QuantumProxyLeft();
-            flow_ffa5d3b5_0504_4ebc_9d04_eb02426279a0_ = new EvdaZoMeta_QuantumProxyLeft();
-            flow_2b51c41f_15a2_4e88_b4e2_f1a077eaeb0f_ = new EvdaZoMeta_QuantumProxyLeft();
+            flow_c68776ea_866b_4d50_bffb_f99ad339d605_ = new global::PosScriptMeta_QuantumProxyRight("ReturnToMenu");
+            flow_7de7e4ad_17e6_4f69_804c_fd5e487903bf_ = new PosScriptMeta_QuantumProxyLeft();
+            flow_4b7e82ef_edf9_489c_9d82_663731100e02_ = new PosScriptCutscene_Reveal();
+            flow_04d438e3_b6d8_49d2_be1f_58363fbad916_ = new PosScriptMeta_QuantumProxyLeft();
+            flow_1da2970a_2e17_4123_b223_9fb4e2e22437_ = new PosScriptCutscene_Reveal();
+            flow_a4b5091c_f6b0_4139_9c02_b0c06ba73206_ = new PosScriptMeta_QuantumProxyLeft();
+            flow_59b7c43d_9acb_481c_9c92_8ba9ecfd1e93_ = new PosScriptCutscene_Reveal();
+            flow_cef86b4e_7ebe_461e_a01c_7d5b8e950723_ = new PosScriptMeta_QuantumProxyLeft();
+            flow_0baec80e_f09f_4ca8_85ca_f5b672e42758_ = new PosScriptCutscene_Reveal();
+            flow_474fc5b0_9b6f_4694_b13b_7f29aa81abfc_ = new PosScriptMeta_QuantumProxyLeft();
+            flow_4d23692a_540a_4c4a_a157_ad08e8013c0b_ = new PosScriptCutscene_Reveal();
+            flow_aa5637ef_b0e3_4312_b2ff_fa87919b2bb3_ = new PosScriptMeta_QuantumProxyLeft();
+            flow_c59cb06c_b433_4d61_a742_630defeb5d59_ = new PosScriptCutscene_Reveal();
+            flow_4c88c7c1_ae93_40fb_b7a6_f7b0c77b1d81_ = new PosScriptMeta_QuantumProxyLeft();
+            flow_39337c70_6407_40eb_be8a_44cb28dd99b5_ = new PosScriptCutscene_Reveal();
+            flow_4fbf52c4_c8aa_4581_9250_f5ac220451ec_ = new PosScriptMeta_QuantumProxyLeft();
+            flow_f408c9e4_c9bc_4be8_bfe7_17e4fb2d8073_ = new PosScriptCutscene_Reveal();
+            flow_05f43b1b_ed4a_47a8_9b7d_630a4bf45f31_ = new PosScriptCellphone_NewMessage();
+            flow_6ec5142f_a48e_43a0_a97d_f49358ec4345_ = new PosScriptCellphone_NewMessage();
+            flow_3d9e0859_f052_4bda_baa2_f529cf62e3a0_ = new PosScriptCellphone_NewMessage();
+            flow_a267ae28_41b6_4628_a97c_c3b9d58f870b_ = new PosScriptCellphone_NewMessage();
+            flow_96d6ea18_8782_4ea2_9780_3eaf1a9160f9_ = new PosScriptCutscene_Reveal();
+            flow_27dd7e5d_b5cd_40a3_8100_7bbde6174826_ = new PosScriptMeta_QuantumProxyLeft();
+            flow_0916f4e8_9ab3_4b89_93ca_44b01cbd8c96_ = new PosScriptMeta_QuantumProxyLeft();
+            flow_d2420027_9315_4fb3_a18a_8a8d4c0a77e9_ = new PosScriptCellphone_NewMessage();
+            flow_7ba91931_ebf6_42d9_8e33_b2db17a05a64_ = new PosScriptCutscene_Reveal();
+            flow_6129dccc_89d5_41bf_aebd_67b1900c1718_ = new PosScriptMeta_QuantumProxyLeft();
+            flow_897cdcf6_922f_4e74_b0d8_90eab1e0a044_ = new PosScriptCutscene_Reveal();
+            flow_d27c3cfb_3730_4088_911c_13510bec280d_ = new PosScriptCutscene_Reveal();
+            flow_6f7fb347_ee3f_46c4_baeb_e8dcf9b3ae7f_ = new PosScriptMeta_QuantumProxyLeft();
+            flow_d1235062_48fb_4217_bcf8_4d1b57f0ba92_ = new PosScriptCutscene_Reveal();
+            flow_64ae869b_a07b_439d_9f09_f60489549413_ = new PosScriptMeta_QuantumProxyLeft();
+            flow_ffa5d3b5_0504_4ebc_9d04_eb02426279a0_ = new PosScriptMeta_QuantumProxyLeft();
+            flow_2b51c41f_15a2_4e88_b4e2_f1a077eaeb0f_ = new PosScriptMeta_QuantumProxyLeft();
             // The handler is subscribed before Loaded is called on this proxy, so an Out raised
             // during Loaded is not lost.
             flow_c68776ea_866b_4d50_bffb_f99ad339d605_.Out += point_7c723b53_3693_41ea_8b73_ce3ca6a1a47f_Set;
@@ -314,12 +303,6 @@ namespace AlvoDor.Generated
                 // during playback is honoured.
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
-                    // The flag is cleared before the splash plays so the next visit to this scene
-                    // starts without it.
-                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                    {
-                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                    }
                     self.point_7de7e4ad_17e6_4f69_804c_fd5e487903bf_In(sender, null);
                 }
                 else
@@ -337,10 +320,6 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
-                _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                {
-                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                }
                 self.point_7de7e4ad_17e6_4f69_804c_fd5e487903bf_In(sender, null);
             }
             else
@@ -365,10 +344,6 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
-                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                    {
-                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                    }
                     self.point_04d438e3_b6d8_49d2_be1f_58363fbad916_In(sender, null);
                 }
                 else
@@ -401,10 +376,6 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
-                _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                {
-                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                }
                 self.point_04d438e3_b6d8_49d2_be1f_58363fbad916_In(sender, null);
             }
             else
@@ -440,10 +411,6 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
-                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                    {
-                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                    }
                     self.point_a4b5091c_f6b0_4139_9c02_b0c06ba73206_In(sender, null);
                 }
                 else
@@ -460,10 +427,6 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
-                _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                {
-                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                }
                 self.point_a4b5091c_f6b0_4139_9c02_b0c06ba73206_In(sender, null);
             }
             else
@@ -488,10 +451,6 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
-                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                    {
-                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                    }
                     self.point_cef86b4e_7ebe_461e_a01c_7d5b8e950723_In(sender, null);
                 }
                 else
@@ -516,10 +475,6 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
-                _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                {
-                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                }
                 self.point_cef86b4e_7ebe_461e_a01c_7d5b8e950723_In(sender, null);
             }
             else
@@ -550,10 +505,6 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
-                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                    {
-                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                    }
                     self.point_474fc5b0_9b6f_4694_b13b_7f29aa81abfc_In(sender, null);
                 }
                 else
@@ -575,10 +526,6 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
-                _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                {
-                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                }
                 self.point_474fc5b0_9b6f_4694_b13b_7f29aa81abfc_In(sender, null);
             }
             else
@@ -606,10 +553,6 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
-                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                    {
-                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                    }
                     self.point_aa5637ef_b0e3_4312_b2ff_fa87919b2bb3_In(sender, null);
                 }
                 else
@@ -635,10 +578,6 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
-                _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                {
-                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                }
                 self.point_aa5637ef_b0e3_4312_b2ff_fa87919b2bb3_In(sender, null);
             }
             else
@@ -669,10 +608,6 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
-                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                    {
-                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                    }
                     self.point_4c88c7c1_ae93_40fb_b7a6_f7b0c77b1d81_In(sender, null);
                 }
                 else
@@ -698,10 +633,6 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
-                _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                {
-                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                }
                 self.point_4c88c7c1_ae93_40fb_b7a6_f7b0c77b1d81_In(sender, null);
             }
             else
@@ -735,10 +666,6 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
-                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                    {
-                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                    }
                     self.point_4fbf52c4_c8aa_4581_9250_f5ac220451ec_In(sender, null);
                 }
                 else
@@ -768,10 +695,6 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
-                _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                {
-                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                }
                 self.point_4fbf52c4_c8aa_4581_9250_f5ac220451ec_In(sender, null);
             }
             else
@@ -841,12 +764,6 @@ namespace AlvoDor.Generated
             if (sceneVar_Zurich_Stairs_TalkMalachiDavidHelene_AfterTouchScene_VideoPlaybackStart != null) sceneVar_Zurich_Stairs_TalkMalachiDavidHelene_AfterTouchScene_VideoPlaybackStart.Play(point_8716d349_74bc_49c4_8de3_6afe91618ee5_After); else
             {
                 Debug.Log("Play Sequence: null sequence");
-                // The flag is cleared unconditionally so a stale request cannot fire on a later
-                // visit.
-                _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                {
-                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                }
                 self.point_27dd7e5d_b5cd_40a3_8100_7bbde6174826_In(sender, null);
             }
         }
@@ -856,10 +773,6 @@ namespace AlvoDor.Generated
         public void point_8716d349_74bc_49c4_8de3_6afe91618ee5_After(object sender, System.EventArgs args)
         {
             var self = this; // shorter access as `self`
-            _GlobalVariables_.VideoScene_ReturnToMenu = false;
-            {
-                if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-            }
             self.point_27dd7e5d_b5cd_40a3_8100_7bbde6174826_In(sender, null);
         }
         public void point_27dd7e5d_b5cd_40a3_8100_7bbde6174826_In(object sender, System.EventArgs args)
@@ -890,10 +803,6 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
-                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                    {
-                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                    }
                     self.point_0916f4e8_9ab3_4b89_93ca_44b01cbd8c96_In(sender, null);
                 }
                 else
@@ -921,10 +830,6 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
-                _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                {
-                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                }
                 self.point_0916f4e8_9ab3_4b89_93ca_44b01cbd8c96_In(sender, null);
             }
             else
@@ -960,10 +865,6 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
-                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                    {
-                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                    }
                     self.point_6129dccc_89d5_41bf_aebd_67b1900c1718_In(sender, null);
                 }
             }
@@ -977,10 +878,6 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
-                _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                {
-                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                }
                 self.point_6129dccc_89d5_41bf_aebd_67b1900c1718_In(sender, null);
             }
         }
@@ -996,10 +893,6 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
-                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                    {
-                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                    }
                     self.point_6f7fb347_ee3f_46c4_baeb_e8dcf9b3ae7f_In(sender, null);
                 }
             }
@@ -1012,10 +905,6 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
-                _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                {
-                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                }
                 self.point_6f7fb347_ee3f_46c4_baeb_e8dcf9b3ae7f_In(sender, null);
             }
         }
@@ -1042,10 +931,6 @@ namespace AlvoDor.Generated
                     Debug.Log("Play Sequence: null sequence");
                     if (_GlobalVariables_.VideoScene_ReturnToMenu)
                     {
-                        _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                        {
-                            if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                        }
                         self.point_64ae869b_a07b_439d_9f09_f60489549413_In(sender, null);
                     }
                     else
@@ -1067,10 +952,6 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
-                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                    {
-                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                    }
                     self.point_64ae869b_a07b_439d_9f09_f60489549413_In(sender, null);
                 }
                 else
@@ -1088,10 +969,6 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
-                _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                {
-                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                }
                 self.point_64ae869b_a07b_439d_9f09_f60489549413_In(sender, null);
             }
             else
@@ -1262,10 +1139,6 @@ namespace AlvoDor.Generated
                 if (sceneVar_VideoScene_PlayCh7NearDrowning_Direct != null) sceneVar_VideoScene_PlayCh7NearDrowning_Direct.Play(point_57bb2b32_3556_4d1e_a41b_5ba1ec287e75_After); else
                 {
                     Debug.Log("Play Sequence: null sequence");
-                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                    {
-                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                    }
                     self.point_ffa5d3b5_0504_4ebc_9d04_eb02426279a0_In(sender, null);
                 }
             }
@@ -1277,10 +1150,6 @@ namespace AlvoDor.Generated
         public void point_57bb2b32_3556_4d1e_a41b_5ba1ec287e75_After(object sender, System.EventArgs args)
         {
             var self = this; // shorter access as `self`
-            _GlobalVariables_.VideoScene_ReturnToMenu = false;
-            {
-                if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-            }
             self.point_ffa5d3b5_0504_4ebc_9d04_eb02426279a0_In(sender, null);
         }
         /// <summary>
@@ -1295,10 +1164,6 @@ namespace AlvoDor.Generated
                 if (sceneVar_VideoScene_PlayCh7Epilogue_Direct != null) sceneVar_VideoScene_PlayCh7Epilogue_Direct.Play(point_eac164e2_775c_4416_852f_399c6cbaef39_After); else
                 {
                     Debug.Log("Play Sequence: null sequence");
-                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
-                    {
-                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-                    }
                     self.point_2b51c41f_15a2_4e88_b4e2_f1a077eaeb0f_In(sender, null);
                 }
             }
@@ -1309,10 +1174,6 @@ namespace AlvoDor.Generated
         public void point_eac164e2_775c_4416_852f_399c6cbaef39_After(object sender, System.EventArgs args)
         {
             var self = this; // shorter access as `self`
-            _GlobalVariables_.VideoScene_ReturnToMenu = false;
-            {
-                if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
-            }
             self.point_2b51c41f_15a2_4e88_b4e2_f1a077eaeb0f_In(sender, null);
         }
     }

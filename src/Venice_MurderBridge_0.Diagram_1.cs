@@ -1,8 +1,4 @@
 using Melnoro;
-using Phoenix.Flow;
-using Phoenix.FlowExtensions;
-using Phoenix.Link;
-using Phoenix.Utility.Serialization;
 using AlvoDor;
 using AlvoDor.Generated;
 using System;

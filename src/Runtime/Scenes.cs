@@ -22,6 +22,12 @@ namespace Melnoro.LogicManager
 			{ "Cairo_MasriOffice", typeof(Diagram_e676bf36672603e418e9825607dd1961) },
 			{ "IntermissionScene", typeof(Diagram_a73b61861e446c94a8a7698b8cae103d) },
 			{ "EndCredits", typeof(Melnoro.Script.Generated.Diagram_d672ec86f3b44a947a10a6923e3df255) },
+			{ "Venice_DanceAcademy", typeof(Diagram_401591f9cff48e641adeceddd25e5b1a) },
+			{ "Venice_CardoloHome", typeof(Diagram_b7d8a235278a455418b5227c627121aa) },
+			{ "Venice_BarozziAntiqueShop", typeof(Diagram_7b633d222390f1a4dbfe38d91ba39b27) },
+			{ "Venice_BiancaBedroom", typeof(Diagram_ead5b525d5eee744e8d35bcbc09f8cb5) },
+			{ "Venice_MurderBridge", typeof(Diagram_fcf6e5dfa953edb44a76f84e121acf1f) },
+			{ "VideoScene", typeof(Diagram_b8d091e31004fd043bdf4d55d9c36818) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
