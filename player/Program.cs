@@ -99,6 +99,8 @@ public static class Program
 				Console.WriteLine("Topics: " + string.Join(", ", game.Topics));
 				break;
 			case "topic":
+				// A topic's own spacing (two spaces, a trailing space) is lost when the line is split into words.
+				rest = game.Topics.FirstOrDefault(topic => string.Join(" ", topic.Split(' ', StringSplitOptions.RemoveEmptyEntries)) == rest) ?? rest;
 				if (!game.ChooseTopic(rest))
 					Console.WriteLine("Not on the menu: " + rest);
 				break;
