@@ -150,7 +150,7 @@ namespace AlvoDor.Generated {
 			// The QuantumProxy nodes have no code shown here. Only their wiring is visible: the
 			// Right proxy's Out leads into a FirstHello node, and one Left proxy is the target of
 			// an Operate handler.
-			flow_92afe644_f97a_47cf_9e9e_fd97423bc272_ = new global::PosScriptMeta_QuantumProxyRight();
+			flow_92afe644_f97a_47cf_9e9e_fd97423bc272_ = new global::PosScriptMeta_QuantumProxyRight("DrawerPoints");
 			flow_ad94f24f_0027_4aba_926b_923656775912_ = new global::PosScriptTopic_FirstHello(this, "Venice_BiancaBedroom", "ad94f24f-0027-4aba-926b-923656775912");
 			flow_e5fc4713_0133_4e9d_9f5a_89358e64ca1b_ = new global::PosScriptMenuBar_AddPoints();
 			flow_2f7cf357_d446_43e7_bd2f_2a3b82817e27_ = new global::PosScriptAw_ProposeOperate();
@@ -175,7 +175,7 @@ namespace AlvoDor.Generated {
 			flow_6afe1732_e2a2_44ea_bc11_a98839c7a825_.SetDiagramName("Venice_BiancaBedroom");
 			flow_818d2320_a455_4231_8f52_058d01e29211_ = new global::PosScriptAw_Build();
 			flow_8e3ddf27_39b8_49a0_9c3d_7019ff4e754e_ = new global::PosScriptAw_ProposeHand();
-			flow_eb440a65_a3c4_49b8_b95f_3ce6a9fa9ace_ = new global::PosScriptMeta_QuantumProxyRight();
+			flow_eb440a65_a3c4_49b8_b95f_3ce6a9fa9ace_ = new global::PosScriptMeta_QuantumProxyRight("GlovesLookPoints");
 			flow_a062ab8f_4cdf_4c93_a1e5_a6a9d168cce4_ = new global::PosScriptTopic_FirstHello(this, "Venice_BiancaBedroom", "a062ab8f-4cdf-4c93-a1e5-a6a9d168cce4");
 			flow_26b24115_4896_48ac_8594_5e17991ebd2d_ = new global::PosScriptMenuBar_AddPoints();
 			flow_e8087493_c239_4e07_bb19_0819c31951d0_ = new global::PosScriptMeta_QuantumProxyLeft();
@@ -299,19 +299,18 @@ namespace AlvoDor.Generated {
 			flow_b75f608c_d83b_4d4a_81f3_3e363e9d5c15_.Triggered += point_63b80411_eeee_45cc_bf78_0c2c41594179_In;
 			flow_5d759920_8d10_4d36_82ca_339fab7b4aa2_.Out += point_82396018_b793_43e4_b50c_584f1a358da0_In;
 			flow_2a42a511_8b5d_4cba_b77a_4e8ffeed6a4b_.Triggered += point_76ddc9ef_b7c8_4390_9dc6_2db10f114271_In;
-			// One FirstHello handler (ad94f24f) is reached from three places: this Operate node,
-			// the Right proxy on the next line, and the Operate node 114d540b. Whichever event
-			// fires first triggers the greeting.
+			// One FirstHello handler (ad94f24f) is reached from this Operate node and from the
+			// Right proxy on the next line, which the Operate node 114d540b reaches through its
+			// Left proxy. Whichever event fires first triggers the greeting.
 			flow_2f7cf357_d446_43e7_bd2f_2a3b82817e27_.Triggered += point_ad94f24f_0027_4aba_926b_923656775912_In;
 			flow_92afe644_f97a_47cf_9e9e_fd97423bc272_.Out += point_ad94f24f_0027_4aba_926b_923656775912_In;
-			flow_114d540b_bc95_4784_99fc_724594193ec2_.Triggered += point_ad94f24f_0027_4aba_926b_923656775912_In;
 			// A second handler on the same Triggered event as two lines above. Multicast handlers
 			// run in the order they were added, so the greeting handler runs before ed9faedc.
 			flow_2f7cf357_d446_43e7_bd2f_2a3b82817e27_.Triggered += point_ed9faedc_5765_493e_9aa8_320c4d1debc1_In;
 			flow_397cb921_e1b3_4ccb_8a0b_1d1a57bed103_.Out += point_952fc93e_1402_438f_985f_2000d64c1b4a_In;
 			flow_05ab92dc_fbbd_4bea_9613_34a67b90db0a_.Out += point_952fc93e_1402_438f_985f_2000d64c1b4a_In;
 			flow_fac56134_08e5_4848_84d5_05dfdb9b01b5_.Triggered += point_c4063e02_fd10_4e99_b03c_6d3cc5b08ab8_In;
-			// 114d540b carries three subscriptions: the greeting, the Left proxy and 5748eee2.
+			// 114d540b carries two subscriptions: the Left proxy (to the greeting) and 5748eee2.
 			// They run in the order they are added here, so reordering these lines changes the
 			// order of their effects.
 			flow_114d540b_bc95_4784_99fc_724594193ec2_.Triggered += point_ac133de6_3d96_432b_bdca_f85a5c795d40_In;

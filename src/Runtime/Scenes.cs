@@ -54,6 +54,12 @@ namespace Melnoro.LogicManager
 			{ "Manhattan_FISTReichartOffice", typeof(Diagram_8057f5df85349d044a344276a4a5e888) },
 			{ "Manhattan_FISTLobby", typeof(Diagram_c409b44b9a3eefb4bb155b31772152ee) },
 			{ "Manhattan_FISTAmbleOffice", typeof(Diagram_4b27708a1f4991b418b617c6517bfe0c) },
+			{ "Venice_DanceAcademy", typeof(Diagram_401591f9cff48e641adeceddd25e5b1a) },
+			{ "Venice_CardoloHome", typeof(Diagram_b7d8a235278a455418b5227c627121aa) },
+			{ "Venice_BarozziAntiqueShop", typeof(Diagram_7b633d222390f1a4dbfe38d91ba39b27) },
+			{ "Venice_BiancaBedroom", typeof(Diagram_ead5b525d5eee744e8d35bcbc09f8cb5) },
+			{ "Venice_MurderBridge", typeof(Diagram_fcf6e5dfa953edb44a76f84e121acf1f) },
+			{ "VideoScene", typeof(Diagram_b8d091e31004fd043bdf4d55d9c36818) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
