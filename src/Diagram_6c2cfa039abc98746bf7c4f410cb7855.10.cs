@@ -5,12 +5,8 @@ using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
 using UnityEngine;
 using Melnoro;
-using Phoenix.Globalization;
-using Phoenix.Gameplay;
-using Phoenix.Object.Behavior;
-using Phoenix.Object;
-using Phoenix.Logic;
-using Phoenix.Sequence;
+using Melnoro.Gameplay;
+using Melnoro.Sequence;
 using AlvoDor;
 
 namespace AlvoDor.Generated

@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
 using UnityEngine;
 using System;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 namespace AlvoDor.Generated
 {
 	#pragma warning disable 169
@@ -186,9 +186,9 @@ namespace AlvoDor.Generated
 								// If the interface manager is missing, only a warning is logged.
 								// The subroutine is never returned from, so the caller's flow does
 								// not resume.
-								if(LogicManager.LogicManager.InterfaceManager != null)
+								if(Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 								{
-									LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
+									Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
 								}
 								else
 								{
@@ -215,9 +215,9 @@ namespace AlvoDor.Generated
 							else
 							{
 								Debug.Log("Play Sequence: null sequence");
-								if(LogicManager.LogicManager.InterfaceManager != null)
+								if(Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 								{
-									LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
+									Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
 								}
 								else
 								{
@@ -245,9 +245,9 @@ namespace AlvoDor.Generated
 						else
 						{
 							Debug.Log("Play Sequence: null sequence");
-							if(LogicManager.LogicManager.InterfaceManager != null)
+							if(Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 							{
-								LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
+								Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
 							}
 							else
 							{
@@ -274,9 +274,9 @@ namespace AlvoDor.Generated
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
-						if(LogicManager.LogicManager.InterfaceManager != null)
+						if(Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 						{
-							LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
+							Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
 						}
 						else
 						{
@@ -299,9 +299,9 @@ namespace AlvoDor.Generated
 			else
 			{
 				Debug.Log("Play Sequence: null sequence");
-				if(LogicManager.LogicManager.InterfaceManager != null)
+				if(Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 				{
-					LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
+					Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
 				}
 				else
 				{
@@ -315,9 +315,9 @@ namespace AlvoDor.Generated
 		/// </summary>
 		public void point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After([In] object sender, [In] EventArgs args)
 		{
-			if(LogicManager.LogicManager.InterfaceManager != null)
+			if(Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 			{
-				LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
+				Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
 			}
 			else
 			{
@@ -333,9 +333,9 @@ namespace AlvoDor.Generated
 			else
 			{
 				Debug.Log("Play Sequence: null sequence");
-				if(LogicManager.LogicManager.InterfaceManager != null)
+				if(Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 				{
-					LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
+					Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
 				}
 				else
 				{
@@ -352,9 +352,9 @@ namespace AlvoDor.Generated
 			else
 			{
 				Debug.Log("Play Sequence: null sequence");
-				if(LogicManager.LogicManager.InterfaceManager != null)
+				if(Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 				{
-					LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
+					Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
 				}
 				else
 				{
@@ -371,9 +371,9 @@ namespace AlvoDor.Generated
 			else
 			{
 				Debug.Log("Play Sequence: null sequence");
-				if(LogicManager.LogicManager.InterfaceManager != null)
+				if(Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 				{
-					LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
+					Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("DominiqueSitDownFlirt");
 				}
 				else
 				{

@@ -3,32 +3,7 @@ namespace AlvoDor.Generated
     using System;
     using UnityEngine;
     using Melnoro;
-    using Phoenix.Animation;
-    using Phoenix.Animation.Paths;
-    using Phoenix.Collections;
-    using Phoenix.Dialogue;
-    using Phoenix.Events;
-    using Phoenix.Interface;
-    using Phoenix.General;
-    using Phoenix.General.Fading;
-    using Phoenix.Logic;
-    using Phoenix.LogicManager;
-    using Phoenix.Math3D;
-    using Phoenix.Objects;
-    using Phoenix.Objects.Characters;
-    using Phoenix.Objects.Containers;
-    using Phoenix.Objects.Environments;
-    using Phoenix.Objects.Items;
-    using Phoenix.Objects.Locations;
-    using Phoenix.Objects.Player;
-    using Phoenix.Overworld;
-    using Phoenix.Sound;
-    using Phoenix.Sequence;
-    using Phoenix.World;
-    using Phoenix.Interface.Subtitles;
-    using Phoenix.Wintermute;
-    using Phoenix.Messaging;
-    using Phoenix.Targeting;
+    using Melnoro.Sequence;
 
     public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
     {
@@ -651,7 +626,6 @@ namespace AlvoDor.Generated
                 // Both follow-up steps run in order whenever fewer than eight topics have been
                 // covered.
                 go.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
-                go.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
             }
         }
 

@@ -2,7 +2,6 @@ using Melnoro;
 using AlvoDor;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using UnityEngine.Video;
 
 namespace AlvoDor.Generated
 {

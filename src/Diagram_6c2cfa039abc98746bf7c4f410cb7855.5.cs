@@ -294,8 +294,10 @@ namespace AlvoDor.Generated
 			sceneVar_HintBook_AddPage_Dossier_Freyre_DataPoint_Breakup = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Dossier_Freyre_DataPoint_Breakup");
 			sceneVar_HintBook_AddPage_Dossier_Freyre_DataPoint_Poison = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Dossier_Freyre_DataPoint_Poison");
 			sceneVar_HintBook_AddPage_Dossier_Freyre_DataPoint_Jealous = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Dossier_Freyre_DataPoint_Jealous");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_WheresTheOil = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_WheresTheOil");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_StandUp = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_StandUp");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_AtBar = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_AtBar");
 			abg = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
 			// FlirtTopicsExplored starts at 0 before the five flirt sequences below are resolved:
 			// FirstTime through FourthTime, plus AfterFourthTime.
@@ -305,6 +307,7 @@ namespace AlvoDor.Generated
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Flirt_ThirdTime = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Flirt_ThirdTime");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Flirt_FourthTime = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Flirt_FourthTime");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Flirt_AfterFourthTime = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Flirt_AfterFourthTime");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_DominiqueIsFlirting = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_DominiqueIsFlirting");
 			abh = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_ExitToBedroom");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks_TakeFromTable = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks_TakeFromTable");

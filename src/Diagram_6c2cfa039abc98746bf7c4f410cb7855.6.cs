@@ -1,17 +1,7 @@
 using AlvoDor;
-using AlvoDor.Ops;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 using System.Runtime.InteropServices;
-using MainFrame;
 using Melnoro;
-using Phid.UI;
-using Phoenix.ActionManager;
-using Phoenix.Behaviors;
-using Phoenix.GumshoeManager;
-using Phoenix.LogicManager;
-using Phoenix.Mementos;
-using Phoenix.RandomManager;
-using Phoenix.Characters;
 using UnityEngine;
 namespace AlvoDor.Generated
 {

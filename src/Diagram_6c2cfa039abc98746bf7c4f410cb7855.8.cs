@@ -1,25 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Phoenix.Ink;
 using Melnoro;
-using Phoenix.Markup;
-using Phoenix.Markup.Data;
-using Phoenix.Action;
-using Phoenix.BehaviorTree;
-using Phoenix.Configuration;
-using Phoenix.Cutscenes;
-using Phoenix.Environment;
-using Phoenix.Gameplay;
-using Phoenix.GameplayDiagram;
-using Phoenix.HintBook;
-using Phoenix.Inspection;
-using Phoenix.LiveTweak;
-using Phoenix.Queue;
-using Phoenix.Sequence;
-using Phoenix.Ui;
-using Phoenix.Utility;
-using EXTERNAL_PROPERTIES = Phoenix.Markup.Data.PROPERTY_NAMES_LIST;
+using Melnoro.Gameplay;
+using Melnoro.Sequence;
 namespace AlvoDor.Generated {
     public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : AlvoDor.Context {
         

@@ -8,7 +8,7 @@ namespace AlvoDor.Generated
     /// visual scripting layer, so renaming or retyping a field can break that binding even though
     /// nothing in this class reads it.
     /// </summary>
-    public class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
+    public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
     {
         /// <summary>
         /// Shared variable context for the graph, as opposed to the localVar_ fields below, which
@@ -290,8 +290,10 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_HintBook_AddPage_Dossier_Freyre_DataPoint_Breakup;
         public global::Sequence sceneVar_HintBook_AddPage_Dossier_Freyre_DataPoint_Poison;
         public global::Sequence sceneVar_HintBook_AddPage_Dossier_Freyre_DataPoint_Jealous;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_WheresTheOil;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_StandUp;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_AtBar;
         public global::Sequence abg;
         /// <summary>
         /// Counts flirt topics explored. Flirt_FirstTime to FourthTime and Flirt_AfterFourthTime
@@ -303,6 +305,7 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Flirt_ThirdTime;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Flirt_FourthTime;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Flirt_AfterFourthTime;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_DominiqueIsFlirting;
         public global::Sequence abh;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks_TakeFromTable;

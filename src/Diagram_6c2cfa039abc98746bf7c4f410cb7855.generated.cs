@@ -1,4 +1,3 @@
-using AlvoDor.Elements;
 using System;
 using UnityEngine;
 namespace AlvoDor.Generated {

@@ -2,7 +2,7 @@ using System;
 using Melnoro;
 using AlvoDor;
 namespace AlvoDor.Generated {
-public class Diagram_ce44976146237df418926c796de33fd6 : Context {
+public partial class Diagram_ce44976146237df418926c796de33fd6 : Context {
     public GlobalVariableContext _GlobalVariables_;
     //---All Scene Variables---
     public global::Sequence sceneVar_Global_FadeIn;

@@ -36,6 +36,8 @@ namespace Melnoro.LogicManager
 			{ "Manhattan_BethesdaPlaza", typeof(Diagram_4d43dfdc6eba68d498b9b44b0f230179) },
 			{ "Manhattan_CherriesOnTop", typeof(Diagram_8637e5f35ff6b62438e4e55db712e4dd) },
 			{ "Manhattan_Map", typeof(Diagram_5b9f8e0dbaff09a4cb6ef4d1fbf97e74) },
+			{ "WashingtonDC_DominiquesApartment_MainRoom", typeof(Diagram_6c2cfa039abc98746bf7c4f410cb7855) },
+			{ "WashingtonDC_DominiquesApartment_BedRoom", typeof(Diagram_ce44976146237df418926c796de33fd6) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
