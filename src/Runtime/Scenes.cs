@@ -60,6 +60,8 @@ namespace Melnoro.LogicManager
 			{ "Venice_BiancaBedroom", typeof(Diagram_ead5b525d5eee744e8d35bcbc09f8cb5) },
 			{ "Venice_MurderBridge", typeof(Diagram_fcf6e5dfa953edb44a76f84e121acf1f) },
 			{ "VideoScene", typeof(Diagram_b8d091e31004fd043bdf4d55d9c36818) },
+			{ "WashingtonDC_DominiquesApartment_MainRoom", typeof(Diagram_6c2cfa039abc98746bf7c4f410cb7855) },
+			{ "WashingtonDC_DominiquesApartment_BedRoom", typeof(Diagram_ce44976146237df418926c796de33fd6) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
