@@ -381,9 +381,9 @@ namespace AlvoDor.Generated {
             this.flow_dea1ef0f_3a02_45c7_a989_5d0b10a199d9_.Triggered += new System.EventHandler(@as.point_33732412_9dee_427a_9058_f106ea0cae1b_In);
             this.flow_4951e268_f409_4629_9061_a3f6a914913e_.Out += new System.EventHandler(@as.point_3188e76c_3c67_4e98_981a_693beaeb5b8a_In);
             this.flow_53d2a2a3_fd85_4d99_821c_47eb64d9d20d_.Triggered += new System.EventHandler(@as.point_400047ad_b811_4f6f_af76_a72077fcae94_Set);
-            this.flow_705ad60b_9773_4046_a333_569a8907cb89_.Triggered += new System.EventHandler(@as.point_df60f4bf_9658_44a5_ab49_f6b4ef2a4396_In);
+            this.flow_705ad60b_9773_4046_a333_569a8907cb89_.Triggered += new System.EventHandler(@as.point_e3b8099e_68ad_4ba0_bf77_c10fc1f593b6_In);
             this.flow_d46b85e1_3b60_4c66_92b0_92e09314bf10_.Out += new System.EventHandler(@as.point_abb0e47e_0665_4d23_a758_ea85b0541bb2_In);
-            this.flow_5f8f7ad4_4ad2_47c2_b651_fc985c4073d3_.Triggered += new System.EventHandler(@as.point_e3b8099e_68ad_4ba0_bf77_c10fc1f593b6_In);
+            this.flow_5f8f7ad4_4ad2_47c2_b651_fc985c4073d3_.Triggered += new System.EventHandler(@as.point_df60f4bf_9658_44a5_ab49_f6b4ef2a4396_In);
             this.flow_421c79ce_fd26_4e03_ae9e_cd7c5a7438a2_.Out += new System.EventHandler(@as.point_436ebc2e_7778_4984_b49c_8e104c115aa8_IncrementInt);
             this.flow_9099881e_075d_4aa0_bc43_38f317138b45_.Out += new System.EventHandler(@as.point_3308afbd_22bf_4282_81d0_96934d035857_In);
             this.flow_7d96aab3_75fb_4595_9f99_b967888b1fab_.Triggered += new System.EventHandler(@as.point_4af4853f_d7f0_4f52_b2fa_fce456aaae20_In);
