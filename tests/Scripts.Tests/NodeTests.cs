@@ -125,6 +125,15 @@ namespace Scripts.Tests
 		}
 
 		[Fact]
+		public void ASubroutineTheStartCallsBeforeRegisteringItRunsOnceTheSceneHasStarted()
+		{
+			LogicManager game = new LogicManager();
+			string log = Output(() => game.LoadScene("Cairo_AlleyWay"));
+			Assert.Contains("Call Subroutine: WireInitialize", log);
+			Assert.DoesNotContain("null subroutine", log);
+		}
+
+		[Fact]
 		public void ItemsAndPointsAreAutoSavedAndAGameOversRetryLoadsThemBack()
 		{
 			LogicManager game = new LogicManager();
