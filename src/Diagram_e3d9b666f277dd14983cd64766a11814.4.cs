@@ -2,10 +2,10 @@ namespace AlvoDor.Generated {
     using System;
     using System.Runtime.InteropServices;
     
-    public partial class Diagram_e3d9b666f277dd14983cd64766a11814 : Melnoro.Diagram.Context {
+    public partial class Diagram_e3d9b666f277dd14983cd64766a11814 : Context {
         
         ///<summary>Proxy: Phoenix.Diagram.Context
-        public override void Save([In] Melnoro.Diagram.Serialization.IContextSaver saver) {
+        public override void Save([In] IContextSaver saver) {
             // Writes the three room names and the three puzzle flags. The key names must match the
             // keys in Load exactly, or the saved values will not be restored.
             saver.Save(typeof(string), "CurrentRoom", true, localVar_CurrentRoom);
@@ -17,7 +17,7 @@ namespace AlvoDor.Generated {
         }
         
         ///<summary>Proxy: Phoenix.Diagram.Context
-        public override void Load([In] Melnoro.Diagram.Serialization.IContextLoader loader) {
+        public override void Load([In] IContextLoader loader) {
             // Each value that is currently held is passed as the fallback. The casts assume the
             // loader returns a string for the room keys and a bool for the flag keys.
             localVar_CurrentRoom = ((String)(loader.Load(typeof(string), "CurrentRoom", true, localVar_CurrentRoom)));
@@ -166,10 +166,10 @@ namespace AlvoDor.Generated {
         }
         
         ///<summary>Proxy: Phoenix.Diagram.Context
-        public override void SetGlobalVariables([In] Melnoro.Diagram.Context context) {
+        public override void SetGlobalVariables([In] Context context) {
             // Expects the global variable context. The cast throws if a context of any other type
             // is passed in.
-            this._GlobalVariables_ = ((Melnoro.Diagram.GlobalVariableContext)(context));
+            this._GlobalVariables_ = ((GlobalVariableContext)(context));
         }
         
         ///<summary>Proxy: Phoenix.Diagram.Context

@@ -4,7 +4,6 @@ namespace AlvoDor.Generated
 	using System;
 	using System.Runtime.InteropServices;
 	using Melnoro;
-	using Phoenix.Sequence;
 	using UnityEngine;
 	
 	/// <summary>

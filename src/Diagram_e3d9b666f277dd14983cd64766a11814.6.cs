@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
-using Phoenix.Sequence;
 
 namespace AlvoDor.Generated
 {
@@ -236,9 +235,9 @@ namespace AlvoDor.Generated
                 // goes straight to the room change.
                 localVar_OnCart = false;
 
-                if (sceneVar_GetOffCart != null)
+                if (uy != null)
                 {
-                    sceneVar_GetOffCart.Play(point_a4c63691_f507_4fc7_890e_13306546a1cf_After);
+                    uy.Play(point_a4c63691_f507_4fc7_890e_13306546a1cf_After);
                 }
                 else
                 {
@@ -562,7 +561,6 @@ namespace AlvoDor.Generated
 
                         // These two flows are entered right after the dialogue starts, without
                         // waiting for it to finish. This matches the completion handler below.
-                        co.point_5149d7fb_70d4_4d70_805c_7045e123c154_In(sender, null);
                         co.point_9de3138f_3add_4e07_8adc_3351410ca2ca_In(sender, null);
                     }
                 }
@@ -581,17 +579,17 @@ namespace AlvoDor.Generated
                 // marker at start.
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_G4_MalachiClimbWall";
 
-                if (sceneVar_WalkToClimbWall != null)
+                if (uu != null)
                 {
-                    sceneVar_WalkToClimbWall.Play(point_f231cab9_24fc_4e3c_b364_82fdc03a4e5d_After);
+                    uu.Play(point_f231cab9_24fc_4e3c_b364_82fdc03a4e5d_After);
                 }
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-                    if (sceneVar_ClimbWall != null)
+                    if (ut != null)
                     {
-                        sceneVar_ClimbWall.Play(null);
+                        ut.Play(null);
                     }
                     else
                     {
@@ -630,7 +628,6 @@ namespace AlvoDor.Generated
                 }
             }
 
-            co.point_5149d7fb_70d4_4d70_805c_7045e123c154_In(sender, null);
             co.point_9de3138f_3add_4e07_8adc_3351410ca2ca_In(sender, null);
         }
 
@@ -650,9 +647,9 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_f231cab9_24fc_4e3c_b364_82fdc03a4e5d_After([In] object sender, [In] EventArgs args)
         {
-            if (sceneVar_ClimbWall != null)
+            if (ut != null)
             {
-                sceneVar_ClimbWall.Play(null);
+                ut.Play(null);
             }
             else
             {

@@ -31,6 +31,7 @@ namespace Melnoro.LogicManager
 			{ "Zurich_BuffetRoom", typeof(Diagram_25e5474f58aed0246a82a2d94f3aef1c) },
 			{ "Zurich_Library", typeof(Diagram_b8d8a8f65830898488f4a3f0ae23f513) },
 			{ "Zurich_HelenesBedroomAndBalcony", typeof(Diagram_e21c8c77dca5c114ea8af0ec7ceaaea2) },
+			{ "Qatar_UndergroundMaze", typeof(Diagram_e3d9b666f277dd14983cd64766a11814) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
