@@ -1,4 +1,3 @@
-using Phoenix.Logic;
 
 namespace AlvoDor.Generated
 {

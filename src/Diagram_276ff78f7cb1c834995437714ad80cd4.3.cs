@@ -1,5 +1,4 @@
 using UnityEngine;
-using Phoenix.Shared;
 
 namespace AlvoDor.Generated
 {
@@ -18,7 +17,7 @@ public partial class Diagram_276ff78f7cb1c834995437714ad80cd4 : Context
         flow_361899a8_e802_410d_8543_9d65a6737bab_ = new PosScriptAw_ProposeLook();
         // Hover nodes are added as components on go for one scene object each, not built with new.
         // None of them appear in the Loaded() list below, so only the plain nodes get that call.
-        flow_ca18c34e_b690_45a4_b6c5_91a1a18f4b15_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Ladder_Interaction_1);
+        flow_ca18c34e_b690_45a4_b6c5_91a1a18f4b15_ = AddComponent<PosScriptEvent_HoverGameObject>(go, vl);
         // Every hover component is tagged with the same diagram name that the FirstHello topics in
         // this method receive. Keep the two names identical when renaming the area.
         flow_ca18c34e_b690_45a4_b6c5_91a1a18f4b15_.SetDiagramName("Qatar_UndergroundMazeNE");
@@ -129,7 +128,7 @@ public partial class Diagram_276ff78f7cb1c834995437714ad80cd4 : Context
         flow_d4838095_0c14_419a_9dcf_7c4632a47fb7_ = new PosScriptAw_ProposeLook();
         // This is the hotspot for the scene object named after the area itself. It leads to its
         // own Build node (573e7ebc).
-        flow_5b4dfee4_e9b2_4242_ae6b_7f13655db84c_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Qatar___Underground_Maze_NE_1);
+        flow_5b4dfee4_e9b2_4242_ae6b_7f13655db84c_ = AddComponent<PosScriptEvent_HoverGameObject>(go, vm);
         flow_5b4dfee4_e9b2_4242_ae6b_7f13655db84c_.SetDiagramName("Qatar_UndergroundMazeNE");
         flow_df9b684e_412a_4e6b_bc1a_da54b89bbd02_ = new PosScriptSubroutine_Call();
         flow_63350fa3_9ca6_46fb_98b0_bf7f84c6983f_ = new PosScriptSubroutine_Call();
@@ -196,7 +195,7 @@ public partial class Diagram_276ff78f7cb1c834995437714ad80cd4 : Context
         flow_7e50fa11_4f99_4cd4_8472_cfb676c6fe17_.SetDiagramName("Qatar_UndergroundMazeNE");
         // There are two right proxies (this one and 6d8899ef). Each is wired to a different
         // handler.
-        flow_64392aec_177a_4b37_86d0_e70290abe614_ = new PosScriptMeta_QuantumProxyRight();
+        flow_64392aec_177a_4b37_86d0_e70290abe614_ = new PosScriptMeta_QuantumProxyRight("ReturnFromWheelPuzzle");
         flow_87abe945_5c97_4209_b5b0_256a365888d6_ = new PosScriptAw_ProposeTalk();
         flow_11147d13_598f_4d35_90fb_c35695657d35_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_E11_ExitTo_E12_Interaction);
         flow_11147d13_598f_4d35_90fb_c35695657d35_.SetDiagramName("Qatar_UndergroundMazeNE");
@@ -309,7 +308,7 @@ public partial class Diagram_276ff78f7cb1c834995437714ad80cd4 : Context
         // These last three FirstHello topics are loaded after point_dcb5371d runs, at the very end
         // of Init.
         flow_30defc71_1dd7_4453_bd9a_2696137fcfac_ = new PosScriptTopic_FirstHello(this, "Qatar_UndergroundMazeNE", "30defc71-1dd7-4453-bd9a-2696137fcfac");
-        flow_6d8899ef_5300_4982_8b14_343d064ae226_ = new PosScriptMeta_QuantumProxyRight();
+        flow_6d8899ef_5300_4982_8b14_343d064ae226_ = new PosScriptMeta_QuantumProxyRight("WaterAudio");
         flow_c69b79ff_47c8_4869_989f_3a0a4f77529a_ = new PosScriptTopic_FirstHello(this, "Qatar_UndergroundMazeNE", "c69b79ff-47c8-4869-989f-3a0a4f77529a");
         flow_5c5b630e_c9bf_4730_ac5e_37e65fce35a0_ = new PosScriptTopic_FirstHello(this, "Qatar_UndergroundMazeNE", "5c5b630e-c9bf-4730-ac5e-37e65fce35a0");
 

@@ -2,30 +2,9 @@
   using System.Linq;
   using System.Runtime.InteropServices;
   using Melnoro;
-  using Phoenix.Localization;
-  using Phoenix.Sequence;
+  using Melnoro.Sequence;
   using UnityEngine;
   using AlvoDor;
-  using AlvoDor.UI;
-  using AlvoDor.Elements;
-  using AlvoDor.Elements.Items;
-  using AlvoDor.Elements.Interaction;
-  using AlvoDor.Elements.Sequences;
-  using AlvoDor.Elements.Gens;
-  using AlvoDor.Elements.Logic;
-  using AlvoDor.Elements.Variables;
-  using AlvoDor.Elements.Subroutines;
-  using AlvoDor.Elements.CustomCode;
-  using AlvoDor.Elements.Evidence;
-  using AlvoDor.Elements.Scene;
-  using AlvoDor.Elements.System;
-  using AlvoDor.Elements.Dialogue;
-  using AlvoDor.Elements.Keyframe;
-  using AlvoDor.Elements.Cutscenes;
-  using AlvoDor.Elements.Comments;
-  using AlvoDor.Library;
-  using AlvoDor.Library.TLA;
-  using Phoenix.LogicManager;
   
   namespace AlvoDor.Generated
   {
@@ -185,7 +164,6 @@
   					// fade-out's end callback. It is the same sequence of steps as in
   					// point_9321f51c_After.
   					_GlobalVariables_.WaterHeightValue = _GlobalVariables_.WaterHeightValue + 1 ;
-  					context.point_c8c32d95_653a_4ec1_9c57_1930820c3258_In(sender, null);
   					int integerSwitch1 = _GlobalVariables_.WaterHeightValue;
   					// At exactly 18 the too-high dialogue starts (unless the ladder room was
   					// reached) and control returns to "SceneChange" right away. The return does
@@ -205,7 +183,7 @@
   								context.point_8db581ea_b867_412b_9368_5f0ef87be834_In(sender, null);
   							}
   						}
-  						if (LogicManager.LogicManager.InterfaceManager != null)
+  						if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
   						{
   						    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine( "SceneChange" );
   						}
@@ -227,7 +205,7 @@
   						else
   						{
   						    UnityEngine.Debug.Log( "Play Sequence: null sequence" );
-  							if (LogicManager.LogicManager.InterfaceManager != null)
+  							if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
   							{
   							    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine( "SceneChange" );
   							}
@@ -264,7 +242,6 @@
   					{
   					    UnityEngine.Debug.Log( "Play Sequence: null sequence" );
   						_GlobalVariables_.WaterHeightValue = _GlobalVariables_.WaterHeightValue + 1 ;
-  						context.point_c8c32d95_653a_4ec1_9c57_1930820c3258_In(sender, null);
   						int integerSwitch1 = _GlobalVariables_.WaterHeightValue;
   						if(integerSwitch1 == 18)
   						{
@@ -280,7 +257,7 @@
   									context.point_8db581ea_b867_412b_9368_5f0ef87be834_In(sender, null);
   								}
   							}
-  							if (LogicManager.LogicManager.InterfaceManager != null)
+  							if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
   							{
   							    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine( "SceneChange" );
   							}
@@ -298,7 +275,7 @@
   							else
   							{
   							    UnityEngine.Debug.Log( "Play Sequence: null sequence" );
-  								if (LogicManager.LogicManager.InterfaceManager != null)
+  								if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
   								{
   								    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine( "SceneChange" );
   								}
@@ -329,7 +306,6 @@
   					{
   					    UnityEngine.Debug.Log( "Play Sequence: null sequence" );
   						_GlobalVariables_.WaterHeightValue = _GlobalVariables_.WaterHeightValue + 1 ;
-  						context.point_c8c32d95_653a_4ec1_9c57_1930820c3258_In(sender, null);
   						int integerSwitch1 = _GlobalVariables_.WaterHeightValue;
   						if(integerSwitch1 == 18)
   						{
@@ -345,7 +321,7 @@
   									context.point_8db581ea_b867_412b_9368_5f0ef87be834_In(sender, null);
   								}
   							}
-  							if (LogicManager.LogicManager.InterfaceManager != null)
+  							if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
   							{
   							    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine( "SceneChange" );
   							}
@@ -363,7 +339,7 @@
   							else
   							{
   							    UnityEngine.Debug.Log( "Play Sequence: null sequence" );
-  								if (LogicManager.LogicManager.InterfaceManager != null)
+  								if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
   								{
   								    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine( "SceneChange" );
   								}
@@ -396,7 +372,6 @@
   			// Each completed room change raises the water by exactly one step. The audio update
   			// follows the increment, so it sees the new height.
   			_GlobalVariables_.WaterHeightValue = _GlobalVariables_.WaterHeightValue + 1 ;
-  			context.point_c8c32d95_653a_4ec1_9c57_1930820c3258_In(sender, null);
   			int integerSwitch1 = _GlobalVariables_.WaterHeightValue;
   			// Height 18 is the flood limit for this callback chain. The check uses ==, so a height
   			// that is already above 18 matches neither this branch nor the <18 branch.
@@ -419,7 +394,7 @@
   						context.point_8db581ea_b867_412b_9368_5f0ef87be834_In(sender, null);
   					}
   				}
-  				if (LogicManager.LogicManager.InterfaceManager != null)
+  				if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
   				{
   				    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine( "SceneChange" );
   				}
@@ -437,7 +412,7 @@
   				else
   				{
   				    UnityEngine.Debug.Log( "Play Sequence: null sequence" );
-  					if (LogicManager.LogicManager.InterfaceManager != null)
+  					if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
   					{
   					    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine( "SceneChange" );
   					}
@@ -477,7 +452,7 @@
   		/// </summary>
   		public void point_a97cb83e_00e0_4e56_a9e3_e1caf52f3294_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
   		{
-  			if (LogicManager.LogicManager.InterfaceManager != null)
+  			if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
   			{
   			    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine( "SceneChange" );
   			}
@@ -558,7 +533,6 @@
   			// This is the David fade-out callback. It raises the water by the same single step as
   			// the other fade-out callbacks.
   			_GlobalVariables_.WaterHeightValue = _GlobalVariables_.WaterHeightValue + 1 ;
-  			context.point_c8c32d95_653a_4ec1_9c57_1930820c3258_In(sender, null);
   			int integerSwitch1 = _GlobalVariables_.WaterHeightValue;
   			if(integerSwitch1 == 18)
   			{
@@ -574,7 +548,7 @@
   						context.point_8db581ea_b867_412b_9368_5f0ef87be834_In(sender, null);
   					}
   				}
-  				if (LogicManager.LogicManager.InterfaceManager != null)
+  				if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
   				{
   				    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine( "SceneChange" );
   				}
@@ -592,7 +566,7 @@
   				else
   				{
   				    UnityEngine.Debug.Log( "Play Sequence: null sequence" );
-  					if (LogicManager.LogicManager.InterfaceManager != null)
+  					if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
   					{
   					    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine( "SceneChange" );
   					}
@@ -619,7 +593,6 @@
   			// This is the default fade-out callback, and it follows the same water rules as the
   			// instant and David callbacks.
   			_GlobalVariables_.WaterHeightValue = _GlobalVariables_.WaterHeightValue + 1 ;
-  			context.point_c8c32d95_653a_4ec1_9c57_1930820c3258_In(sender, null);
   			int integerSwitch1 = _GlobalVariables_.WaterHeightValue;
   			if(integerSwitch1 == 18)
   			{
@@ -635,7 +608,7 @@
   						context.point_8db581ea_b867_412b_9368_5f0ef87be834_In(sender, null);
   					}
   				}
-  				if (LogicManager.LogicManager.InterfaceManager != null)
+  				if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
   				{
   				    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine( "SceneChange" );
   				}
@@ -653,7 +626,7 @@
   				else
   				{
   				    UnityEngine.Debug.Log( "Play Sequence: null sequence" );
-  					if (LogicManager.LogicManager.InterfaceManager != null)
+  					if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
   					{
   					    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine( "SceneChange" );
   					}

@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
 using UnityEngine;
 using AlvoDor;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 namespace AlvoDor.Generated
 {
     public partial class Diagram_276ff78f7cb1c834995437714ad80cd4 : Context

@@ -2,23 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 
-using Ash;
-using Ash.Extra;
 using Melnoro;
-using Phoenix.Bool;
-using Phoenix.Color;
-using Phoenix.Direction;
-using Phoenix.Object;
-using Phoenix.Person;
-using Phoenix.Repeater;
-using Phoenix.Scene;
-using Phoenix.Sequence;
-using Phoenix.System;
-using Phoenix.IActor;
-using Phoenix.Float;
-using Phoenix.Int;
-using Phoenix.IPosition;
-using Phoenix.String;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated {
     public partial class Diagram_276ff78f7cb1c834995437714ad80cd4 : Context {
@@ -63,16 +48,16 @@ namespace AlvoDor.Generated {
             }
         }
         public void point_cdc93c88_32e7_4e17_85c7_9d4bde4aaa42_In([In] object sender, [In] EventArgs args    ) {
-            base.flow_cdc93c88_32e7_4e17_85c7_9d4bde4aaa42_.In();
+            this.flow_cdc93c88_32e7_4e17_85c7_9d4bde4aaa42_.In();
         }
         public void point_87abe945_5c97_4209_b5b0_256a365888d6_In([In] object sender, [In] EventArgs args    ) {
-            base.flow_87abe945_5c97_4209_b5b0_256a365888d6_.In();
+            this.flow_87abe945_5c97_4209_b5b0_256a365888d6_.In();
         }
         public void point_724ca252_7fb3_4b04_8cdb_73f5047b0049_In([In] object sender, [In] EventArgs args    ) {
-            base.flow_724ca252_7fb3_4b04_8cdb_73f5047b0049_.In();
+            this.flow_724ca252_7fb3_4b04_8cdb_73f5047b0049_.In();
         }
         public void point_aabe089d_53d5_453e_89b1_4250c0631329_In([In] object sender, [In] EventArgs args    ) {
-            base.flow_aabe089d_53d5_453e_89b1_4250c0631329_.In();
+            this.flow_aabe089d_53d5_453e_89b1_4250c0631329_.In();
         }
         /// <summary>
         /// Each Set handler writes a room code into localVar_DestinationRoom and then fires its own
@@ -90,7 +75,7 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_6c2e3ebf_d235_43f1_bead_ba17a5ce2818_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_6c2e3ebf_d235_43f1_bead_ba17a5ce2818_.In("SceneChange");
+            this.flow_6c2e3ebf_d235_43f1_bead_ba17a5ce2818_.In("SceneChange");
         }
         /// <summary>
         /// Same pattern as the other Play Sequence points: play if assigned, otherwise log and
@@ -106,11 +91,11 @@ namespace AlvoDor.Generated {
         }
         public void point_98162c63_2cd9_4261_9070_95ec6f645361_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_98162c63_2cd9_4261_9070_95ec6f645361_.In("SceneChange");
+            this.flow_98162c63_2cd9_4261_9070_95ec6f645361_.In("SceneChange");
         }
         public void point_a62f6bdf_a865_4c7d_a73a_343efd862453_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_a62f6bdf_a865_4c7d_a73a_343efd862453_.In("SceneChange");
+            this.flow_a62f6bdf_a865_4c7d_a73a_343efd862453_.In("SceneChange");
         }
         public void point_a204cef4_e8b5_4545_bb63_1cfe3b4eb22e_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -119,7 +104,7 @@ namespace AlvoDor.Generated {
         }
         public void point_d42f9435_e55e_4e98_9ae3_e051464f3b2d_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_d42f9435_e55e_4e98_9ae3_e051464f3b2d_.In("SceneChange");
+            this.flow_d42f9435_e55e_4e98_9ae3_e051464f3b2d_.In("SceneChange");
         }
         /// <summary>
         /// D16 is also the target at line 266. The two exits use different Change Scene points,
@@ -150,11 +135,11 @@ namespace AlvoDor.Generated {
         }
         public void point_2c4cf51d_7134_42d5_a81e_870c7c476a0d_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_2c4cf51d_7134_42d5_a81e_870c7c476a0d_.In("SceneChange");
+            this.flow_2c4cf51d_7134_42d5_a81e_870c7c476a0d_.In("SceneChange");
         }
         public void point_6f1fbc99_27c9_476b_8e54_9440ef7f6172_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_6f1fbc99_27c9_476b_8e54_9440ef7f6172_.In("SceneChange");
+            this.flow_6f1fbc99_27c9_476b_8e54_9440ef7f6172_.In("SceneChange");
         }
         public void point_8d16a5a2_816c_4f7e_9230_a69bee5fda20_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -163,7 +148,7 @@ namespace AlvoDor.Generated {
         }
         public void point_385562c9_6c9a_4356_bcb7_d579f20205e8_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_385562c9_6c9a_4356_bcb7_d579f20205e8_.In("SceneChange");
+            this.flow_385562c9_6c9a_4356_bcb7_d579f20205e8_.In("SceneChange");
         }
         public void point_de79e22c_1369_44db_9c2e_a897b93eb182_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -180,7 +165,7 @@ namespace AlvoDor.Generated {
         }
         public void point_09b4ae8f_37ce_49f0_bea2_a3092665bef8_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_09b4ae8f_37ce_49f0_bea2_a3092665bef8_.In("SceneChange");
+            this.flow_09b4ae8f_37ce_49f0_bea2_a3092665bef8_.In("SceneChange");
         }
         public void point_edd0ed3c_deef_42db_9fd4_7b7bb856a2b1_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -189,11 +174,11 @@ namespace AlvoDor.Generated {
         }
         public void point_082a3b87_3831_43de_a1e5_2e75f665e6aa_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_082a3b87_3831_43de_a1e5_2e75f665e6aa_.In("SceneChange");
+            this.flow_082a3b87_3831_43de_a1e5_2e75f665e6aa_.In("SceneChange");
         }
         public void point_7b141255_fb60_4234_85db_28d1fdf1719e_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_7b141255_fb60_4234_85db_28d1fdf1719e_.In("SceneChange");
+            this.flow_7b141255_fb60_4234_85db_28d1fdf1719e_.In("SceneChange");
         }
         public void point_1cbb5940_ceda_4fce_9b36_bfc9347e4189_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -207,7 +192,7 @@ namespace AlvoDor.Generated {
         }
         public void point_8b80e6cb_4017_4147_a44d_fcfbe4b4a983_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_8b80e6cb_4017_4147_a44d_fcfbe4b4a983_.In("SceneChange");
+            this.flow_8b80e6cb_4017_4147_a44d_fcfbe4b4a983_.In("SceneChange");
         }
         /// <summary>
         /// When the wheel puzzle is solved, the destination is fixed to E13 and two outputs fire.
@@ -243,7 +228,7 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_db215806_1929_475a_a246_96ddcce564aa_In([In] object sender, [In] EventArgs args    ) {
             // Data Passing
-            base.flow_db215806_1929_475a_a246_96ddcce564aa_.In(5);
+            this.flow_db215806_1929_475a_a246_96ddcce564aa_.In(5);
         }
         public void point_e36a4e9b_960b_46a0_92e1_ab222074d5c5_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -252,15 +237,15 @@ namespace AlvoDor.Generated {
         }
         public void point_c698a5ff_1a2f_4197_b209_ddcb4d4ed329_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_c698a5ff_1a2f_4197_b209_ddcb4d4ed329_.In("SceneChange");
+            this.flow_c698a5ff_1a2f_4197_b209_ddcb4d4ed329_.In("SceneChange");
         }
         public void point_cd7f9995_b884_4389_af5b_e51ca1e9d5c6_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_cd7f9995_b884_4389_af5b_e51ca1e9d5c6_.In("SceneChange");
+            this.flow_cd7f9995_b884_4389_af5b_e51ca1e9d5c6_.In("SceneChange");
         }
         public void point_8b2783da_a362_4588_b3bc_c807f40f1b83_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_8b2783da_a362_4588_b3bc_c807f40f1b83_.In("SceneChange");
+            this.flow_8b2783da_a362_4588_b3bc_c807f40f1b83_.In("SceneChange");
         }
         public void point_eda71152_df9a_45eb_b4ed_35de3cca8e23_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -277,7 +262,7 @@ namespace AlvoDor.Generated {
         }
         public void point_1d33697b_289f_4df5_ab49_83e6e40a9ac1_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_1d33697b_289f_4df5_ab49_83e6e40a9ac1_.In("SceneChange");
+            this.flow_1d33697b_289f_4df5_ab49_83e6e40a9ac1_.In("SceneChange");
         }
         public void point_688bcaf0_1fa4_4700_859a_b2473bdc6cb7_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -286,7 +271,7 @@ namespace AlvoDor.Generated {
         }
         public void point_c9203a4c_95c3_46fe_a81f_1b731c97f679_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_c9203a4c_95c3_46fe_a81f_1b731c97f679_.In("SceneChange");
+            this.flow_c9203a4c_95c3_46fe_a81f_1b731c97f679_.In("SceneChange");
         }
         public void point_6acfa12e_b6e4_4682_9304_28ea59c9edf5_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -295,7 +280,7 @@ namespace AlvoDor.Generated {
         }
         public void point_07297787_3df4_4ab1_8522_585b70e27202_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_07297787_3df4_4ab1_8522_585b70e27202_.In("SceneChange");
+            this.flow_07297787_3df4_4ab1_8522_585b70e27202_.In("SceneChange");
         }
         public void point_f0d8d917_0e5d_420e_b102_b95c59404859_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -304,7 +289,7 @@ namespace AlvoDor.Generated {
         }
         public void point_d861ba68_807a_4061_9b44_f01167f8c611_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_d861ba68_807a_4061_9b44_f01167f8c611_.In("SceneChange");
+            this.flow_d861ba68_807a_4061_9b44_f01167f8c611_.In("SceneChange");
         }
         public void point_b0d8a214_f3f0_49de_879a_ecfee4af7ded_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -318,7 +303,7 @@ namespace AlvoDor.Generated {
         }
         public void point_fd4c7f0b_17d4_4706_b5d4_2ddf6f493698_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_fd4c7f0b_17d4_4706_b5d4_2ddf6f493698_.In("SceneChange");
+            this.flow_fd4c7f0b_17d4_4706_b5d4_2ddf6f493698_.In("SceneChange");
         }
         public void point_3b875956_69c4_4fb2_97a5_f1b5011c4111_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -327,11 +312,11 @@ namespace AlvoDor.Generated {
         }
         public void point_c235f07f_ea16_42cc_a25e_586320dece82_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_c235f07f_ea16_42cc_a25e_586320dece82_.In("SceneChange");
+            this.flow_c235f07f_ea16_42cc_a25e_586320dece82_.In("SceneChange");
         }
         public void point_feca2a6c_dcea_4cd6_8e81_83321f757e54_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_feca2a6c_dcea_4cd6_8e81_83321f757e54_.In("SceneChange");
+            this.flow_feca2a6c_dcea_4cd6_8e81_83321f757e54_.In("SceneChange");
         }
         public void point_feab66aa_7fb6_43df_93ad_46478998c57b_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -345,11 +330,11 @@ namespace AlvoDor.Generated {
         }
         public void point_63047c23_e83e_40c8_838a_e8f7f6da41dc_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_63047c23_e83e_40c8_838a_e8f7f6da41dc_.In("SceneChange");
+            this.flow_63047c23_e83e_40c8_838a_e8f7f6da41dc_.In("SceneChange");
         }
         public void point_e41cf006_53a8_4ae2_b940_e56b28f1cb4c_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_e41cf006_53a8_4ae2_b940_e56b28f1cb4c_.In("SceneChange");
+            this.flow_e41cf006_53a8_4ae2_b940_e56b28f1cb4c_.In("SceneChange");
         }
         public void point_824cf342_29bd_4fc8_8c2e_653e16ad364a_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -358,7 +343,7 @@ namespace AlvoDor.Generated {
         }
         public void point_b8c783ec_4f88_448b_b0cc_27843e0dcbdd_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_b8c783ec_4f88_448b_b0cc_27843e0dcbdd_.In("SceneChange");
+            this.flow_b8c783ec_4f88_448b_b0cc_27843e0dcbdd_.In("SceneChange");
         }
         public void point_4d776a61_aea1_40b4_868e_f22c3573188e_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -367,7 +352,7 @@ namespace AlvoDor.Generated {
         }
         public void point_0e5c98a8_0435_48f7_b433_fae80fb4c83d_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_0e5c98a8_0435_48f7_b433_fae80fb4c83d_.In("SceneChange");
+            this.flow_0e5c98a8_0435_48f7_b433_fae80fb4c83d_.In("SceneChange");
         }
         public void point_1c65e4f3_a040_44da_82ca_f41545b5d8a1_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -381,11 +366,11 @@ namespace AlvoDor.Generated {
         }
         public void point_53052f1d_7eee_4708_9b35_e3acbe8414e0_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_53052f1d_7eee_4708_9b35_e3acbe8414e0_.In("SceneChange");
+            this.flow_53052f1d_7eee_4708_9b35_e3acbe8414e0_.In("SceneChange");
         }
         public void point_35dd7ef7_b02e_4c78_9c2e_3c2a93989cf9_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_35dd7ef7_b02e_4c78_9c2e_3c2a93989cf9_.In("SceneChange");
+            this.flow_35dd7ef7_b02e_4c78_9c2e_3c2a93989cf9_.In("SceneChange");
         }
         public void point_2b7c6511_cab4_4aea_9c48_bc14c9399e37_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -399,7 +384,7 @@ namespace AlvoDor.Generated {
         }
         public void point_6748451d_fde2_44ae_a1d3_0ca1ad453e3f_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_6748451d_fde2_44ae_a1d3_0ca1ad453e3f_.In("SceneChange");
+            this.flow_6748451d_fde2_44ae_a1d3_0ca1ad453e3f_.In("SceneChange");
         }
         public void point_2f2a4680_e562_4335_811b_a87e50c23168_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -408,11 +393,11 @@ namespace AlvoDor.Generated {
         }
         public void point_321f9f4e_3ca4_4ae2_8e30_add1e95ccc02_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_321f9f4e_3ca4_4ae2_8e30_add1e95ccc02_.In("SceneChange");
+            this.flow_321f9f4e_3ca4_4ae2_8e30_add1e95ccc02_.In("SceneChange");
         }
         public void point_4ee70730_bc8e_4055_96eb_f6e3a32777ed_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_4ee70730_bc8e_4055_96eb_f6e3a32777ed_.In("SceneChange");
+            this.flow_4ee70730_bc8e_4055_96eb_f6e3a32777ed_.In("SceneChange");
         }
         public void point_7311b9f5_56aa_4a75_81f3_65d841705c7e_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -426,7 +411,7 @@ namespace AlvoDor.Generated {
         }
         public void point_5dddbda5_df7c_4afa_82bc_2733d99516d9_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_5dddbda5_df7c_4afa_82bc_2733d99516d9_.In("SceneChange");
+            this.flow_5dddbda5_df7c_4afa_82bc_2733d99516d9_.In("SceneChange");
         }
         public void point_4ecfa654_c93b_4835_a244_f3509c179737_In([In] object sender, [In] EventArgs args    ) {
             // Play Sequence
@@ -482,7 +467,7 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_f455b3ff_7bcc_4688_ae84_d139ce8f2b6f_In([In] object sender, [In] EventArgs args    ) {
             // Data Passing
-            base.flow_f455b3ff_7bcc_4688_ae84_d139ce8f2b6f_.In(2);
+            this.flow_f455b3ff_7bcc_4688_ae84_d139ce8f2b6f_.In(2);
         }
         public void point_0d757acc_990d_4966_a356_4398d8f99369_Set([In] object sender, [In] EventArgs args    ) {
             // Scene Change
@@ -491,7 +476,7 @@ namespace AlvoDor.Generated {
         }
         public void point_29ec90b9_31e1_4e23_bb16_aa566e8a85f4_In([In] object sender, [In] EventArgs args    ) {
             // Change Scene
-            base.flow_29ec90b9_31e1_4e23_bb16_aa566e8a85f4_.In("SceneChange");
+            this.flow_29ec90b9_31e1_4e23_bb16_aa566e8a85f4_.In("SceneChange");
         }
     }
 }

@@ -5,7 +5,7 @@ namespace AlvoDor.Generated {
     /// serializes them and fills them in from the scene. Renaming or retyping a field drops the
     /// value already assigned to it in the scene data.
     /// </summary>
-    public class Diagram_276ff78f7cb1c834995437714ad80cd4 : Context {
+    public partial class Diagram_276ff78f7cb1c834995437714ad80cd4 : Context {
         /// <summary>
         /// Shared handle to the global variable context. Scene-local state below is kept separate
         /// from it, so values here do not outlive this context unless they are copied across.

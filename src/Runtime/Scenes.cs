@@ -32,6 +32,7 @@ namespace Melnoro.LogicManager
 			{ "Zurich_Library", typeof(Diagram_b8d8a8f65830898488f4a3f0ae23f513) },
 			{ "Zurich_HelenesBedroomAndBalcony", typeof(Diagram_e21c8c77dca5c114ea8af0ec7ceaaea2) },
 			{ "Qatar_UndergroundMaze", typeof(Diagram_e3d9b666f277dd14983cd64766a11814) },
+			{ "Qatar_UndergroundMazeNE", typeof(Diagram_276ff78f7cb1c834995437714ad80cd4) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
