@@ -1,4 +1,3 @@
-using Melnoro.Serialization;
 using Melnoro.Sequence;
 using AlvoDor;
 using Melnoro;

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Audical;
-using Moments;
 
 namespace AlvoDor.Generated
 {
@@ -258,7 +256,7 @@ namespace AlvoDor.Generated
       flow_0e5c98a8_0435_48f7_b433_fae80fb4c83d_ = new PosScriptSubroutine_Call ();
       flow_6a81f5c7_ca9d_4518_ad64_e0dcb5793734_ = AddComponent<PosScriptEvent_HoverGameObject> (go, sceneVar_I19_ExitTo_I18_Interaction);
       flow_6a81f5c7_ca9d_4518_ad64_e0dcb5793734_.SetDiagramName ("Qatar_UndergroundMazeSE");
-      flow_1b57155b_347f_4453_950e_d97a4b82604b_ = AddComponent<PosScriptEvent_HoverGameObject> (go, vn);
+      flow_1b57155b_347f_4453_950e_d97a4b82604b_ = AddComponent<PosScriptEvent_HoverGameObject> (go, sceneVar_I19_ExitTo_J19_Interaction2);
       flow_1b57155b_347f_4453_950e_d97a4b82604b_.SetDiagramName ("Qatar_UndergroundMazeSE");
       flow_0ff74e87_c0b9_414e_b617_6461b6741296_ = new PosScriptSeq_Wait ();
       flow_90c16dd7_d769_4a53_8fe8_b505500f722f_ = AddComponent<PosScriptEvent_HoverGameObject> (go, sceneVar_I19_ExitTo_J19_Interaction);
@@ -340,12 +338,12 @@ namespace AlvoDor.Generated
       flow_1f8110b2_7f0d_409a_9d3a_c45a125ab018_ = new PosScriptSubroutine_Call ();
       flow_52f8ed3e_27bd_4434_9bee_8cbdc310e925_ = AddComponent<PosScriptEvent_HoverGameObject> (go, sceneVar_K22_ExitTo_J22_Interaction);
       flow_52f8ed3e_27bd_4434_9bee_8cbdc310e925_.SetDiagramName ("Qatar_UndergroundMazeSE");
-      flow_c468696d_4772_413c_81eb_53c5f88ecd2d_ = AddComponent<PosScriptEvent_HoverGameObject> (go, vo);
+      flow_c468696d_4772_413c_81eb_53c5f88ecd2d_ = AddComponent<PosScriptEvent_HoverGameObject> (go, sceneVar_J22_ExitTo_J21_Interaction2);
       flow_c468696d_4772_413c_81eb_53c5f88ecd2d_.SetDiagramName ("Qatar_UndergroundMazeSE");
       flow_a1df1940_ba6b_4432_922d_7d43be57fd6b_ = new PosScriptSubroutine_Call ();
       flow_9ff37f14_3f97_45a2_a4b8_54df59c9d94e_ = AddComponent<PosScriptEvent_HoverGameObject> (go, sceneVar_J22_ExitTo_K22_Interaction);
       flow_9ff37f14_3f97_45a2_a4b8_54df59c9d94e_.SetDiagramName ("Qatar_UndergroundMazeSE");
-      flow_cde6228a_bc73_4a58_ab48_df1a2c68ed0f_ = AddComponent<PosScriptEvent_HoverGameObject> (go, vp);
+      flow_cde6228a_bc73_4a58_ab48_df1a2c68ed0f_ = AddComponent<PosScriptEvent_HoverGameObject> (go, sceneVar_J22_ExitTo_K22_Interaction2);
       flow_cde6228a_bc73_4a58_ab48_df1a2c68ed0f_.SetDiagramName ("Qatar_UndergroundMazeSE");
       flow_ae0f2d10_2ba7_42b2_8aeb_e870831bf1f7_ = new PosScriptSubroutine_Call ();
       flow_ae8d25c1_5625_4644_8e5b_fc755ae12fcb_ = new PosScriptSubroutine_Call ();

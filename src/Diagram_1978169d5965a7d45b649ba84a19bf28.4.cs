@@ -3,8 +3,7 @@ using System;
 using System.Runtime.InteropServices;
 using Melnoro;
 using AlvoDor;
-using Phoenix.LogicManager;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated
 {
@@ -65,12 +64,12 @@ namespace AlvoDor.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if (LogicManager.LogicManager.InterfaceManager != null)
+                    if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                     {
                         // Every path through the scene change ends here. Skipping this call would
                         // leave the "SceneChange" subroutine unreturned and the player without
                         // control.
-                        LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("SceneChange");
+                        Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("SceneChange");
                     }
                     else
                     {
@@ -93,9 +92,9 @@ namespace AlvoDor.Generated
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if (LogicManager.LogicManager.InterfaceManager != null)
+                if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
                 {
-                    LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("SceneChange");
+                    Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("SceneChange");
                 }
                 else
                 {
@@ -109,9 +108,9 @@ namespace AlvoDor.Generated
 		/// </summary>
 		public void point_a97cb83e_00e0_4e56_a9e3_e1caf52f3294_After([In]object sender, [In]EventArgs args)
 		{
-            if (LogicManager.LogicManager.InterfaceManager != null)
+            if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
             {
-                LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("SceneChange");
+                Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("SceneChange");
             }
             else
             {
@@ -180,9 +179,9 @@ namespace AlvoDor.Generated
 		{
 			Diagram_1978169d5965a7d45b649ba84a19bf28 diagram = this;
             _GlobalVariables_.AutoWalkMarker = "EventMarker_RopePickUp";
-            if (this.sceneVar_AutoWalk_RopePickUp != null)
+            if (this.sceneVar_Global_AutowalkDavidOnly4 != null)
             {
-                ((ISequence)this.sceneVar_AutoWalk_RopePickUp).Play(new SequenceEnded(this.point_07006ee8_b50c_48db_b666_02d46ba3bc23_After));
+                ((ISequence)this.sceneVar_Global_AutowalkDavidOnly4).Play(new SequenceEnded(this.point_07006ee8_b50c_48db_b666_02d46ba3bc23_After));
             }
             else
             {
@@ -331,9 +330,9 @@ namespace AlvoDor.Generated
             {
                 if (this.localVar_BeamAfterBreaking)
                 {
-                    if (this.sceneVar_SupportBeams_Look_AfterBreaking != null)
+                    if (this.sceneVar_Qatar_MazeBeams_TalkDavid_SupportBeams_Look_AfterBreaking2 != null)
                     {
-                        ((ISequence)this.sceneVar_SupportBeams_Look_AfterBreaking).Play(null);
+                        ((ISequence)this.sceneVar_Qatar_MazeBeams_TalkDavid_SupportBeams_Look_AfterBreaking2).Play(null);
                     }
                     else
                     {
@@ -494,9 +493,9 @@ namespace AlvoDor.Generated
                 // AutoWalkMarker must be assigned before its auto-walk sequence plays. This chain
                 // sets it twice, once per walk target.
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_TorchPlaceGround";
-                if (this.sceneVar_AutoWalk_TorchPlaceGround != null)
+                if (this.sceneVar_Global_AutowalkDavidOnly8 != null)
                 {
-                    ((ISequence)this.sceneVar_AutoWalk_TorchPlaceGround).Play(new SequenceEnded(this.point_8d0d2036_89d1_4bd6_a91a_9612e4182316_After));
+                    ((ISequence)this.sceneVar_Global_AutowalkDavidOnly8).Play(new SequenceEnded(this.point_8d0d2036_89d1_4bd6_a91a_9612e4182316_After));
                 }
                 else
                 {
@@ -516,9 +515,9 @@ namespace AlvoDor.Generated
                         {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             _GlobalVariables_.AutoWalkMarker = "EventMarker_SupportBeamRopeUse";
-                            if (this.sceneVar_AutoWalk_SupportBeamRopeUse != null)
+                            if (this.sceneVar_Global_AutowalkDavidOnly5 != null)
                             {
-                                ((ISequence)this.sceneVar_AutoWalk_SupportBeamRopeUse).Play(new SequenceEnded(this.point_fde885ff_04b4_418a_920a_9768bda9ed60_After));
+                                ((ISequence)this.sceneVar_Global_AutowalkDavidOnly5).Play(new SequenceEnded(this.point_fde885ff_04b4_418a_920a_9768bda9ed60_After));
                             }
                             else
                             {
@@ -560,9 +559,9 @@ namespace AlvoDor.Generated
 		{
 			Diagram_1978169d5965a7d45b649ba84a19bf28 diagram = this;
             _GlobalVariables_.AutoWalkMarker = "EventMarker_TorchPlaceGround";
-            if (this.sceneVar_AutoWalk_TorchPlaceGround != null)
+            if (this.sceneVar_Global_AutowalkDavidOnly8 != null)
             {
-                ((ISequence)this.sceneVar_AutoWalk_TorchPlaceGround).Play(new SequenceEnded(this.point_8d0d2036_89d1_4bd6_a91a_9612e4182316_After));
+                ((ISequence)this.sceneVar_Global_AutowalkDavidOnly8).Play(new SequenceEnded(this.point_8d0d2036_89d1_4bd6_a91a_9612e4182316_After));
             }
             else
             {
@@ -582,9 +581,9 @@ namespace AlvoDor.Generated
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         _GlobalVariables_.AutoWalkMarker = "EventMarker_SupportBeamRopeUse";
-                        if (this.sceneVar_AutoWalk_SupportBeamRopeUse != null)
+                        if (this.sceneVar_Global_AutowalkDavidOnly5 != null)
                         {
-                            ((ISequence)this.sceneVar_AutoWalk_SupportBeamRopeUse).Play(new SequenceEnded(this.point_fde885ff_04b4_418a_920a_9768bda9ed60_After));
+                            ((ISequence)this.sceneVar_Global_AutowalkDavidOnly5).Play(new SequenceEnded(this.point_fde885ff_04b4_418a_920a_9768bda9ed60_After));
                         }
                         else
                         {

@@ -1,9 +1,5 @@
 using System;
-using PixelCrushers.DialogueSystem;
-using PixelCrushers.DialogueSystem.UnityGUI;
 using AlvoDor;
-using AlvoDor.Dynamic;
-using LuaInterpreter;
 
 namespace AlvoDor.Generated {
 	public partial class Diagram_1978169d5965a7d45b649ba84a19bf28 : Context {
@@ -37,9 +33,9 @@ namespace AlvoDor.Generated {
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 							// set
 							_GlobalVariables_.AutoWalkMarker = ("EventMarker_SupportBeamRopeUse");
-							if (((((wa))!= null))) {
+							if (((((sceneVar_Global_AutowalkDavidOnly5))!= null))) {
 								// play
-								((Melnoro.Sequence.ISequence)(wa)).Play(point_fde885ff_04b4_418a_920a_9768bda9ed60_After);
+								((Melnoro.Sequence.ISequence)(sceneVar_Global_AutowalkDavidOnly5)).Play(point_fde885ff_04b4_418a_920a_9768bda9ed60_After);
 							} else {
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 								// Same tail as in point_fde885ff..._After: the rope dialogue, then
@@ -90,9 +86,9 @@ namespace AlvoDor.Generated {
 						// set
 						_GlobalVariables_.AutoWalkMarker = ("EventMarker_SupportBeamRopeUse");
 						// The marker has already been set above, whether or not wa exists.
-						if (((((wa))!= null))) {
+						if (((((sceneVar_Global_AutowalkDavidOnly5))!= null))) {
 							// play
-							((Melnoro.Sequence.ISequence)(wa)).Play(point_fde885ff_04b4_418a_920a_9768bda9ed60_After);
+							((Melnoro.Sequence.ISequence)(sceneVar_Global_AutowalkDavidOnly5)).Play(point_fde885ff_04b4_418a_920a_9768bda9ed60_After);
 						} else {
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 							// Rope dialogue step. A null sequence goes straight on to setting both
@@ -131,9 +127,9 @@ namespace AlvoDor.Generated {
 					_GlobalVariables_.AutoWalkMarker = ("EventMarker_SupportBeamRopeUse");
 					// wa's continuation skips the marker step, because the marker is already set
 					// by then.
-					if (((((wa))!= null))) {
+					if (((((sceneVar_Global_AutowalkDavidOnly5))!= null))) {
 						// play
-						((Melnoro.Sequence.ISequence)(wa)).Play(point_fde885ff_04b4_418a_920a_9768bda9ed60_After);
+						((Melnoro.Sequence.ISequence)(sceneVar_Global_AutowalkDavidOnly5)).Play(point_fde885ff_04b4_418a_920a_9768bda9ed60_After);
 					} else {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						// Same rope-dialogue step as in the handlers above.
@@ -356,9 +352,9 @@ namespace AlvoDor.Generated {
 					// rope chain always sets both flags together, so this never happens on the
 					// paths shown.
 					if (((localVar_BeamAfterBreaking))) {
-						if (((((vu))!= null))) {
+						if (((((sceneVar_Qatar_MazeBeams_TalkDavid_SupportBeams_Operate_AfterBreaking2))!= null))) {
 							// play
-							((Melnoro.Sequence.ISequence)(vu)).Play(null);
+							((Melnoro.Sequence.ISequence)(sceneVar_Qatar_MazeBeams_TalkDavid_SupportBeams_Operate_AfterBreaking2)).Play(null);
 						} else {
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 						}
@@ -367,9 +363,9 @@ namespace AlvoDor.Generated {
 						if (((localVar_BeamAfterRope == false))) {
 							// set
 							_GlobalVariables_.AutoWalkMarker = ("EventMarker_SupportBeamPush");
-							if (((((wb))!= null))) {
+							if (((((sceneVar_Global_AutowalkDavidOnly6))!= null))) {
 								// play
-								((Melnoro.Sequence.ISequence)(wb)).Play(point_95e7af5c_2f7f_4d95_b0de_6777524709aa_After);
+								((Melnoro.Sequence.ISequence)(sceneVar_Global_AutowalkDavidOnly6)).Play(point_95e7af5c_2f7f_4d95_b0de_6777524709aa_After);
 							} else {
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 								// With wb missing, the dialogue before breaking plays at once
@@ -433,9 +429,9 @@ namespace AlvoDor.Generated {
 					// set
 					flow_f177f38c_3a17_49d5_b562_6bd5288ecab7_.Set("EventMarker_", localVar_CurrentRoom, "_DavidLookConstellation", ref _GlobalVariables_.AutoWalkMarker);
 					// vq has no continuation, and a null vq leaves the marker set anyway.
-					if (((((vq))!= null))) {
+					if (((((sceneVar_Global_AutowalkDavidOnly2))!= null))) {
 						// play
-						((Melnoro.Sequence.ISequence)(vq)).Play(null);
+						((Melnoro.Sequence.ISequence)(sceneVar_Global_AutowalkDavidOnly2)).Play(null);
 					} else {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 					}

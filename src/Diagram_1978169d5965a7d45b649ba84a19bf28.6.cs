@@ -3,18 +3,7 @@ using System.Runtime.InteropServices;
 using UnityEngine;
 
 using Melnoro;
-using Phoenix.Behavior;
-using Phoenix.Input;
-using Phoenix.Messaging;
-using Phoenix.Motion;
-using Phoenix.Random;
-using Phoenix.Reactive;
-using Phoenix.Scripts;
-using Phoenix.Sequence;
-using Phoenix.Serialization;
-using Phoenix.Services;
-using Phoenix.Spawning;
-using Phoenix.Variables;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated
 {
@@ -190,11 +179,11 @@ namespace AlvoDor.Generated
         // Call (Diagram)
         _this.point_3d8795ea_1789_45ae_afe0_4370d8407ff2_In(sender, null);
         // Dialog gui after (Sequence)
-        if (vr != null)
+        if (sceneVar_Qatar_UndergroundMazeSE_ConstellationAnimations2 != null)
         {
           // Played on every call, including the fallback path, regardless of the first-time gate
           // above.
-          vr.Play();
+          sceneVar_Qatar_UndergroundMazeSE_ConstellationAnimations2.Play();
         }
         else
         {
@@ -212,9 +201,9 @@ namespace AlvoDor.Generated
       // Call (Diagram)
       _this.point_3d8795ea_1789_45ae_afe0_4370d8407ff2_In(sender, null);
       // Dialog gui after (Sequence)
-      if (vr != null)
+      if (sceneVar_Qatar_UndergroundMazeSE_ConstellationAnimations2 != null)
       {
-        vr.Play();
+        sceneVar_Qatar_UndergroundMazeSE_ConstellationAnimations2.Play();
       }
       else
       {
@@ -416,12 +405,12 @@ namespace AlvoDor.Generated
       // Set (Variable)
       _GlobalVariables_.AutoWalkMarker = "EventMarker_TorchTake";
       // Play after (Sequence)
-      if (vy != null)
+      if (sceneVar_Global_AutowalkDavidOnly3 != null)
       {
         // When this sequence finishes, the pickup step runs from the callback. The else branch
         // below repeats that step inline, so the chain still reaches the cutscene when this
         // sequence is missing.
-        vy.Play(point_fbec1dfb_50c4_4a16_bf39_0fc13b89c147_After);
+        sceneVar_Global_AutowalkDavidOnly3.Play(point_fbec1dfb_50c4_4a16_bf39_0fc13b89c147_After);
       }
       else
       {
@@ -439,11 +428,11 @@ namespace AlvoDor.Generated
           // Set (Variable)
           localVar_DavidHoldingTorch = true;
           // Stand up after (Sequence)
-          if (vw != null)
+          if (sceneVar_Qatar_UndergroundMazeSE_DestroyTorchInteraction2 != null)
           {
             // Stand-up completion leads to the torch cutscene. If stand-up is missing, the
             // cutscene is entered directly below, so it runs exactly once on either path.
-            vw.Play(point_b4709d42_6df6_4f37_9e7d_e945d86246e5_After);
+            sceneVar_Qatar_UndergroundMazeSE_DestroyTorchInteraction2.Play(point_b4709d42_6df6_4f37_9e7d_e945d86246e5_After);
           }
           else
           {
@@ -472,9 +461,9 @@ namespace AlvoDor.Generated
         // Set (Variable)
         localVar_DavidHoldingTorch = true;
         // Stand up after (Sequence)
-        if (vw != null)
+        if (sceneVar_Qatar_UndergroundMazeSE_DestroyTorchInteraction2 != null)
         {
-          vw.Play(point_b4709d42_6df6_4f37_9e7d_e945d86246e5_After);
+          sceneVar_Qatar_UndergroundMazeSE_DestroyTorchInteraction2.Play(point_b4709d42_6df6_4f37_9e7d_e945d86246e5_After);
         }
         else
         {
@@ -494,9 +483,9 @@ namespace AlvoDor.Generated
       // Set (Variable)
       localVar_DavidHoldingTorch = true;
       // Stand up after (Sequence)
-      if (vw != null)
+      if (sceneVar_Qatar_UndergroundMazeSE_DestroyTorchInteraction2 != null)
       {
-        vw.Play(point_b4709d42_6df6_4f37_9e7d_e945d86246e5_After);
+        sceneVar_Qatar_UndergroundMazeSE_DestroyTorchInteraction2.Play(point_b4709d42_6df6_4f37_9e7d_e945d86246e5_After);
       }
       else
       {

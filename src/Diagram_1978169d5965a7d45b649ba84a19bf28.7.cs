@@ -1,13 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 using AlvoDor;
-using Phoenix.Blackboard;
-using Phoenix.Constraints;
-using Phoenix.Inventory;
-using Phoenix.Gameplay;
-using Phoenix.People;
-using Phoenix.Scripting.Modules;
+using Melnoro.Gameplay;
 using UnityEngine;
 namespace AlvoDor.Generated {
 	public partial class Diagram_1978169d5965a7d45b649ba84a19bf28 : Context {
@@ -126,8 +121,8 @@ namespace AlvoDor.Generated {
 		switch (_GlobalVariables_.Ch7_Rope.Status) {
 		case InventoryItemStatus.Used:
 		case InventoryItemStatus.FoundConfiscated:
-			if (vx != null) {
-				vx.Play();
+			if (sceneVar_Qatar_UndergroundMazeSE_DestroyRope2 != null) {
+				sceneVar_Qatar_UndergroundMazeSE_DestroyRope2.Play();
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
@@ -154,11 +149,11 @@ namespace AlvoDor.Generated {
 					break;
 				case InventoryItemStatus.Used:
 				case InventoryItemStatus.NotFound:
-					if (vs != null) {
+					if (sceneVar_Qatar_UndergroundMazeSE_DavidKilled_DoorUnlocked_GuardHasGun2 != null) {
 						// The follow-up step runs from the sequence's After callback, so it waits
 						// until the sequence has finished. If the sequence is null, the same step
 						// is called at once instead, so the flow never stalls on a missing asset.
-						vs.Play(point_7169eab8_de39_441b_bb04_da8aca2e7174_After);
+						sceneVar_Qatar_UndergroundMazeSE_DavidKilled_DoorUnlocked_GuardHasGun2.Play(point_7169eab8_de39_441b_bb04_da8aca2e7174_After);
 					} else {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						point_ab1b7de2_9c57_4802_866c_01220bc66614_In(sender, null);
@@ -200,8 +195,8 @@ namespace AlvoDor.Generated {
 					break;
 				case InventoryItemStatus.Used:
 				case InventoryItemStatus.NotFound:
-					if (vs != null) {
-						vs.Play(point_7169eab8_de39_441b_bb04_da8aca2e7174_After);
+					if (sceneVar_Qatar_UndergroundMazeSE_DavidKilled_DoorUnlocked_GuardHasGun2 != null) {
+						sceneVar_Qatar_UndergroundMazeSE_DavidKilled_DoorUnlocked_GuardHasGun2.Play(point_7169eab8_de39_441b_bb04_da8aca2e7174_After);
 					} else {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						point_ab1b7de2_9c57_4802_866c_01220bc66614_In(sender, null);
@@ -269,8 +264,8 @@ namespace AlvoDor.Generated {
 		// interaction is played directly, so the end state matches the path where vv plays and
 		// then calls its After callback.
 		if (localVar_DavidHoldingTorch == true) {
-			if (vv != null) {
-				vv.Play(point_6017d0cf_5389_4701_97cf_73abb5c17b89_After);
+			if (sceneVar_Qatar_Maze_DavidHoldingTorch2 != null) {
+				sceneVar_Qatar_Maze_DavidHoldingTorch2.Play(point_6017d0cf_5389_4701_97cf_73abb5c17b89_After);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				if (sceneVar_Qatar_UndergroundMazeSE_DestroyTorchInteraction != null) {

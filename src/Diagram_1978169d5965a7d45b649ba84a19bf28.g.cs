@@ -115,7 +115,7 @@ namespace AlvoDor.Generated {
 
         public GameObject sceneVar_I19_ExitTo_I18_Interaction;
 
-        public GameObject sceneVar_J19_Extra_Interaction;
+        public GameObject sceneVar_I19_ExitTo_J19_Interaction2;
 
         public GameObject sceneVar_J19_ExitTo_I19_Interaction;
 
@@ -175,9 +175,9 @@ namespace AlvoDor.Generated {
 
         public GameObject sceneVar_J22_ExitTo_K22_Interaction;
 
-        public GameObject sceneVar_J22_Extra_Interaction;
+        public GameObject sceneVar_J22_ExitTo_J21_Interaction2;
 
-        public GameObject sceneVar_J21_Extra_Interaction;
+        public GameObject sceneVar_J22_ExitTo_K22_Interaction2;
 
         public GameObject sceneVar_J21_ExitTo_J20_Interaction;
 
@@ -257,7 +257,7 @@ namespace AlvoDor.Generated {
         
         public global::Sequence sceneVar_Qatar_MazeLadder_TalkDavid_Helene_Talk;
         
-        public global::Sequence sceneVar_Helene_ExtraSequence;
+        public global::Sequence sceneVar_Global_AutowalkDavidOnly2;
         
         public global::Sequence sceneVar_Qatar_UndergroundMazeSE_WalktoConstellations;
         
@@ -271,13 +271,13 @@ namespace AlvoDor.Generated {
         
         public global::Sequence sceneVar_Qatar_UndergroundMazeSE_BootsSFX;
         
-        public global::Sequence sceneVar_Constellation_ExtraSequence;
+        public global::Sequence sceneVar_Qatar_UndergroundMazeSE_ConstellationAnimations2;
         
         public bool localVar_BeamAfterRope;
         
         public global::Sequence sceneVar_Qatar_UndergroundMazeSE_SaveLoad_RocksFell;
         
-        public global::Sequence sceneVar_Rope_SetupSequence;
+        public global::Sequence sceneVar_Qatar_UndergroundMazeSE_DavidKilled_DoorUnlocked_GuardHasGun2;
         
         public GameObject sceneVar_Rope_Interaction;
         
@@ -289,7 +289,7 @@ namespace AlvoDor.Generated {
         
         public GameObject sceneVar_SupportBeams_Interaction;
         
-        public global::Sequence sceneVar_SupportBeams_SetupSequence;
+        public global::Sequence sceneVar_Qatar_MazeBeams_TalkDavid_SupportBeams_Look_AfterBreaking2;
         
         public global::Sequence sceneVar_Qatar_MazeBeams_TalkDavid_SupportBeams_Look_BeforeRope;
         
@@ -297,7 +297,7 @@ namespace AlvoDor.Generated {
         
         public global::Sequence sceneVar_Qatar_MazeBeams_TalkDavid_SupportBeams_Operate_BeforeBreaking;
         
-        public global::Sequence sceneVar_SupportBeams_UseItemSequence;
+        public global::Sequence sceneVar_Qatar_MazeBeams_TalkDavid_SupportBeams_Operate_AfterBreaking2;
         
         public global::Sequence sceneVar_Qatar_MazeBeams_TalkDavid_SupportBeams_UseItem_Other_AfterBreaking;
         
@@ -309,25 +309,25 @@ namespace AlvoDor.Generated {
 
         public global::Sequence sceneVar_Qatar_MazeLadder_Torch_Pickup;
         
-        public global::Sequence sceneVar_Torch_ExtraSequence;
+        public global::Sequence sceneVar_Qatar_Maze_DavidHoldingTorch2;
         
         public global::Sequence sceneVar_Qatar_UndergroundMazeSE_DestroyTorchInteraction;
         
-        public global::Sequence sceneVar_Torch_FollowUpSequence;
+        public global::Sequence sceneVar_Qatar_UndergroundMazeSE_DestroyTorchInteraction2;
 
-        public global::Sequence sceneVar_MazeSequenceA;
+        public global::Sequence sceneVar_Qatar_UndergroundMazeSE_DestroyRope2;
 
-        public global::Sequence sceneVar_MazeSequenceB;
+        public global::Sequence sceneVar_Global_AutowalkDavidOnly3;
 
-        public global::Sequence sceneVar_MazeSequenceC;
+        public global::Sequence sceneVar_Global_AutowalkDavidOnly4;
 
         public global::Sequence sceneVar_Qatar_UndergroundMazeSE_SupportBeamsBroken_Setup;
         
         public global::Sequence sceneVar_Qatar_UndergroundMazeSE_DeadGuardSetup;
         
-        public global::Sequence sceneVar_Ladder_SetupSequenceA;
+        public global::Sequence sceneVar_Global_AutowalkDavidOnly5;
         
-        public global::Sequence sceneVar_Ladder_SetupSequenceB;
+        public global::Sequence sceneVar_Global_AutowalkDavidOnly6;
         
         public GameObject sceneVar_Ladder_Interaction;
 
@@ -341,13 +341,13 @@ namespace AlvoDor.Generated {
         
         public global::Sequence sceneVar_Qatar_UndergroundMazeSE_HeleneTorchGiveTake_SetUp;
         
-        public global::Sequence sceneVar_HeleneTorch_Sequence;
+        public global::Sequence sceneVar_Global_AutowalkDavidOnly7;
         
         public global::Sequence sceneVar_Qatar_UndergroundMazeSE_TorchToHelene;
         
         public global::Sequence sceneVar_Qatar_UndergroundMazeSE_Helene_FollowStop;
         
-        public global::Sequence sceneVar_Torch_PlaceSetupSequence;
+        public global::Sequence sceneVar_Global_AutowalkDavidOnly8;
         
         public global::Sequence sceneVar_Qatar_UndergroundMazeSE_PlaceTorch;
         

@@ -33,6 +33,7 @@ namespace Melnoro.LogicManager
 			{ "Zurich_HelenesBedroomAndBalcony", typeof(Diagram_e21c8c77dca5c114ea8af0ec7ceaaea2) },
 			{ "Qatar_UndergroundMaze", typeof(Diagram_e3d9b666f277dd14983cd64766a11814) },
 			{ "Qatar_UndergroundMazeNE", typeof(Diagram_276ff78f7cb1c834995437714ad80cd4) },
+			{ "Qatar_UndergroundMazeSE", typeof(Diagram_1978169d5965a7d45b649ba84a19bf28) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
