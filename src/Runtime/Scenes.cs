@@ -62,6 +62,9 @@ namespace Melnoro.LogicManager
 			{ "VideoScene", typeof(Diagram_b8d091e31004fd043bdf4d55d9c36818) },
 			{ "WashingtonDC_DominiquesApartment_MainRoom", typeof(Diagram_6c2cfa039abc98746bf7c4f410cb7855) },
 			{ "WashingtonDC_DominiquesApartment_BedRoom", typeof(Diagram_ce44976146237df418926c796de33fd6) },
+			{ "Qatar_UndergroundMaze", typeof(Diagram_e3d9b666f277dd14983cd64766a11814) },
+			{ "Qatar_UndergroundMazeNE", typeof(Diagram_276ff78f7cb1c834995437714ad80cd4) },
+			{ "Qatar_UndergroundMazeSE", typeof(Diagram_1978169d5965a7d45b649ba84a19bf28) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
