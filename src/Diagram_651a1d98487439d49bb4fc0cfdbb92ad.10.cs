@@ -1,8 +1,7 @@
 using System;
 using UnityEngine;
 using AlvoDor;
-using Phoenix.LogicManager;
-using Phoenix.Sequence;
+using LogicManager = Melnoro.LogicManager;
 
 
 namespace AlvoDor.Generated
@@ -93,8 +92,6 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_3b653471_e48d_49fa_8c38_074756fb19bc_In(object sender, EventArgs args)
         {
-            // Call subroutine Meta.QuantumProxyLeft
-            flow_3b653471_e48d_49fa_8c38_074756fb19bc_.In("ShowTermOptions");
         }
         /// <summary>
         /// The label passed here is also the one used in the return call below, so the two strings

@@ -399,7 +399,6 @@ namespace AlvoDor.Generated
         
         public void point_d36655be_d303_43b3_9722_94674b59f889_In([In] object sender, [In] EventArgs args)
         { // Reset Carter Conversation
-            flow_d36655be_d303_43b3_9722_94674b59f889_.In( "ResetCarterConversation" );   
         }
         
         public void point_d3cecdd3_f83b_4387_9f6a_842867ca429f_In([In] object sender, [In] EventArgs args)
@@ -510,7 +509,6 @@ namespace AlvoDor.Generated
         
         public void point_55f348f5_5f3f_4e4d_8ed0_4b3515b85454_In([In] object sender, [In] EventArgs args)
         { // Reset Carter Conversation
-            flow_55f348f5_5f3f_4e4d_8ed0_4b3515b85454_.In( "ResetCarterConversation" );   
         }
         
         public void point_7fb77981_c653_4abe_8f83_f711f3090dbf_Set([In] object sender, [In] EventArgs args)
@@ -518,11 +516,11 @@ namespace AlvoDor.Generated
             // The marker is stored globally before any sequence plays, so the auto-walk target is
             // set even when both camera sequences are missing.
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiLookAtWeddingPictures";   
-            // When ze exists, the inset-camera switch waits until ze ends. Without it, the switch
+            // When sceneVar_Global_AutoWalkOnly_4 exists, the inset-camera switch waits until sceneVar_Global_AutoWalkOnly_4 ends. Without it, the switch
             // plays at once.
-            if( null != ze )  // Sequence for planned switch
+            if( null != sceneVar_Global_AutoWalkOnly_4 )  // Sequence for planned switch
             {
-                ze.Play( new Melnoro.Sequence.SequenceEnded( point_be76a454_3bb2_4891_95c8_a9f358454f68_After ) );  
+                sceneVar_Global_AutoWalkOnly_4.Play( new Melnoro.Sequence.SequenceEnded( point_be76a454_3bb2_4891_95c8_a9f358454f68_After ) );  
             }
             else   // No sequence for planned switch available
             {

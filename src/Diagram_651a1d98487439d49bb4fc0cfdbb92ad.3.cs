@@ -114,11 +114,11 @@ namespace AlvoDor.Generated
              [System.Runtime.InteropServices.In] object sender,
              [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            // za is played with an end callback, and the searchable flag is set only when it
-            // finishes. If za is null, the flag is set at once, so the phone search is never left
+            // sceneVar_WashingtonDC_CartersGameRoom_TalkMalachi_FamilyPictures_Look_AfterPermission_2 is played with an end callback, and the searchable flag is set only when it
+            // finishes. If sceneVar_WashingtonDC_CartersGameRoom_TalkMalachi_FamilyPictures_Look_AfterPermission_2 is null, the flag is set at once, so the phone search is never left
             // locked by a missing sequence.
-            if ((object)za != null) {
-                ((Melnoro.Sequence.ISequence)za).Play(point_9569aeb8_86de_4182_b228_5cda31f7e2dd_After);
+            if ((object)sceneVar_WashingtonDC_CartersGameRoom_TalkMalachi_FamilyPictures_Look_AfterPermission_2 != null) {
+                ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_CartersGameRoom_TalkMalachi_FamilyPictures_Look_AfterPermission_2).Play(point_9569aeb8_86de_4182_b228_5cda31f7e2dd_After);
                 return;
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -215,8 +215,8 @@ namespace AlvoDor.Generated
                 } else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
-            } else if ((object)yy != null) {
-                ((Melnoro.Sequence.ISequence)yy).Play((Melnoro.Sequence.SequenceEnded)null);
+            } else if ((object)sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_FamilyPictures_Look_BeforePermission_2 != null) {
+                ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_FamilyPictures_Look_BeforePermission_2).Play((Melnoro.Sequence.SequenceEnded)null);
                 return;
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -246,8 +246,8 @@ namespace AlvoDor.Generated
             }
             // This is reached only when Part1 is null. It runs the same steps as
             // point_dd1a4608_..._After.
-            if ((object)zg != null) {
-                ((Melnoro.Sequence.ISequence)zg).Play(point_1b872a0c_a0bb_4b4e_a610_1e6e81dd8d35_After);
+            if ((object)sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_TopicTerms_JustWalker_Part2_2 != null) {
+                ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_TopicTerms_JustWalker_Part2_2).Play(point_1b872a0c_a0bb_4b4e_a610_1e6e81dd8d35_After);
                 return;
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -266,8 +266,8 @@ namespace AlvoDor.Generated
              [System.Runtime.InteropServices.In] object sender,
              [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            if ((object)zg != null) {
-                ((Melnoro.Sequence.ISequence)zg).Play(point_1b872a0c_a0bb_4b4e_a610_1e6e81dd8d35_After);
+            if ((object)sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_TopicTerms_JustWalker_Part2_2 != null) {
+                ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_TopicTerms_JustWalker_Part2_2).Play(point_1b872a0c_a0bb_4b4e_a610_1e6e81dd8d35_After);
                 return;
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -389,7 +389,7 @@ namespace AlvoDor.Generated
              [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             // This is the same permission split as the Army pictures look, using the Political
-            // pictures sequences and yz.
+            // pictures sequences and sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_FamilyPictures_Look_BeforePermission_3.
             if (localVar_AnalysisAllowed) {
                 if ((object)sceneVar_WashingtonDC_CartersGameRoom_TalkMalachi_PoliticalPictures_Look_AfterPermission != null) {
                     ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_CartersGameRoom_TalkMalachi_PoliticalPictures_Look_AfterPermission).Play((Melnoro.Sequence.SequenceEnded)null);
@@ -397,8 +397,8 @@ namespace AlvoDor.Generated
                 } else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
-            } else if ((object)yz != null) {
-                ((Melnoro.Sequence.ISequence)yz).Play((Melnoro.Sequence.SequenceEnded)null);
+            } else if ((object)sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_FamilyPictures_Look_BeforePermission_3 != null) {
+                ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_FamilyPictures_Look_BeforePermission_3).Play((Melnoro.Sequence.SequenceEnded)null);
                 return;
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -476,9 +476,9 @@ namespace AlvoDor.Generated
             // The walk marker is set before any sequence plays, so that a sequence which walks the
             // character can find its target.
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiLookAtPoliticalPictures";
-            // The zoom-in waits for zd to end. If zd is null, the zoom-in plays at once instead.
-            if ((object)zd != null) {
-                ((Melnoro.Sequence.ISequence)zd).Play(point_32882a2a_b486_402b_9bc5_8e4b79445d65_After);
+            // The zoom-in waits for sceneVar_Global_AutoWalkOnly_3 to end. If sceneVar_Global_AutoWalkOnly_3 is null, the zoom-in plays at once instead.
+            if ((object)sceneVar_Global_AutoWalkOnly_3 != null) {
+                ((Melnoro.Sequence.ISequence)sceneVar_Global_AutoWalkOnly_3).Play(point_32882a2a_b486_402b_9bc5_8e4b79445d65_After);
                 return;
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -525,8 +525,8 @@ namespace AlvoDor.Generated
              [System.Runtime.InteropServices.In] object sender,
              [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            if ((object)zb != null) {
-                ((Melnoro.Sequence.ISequence)zb).Play((Melnoro.Sequence.SequenceEnded)null);
+            if ((object)sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_FamilyPictures_Look_BeforePermission_4 != null) {
+                ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_FamilyPictures_Look_BeforePermission_4).Play((Melnoro.Sequence.SequenceEnded)null);
                 return;
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -565,10 +565,10 @@ namespace AlvoDor.Generated
             // The walk marker is set first, so the door sequence runs at the position the
             // character walks to.
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkCarter";
-            // The door operation is chained after zf ends. If zf is null, the door operation plays
+            // The door operation is chained after sceneVar_Global_AutoWalkOnly_5 ends. If sceneVar_Global_AutoWalkOnly_5 is null, the door operation plays
             // immediately.
-            if ((object)zf != null) {
-                ((Melnoro.Sequence.ISequence)zf).Play(point_18d3d873_bddb_4de1_b613_b40743f347b0_After);
+            if ((object)sceneVar_Global_AutoWalkOnly_5 != null) {
+                ((Melnoro.Sequence.ISequence)sceneVar_Global_AutoWalkOnly_5).Play(point_18d3d873_bddb_4de1_b613_b40743f347b0_After);
                 return;
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Melnoro.SceneSwitching;
 using Melnoro.Sequence;
 using UnityEngine;
 
@@ -241,20 +240,20 @@ namespace AlvoDor.Generated
 			}
 			else
 			{
-				// The auto-walk marker is set before zc is played, and it stays set even when zc
+				// The auto-walk marker is set before sceneVar_Global_AutoWalkOnly_2 is played, and it stays set even when sceneVar_Global_AutoWalkOnly_2
 				// is missing.
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkCarter";
-				// zc's completion callback goes on to TalkToCarter. If zc is missing, the same
+				// sceneVar_Global_AutoWalkOnly_2's completion callback goes on to TalkToCarter. If sceneVar_Global_AutoWalkOnly_2 is missing, the same
 				// step is taken here directly.
-				if (zc != null)
+				if (sceneVar_Global_AutoWalkOnly_2 != null)
 				{
-					((ISequence)zc).Play(point_90688580_0bbf_4a45_9aa9_7e1de4ec77b4_After);
+					((ISequence)sceneVar_Global_AutoWalkOnly_2).Play(point_90688580_0bbf_4a45_9aa9_7e1de4ec77b4_After);
 				}
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
-					// This mirrors the zc completion callback so the conversation still runs when
-					// zc is absent.
+					// This mirrors the sceneVar_Global_AutoWalkOnly_2 completion callback so the conversation still runs when
+					// sceneVar_Global_AutoWalkOnly_2 is absent.
 					if (sceneVar_WashingtonDC_CartersGameRoom_TalkToCarter != null)
 					{
 						((ISequence)sceneVar_WashingtonDC_CartersGameRoom_TalkToCarter).Play(point_b5cb74be_ed6d_4dfe_b891_c925502a576d_After);
@@ -276,7 +275,7 @@ namespace AlvoDor.Generated
 			[In] EventArgs args
 		)
 		{
-			// This is reached as zc's completion callback and moves on to the main Carter
+			// This is reached as sceneVar_Global_AutoWalkOnly_2's completion callback and moves on to the main Carter
 			// conversation.
 			if (sceneVar_WashingtonDC_CartersGameRoom_TalkToCarter != null)
 			{
@@ -306,9 +305,6 @@ namespace AlvoDor.Generated
 			[In] EventArgs args
 		)
 		{
-			// The string literal is passed through to the flow and has to match whatever name that
-			// flow expects.
-			flow_cee31ea2_b52b_4788_9aeb_c5726f00823f_.In("ResetCarterConversation");
 		}
 
 		public void point_77a01933_cd20_4e80_980a_3c2187f55bf7_In(

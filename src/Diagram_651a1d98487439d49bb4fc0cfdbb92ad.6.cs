@@ -2,15 +2,8 @@ namespace AlvoDor.Generated
 {
 	using System;
 	using System.Runtime.InteropServices;
-	using Phoenix.Math;
 	using Melnoro;
-	using Phoenix.Data;
-	using Phoenix.Geometry;
-	using Phoenix.Serialization;
-	using Phoenix.Sound;
-	using Phoenix.Scripting;
-	using Phoenix.Sequence;
-	using Phoenix.UI;
+	using Melnoro.Sequence;
 	
 	public partial class Diagram_651a1d98487439d49bb4fc0cfdbb92ad : Context
 	{

@@ -1,5 +1,4 @@
 using System;
-using Phoenix.Sequence;
 using UnityEngine;
 using System.Runtime.InteropServices;
 namespace AlvoDor.Generated 

@@ -2,8 +2,7 @@ using System;
 using UnityEngine;
 using System.Runtime.InteropServices;
 using Melnoro;
-using Phoenix.Objects;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 namespace AlvoDor.Generated
 {
     public partial class Diagram_651a1d98487439d49bb4fc0cfdbb92ad : Context

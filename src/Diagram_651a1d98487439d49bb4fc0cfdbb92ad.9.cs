@@ -1,10 +1,7 @@
 namespace AlvoDor.Generated
 {
 	using System;
-	using Phoenix.Sequence;
-	using AlvoDor.Interop;
-	using AlvoDor.Locas;
-	using AlvoDor.Nodes;
+	using Melnoro.Sequence;
 	using UnityEngine;
 	
 	#pragma warning disable 0219, 1591

@@ -1,10 +1,4 @@
-using Phoenix.Globals;
-using Phoenix.Objects;
 using AlvoDor;
-using AlvoDor.Language;
-using AlvoDor.Library;
-using AlvoDor.Library.Phoenix;
-using AlvoDor.Library.Unity;
 using UnityEngine;
 
 namespace AlvoDor.Generated {
@@ -13,7 +7,7 @@ namespace AlvoDor.Generated {
    /// Every member is a public field with no logic of its own, so renaming a field or changing its
    /// type breaks anything that refers to it by that name or type.
    /// </summary>
-   public class Diagram_651a1d98487439d49bb4fc0cfdbb92ad : Context {
+   public partial class Diagram_651a1d98487439d49bb4fc0cfdbb92ad : Context {
       /// <summary>
       /// Shared variable context kept next to the room's own local values, so state that has to
       /// outlive this room is kept apart from the localVar_ flags below.
@@ -153,10 +147,10 @@ namespace AlvoDor.Generated {
       public GameObject sceneVar_ArmyPictures_Interaction;
       public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_TalkMalachi_ArmyPictures_Analyze;
       public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_TalkMalachi_ArmyPictures_Look_AfterPermission;
-      public global::Sequence yy;
+      public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_FamilyPictures_Look_BeforePermission_2;
       public GameObject sceneVar_PoliticalPictures_Interaction;
       public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_TalkMalachi_PoliticalPictures_Look_AfterPermission;
-      public global::Sequence yz;
+      public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_FamilyPictures_Look_BeforePermission_3;
       public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_TalkMalachi_PoliticalPictures_Analyze;
       public GameObject sceneVar_PoolTable_Interaction;
       public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_TalkMalachi_PoolTable_Look;
@@ -195,11 +189,11 @@ namespace AlvoDor.Generated {
       public GameObject sceneVar_WeddingPicturesCloseup_Interaction;
       public GameObject sceneVar_ExitCloseupButton;
       public global::Sequence sceneVar_Global_SwitchToMainCam;
-      public global::Sequence za;
+      public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_TalkMalachi_FamilyPictures_Look_AfterPermission_2;
       public global::Sequence sceneVar_HintBook_AddPage_Dossier_Carter_DataPoint_Army;
       public global::Sequence sceneVar_HintBook_AddPage_Dossier_Carter_DataPoint_Connections;
       public GameObject sceneVar_Pictures_Interaction;
-      public global::Sequence zb;
+      public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_FamilyPictures_Look_BeforePermission_4;
       public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_PoliticalPictures_ZoomIn;
       public GameObject sceneVar_PoolCues_Interaction;
       public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_TalkMalachi_PoolCues_Look;
@@ -231,11 +225,11 @@ namespace AlvoDor.Generated {
       public global::Sequence sceneVar_Cutscene_Chapter6End_Shot6B;
       public global::Sequence sceneVar_Cutscene_Chapter6End_Shot7;
       public global::Sequence sceneVar_Cutscene_Chapter6End_Shot4C;
-      public global::Sequence zc;
+      public global::Sequence sceneVar_Global_AutoWalkOnly_2;
       public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_TalkMalachi_Carter_UseItem_Knife;
-      public global::Sequence zd;
-      public global::Sequence ze;
-      public global::Sequence zf;
+      public global::Sequence sceneVar_Global_AutoWalkOnly_3;
+      public global::Sequence sceneVar_Global_AutoWalkOnly_4;
+      public global::Sequence sceneVar_Global_AutoWalkOnly_5;
       /// <summary>
       /// The LoadSetup and FileSetup sequences are separate, so setup after a load and setup for
       /// the file can run on their own.
@@ -270,7 +264,7 @@ namespace AlvoDor.Generated {
       public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_TopicTerms_Salary;
       public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_TopicTerms_JustWalker_Part2;
       public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_TopicTerms_JustWalker_Part1;
-      public global::Sequence zg;
+      public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_TopicTerms_JustWalker_Part2_2;
       public global::Sequence sceneVar_WashingtonDC_CartersGameRoom_TalkMalachiCarter_TopicHimself;
       public global::Sequence sceneVar_HintBook_AddPage_Dossier_Carter_Abstract;
       public global::Sequence sceneVar_HintBook_AddPage_Dossier_Carter_Section1;

@@ -3,7 +3,7 @@ namespace AlvoDor.Generated {
     using System.Diagnostics;
     
     
-    public partial class Diagram_651a1d98487439d49bb4fc0cfdbb92ad : Melnoro.Context {
+    public partial class Diagram_651a1d98487439d49bb4fc0cfdbb92ad : Context {
         
         /// <summary>
         /// Entry of the chain: each shot is played with the handler for the next position, so the

@@ -1,9 +1,5 @@
-using Phoenix.Runtime;
 using AlvoDor;
-using AlvoDor.Metalayer;
-using AlvoDor.Metalayer.Base;
-using AlvoDor.Metalayer.Nodes;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
@@ -42,7 +38,7 @@ namespace AlvoDor.Generated
       {
         Debug.Log((object) "Play Sequence: null sequence");
         // MalachiSitting picks the entry point. If it is already set, the walk to the chair and
-        // the acq/acr sequences are skipped and the chain starts at MarkhamReturns.
+        // the sceneVar_Global_AutoWalkOnly_5/sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1 sequences are skipped and the chain starts at MarkhamReturns.
         if (this._GlobalVariables_.MalachiSitting)
         {
           if (this.sceneVar_WashingtonDC_MarkhamsOffice_MarkhamReturns != null)
@@ -163,22 +159,22 @@ namespace AlvoDor.Generated
         }
         else
         {
-          // AutoWalkMarker is set before acq plays, so the walk target is already in place when
+          // AutoWalkMarker is set before sceneVar_Global_AutoWalkOnly_5 plays, so the walk target is already in place when
           // that sequence or any later one reads it.
           this._GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSitDown";
-          // This path matches the MalachiSitting path except that acq and acr are tried first.
+          // This path matches the MalachiSitting path except that sceneVar_Global_AutoWalkOnly_5 and sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1 are tried first.
           // From MarkhamReturns onward the steps are the same, so a change to one copy must be
           // made to the other.
-          if (this.acq != null)
+          if (this.sceneVar_Global_AutoWalkOnly_5 != null)
           {
-            ((ISequence) this.acq).Play(new SequenceEnded(this.point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After));
+            ((ISequence) this.sceneVar_Global_AutoWalkOnly_5).Play(new SequenceEnded(this.point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After));
           }
           else
           {
             Debug.Log((object) "Play Sequence: null sequence");
-            if (this.acr != null)
+            if (this.sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1 != null)
             {
-              ((ISequence) this.acr).Play(new SequenceEnded(this.point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After));
+              ((ISequence) this.sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1).Play(new SequenceEnded(this.point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After));
             }
             else
             {
@@ -297,7 +293,6 @@ namespace AlvoDor.Generated
 
     public void point_2fb9feb3_3e99_46a6_8d04_1994568b5967_In([In] object sender, [In] System.EventArgs args)
     {
-      this.flow_2fb9feb3_3e99_46a6_8d04_1994568b5967_.In("BringMarkhamBack");
     }
 
     public void point_8bb80bc8_7550_4b15_a871_d6a349787131_Wait([In] object sender, [In] System.EventArgs args)
@@ -309,7 +304,6 @@ namespace AlvoDor.Generated
 
     public void point_60436476_7394_45ed_8b47_1cdda0ea3252_In([In] object sender, [In] System.EventArgs args)
     {
-      this.flow_60436476_7394_45ed_8b47_1cdda0ea3252_.In("HideDoor");
     }
 
     public void point_10078910_74cf_41b2_9fa1_2b679e178be6_In([In] object sender, [In] System.EventArgs args)
@@ -368,7 +362,7 @@ namespace AlvoDor.Generated
 
     public void point_845e9a2a_69d3_451f_bb73_cc51b118e773_In([In] object sender, [In] System.EventArgs args)
     {
-      // This question's answer is a chain of up to three sequences: Part1, acf, then aby. Every
+      // This question's answer is a chain of up to three sequences: Part1, sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_4, then sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_1. Every
       // entry point falls through to the same final step, so the host always leaves even when all
       // three are null.
       if (this.sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicPA_UnknownVehicles_Part1 != null)
@@ -378,16 +372,16 @@ namespace AlvoDor.Generated
       else
       {
         Debug.Log((object) "Play Sequence: null sequence");
-        if (this.acf != null)
+        if (this.sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_4 != null)
         {
-          ((ISequence) this.acf).Play(new SequenceEnded(this.point_563c1156_5c86_46b2_8247_72549e3fc316_After));
+          ((ISequence) this.sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_4).Play(new SequenceEnded(this.point_563c1156_5c86_46b2_8247_72549e3fc316_After));
         }
         else
         {
           Debug.Log((object) "Play Sequence: null sequence");
-          if (this.aby != null)
+          if (this.sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_1 != null)
           {
-            ((ISequence) this.aby).Play(new SequenceEnded(this.point_324e8c15_7d5c_40ec_8d2e_45f220a16936_After));
+            ((ISequence) this.sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_1).Play(new SequenceEnded(this.point_324e8c15_7d5c_40ec_8d2e_45f220a16936_After));
           }
           else
           {
@@ -404,16 +398,16 @@ namespace AlvoDor.Generated
     /// </summary>
     public void point_845e9a2a_69d3_451f_bb73_cc51b118e773_After([In] object sender, [In] System.EventArgs args)
     {
-      if (this.acf != null)
+      if (this.sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_4 != null)
       {
-        ((ISequence) this.acf).Play(new SequenceEnded(this.point_563c1156_5c86_46b2_8247_72549e3fc316_After));
+        ((ISequence) this.sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_4).Play(new SequenceEnded(this.point_563c1156_5c86_46b2_8247_72549e3fc316_After));
       }
       else
       {
         Debug.Log((object) "Play Sequence: null sequence");
-        if (this.aby != null)
+        if (this.sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_1 != null)
         {
-          ((ISequence) this.aby).Play(new SequenceEnded(this.point_324e8c15_7d5c_40ec_8d2e_45f220a16936_After));
+          ((ISequence) this.sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_1).Play(new SequenceEnded(this.point_324e8c15_7d5c_40ec_8d2e_45f220a16936_After));
         }
         else
         {
@@ -425,9 +419,9 @@ namespace AlvoDor.Generated
 
     public void point_563c1156_5c86_46b2_8247_72549e3fc316_After([In] object sender, [In] System.EventArgs args)
     {
-      if (this.aby != null)
+      if (this.sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_1 != null)
       {
-        ((ISequence) this.aby).Play(new SequenceEnded(this.point_324e8c15_7d5c_40ec_8d2e_45f220a16936_After));
+        ((ISequence) this.sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_1).Play(new SequenceEnded(this.point_324e8c15_7d5c_40ec_8d2e_45f220a16936_After));
       }
       else
       {

@@ -33,7 +33,7 @@ namespace AlvoDor.Generated
 				UnityEngine.Debug.Log( "Play Sequence: null sequence" );
 			}
 			// Both branches end in the same pending-question chain. The not-sitting branch first
-			// sets the auto-walk marker and tries two more sequences, acq then acr.
+			// sets the auto-walk marker and tries two more sequences, sceneVar_Global_AutoWalkOnly_5 then sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1.
 			if ( _GlobalVariables_.MalachiSitting )
 			{
 				if ( sceneVar_WashingtonDC_MarkhamsOffice_MarkhamReturns != null )
@@ -156,21 +156,21 @@ namespace AlvoDor.Generated
 			}
 			else
 			{
-				// Must be set before acq plays, so the marker is in place when the walk sequence
+				// Must be set before sceneVar_Global_AutoWalkOnly_5 plays, so the marker is in place when the walk sequence
 				// reads it.
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSitDown";
-				if ( acq != null )
+				if ( sceneVar_Global_AutoWalkOnly_5 != null )
 				{
-					acq.Play( point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After );
+					sceneVar_Global_AutoWalkOnly_5.Play( point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After );
 					return;
 				}
 				else
 				{
 					UnityEngine.Debug.Log( "Play Sequence: null sequence" );
 				}
-				if ( acr != null )
+				if ( sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1 != null )
 				{
-					acr.Play( point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After );
+					sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1.Play( point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After );
 					return;
 				}
 				else
@@ -291,7 +291,6 @@ namespace AlvoDor.Generated
 		}
 		public void point_602ea3dd_0b1b_4a30_bf55_603ffc3c3446_In([In] object sender, [In] EventArgs args)
 		{
-			flow_602ea3dd_0b1b_4a30_bf55_603ffc3c3446_.In("BringMarkhamBack");
 		}
 		public void point_866f6d82_8aac_45dc_a0a4_512fbac2c700_In([In] object sender, [In] EventArgs args)
 		{

@@ -1,7 +1,7 @@
 namespace AlvoDor.Generated
 {
 	
-	public partial class Diagram_bf78f900e6e6c1944b57eb72e84774b1: Melnoro.Context
+	public partial class Diagram_bf78f900e6e6c1944b57eb72e84774b1: Context
 	{
 		#region Event Handlers
 		
@@ -156,23 +156,23 @@ namespace AlvoDor.Generated
 				}
 				else
 				{
-					// The marker must be set before acq plays, so any walk started from here reads
+					// The marker must be set before sceneVar_Global_AutoWalkOnly_5 plays, so any walk started from here reads
 					// the chair marker rather than a stale one.
 					_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSitDown";
-					if (acq != null)
+					if (sceneVar_Global_AutoWalkOnly_5 != null)
 					{
 						// Play has a callback available.
-						acq.Play(point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After);
+						sceneVar_Global_AutoWalkOnly_5.Play(point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After);
 					}
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
-						// acr is reached only when acq is null. With acq present, acr and
-						// everything after it continue from acq's callback.
-						if (acr != null)
+						// sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1 is reached only when sceneVar_Global_AutoWalkOnly_5 is null. With sceneVar_Global_AutoWalkOnly_5 present, sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1 and
+						// everything after it continue from sceneVar_Global_AutoWalkOnly_5's callback.
+						if (sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1 != null)
 						{
 							// Play has a callback available.
-							acr.Play(point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After);
+							sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1.Play(point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After);
 						}
 						else
 						{
@@ -329,12 +329,12 @@ namespace AlvoDor.Generated
 						// it triggers can therefore already see the new map entry.
 						_GlobalVariables_.WashingtonDC_Map_DominiqueCondoAvailable = true;
 						point_92cbda0b_7733_4302_96c1_40295b82f5f4_In(sender, null);
-						if (abx != null)
+						if (sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1 != null)
 						{
 							// Play is non-blocking.
-							abx.Play(null);
-							// abx is not waited on. The story continues in the same call whether
-							// abx played or was null, so both branches end with this same call.
+							sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1.Play(null);
+							// sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1 is not waited on. The story continues in the same call whether
+							// sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1 played or was null, so both branches end with this same call.
 							point_67cd4573_5799_406b_bdfc_c576e53fc1f7_In(sender, null);
 						}
 						else
@@ -359,10 +359,10 @@ namespace AlvoDor.Generated
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						_GlobalVariables_.WashingtonDC_Map_DominiqueCondoAvailable = true;
 						point_92cbda0b_7733_4302_96c1_40295b82f5f4_In(sender, null);
-						if (abx != null)
+						if (sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1 != null)
 						{
 							// Play is non-blocking.
-							abx.Play(null);
+							sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1.Play(null);
 							point_67cd4573_5799_406b_bdfc_c576e53fc1f7_In(sender, null);
 						}
 						else

@@ -2,16 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
-using Phoenix.Dialog;
-using Phoenix.Flow;
-using Phoenix.Flow.Clutter;
-using Phoenix.Flow.Player;
-using Phoenix.Flow.Quest;
-using Phoenix.Flow.Task;
-using Phoenix.Flow.World;
-using Phoenix.Items;
-using Phoenix.Sequence;
-using Phoenix.Utility.Math;
 
 namespace AlvoDor.Generated {
     public partial class Diagram_bf78f900e6e6c1944b57eb72e84774b1:Context {
@@ -65,8 +55,8 @@ namespace AlvoDor.Generated {
                     // With no walk sequence, the sit-down is tried directly. If that is missing
                     // too, the chain goes on to the host's return and the pending second half, as
                     // in the sitting branch.
-                    if (sceneVar_MalachiWalkToChair != null) { sceneVar_MalachiWalkToChair.Play(point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After); }
-                    else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_MalachiSitDown != null) { sceneVar_MalachiSitDown.Play(point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After); }
+                    if (sceneVar_Global_AutoWalkOnly_5 != null) { sceneVar_Global_AutoWalkOnly_5.Play(point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After); }
+                    else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1 != null) { sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1.Play(point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After); }
                     else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamReturns != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamReturns.Play(point_3a470540_5439_4c55_8c2b_f3f07ef700c9_After); }
                     else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamSitDown != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamSitDown.Play(point_a15459cf_aa95_4484_b8c1_bdcb714aef10_After); }
                     else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if( localVar_AskedPAQ1 ) {
@@ -100,7 +90,6 @@ namespace AlvoDor.Generated {
                 context.point_3658d2a9_ead1_4aab_885b_8775cf150a0a_In(sender, null); }
         }
         public void point_3658d2a9_ead1_4aab_885b_8775cf150a0a_In([In] object sender, [In] EventArgs args) {
-            flow_3658d2a9_ead1_4aab_885b_8775cf150a0a_.In("BringMarkhamBack");
         }
         public void point_36195e8a_33a3_44fa_88b2_893ccf460d5f_Wait([In] object sender, [In] EventArgs args) {
             // Both wait points in this file pass the same arguments (0, 30, 0, false).
@@ -116,7 +105,7 @@ namespace AlvoDor.Generated {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 context = this;
             if (sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicPA_AnyRepairmenInTheHouse_Part1 != null) { sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicPA_AnyRepairmenInTheHouse_Part1.Play(point_d7c2df95_19d9_4bc8_bfe5_106c7eca8d1f_After); }
             else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp.Play(point_9393581a_ab35_4407_93b6_803abf38c091_After); }
-            else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_MarkhamLeavesAfterRepairmen != null) { sceneVar_MarkhamLeavesAfterRepairmen.Play(point_42b66339_97ee_4e3a_a2bd_fca46015d3a8_After); }
+            else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_2 != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_2.Play(point_42b66339_97ee_4e3a_a2bd_fca46015d3a8_After); }
             else { UnityEngine.Debug.Log("Play Sequence: null sequence"); context.point_d7abb753_5884_4ac8_adf2_888e20034893_In(sender, null); } } }
         }
         /// <summary>
@@ -126,7 +115,7 @@ namespace AlvoDor.Generated {
         public void point_d7c2df95_19d9_4bc8_bfe5_106c7eca8d1f_After([In]object sender, [In]EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 context = this;
             if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp.Play(point_9393581a_ab35_4407_93b6_803abf38c091_After); }
-            else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_MarkhamLeavesAfterRepairmen != null) { sceneVar_MarkhamLeavesAfterRepairmen.Play(point_42b66339_97ee_4e3a_a2bd_fca46015d3a8_After); }
+            else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_2 != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_2.Play(point_42b66339_97ee_4e3a_a2bd_fca46015d3a8_After); }
             else { UnityEngine.Debug.Log("Play Sequence: null sequence"); context.point_d7abb753_5884_4ac8_adf2_888e20034893_In(sender, null); } }
         }
         /// <summary>
@@ -135,7 +124,7 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_9393581a_ab35_4407_93b6_803abf38c091_After([In]object sender, [In]EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 context = this;
-            if (sceneVar_MarkhamLeavesAfterRepairmen != null) { sceneVar_MarkhamLeavesAfterRepairmen.Play(point_42b66339_97ee_4e3a_a2bd_fca46015d3a8_After); }
+            if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_2 != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_2.Play(point_42b66339_97ee_4e3a_a2bd_fca46015d3a8_After); }
             else { UnityEngine.Debug.Log("Play Sequence: null sequence"); context.point_d7abb753_5884_4ac8_adf2_888e20034893_In(sender, null); }
         }
         public void point_42b66339_97ee_4e3a_a2bd_fca46015d3a8_After([In]object sender, [In]EventArgs args) {
@@ -158,7 +147,6 @@ namespace AlvoDor.Generated {
             context.point_78255497_c15f_45bc_9834_a523689f6833_In(sender, null);
         }
         public void point_78255497_c15f_45bc_9834_a523689f6833_In([In] object sender, [In] EventArgs args) {
-            flow_78255497_c15f_45bc_9834_a523689f6833_.In("HideDoor");
         }
         public void point_fa50f46a_9703_4b0f_bc5f_726ff58c6b89_In([In] object sender, [In] EventArgs args) {
             flow_fa50f46a_9703_4b0f_bc5f_726ff58c6b89_.In(true);
@@ -176,16 +164,16 @@ namespace AlvoDor.Generated {
             // localVar_AskedPAQ4. Missing sequences are skipped in that order.
             if( flow_3568ab57_dfbe_494b_b25a_c0f78a68e5d8_.FirstTime ) {
                 if (sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicPA_AnythingElseFirstTime_Part1 != null) { sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicPA_AnythingElseFirstTime_Part1.Play(point_ac49f5f6_b2b0_45bb_8c29_c28e7d0d9e28_After); }
-                else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_MarkhamStandUpAnythingElseFirstTime != null) { sceneVar_MarkhamStandUpAnythingElseFirstTime.Play(point_10cdd5a2_6959_4eff_bca3_f3a12bbcfa3c_After); }
-                else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_MarkhamLeavesAnythingElseFirstTime != null) { sceneVar_MarkhamLeavesAnythingElseFirstTime.Play(point_8c7b4b19_372c_4cdd_acf3_1eea34a7a1af_After); }
+                else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_2 != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_2.Play(point_10cdd5a2_6959_4eff_bca3_f3a12bbcfa3c_After); }
+                else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_3 != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_3.Play(point_8c7b4b19_372c_4cdd_acf3_1eea34a7a1af_After); }
                 else { UnityEngine.Debug.Log("Play Sequence: null sequence"); context.point_636bb86f_958f_4881_8236_68411a4f891f_In(sender, null); } } }
             }
             // This is checked separately rather than as an else. Which of the two blocks runs
             // depends only on what the flow object reports after In().
             if( flow_3568ab57_dfbe_494b_b25a_c0f78a68e5d8_.Otherwise ) {
                 if (sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicPA_AnythingElseSecondTime_Part1 != null) { sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicPA_AnythingElseSecondTime_Part1.Play(point_6452684c_270f_4f75_ab62_19c6c531a2c7_After); }
-                else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_MarkhamStandUpAnythingElseSecondTime != null) { sceneVar_MarkhamStandUpAnythingElseSecondTime.Play(point_293cdf68_8089_4f43_adcd_41a73f419aed_After); }
-                else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_MarkhamLeavesAnythingElseSecondTime != null) { sceneVar_MarkhamLeavesAnythingElseSecondTime.Play(point_340d4881_a329_4ae4_a03a_dc0aa2da139d_After); }
+                else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_3 != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_3.Play(point_293cdf68_8089_4f43_adcd_41a73f419aed_After); }
+                else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_4 != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_4.Play(point_340d4881_a329_4ae4_a03a_dc0aa2da139d_After); }
                 else { UnityEngine.Debug.Log("Play Sequence: null sequence"); context.point_db5b327b_d545_4c0f_a633_f9a779dc9d08_In(sender, null); } } }
             }
         }
@@ -194,8 +182,8 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_ac49f5f6_b2b0_45bb_8c29_c28e7d0d9e28_After([In]object sender, [In]EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 context = this;
-            if (sceneVar_MarkhamStandUpAnythingElseFirstTime != null) { sceneVar_MarkhamStandUpAnythingElseFirstTime.Play(point_10cdd5a2_6959_4eff_bca3_f3a12bbcfa3c_After); }
-            else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_MarkhamLeavesAnythingElseFirstTime != null) { sceneVar_MarkhamLeavesAnythingElseFirstTime.Play(point_8c7b4b19_372c_4cdd_acf3_1eea34a7a1af_After); }
+            if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_2 != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_2.Play(point_10cdd5a2_6959_4eff_bca3_f3a12bbcfa3c_After); }
+            else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_3 != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_3.Play(point_8c7b4b19_372c_4cdd_acf3_1eea34a7a1af_After); }
             else { UnityEngine.Debug.Log("Play Sequence: null sequence"); context.point_636bb86f_958f_4881_8236_68411a4f891f_In(sender, null); } }
         }
         /// <summary>
@@ -203,7 +191,7 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_10cdd5a2_6959_4eff_bca3_f3a12bbcfa3c_After([In]object sender, [In]EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 context = this;
-            if (sceneVar_MarkhamLeavesAnythingElseFirstTime != null) { sceneVar_MarkhamLeavesAnythingElseFirstTime.Play(point_8c7b4b19_372c_4cdd_acf3_1eea34a7a1af_After); }
+            if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_3 != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_3.Play(point_8c7b4b19_372c_4cdd_acf3_1eea34a7a1af_After); }
             else { UnityEngine.Debug.Log("Play Sequence: null sequence"); context.point_636bb86f_958f_4881_8236_68411a4f891f_In(sender, null); }
         }
         public void point_8c7b4b19_372c_4cdd_acf3_1eea34a7a1af_After([In]object sender, [In]EventArgs args) {
@@ -229,8 +217,8 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_6452684c_270f_4f75_ab62_19c6c531a2c7_After([In]object sender, [In]EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 context = this;
-            if (sceneVar_MarkhamStandUpAnythingElseSecondTime != null) { sceneVar_MarkhamStandUpAnythingElseSecondTime.Play(point_293cdf68_8089_4f43_adcd_41a73f419aed_After); }
-            else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_MarkhamLeavesAnythingElseSecondTime != null) { sceneVar_MarkhamLeavesAnythingElseSecondTime.Play(point_340d4881_a329_4ae4_a03a_dc0aa2da139d_After); }
+            if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_3 != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_3.Play(point_293cdf68_8089_4f43_adcd_41a73f419aed_After); }
+            else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_4 != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_4.Play(point_340d4881_a329_4ae4_a03a_dc0aa2da139d_After); }
             else { UnityEngine.Debug.Log("Play Sequence: null sequence"); context.point_db5b327b_d545_4c0f_a633_f9a779dc9d08_In(sender, null); } }
         }
         /// <summary>
@@ -238,7 +226,7 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_293cdf68_8089_4f43_adcd_41a73f419aed_After([In]object sender, [In]EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 context = this;
-            if (sceneVar_MarkhamLeavesAnythingElseSecondTime != null) { sceneVar_MarkhamLeavesAnythingElseSecondTime.Play(point_340d4881_a329_4ae4_a03a_dc0aa2da139d_After); }
+            if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_4 != null) { sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_4.Play(point_340d4881_a329_4ae4_a03a_dc0aa2da139d_After); }
             else { UnityEngine.Debug.Log("Play Sequence: null sequence"); context.point_db5b327b_d545_4c0f_a633_f9a779dc9d08_In(sender, null); }
         }
         public void point_340d4881_a329_4ae4_a03a_dc0aa2da139d_After([In]object sender, [In]EventArgs args) {

@@ -29,7 +29,7 @@ namespace AlvoDor.Generated {
                     #line 181 ""
                     // MalachiSitting chooses the path. If it is already true, the sit-down walk is
                     // skipped and the chain goes straight to Markham's return. If it is false, the
-                    // chain starts with the auto-walk and the acq/acr sequences.
+                    // chain starts with the auto-walk and the sceneVar_Global_AutoWalkOnly_5/sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1 sequences.
                     if (_GlobalVariables_.MalachiSitting) {
                         #line 187 ""
                         // If MarkhamReturns is assigned, the rest of this path continues from
@@ -221,28 +221,28 @@ namespace AlvoDor.Generated {
                         }
                     } else {
                         #line 173 ""
-                        // The marker is set before acq plays, so the auto-walk targets
+                        // The marker is set before sceneVar_Global_AutoWalkOnly_5 plays, so the auto-walk targets
                         // EventMarker_MalachiSitDown for the walk this sequence starts.
                         _GlobalVariables_.AutoWalkMarker = ((string)("EventMarker_MalachiSitDown"));
                         #line 176 ""
-                        // If acq is assigned, this branch stops here and resumes in
-                        // point_9ee2a8aa..._After. That means acr, MarkhamReturns and the question
+                        // If sceneVar_Global_AutoWalkOnly_5 is assigned, this branch stops here and resumes in
+                        // point_9ee2a8aa..._After. That means sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1, MarkhamReturns and the question
                         // replay do not run inline.
-                        if ((acq != null)) {
+                        if ((sceneVar_Global_AutoWalkOnly_5 != null)) {
                             #line 182 ""
-                            // Play Sequence: acq
-                            ((global::Melnoro.Sequence.ISequence)acq).Play(new global::Melnoro.Sequence.SequenceEnded(point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After));
+                            // Play Sequence: sceneVar_Global_AutoWalkOnly_5
+                            ((global::Melnoro.Sequence.ISequence)sceneVar_Global_AutoWalkOnly_5).Play(new global::Melnoro.Sequence.SequenceEnded(point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After));
                         } else {
                             #line 183 ""
                             // Debug
                             global::UnityEngine.Debug.Log(((object)("Play Sequence: null sequence")));
                             #line 191 ""
-                            // acr runs inline only when acq is null. Otherwise it is reached from
-                            // acq's callback.
-                            if ((acr != null)) {
+                            // sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1 runs inline only when sceneVar_Global_AutoWalkOnly_5 is null. Otherwise it is reached from
+                            // sceneVar_Global_AutoWalkOnly_5's callback.
+                            if ((sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1 != null)) {
                                 #line 197 ""
-                                // Play Sequence: acr
-                                ((global::Melnoro.Sequence.ISequence)acr).Play(new global::Melnoro.Sequence.SequenceEnded(point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After));
+                                // Play Sequence: sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1
+                                ((global::Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1).Play(new global::Melnoro.Sequence.SequenceEnded(point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After));
                             } else {
                                 #line 192 ""
                                 // Debug
@@ -424,8 +424,6 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_fa267d26_ed78_4b1f_82dc_cc6ab0b77630_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             #line 25 ""
-            // Meta Proxy
-            flow_fa267d26_ed78_4b1f_82dc_cc6ab0b77630_.In(((string)("BringMarkhamBack")));
         }
         /// <summary>
         /// Offers the Look action for the current object.
@@ -501,8 +499,6 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_979db2f3_4285_4be8_9943_44981d484677_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             #line 160 ""
-            // Meta Proxy
-            flow_979db2f3_4285_4be8_9943_44981d484677_.In(((string)("BringMarkhamBack")));
         }
     }
 }

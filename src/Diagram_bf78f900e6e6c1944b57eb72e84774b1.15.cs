@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using StoryTeller;
-using StoryTeller.Query;
-using StoryTeller.Activator;
-using StoryTeller.Flow;
 
 namespace AlvoDor.Generated {
     public partial class Diagram_bf78f900e6e6c1944b57eb72e84774b1 : Context {
@@ -157,19 +153,19 @@ namespace AlvoDor.Generated {
                     }
                     else
                     {
-                        // The marker is set before acq plays, so whatever reads AutoWalkMarker
+                        // The marker is set before sceneVar_Global_AutoWalkOnly_5 plays, so whatever reads AutoWalkMarker
                         // during that play sees this value.
                         _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSitDown";
-                        // On the not-sitting path, acq and then acr run before Markham returns.
+                        // On the not-sitting path, sceneVar_Global_AutoWalkOnly_5 and then sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1 run before Markham returns.
                         // Each one's After handler carries the chain on when it exists.
-                        if(acq != null)
-                            acq.Play((Melnoro.Sequence.SequenceEnded)(point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After));
+                        if(sceneVar_Global_AutoWalkOnly_5 != null)
+                            sceneVar_Global_AutoWalkOnly_5.Play((Melnoro.Sequence.SequenceEnded)(point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After));
                         else //sequence missing, play default
                         {
                             Debug.Log("Play Sequence: null sequence");
                             //end sequence
-                            if(acr != null)
-                                acr.Play((Melnoro.Sequence.SequenceEnded)(point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After));
+                            if(sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1 != null)
+                                sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1.Play((Melnoro.Sequence.SequenceEnded)(point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After));
                             else //sequence missing, play default
                             {
                                 Debug.Log("Play Sequence: null sequence");
@@ -296,13 +292,8 @@ namespace AlvoDor.Generated {
             flow_aad275b5_c161_428c_8264_b235c338a5dc_.Wait(0, 30, 0, false);
         }
         public void point_2cc9c24f_9b1e_4dbb_be34_c607473eea50_In([In] object sender, [In] EventArgs args) {
-            // The flow receives the label as a plain string. Renaming it here breaks the match on
-            // the flow side.
-            flow_2cc9c24f_9b1e_4dbb_be34_c607473eea50_.In("HideDoor");
         }
         public void point_9cf6b062_5b40_493d_acd7_0cc9d00b6738_In([In] object sender, [In] EventArgs args) {
-            // The label is passed as a string. Keep it equal to the name the flow expects.
-            flow_9cf6b062_5b40_493d_acd7_0cc9d00b6738_.In("ResetMarkhamConversation");
         }
         public void point_ea6d6eaf_f188_4c88_94ed_b15fd2ca7fe6_In([In] object sender, [In] EventArgs args) {
             // Blinds switch. If the blinds are already closed, only the other-times sequence
@@ -476,44 +467,44 @@ namespace AlvoDor.Generated {
         public void point_05fd4502_014c_481d_93e1_c6dfe64b1856_In([In] //Stand idle for X times
         object sender, [In] EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 self = this;
-            // The stand-idle chain goes ach, aci, acj, ack, acl, acm and then the speak step.
+            // The stand-idle chain goes sceneVar_Computer_Interaction_1, sceneVar_Desk_Interaction_1, sceneVar_Door_Interaction_1, sceneVar_Flag_Interaction_1, sceneVar_Picture1_Interaction_1, sceneVar_WindowSwitch_Interaction_1 and then the speak step.
             // Changing the order changes the playback order.
-            flow_05fd4502_014c_481d_93e1_c6dfe64b1856_.In(ach);
+            flow_05fd4502_014c_481d_93e1_c6dfe64b1856_.In(sceneVar_Computer_Interaction_1);
             self.point_71227869_4ea1_43c7_80e2_d48109a5ea2c_In(flow_05fd4502_014c_481d_93e1_c6dfe64b1856_, null);
         }
         public void point_71227869_4ea1_43c7_80e2_d48109a5ea2c_In([In] //Idle 1
         object sender, [In] EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 self = this;
-            // This step passes aci, then calls the acj step.
-            flow_71227869_4ea1_43c7_80e2_d48109a5ea2c_.In(aci);
+            // This step passes sceneVar_Desk_Interaction_1, then calls the sceneVar_Door_Interaction_1 step.
+            flow_71227869_4ea1_43c7_80e2_d48109a5ea2c_.In(sceneVar_Desk_Interaction_1);
             self.point_107a06fa_1f93_457b_a7ec_6cde1266eb3a_In(flow_71227869_4ea1_43c7_80e2_d48109a5ea2c_, null);
         }
         public void point_107a06fa_1f93_457b_a7ec_6cde1266eb3a_In([In] //Idle 2
         object sender, [In] EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 self = this;
-            // This step passes acj, then calls the ack step.
-            flow_107a06fa_1f93_457b_a7ec_6cde1266eb3a_.In(acj);
+            // This step passes sceneVar_Door_Interaction_1, then calls the sceneVar_Flag_Interaction_1 step.
+            flow_107a06fa_1f93_457b_a7ec_6cde1266eb3a_.In(sceneVar_Door_Interaction_1);
             self.point_a3933f44_f477_43de_9bf0_49d243b9d3b3_In(flow_107a06fa_1f93_457b_a7ec_6cde1266eb3a_, null);
         }
         public void point_a3933f44_f477_43de_9bf0_49d243b9d3b3_In([In] //standidle 3
         object sender, [In] EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 self = this;
-            // This step passes ack, then calls the acl step.
-            flow_a3933f44_f477_43de_9bf0_49d243b9d3b3_.In(ack);
+            // This step passes sceneVar_Flag_Interaction_1, then calls the sceneVar_Picture1_Interaction_1 step.
+            flow_a3933f44_f477_43de_9bf0_49d243b9d3b3_.In(sceneVar_Flag_Interaction_1);
             self.point_9b29f791_b172_462c_a10b_e96bd7be3863_In(flow_a3933f44_f477_43de_9bf0_49d243b9d3b3_, null);
         }
         public void point_9b29f791_b172_462c_a10b_e96bd7be3863_In([In] //standidle 4
         object sender, [In] EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 self = this;
-            // This step passes acl, then calls the acm step.
-            flow_9b29f791_b172_462c_a10b_e96bd7be3863_.In(acl);
+            // This step passes sceneVar_Picture1_Interaction_1, then calls the sceneVar_WindowSwitch_Interaction_1 step.
+            flow_9b29f791_b172_462c_a10b_e96bd7be3863_.In(sceneVar_Picture1_Interaction_1);
             self.point_b10e012e_39cb_48c5_a511_2706ddef6f60_In(flow_9b29f791_b172_462c_a10b_e96bd7be3863_, null);
         }
         public void point_b10e012e_39cb_48c5_a511_2706ddef6f60_In([In] //stand idle 5
         object sender, [In] EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 self = this;
-            // This step passes acm, then hands off to the speak step, which ends the chain.
-            flow_b10e012e_39cb_48c5_a511_2706ddef6f60_.In(acm);
+            // This step passes sceneVar_WindowSwitch_Interaction_1, then hands off to the speak step, which ends the chain.
+            flow_b10e012e_39cb_48c5_a511_2706ddef6f60_.In(sceneVar_WindowSwitch_Interaction_1);
             self.point_0b6c95b6_d327_46e5_b1eb_414ed205ceec_In(flow_b10e012e_39cb_48c5_a511_2706ddef6f60_, null);
         }
         public void point_0b6c95b6_d327_46e5_b1eb_414ed205ceec_In([In] //Play Stephen speak
@@ -522,13 +513,13 @@ namespace AlvoDor.Generated {
             flow_0b6c95b6_d327_46e5_b1eb_414ed205ceec_.In(sceneVar_StephenMarkham);
         }
         /// <summary>
-        /// This is a second chain. It starts with acg, then the chair interaction, then ach through
-        /// acl.
+        /// This is a second chain. It starts with sceneVar_Book_Interaction_1, then the chair interaction, then sceneVar_Computer_Interaction_1 through
+        /// sceneVar_Picture1_Interaction_1.
         /// </summary>
         public void point_c4038f94_fafa_47a1_be48_a2989268fe19_In([In] //StandIdle 0
         object sender, [In] EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 self = this;
-            flow_c4038f94_fafa_47a1_be48_a2989268fe19_.In(acg);
+            flow_c4038f94_fafa_47a1_be48_a2989268fe19_.In(sceneVar_Book_Interaction_1);
             self.point_eede82d0_146c_4e83_922c_9c1fca9ef73b_In(flow_c4038f94_fafa_47a1_be48_a2989268fe19_, null);
         }
         public void point_eede82d0_146c_4e83_922c_9c1fca9ef73b_In([In] //Stephen
@@ -542,34 +533,34 @@ namespace AlvoDor.Generated {
         public void point_fca7b6df_e1e7_4d4e_a43b_d7ada65e9347_In([In] //Idle 1
         object sender, [In] EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 self = this;
-            flow_fca7b6df_e1e7_4d4e_a43b_d7ada65e9347_.In(aci);
+            flow_fca7b6df_e1e7_4d4e_a43b_d7ada65e9347_.In(sceneVar_Desk_Interaction_1);
             self.point_c789b3ff_82d1_4d05_a966_cf6b86490da4_In(flow_fca7b6df_e1e7_4d4e_a43b_d7ada65e9347_, null);
         }
         public void point_c789b3ff_82d1_4d05_a966_cf6b86490da4_In([In] //Idle 2
         object sender, [In] EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 self = this;
-            flow_c789b3ff_82d1_4d05_a966_cf6b86490da4_.In(acj);
+            flow_c789b3ff_82d1_4d05_a966_cf6b86490da4_.In(sceneVar_Door_Interaction_1);
             self.point_f0581eda_1c1c_4040_bdae_cc7185c4ba0d_In(flow_c789b3ff_82d1_4d05_a966_cf6b86490da4_, null);
         }
         public void point_f0581eda_1c1c_4040_bdae_cc7185c4ba0d_In([In] //idle 3
         object sender, [In] EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 self = this;
-            flow_f0581eda_1c1c_4040_bdae_cc7185c4ba0d_.In(ack);
+            flow_f0581eda_1c1c_4040_bdae_cc7185c4ba0d_.In(sceneVar_Flag_Interaction_1);
             self.point_dc422768_2f30_48dc_8b2b_9f76a91e923f_In(flow_f0581eda_1c1c_4040_bdae_cc7185c4ba0d_, null);
         }
         public void point_dc9ff5ba_d753_42c4_a582_73cbc7d7f8f0_In([In] //idle 0
         object sender, [In] EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 self = this;
-            // This step passes ach, then calls the aci step, in the same order as the first chain.
-            flow_dc9ff5ba_d753_42c4_a582_73cbc7d7f8f0_.In(ach);
+            // This step passes sceneVar_Computer_Interaction_1, then calls the sceneVar_Desk_Interaction_1 step, in the same order as the first chain.
+            flow_dc9ff5ba_d753_42c4_a582_73cbc7d7f8f0_.In(sceneVar_Computer_Interaction_1);
             self.point_fca7b6df_e1e7_4d4e_a43b_d7ada65e9347_In(flow_dc9ff5ba_d753_42c4_a582_73cbc7d7f8f0_, null);
         }
         public void point_dc422768_2f30_48dc_8b2b_9f76a91e923f_In([In] //idle 4
         object sender, [In] EventArgs args) {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 self = this;
-            // This step passes acl, then calls the next point. Unlike the first chain, this one
-            // does not go through acm or the speak step.
-            flow_dc422768_2f30_48dc_8b2b_9f76a91e923f_.In(acl);
+            // This step passes sceneVar_Picture1_Interaction_1, then calls the next point. Unlike the first chain, this one
+            // does not go through sceneVar_WindowSwitch_Interaction_1 or the speak step.
+            flow_dc422768_2f30_48dc_8b2b_9f76a91e923f_.In(sceneVar_Picture1_Interaction_1);
             self.point_3f446a3f_22c9_4e98_b9c0_6522c2d4ff17_In(flow_dc422768_2f30_48dc_8b2b_9f76a91e923f_, null);
         }
     }

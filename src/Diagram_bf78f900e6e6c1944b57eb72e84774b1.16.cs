@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
 using AlvoDor;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated
 {
@@ -12,7 +12,7 @@ namespace AlvoDor.Generated
     public void point_3f446a3f_22c9_4e98_b9c0_6522c2d4ff17_In([In] object sender, [In] EventArgs args)
     {
       Diagram_bf78f900e6e6c1944b57eb72e84774b1 ctx = this;
-      flow_3f446a3f_22c9_4e98_b9c0_6522c2d4ff17_.In(acm);
+      flow_3f446a3f_22c9_4e98_b9c0_6522c2d4ff17_.In(sceneVar_WindowSwitch_Interaction_1);
       // The flow gets its value before the next point runs. The flow itself is passed on as the
       // sender, so the next point sees it rather than the original caller.
       ctx.point_49879c8d_9618_4027_a3b5_27436e232ca6_In(flow_3f446a3f_22c9_4e98_b9c0_6522c2d4ff17_, null);

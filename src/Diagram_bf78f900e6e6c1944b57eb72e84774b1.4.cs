@@ -6,7 +6,7 @@ public partial class Diagram_bf78f900e6e6c1944b57eb72e84774b1 : Context {
     /// type for each one. Removing a line here leaves that field at its current value on load
     /// rather than clearing it.
     /// </summary>
-    public override void Save(in Melnoro.IContextSaver saver) {
+    public override void Save(IContextSaver saver) {
         saver.Save(typeof(bool), "BlindsClosed", true, localVar_BlindsClosed);
         saver.Save(typeof(bool), "PasswordDesired", true, localVar_PasswordDesired);
         saver.Save(typeof(bool), "MarkhamEnteringPassword", true, localVar_MarkhamEnteringPassword);
@@ -31,7 +31,7 @@ public partial class Diagram_bf78f900e6e6c1944b57eb72e84774b1 : Context {
     /// alone leaves that field unrestored. The current field value is passed as the fallback, so
     /// the result can keep what the field already holds when the key is absent.
     /// </summary>
-    public override void Load(in Melnoro.IContextLoader loader) {
+    public override void Load(IContextLoader loader) {
         this.localVar_BlindsClosed = ((bool)(loader.Load(typeof(bool), "BlindsClosed", true, (object)this.localVar_BlindsClosed)));
         this.localVar_PasswordDesired = ((bool)(loader.Load(typeof(bool), "PasswordDesired", true, (object)this.localVar_PasswordDesired)));
         this.localVar_MarkhamEnteringPassword = ((bool)(loader.Load(typeof(bool), "MarkhamEnteringPassword", true, (object)this.localVar_MarkhamEnteringPassword)));

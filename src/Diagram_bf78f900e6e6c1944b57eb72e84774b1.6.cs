@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Melnoro;
 using AlvoDor;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated
 {
@@ -589,13 +589,13 @@ namespace AlvoDor.Generated
 					}
 				}
 			}
-			// Later passes play acz, if set, and return from the keypad at once without waiting
+			// Later passes play sceneVar_WashingtonDC_MarkhamsOffice_ChairPushIN_1, if set, and return from the keypad at once without waiting
 			// for it to end.
 			if(flow_3931d74b_20f9_44bf_a867_64102e716d1a_.Otherwise)
 			{
-				if(null != acz)
+				if(null != sceneVar_WashingtonDC_MarkhamsOffice_ChairPushIN_1)
 				{
-					acz.Play(null);
+					sceneVar_WashingtonDC_MarkhamsOffice_ChairPushIN_1.Play(null);
 					if(Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 					{
 						Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("MarkhamPC_Keypad");
@@ -646,7 +646,6 @@ namespace AlvoDor.Generated
 
 		public void point_991620c5_469c_48e6_9e37_cdcb167379cc_In([In] System.Object sender, [In] System.EventArgs args)
 		{
-			flow_991620c5_469c_48e6_9e37_cdcb167379cc_.In("ResetMarkhamConversation");
 		}
 
 
@@ -713,7 +712,7 @@ namespace AlvoDor.Generated
 
 		public void point_b9243237_8182_4336_8174_d464c506a424_In([In] System.Object sender, [In] System.EventArgs args)
 		{
-			flow_b9243237_8182_4336_8174_d464c506a424_.In(acy, sceneVar_LookAt_Default_Malachi, 0f);
+			flow_b9243237_8182_4336_8174_d464c506a424_.In(sceneVar_Malachi_2, sceneVar_LookAt_Default_Malachi, 0f);
 		}
 
 
@@ -722,7 +721,7 @@ namespace AlvoDor.Generated
 		/// </summary>
 		public void point_8931ee6f_0160_4b55_89b1_fc54b0e59dcd_In([In] System.Object sender, [In] System.EventArgs args)
 		{
-			flow_8931ee6f_0160_4b55_89b1_fc54b0e59dcd_.In(acw, acx, 0f);
+			flow_8931ee6f_0160_4b55_89b1_fc54b0e59dcd_.In(sceneVar_Malachi_1, sceneVar_StephenMarkham_2, 0f);
 			point_b9243237_8182_4336_8174_d464c506a424_In(flow_8931ee6f_0160_4b55_89b1_fc54b0e59dcd_, null);
 		}
 

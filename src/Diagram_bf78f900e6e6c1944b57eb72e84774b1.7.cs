@@ -1,5 +1,4 @@
 using AlvoDor;
-using Phoenix.Sequence;
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
@@ -53,9 +52,9 @@ namespace AlvoDor.Generated
 				// The marker has to be set before the auto-walk sequence plays, because that
 				// sequence reads it.
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSitDown";
-				if (acp != null)
+				if (sceneVar_Global_AutoWalkOnly_4 != null)
 				{
-					acp.Play(point_a09eeeb1_ef3c_4452_8f07_14f49e60a449_After);
+					sceneVar_Global_AutoWalkOnly_4.Play(point_a09eeeb1_ef3c_4452_8f07_14f49e60a449_After);
 				}
 				else
 				{
@@ -199,9 +198,6 @@ namespace AlvoDor.Generated
 		}
 		public void point_89cdc679_87ee_417a_8c83_a5beab388a62_In([In]System.Object sender, [In]System.EventArgs args)
 		{
-			// Sends the named event that resets the conversation. The look-at path in
-			// point_cab5ffca calls point_991620c5 instead.
-			flow_89cdc679_87ee_417a_8c83_a5beab388a62_.In("ResetMarkhamConversation");
 		}
 		public void point_9e51e5ab_705f_49ea_9d62_8b9d17276047_In([In]System.Object sender, [In]System.EventArgs args)
 		{
@@ -235,7 +231,6 @@ namespace AlvoDor.Generated
 		}
 		public void point_5e49bd86_578e_431a_a27e_7ae9b46b37db_In([In]System.Object sender, [In]System.EventArgs args)
 		{
-			flow_5e49bd86_578e_431a_a27e_7ae9b46b37db_.In("ResetEmailSubtopics");
 		}
 		/// <summary>
 		/// Builds the email submenu. When the counter is exactly 2, which happens after the second
@@ -287,19 +282,19 @@ namespace AlvoDor.Generated
 				// the hero as standing even while the walk is still running.
 				localVar_InPC = true;
 				_GlobalVariables_.MalachiSitting = false;
-				if (abw != null)
+				if (sceneVar_WashingtonDC_MarkhamsOffice_MalachiStandUp_1 != null)
 				{
-					abw.Play(point_3b7cb7f2_6876_48aa_a0a8_bd6c9a346d5e_After);
+					sceneVar_WashingtonDC_MarkhamsOffice_MalachiStandUp_1.Play(point_3b7cb7f2_6876_48aa_a0a8_bd6c9a346d5e_After);
 				}
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
 					// The walk marker is set before the walk sequence plays; the same step appears
-					// in the abw completion callback below.
+					// in the sceneVar_WashingtonDC_MarkhamsOffice_MalachiStandUp_1 completion callback below.
 					_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiAtComputer";
-					if (abv != null)
+					if (sceneVar_Global_AutoWalkOnly_3 != null)
 					{
-						abv.Play(point_b4d37555_02f7_4d63_8045_ff183b8c632e_After);
+						sceneVar_Global_AutoWalkOnly_3.Play(point_b4d37555_02f7_4d63_8045_ff183b8c632e_After);
 					}
 					else
 					{
@@ -313,9 +308,9 @@ namespace AlvoDor.Generated
 		{
 			Diagram_bf78f900e6e6c1944b57eb72e84774b1 diagram = this;
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiAtComputer";
-			if (abv != null)
+			if (sceneVar_Global_AutoWalkOnly_3 != null)
 			{
-				abv.Play(point_b4d37555_02f7_4d63_8045_ff183b8c632e_After);
+				sceneVar_Global_AutoWalkOnly_3.Play(point_b4d37555_02f7_4d63_8045_ff183b8c632e_After);
 			}
 			else
 			{
@@ -407,7 +402,7 @@ namespace AlvoDor.Generated
 					{
 						localVar_MarkhamEnteringPassword = true;
 						// The 10-unit wait is started first, then the window-look cleanup event is
-						// sent, and then the sequence held in acg is run.
+						// sent, and then the sequence held in sceneVar_Book_Interaction_1 is run.
 						diagram.point_fe8e885c_375f_4dbd_8d4b_1e80b730972e_Wait(sender, null);
 						diagram.point_317a8b74_a6ab_4b2d_878d_66eef3e708df_In(sender, null);
 						diagram.point_940b5d0f_c8d3_43f8_ad5a_89aa78a75037_In(sender, null);
@@ -472,12 +467,11 @@ namespace AlvoDor.Generated
 		}
 		public void point_317a8b74_a6ab_4b2d_878d_66eef3e708df_In([In]System.Object sender, [In]System.EventArgs args)
 		{
-			flow_317a8b74_a6ab_4b2d_878d_66eef3e708df_.In("TurnOffStuffForWindowLook");
 		}
 		public void point_940b5d0f_c8d3_43f8_ad5a_89aa78a75037_In([In]System.Object sender, [In]System.EventArgs args)
 		{
 			Diagram_bf78f900e6e6c1944b57eb72e84774b1 diagram = this;
-			flow_940b5d0f_c8d3_43f8_ad5a_89aa78a75037_.In(acg);
+			flow_940b5d0f_c8d3_43f8_ad5a_89aa78a75037_.In(sceneVar_Book_Interaction_1);
 			diagram.point_85c17b56_b718_410d_b4ca_56a0a93d5277_In(flow_940b5d0f_c8d3_43f8_ad5a_89aa78a75037_, null);
 		}
 		public void point_95b6620f_6eba_4a2b_a92b_20064eab63ac_After([In]System.Object sender, [In]System.EventArgs args)
@@ -552,9 +546,9 @@ namespace AlvoDor.Generated
 					}
 				}
 			}
-			else if (abu != null)
+			else if (sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_Door_Operate_1 != null)
 			{
-				abu.Play(point_4e0ef693_6218_42d6_8c00_fc13aee7c31a_After);
+				sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_Door_Operate_1.Play(point_4e0ef693_6218_42d6_8c00_fc13aee7c31a_After);
 			}
 			else
 			{

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using AlvoDor;
-using Phoenix.Sequence;
+using Melnoro.Sequence;
 
 namespace AlvoDor.Generated
 {
@@ -148,7 +148,7 @@ namespace AlvoDor.Generated
 			}
 			else
 			{
-				// The marker name is stored before autoWalkSequence plays, so it is already set
+				// The marker name is stored before sceneVar_Global_AutoWalkOnly_5 plays, so it is already set
 				// when that sequence starts. It is stored even when the sequence is null and gets
 				// skipped.
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSitDown";
@@ -156,18 +156,18 @@ namespace AlvoDor.Generated
 				// level below repeats the callback of the step that could not play: auto-walk,
 				// then sitting down, then MarkhamReturns, then MarkhamSitDown, then the follow-up
 				// questions.
-				if (this.autoWalkSequence != null)
+				if (this.sceneVar_Global_AutoWalkOnly_5 != null)
 				{
 					// The callback continues the chain only after the walk ends. If this sequence
 					// plays, none of the fallbacks below run on this call.
-					this.autoWalkSequence.Play(new SequenceEnded(@as.point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After));
+					this.sceneVar_Global_AutoWalkOnly_5.Play(new SequenceEnded(@as.point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After));
 				}
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
-					if (this.malachiSitDownSequence != null)
+					if (this.sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1 != null)
 					{
-						this.malachiSitDownSequence.Play(new SequenceEnded(@as.point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After));
+						this.sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1.Play(new SequenceEnded(@as.point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After));
 					}
 					else
 					{
@@ -520,7 +520,6 @@ namespace AlvoDor.Generated
 		/// </summary>
 		public void point_6d9cf64a_a368_473c_b11a_ea94a03cb3ee_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			this.flow_6d9cf64a_a368_473c_b11a_ea94a03cb3ee_.In("ResetMarkhamConversation");
 		}
 
 		/// <summary>
@@ -542,7 +541,6 @@ namespace AlvoDor.Generated
 
 		public void point_36423140_012e_4685_a1ea_4e4238275e45_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			this.flow_36423140_012e_4685_a1ea_4e4238275e45_.In("ResetMarkhamConversation");
 		}
 
 		/// <summary>
@@ -562,7 +560,6 @@ namespace AlvoDor.Generated
 
 		public void point_3e113856_c7cd_4e34_8c51_2dce939cf1d5_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			this.flow_3e113856_c7cd_4e34_8c51_2dce939cf1d5_.In("ResetMarkhamConversation");
 		}
 
 		/// <summary>
@@ -582,7 +579,6 @@ namespace AlvoDor.Generated
 
 		public void point_01b89ac1_9b61_464f_82a7_15211ad38f37_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			this.flow_01b89ac1_9b61_464f_82a7_15211ad38f37_.In("ResetMarkhamConversation");
 		}
 
 		/// <summary>
@@ -602,7 +598,6 @@ namespace AlvoDor.Generated
 
 		public void point_c0db1b5f_a0de_4a91_91d8_5288828aebe8_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			this.flow_c0db1b5f_a0de_4a91_91d8_5288828aebe8_.In("ResetMarkhamConversation");
 		}
 	}
 }

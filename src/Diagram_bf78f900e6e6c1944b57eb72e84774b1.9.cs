@@ -11,9 +11,9 @@ namespace AlvoDor.Generated
         public void point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 context = this;
-            if (this.sequenceBeforeMarkhamReturns != null)
+            if (this.sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1 != null)
             {
-                this.sequenceBeforeMarkhamReturns.Play(point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After);
+                this.sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1.Play(point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After);
             }
             else
             {
@@ -299,7 +299,6 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_a249ca18_9449_408f_9184_7632baad83ae_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            this.flow_a249ca18_9449_408f_9184_7632baad83ae_.In("ResetMarkhamConversation");
         }
 
         
@@ -424,11 +423,11 @@ namespace AlvoDor.Generated
 
         
         /// <summary>
-        /// Passes the stored flowArgument on, rather than anything from sender or args.
+        /// Passes the stored sceneVar_Door_Interaction_2 on, rather than anything from sender or args.
         /// </summary>
         public void point_a0d11f86_9e89_4361_ac10_c95501b59d3e_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
-            this.flow_a0d11f86_9e89_4361_ac10_c95501b59d3e_.In(flowArgument);
+            this.flow_a0d11f86_9e89_4361_ac10_c95501b59d3e_.In(sceneVar_Door_Interaction_2);
         }
 
         
@@ -540,9 +539,9 @@ namespace AlvoDor.Generated
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if (this.sequenceBeforeMarkhamLeaves != null)
+                if (this.sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_1 != null)
                 {
-                    this.sequenceBeforeMarkhamLeaves.Play(point_90ce934f_f117_4221_801e_0c162fa8ee37_After);
+                    this.sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_1.Play(point_90ce934f_f117_4221_801e_0c162fa8ee37_After);
                 }
                 else
                 {
@@ -567,9 +566,9 @@ namespace AlvoDor.Generated
         public void point_28f4943b_b204_406f_ba75_15201239ce53_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             Diagram_bf78f900e6e6c1944b57eb72e84774b1 context = this;
-            if (this.sequenceBeforeMarkhamLeaves != null)
+            if (this.sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_1 != null)
             {
-                this.sequenceBeforeMarkhamLeaves.Play(point_90ce934f_f117_4221_801e_0c162fa8ee37_After);
+                this.sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_1.Play(point_90ce934f_f117_4221_801e_0c162fa8ee37_After);
             }
             else
             {

@@ -85,9 +85,9 @@ namespace AlvoDor.Generated
         /// <summary>
         /// This field is kept under its given name; its role is not stated by this declaration.
         /// </summary>
-        public Sequence abs;
+        public Sequence sceneVar_Global_AutoWalkOnly_1;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MarkhamBlindsClose;
-        public Sequence abt;
+        public Sequence sceneVar_Global_AutoWalkOnly_2;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachi_HavePassword_BeforeNewTopics;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MarkhamSitting;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_BlindsClose;
@@ -100,7 +100,7 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MalachiStandUp;
         public Sequence sceneVar_General_Walking_Enable;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitting;
-        public Sequence abu;
+        public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_Door_Operate_1;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_Blinds;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_Markham_SitDown_Blinds;
         public Sequence sceneVar_HintBook_AddPage_WashingtonDC_Markham_GetMarkhamOut;
@@ -118,8 +118,8 @@ namespace AlvoDor.Generated
         /// </summary>
         public bool localVar_MarkhamPresent;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachi_Computer_Operate_MarkhamPresent;
-        public Sequence abv;
-        public Sequence abw;
+        public Sequence sceneVar_Global_AutoWalkOnly_3;
+        public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MalachiStandUp_1;
         /// <summary>
         /// localVar_InPC starts as false, so a new scene instance begins outside the computer view.
         /// </summary>
@@ -127,7 +127,7 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_HintBook_RemovePage_WashingtonDC_Markham_GetMarkhamOut;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachi_Markham_Look;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_FoundEmail;
-        public Sequence abx;
+        public Sequence sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicReichart;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicHelene_FirstTime;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicHeleneEmail_AfterFirstTime;
@@ -148,14 +148,14 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicPA_WasAnyoneElseHome_Part2;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicPA_UnknownVehicles_Part1;
-        public Sequence aby;
+        public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_1;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicPA_UnknownVehicles_Part2;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicPA_AnyRepairmenInTheHouse_Part1;
-        public Sequence abz;
+        public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_2;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MarkhamReturns;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicPA_AnyRepairmenInTheHouse_Part2;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicPA_AnythingElseFirstTime_Part1;
-        public Sequence aca;
+        public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_3;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicPA_AnythingElseFirstTime_Part2;
         /// <summary>
         /// localVar_EmailSeen is declared among the PA topic sequences. It is still a plain bool
@@ -163,41 +163,41 @@ namespace AlvoDor.Generated
         /// </summary>
         public bool localVar_EmailSeen;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicPA_AnythingElseSecondTime_Part1;
-        public Sequence acb;
+        public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MarkhamLeaves_4;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicPA_AnythingElseSecondTime_Part2;
         public Sequence sceneVar_Global_SwitchToMainCam;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MarkhamSitDown;
-        public Sequence acc;
-        public Sequence acd;
-        public Sequence ace;
-        public Sequence acf;
+        public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_1;
+        public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_2;
+        public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_3;
+        public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MarkhamStandUp_4;
         /// <summary>
         /// The GameObject fields with short names are kept as they stand; nothing here states what
         /// they refer to.
         /// </summary>
-        public GameObject acg;
+        public GameObject sceneVar_Book_Interaction_1;
         public GameObject sceneVar_Chair_Interaction;
-        public GameObject ach;
-        public GameObject aci;
-        public GameObject acj;
-        public GameObject ack;
-        public GameObject acl;
-        public GameObject acm;
+        public GameObject sceneVar_Computer_Interaction_1;
+        public GameObject sceneVar_Desk_Interaction_1;
+        public GameObject sceneVar_Door_Interaction_1;
+        public GameObject sceneVar_Flag_Interaction_1;
+        public GameObject sceneVar_Picture1_Interaction_1;
+        public GameObject sceneVar_WindowSwitch_Interaction_1;
         public GameObject sceneVar_StephenMarkham;
-        public Sequence acn;
-        public Sequence aco;
-        public Sequence acp;
+        public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MalachiStandUp_2;
+        public Sequence sceneVar_General_Walking_Enable_1;
+        public Sequence sceneVar_Global_AutoWalkOnly_4;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown;
-        public Sequence acq;
-        public Sequence acr;
+        public Sequence sceneVar_Global_AutoWalkOnly_5;
+        public Sequence sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_FoundEmail_MarkhamWalk_Part1;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_FoundEmail_MarkhamWalk_Part2;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_FoundEmail_Part2;
-        public GameObject acs;
+        public GameObject sceneVar_StephenMarkham_1;
         public Sequence sceneVar_General_Walking_Disable;
-        public GameObject act;
-        public GameObject acu;
+        public GameObject sceneVar_Door_Interaction_2;
+        public GameObject sceneVar_Door_Interaction_3;
         /// <summary>
         /// The five localVar_AskedPAQ flags each start as false, one per question. Any check that
         /// all questions have been asked must look at all five, because no combined counter is
@@ -215,10 +215,10 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_HintBook_AddPage_WashingtonDC_Markham_GetPassword;
         public Sequence sceneVar_HintBook_RemovePage_WashingtonDC_Markham_TalkToMarkham;
         public GameObject sceneVar_Malachi;
-        public GameObject acv;
-        public GameObject acw;
-        public GameObject acx;
-        public GameObject acy;
+        public GameObject sceneVar_Chair_Interaction_1;
+        public GameObject sceneVar_Malachi_1;
+        public GameObject sceneVar_StephenMarkham_2;
+        public GameObject sceneVar_Malachi_2;
         public GameObject sceneVar_LookAt_Default_Malachi;
         /// <summary>
         /// localVar_TimesAskedNicely is an int starting at 0. Nothing declared here limits its
@@ -229,7 +229,7 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachi_ComputerInset_Look_EmailVisible;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachi_ComputerInset_Operate_EmailVisible;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_ChairPushIN;
-        public Sequence acz;
+        public Sequence sceneVar_WashingtonDC_MarkhamsOffice_ChairPushIN_1;
         public Sequence sceneVar_HintBook_AddPage_WashingtonDC_Dominique_AnalyzeDominique;
         public Sequence sceneVar_HintBook_AddPage_WashingtonDC_Dominique_FindAccomplice;
         public Sequence sceneVar_WashingtonDC_MarkhamsOffice_ReTurnChairDesk;

@@ -3,12 +3,6 @@ using System.Runtime.InteropServices;
 using UnityEngine;
 using Melnoro;
 using AlvoDor;
-using AlvoDor.Types;
-using Phoenix.Sequence;
-using Phoenix.Utility;
-using DraroDex.CodeEditor;
-using DraroDex.ManhattanNotebook;
-using DraroDex.Quantum;
 
 namespace AlvoDor.Generated
 {
@@ -59,16 +53,16 @@ namespace AlvoDor.Generated
                         // Points are added before the item. The item step clears MalachiSitting
                         // and the office map flag, so it has to stay last.
                         _last.point_92cbda0b_7733_4302_96c1_40295b82f5f4_In(sender, null);
-                        if (abx != null)
+                        if (sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1 != null)
                         {
-                            // abx is played with no callback, so the item is given immediately
-                            // rather than after abx ends.
-                            abx.Play(null);
+                            // sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1 is played with no callback, so the item is given immediately
+                            // rather than after sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1 ends.
+                            sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1.Play(null);
                             _last.point_67cd4573_5799_406b_bdfc_c576e53fc1f7_In(sender, null);
                         }
                         else
                         {
-                            // The item is still given when abx is missing, so the item and the
+                            // The item is still given when sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1 is missing, so the item and the
                             // office closure never depend on that sequence.
                             UnityEngine.Debug.Log("Play Sequence: null sequence"); _last.point_67cd4573_5799_406b_bdfc_c576e53fc1f7_In(sender, null); }
                     }
@@ -85,9 +79,9 @@ namespace AlvoDor.Generated
                         //NOTE: Change WashingtonDC_Map_DominiqueCondoAvailable = true
                         _GlobalVariables_.WashingtonDC_Map_DominiqueCondoAvailable = true;
                         _last.point_92cbda0b_7733_4302_96c1_40295b82f5f4_In(sender, null);
-                        if (abx != null)
+                        if (sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1 != null)
                         {
-                            abx.Play(null);
+                            sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1.Play(null);
                             _last.point_67cd4573_5799_406b_bdfc_c576e53fc1f7_In(sender, null);
                         }
                         else
@@ -118,7 +112,7 @@ namespace AlvoDor.Generated
                 //Markham seated?
                 if (_GlobalVariables_.MalachiSitting)
                 {
-                    // If Markham is already seated, the auto-walk marker and the acq and acr
+                    // If Markham is already seated, the auto-walk marker and the sceneVar_Global_AutoWalkOnly_5 and sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1
                     // sequences are skipped. The flow goes straight to MarkhamReturns.
                     if (sceneVar_WashingtonDC_MarkhamsOffice_MarkhamReturns != null)
                     {
@@ -260,22 +254,22 @@ namespace AlvoDor.Generated
                 }
                 else
                 {
-                    // The marker is set before acq plays, so any auto-walk started by the
+                    // The marker is set before sceneVar_Global_AutoWalkOnly_5 plays, so any auto-walk started by the
                     // sequences below heads for the sit-down event marker.
                     _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSitDown";
-                    if (acq != null)
+                    if (sceneVar_Global_AutoWalkOnly_5 != null)
                     {
-                        // Control then passes to acq's callback. Each else below falls through to
-                        // the next sequence in the same order: acr, MarkhamReturns,
+                        // Control then passes to sceneVar_Global_AutoWalkOnly_5's callback. Each else below falls through to
+                        // the next sequence in the same order: sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1, MarkhamReturns,
                         // MarkhamSitDown, then the topics.
-                        acq.Play(point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After);
+                        sceneVar_Global_AutoWalkOnly_5.Play(point_9ee2a8aa_63d3_44b0_b1d9_1d1eaa16eb32_After);
                     }
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if (acr != null)
+                        if (sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1 != null)
                         {
-                            acr.Play(point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After);
+                            sceneVar_WashingtonDC_MarkhamsOffice_MalachiSitDown_1.Play(point_e42cc42d_7ab6_41fc_8f77_ecd073650ec0_After);
                         }
                         else
                         {
@@ -441,14 +435,14 @@ namespace AlvoDor.Generated
                 // Points come before the item here as well, because the item step closes the
                 // office.
                 _last.point_92cbda0b_7733_4302_96c1_40295b82f5f4_In(sender, null);
-                if (abx != null)
+                if (sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1 != null)
                 {
-                    abx.Play(null);
+                    sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1.Play(null);
                     _last.point_67cd4573_5799_406b_bdfc_c576e53fc1f7_In(sender, null);
                 }
                 else
                 {
-                    // The item is given even when abx is missing.
+                    // The item is given even when sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1 is missing.
                     UnityEngine.Debug.Log("Play Sequence: null sequence"); _last.point_67cd4573_5799_406b_bdfc_c576e53fc1f7_In(sender, null); }
             }
         }
@@ -465,11 +459,11 @@ namespace AlvoDor.Generated
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 //NOTE: Change WashingtonDC_Map_DominiqueCondoAvailable = true
                 _GlobalVariables_.WashingtonDC_Map_DominiqueCondoAvailable = true;
-                // This is the same ordering as above: points, then abx, then the item.
+                // This is the same ordering as above: points, then sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1, then the item.
                 _last.point_92cbda0b_7733_4302_96c1_40295b82f5f4_In(sender, null);
-                if (abx != null)
+                if (sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1 != null)
                 {
-                    abx.Play(null);
+                    sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1.Play(null);
                     _last.point_67cd4573_5799_406b_bdfc_c576e53fc1f7_In(sender, null);
                 }
                 else { UnityEngine.Debug.Log("Play Sequence: null sequence"); _last.point_67cd4573_5799_406b_bdfc_c576e53fc1f7_In(sender, null); }
@@ -480,7 +474,7 @@ namespace AlvoDor.Generated
 
     /// <summary>
     /// This is the continuation after FoundEmail_Part2. It makes the condo available on the map,
-    /// adds points, plays abx and gives the item.
+    /// adds points, plays sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1 and gives the item.
     /// </summary>
     public void point_246bb732_bc23_4e3d_81c7_96752efdcc2c_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
@@ -490,16 +484,16 @@ namespace AlvoDor.Generated
         // The points are awarded before the item, which clears the seated flag and the office map
         // flag.
         _last.point_92cbda0b_7733_4302_96c1_40295b82f5f4_In(sender, null);
-        if (abx != null)
+        if (sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1 != null)
         {
-            // abx is not awaited, so the item step runs right after it starts.
-            abx.Play(null);
+            // sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1 is not awaited, so the item step runs right after it starts.
+            sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1.Play(null);
             _last.point_67cd4573_5799_406b_bdfc_c576e53fc1f7_In(sender, null);
         }
         else
         {
             UnityEngine.Debug.Log("Play Sequence: null sequence");
-            // The item is still given when abx is null, so the chain always completes.
+            // The item is still given when sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap_1 is null, so the chain always completes.
             _last.point_67cd4573_5799_406b_bdfc_c576e53fc1f7_In(sender, null);
         }
 
@@ -544,9 +538,6 @@ namespace AlvoDor.Generated
     /// </summary>
     public void point_b2fd6195_aa8f_41be_848c_b4df3598b2ca_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-        // The proxy is signalled with the "BringMarkhamBack" key. It runs before the return
-        // sequences in the not-seen branch.
-        flow_b2fd6195_aa8f_41be_848c_b4df3598b2ca_.In("BringMarkhamBack");
     }
 
 }

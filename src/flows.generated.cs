@@ -1,38 +1,5 @@
 namespace AlvoDor.Generated {
   public partial class Diagram_bf78f900e6e6c1944b57eb72e84774b1 : Context {
-    public GlobalVariableContext _GlobalVariables_;
-    public global::Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_Door_Operate;
-    public global::Sequence sceneVar_WashingtonDC_MarkhamsOffice_ExitToDCMap;
-    public global::Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachi_Desk_Look;
-    public bool localVar_MarkhamEnteringPassword;
-    public global::Sequence sceneVar_HintBook_RemovePage_WashingtonDC_Markham_GetMarkhamOut;
-    public global::Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicReichart;
-    public global::Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicEmail_WhereWereYou;
-    public global::Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_TopicEmail_WhatDidYouDoAfter;
-    public bool localVar_EmailSeen;
-    public UnityEngine.GameObject acu;
-    public global::Sequence sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachi_ComputerInset_Operate_EmailVisible;
-    public global::Sequence sceneVar_HintBook_AddPage_WashingtonDC_Dominique_AnalyzeDominique;
-    public global::Sequence sceneVar_HintBook_AddPage_WashingtonDC_Dominique_FindAccomplice;
-    public global::EvdaZoSubroutine_Add flow_d0b52be7_c24e_4e17_9f9a_84caefe047f6_;
-    public global::EvdaZoTopic_FirstHello flow_68c0fdc1_95e6_451d_85c0_017624190822_;
-    public global::EvdaZoTopic_FirstHello flow_fa72416b_f139_40a0_b530_f982f4bea302_;
-    public global::EvdaZoMenuBar_AddPoints flow_381d7492_06ce_4f9c_a83b_1d3ac8d5fe2f_;
-    public global::EvdaZoTopic_FirstHello flow_e3c50444_4f8d_4846_be59_1e691aa5de08_;
-    public global::EvdaZoTopic_AddAndShow flow_966d5d97_78af_4a73_88b8_2c2bae02073d_;
-    public global::EvdaZoTopic_Show flow_20e1b760_2923_4957_9ac5_da30ae71e4b2_;
-    public global::EvdaZoSubroutine_Add flow_9955bdff_b7a6_4d4a_b898_70ef398e83a5_;
-    public global::EvdaZoTopic_Show flow_88f8f171_e6ea_438e_b5e5_a6e6f75400b3_;
-    public global::EvdaZoMenuBar_AddPoints flow_11b326a3_584b_4a7f_a29b_49f29aa38966_;
-    public global::EvdaZoTopic_FirstHello flow_5b5961b8_3b32_4a9f_9180_eff2e4db6c35_;
-    public global::EvdaZoAw_Build flow_0ca489d1_49bb_4c72_a2f4_b103de2abde4_;
-    public global::EvdaZoAw_ProposeLook flow_8a520ea6_74f7_4a38_b34e_bf349c9731c1_;
-    public global::EvdaZoTopic_AddAndShow flow_4039a88f_2ee5_4473_944a_acc49f51b1c6_;
-    public global::EvdaZoTopic_Show flow_1cd2a778_c446_4ccf_9039_206ceae04581_;
-    public global::EvdaZoMeta_QuantumProxyLeft flow_767ecaa2_896a_4918_ad2e_ec22a2421ab6_;
-    public global::EvdaZoMeta_EnableCollider flow_906732dd_5c9b_4ff0_8c21_8a383891fe88_;
-    public global::EvdaZoMeta_QuantumProxyLeft flow_cddc56e4_77a6_4348_a672_28bc941fe8a9_;
-    public global::EvdaZoTopic_AddAndShow flow_28ea420b_17bb_4b43_88e2_86b8f7946493_;
     /// <summary>
     /// Door cutscene first, then the exit to the DC map from its end callback. If either sequence
     /// is missing the chain skips ahead, and the map button is enabled on every path, so the player
@@ -328,12 +295,11 @@ namespace AlvoDor.Generated {
         flow_1cd2a778_c446_4ccf_9039_206ceae04581_.In();
     }
     public void point_767ecaa2_896a_4918_ad2e_ec22a2421ab6_In([global::System.Runtime.InteropServices.In] object sender, [global::System.Runtime.InteropServices.In] global::System.EventArgs args) {
-        flow_767ecaa2_896a_4918_ad2e_ec22a2421ab6_.In("TurnOnStuffForWindowLook");
     }
     public void point_906732dd_5c9b_4ff0_8c21_8a383891fe88_In([global::System.Runtime.InteropServices.In] object sender, [global::System.Runtime.InteropServices.In] global::System.EventArgs args) {
-        // Passes the acu object as set on this component; leaving it unassigned passes null to the
+        // Passes the sceneVar_Door_Interaction_3 object as set on this component; leaving it unassigned passes null to the
         // node.
-        flow_906732dd_5c9b_4ff0_8c21_8a383891fe88_.In(acu);
+        flow_906732dd_5c9b_4ff0_8c21_8a383891fe88_.In(sceneVar_Door_Interaction_3);
     }
     /// <summary>
     /// Leaves the MarkhamPC_Exit subroutine. Only a warning is logged when the interface manager is
@@ -347,7 +313,6 @@ namespace AlvoDor.Generated {
         }
     }
     public void point_cddc56e4_77a6_4348_a672_28bc941fe8a9_In([global::System.Runtime.InteropServices.In] object sender, [global::System.Runtime.InteropServices.In] global::System.EventArgs args) {
-        flow_cddc56e4_77a6_4348_a672_28bc941fe8a9_.In("EmailConfrontation");
     }
   }
 }

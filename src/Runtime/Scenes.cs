@@ -38,6 +38,8 @@ namespace Melnoro.LogicManager
 			{ "Manhattan_Map", typeof(Diagram_5b9f8e0dbaff09a4cb6ef4d1fbf97e74) },
 			{ "Cairo_HostelRoom", typeof(Diagram_442905e9919a40749977747bff10e37b) },
 			{ "Cairo_MalachiHotel", typeof(Diagram_a23724186657c0d468f0808fddf79c24) },
+			{ "WashingtonDC_CartersGameRoom", typeof(Diagram_651a1d98487439d49bb4fc0cfdbb92ad) },
+			{ "WashingtonDC_MarkhamsOffice", typeof(Diagram_bf78f900e6e6c1944b57eb72e84774b1) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
