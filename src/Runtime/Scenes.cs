@@ -65,6 +65,8 @@ namespace Melnoro.LogicManager
 			{ "Qatar_UndergroundMaze", typeof(Diagram_e3d9b666f277dd14983cd64766a11814) },
 			{ "Qatar_UndergroundMazeNE", typeof(Diagram_276ff78f7cb1c834995437714ad80cd4) },
 			{ "Qatar_UndergroundMazeSE", typeof(Diagram_1978169d5965a7d45b649ba84a19bf28) },
+			{ "WashingtonDC_CartersGameRoom", typeof(Diagram_651a1d98487439d49bb4fc0cfdbb92ad) },
+			{ "WashingtonDC_MarkhamsOffice", typeof(Diagram_bf78f900e6e6c1944b57eb72e84774b1) },
 		};
 
 		/// <summary>The diagram of a scene by its name, or by the diagram's own class name.</summary>
