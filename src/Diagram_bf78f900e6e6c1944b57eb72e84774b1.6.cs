@@ -733,18 +733,18 @@ namespace AlvoDor.Generated
 
 
 		/// <summary>
-		/// The first pass plays the Enter_OtherTimes sequence and later passes play
-		/// Enter_FirstTime; the sequence names are used as they stand. Every path disables the map
-		/// button, either at once when the sequence is missing or in the end callback.
+		/// The first pass plays the Enter_FirstTime sequence and later passes play
+		/// Enter_OtherTimes. Every path disables the map button, either at once when the sequence
+		/// is missing or in the end callback.
 		/// </summary>
 		public void point_c7db630e_5b5b_4347_b320_036bf7a8b994_In([In] System.Object sender, [In] System.EventArgs args)
 		{
 			flow_c7db630e_5b5b_4347_b320_036bf7a8b994_.In();
 			if(flow_c7db630e_5b5b_4347_b320_036bf7a8b994_.FirstTime)
 			{
-				if(null != sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_Enter_OtherTimes)
+				if(null != sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_Enter_FirstTime)
 				{
-					sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_Enter_OtherTimes.Play(new SequenceEnded(point_351ac1b0_9039_442d_b16f_c99187beac1e_After));
+					sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_Enter_FirstTime.Play(new SequenceEnded(point_351ac1b0_9039_442d_b16f_c99187beac1e_After));
 				}
 				else
 				{
@@ -756,9 +756,9 @@ namespace AlvoDor.Generated
 			{
 				// Cleared before the entry sequence starts, not after it.
 				_GlobalVariables_.MalachiSitting = false;
-				if(null != sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_Enter_FirstTime)
+				if(null != sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_Enter_OtherTimes)
 				{
-					sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_Enter_FirstTime.Play(new SequenceEnded(point_1787769d_5e93_446c_81fa_097f48bcb40d_After));
+					sceneVar_WashingtonDC_MarkhamsOffice_TalkMalachiMarkham_Enter_OtherTimes.Play(new SequenceEnded(point_1787769d_5e93_446c_81fa_097f48bcb40d_After));
 				}
 				else
 				{
