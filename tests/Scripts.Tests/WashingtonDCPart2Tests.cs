@@ -25,6 +25,14 @@ namespace Scripts.Tests
 		}
 
 		[Fact]
+		public void MarkhamGreetsAFirstVisitWithItsOwnEntry()
+		{
+			LogicManager game = new LogicManager();
+			Assert.Contains("Markham_Enter_FirstTime", Run(game, () => game.LoadScene("WashingtonDC_MarkhamsOffice")));
+			Assert.Contains("Markham_Enter_OtherTimes", Run(game, () => game.LoadScene("WashingtonDC_MarkhamsOffice")));
+		}
+
+		[Fact]
 		public void CarterGrantsTheAnalysisAndResetsTheConversationOnce()
 		{
 			LogicManager game = new LogicManager();
