@@ -139,7 +139,7 @@ namespace AlvoDor.Generated
                             sceneVar_Qatar_MilitaryCamp_GuardInspecting.Play(null);
                             localVar_FlashbangThrown = false;
                             self.point_88d8d76f_7761_4f1f_aaac_d429b8fc0048_Wait(sender, null);
-                            // This requests the "ResetGuard" flow. Every flashbang path ends here,
+                            // The guard reset is the two lines above. Every flashbang path ends here,
                             // so the guard is always put back once the distraction is over.
                             self.point_ccf3d006_4f6b_45fa_b270_392a98b5d03c_In(sender, null);
                         }
