@@ -45,15 +45,15 @@ namespace AlvoDor.Generated
 
 		/// <summary>
 		/// Moves the picked piece, which sits in slot, to swapSlot of the same section, and the
-		/// piece there to slot. False, and nothing moves, when a slot is not one of the section's
-		/// four, the two slots are the same, or the piece is not in slot.
+		/// piece there to slot (the same slot twice leaves it as it is). False, and nothing moves,
+		/// when a slot is not one of the section's four, or the piece is not in slot.
 		/// </summary>
 		public bool ManhattanPuzzleBoxSwapPiece(string section, string swapSlot, string piece, string slot)
 		{
 			string[] pieces = PuzzleBoxSection(PuzzleBoxSectionNumber(section));
 			int from = PuzzleBoxSlotIndex(slot);
 			int to = PuzzleBoxSlotIndex(swapSlot);
-			if (from < 0 || to < 0 || from == to || pieces[from] != piece)
+			if (from < 0 || to < 0 || pieces[from] != piece)
 				return false;
 			pieces[from] = pieces[to];
 			pieces[to] = piece;

@@ -144,11 +144,11 @@ namespace Scripts.Tests
 		}
 
 		[Fact]
-		public void PuzzleBoxSwapsOnlyThePickedPieceWithAnotherSlot()
+		public void PuzzleBoxSwapsOnlyThePickedPieceAndAPieceSwappedWithItselfStays()
 		{
 			Diagram_8057f5df85349d044a344276a4a5e888 office = (Diagram_8057f5df85349d044a344276a4a5e888)Enter("Manhattan_FISTReichartOffice").Diagram;
 			Assert.False(office.ManhattanPuzzleBoxSwapPiece("2", "2", "1", "1"));
-			Assert.False(office.ManhattanPuzzleBoxSwapPiece("2", "1", "2", "1"));
+			Assert.True(office.ManhattanPuzzleBoxSwapPiece("2", "1", "2", "1"));
 			Assert.Equal("2 1 3 4", office.ManhattanPuzzleBoxSavePieces("2"));
 			Assert.True(office.ManhattanPuzzleBoxSwapPiece("2", "2", "2", "1"));
 			Assert.Equal("1 2 3 4", office.ManhattanPuzzleBoxSavePieces("2"));
