@@ -8,7 +8,7 @@ namespace AlvoDor.Generated
 	{
 		/// <summary>
 		/// The pictures the four display panels cycle through: 1 to 13, as the numbered display
-		/// meshes go (localVar_DisplayImageMax starts at 13).
+		/// meshes go.
 		/// </summary>
 		static readonly string[] WheelImages = { "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13" };
 

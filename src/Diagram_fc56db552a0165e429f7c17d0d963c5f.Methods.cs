@@ -4,7 +4,7 @@ namespace AlvoDor.Generated
 	{
 		/// <summary>
 		/// What the safe's display shows: the code as entered, six slots split by single spaces,
-		/// "_" for a slot not yet typed ("2 0 0 _ _ _"). Null until the display is first set.
+		/// "_" for a slot not yet typed ("_ _ _ 2 0 0": digits come in from the right). Null until the display is first set.
 		/// </summary>
 		public string SafeDisplayDigits;
 
