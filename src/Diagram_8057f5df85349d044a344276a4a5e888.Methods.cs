@@ -20,7 +20,7 @@ namespace AlvoDor.Generated
 
 		const string PuzzleBoxPiecePrefix = "PuzzleboxPiece";
 
-		/// <summary>The pieces of each section by slot (index 1 to 7); a section not yet loaded is read from its saved string.</summary>
+		/// <summary>The pieces of each section by slot (index 1 to 7), laid out by "PuzzleBoxLoadData" when the scene starts.</summary>
 		readonly string[][] puzzleBoxPieces = new string[PuzzleBoxSections + 1][];
 
 		/// <summary>Lays out a section from its saved string.</summary>
@@ -35,25 +35,23 @@ namespace AlvoDor.Generated
 			return string.Join(" ", PuzzleBoxSection(PuzzleBoxSectionNumber(section)));
 		}
 
-		/// <summary>The piece in a slot (1 to 4) of a section; null for any other slot, such as the cleared "0".</summary>
+		/// <summary>The piece in a slot (1 to 4) of a section.</summary>
 		public string ManhattanPuzzleBoxGetPiece(string section, string slot)
 		{
-			string[] pieces = PuzzleBoxSection(PuzzleBoxSectionNumber(section));
-			int index = PuzzleBoxSlotIndex(slot);
-			return index < 0 ? null : pieces[index];
+			return PuzzleBoxSection(PuzzleBoxSectionNumber(section))[PuzzleBoxSlotIndex(slot)];
 		}
 
 		/// <summary>
 		/// Moves the picked piece, which sits in slot, to swapSlot of the same section, and the
 		/// piece there to slot (the same slot twice leaves it as it is). False, and nothing moves,
-		/// when a slot is not one of the section's four, or the piece is not in slot.
+		/// when the piece is not in slot.
 		/// </summary>
 		public bool ManhattanPuzzleBoxSwapPiece(string section, string swapSlot, string piece, string slot)
 		{
 			string[] pieces = PuzzleBoxSection(PuzzleBoxSectionNumber(section));
 			int from = PuzzleBoxSlotIndex(slot);
 			int to = PuzzleBoxSlotIndex(swapSlot);
-			if (from < 0 || to < 0 || pieces[from] != piece)
+			if (pieces[from] != piece)
 				return false;
 			pieces[from] = pieces[to];
 			pieces[to] = piece;
@@ -62,12 +60,10 @@ namespace AlvoDor.Generated
 
 		/// <summary>
 		/// Whether the piece named as the diagram names it ("PuzzleboxPiece" + section + piece,
-		/// such as "PuzzleboxPiece21") sits in its own slot. A name that names no piece is not locked.
+		/// such as "PuzzleboxPiece21") sits in its own slot.
 		/// </summary>
 		public bool ManhattanPuzzleBoxCheckPieceLocked(string pieceName)
 		{
-			if (pieceName == null || !pieceName.StartsWith(PuzzleBoxPiecePrefix) || pieceName.Length < PuzzleBoxPiecePrefix.Length + 2)
-				return false;
 			string section = pieceName.Substring(PuzzleBoxPiecePrefix.Length, 1);
 			string piece = pieceName.Substring(PuzzleBoxPiecePrefix.Length + 1);
 			int index = Array.IndexOf(PuzzleBoxSection(PuzzleBoxSectionNumber(section)), piece);
@@ -101,29 +97,15 @@ namespace AlvoDor.Generated
 			return int.Parse(section);
 		}
 
-		/// <summary>The index of a slot "1" to "4"; -1 for any other.</summary>
+		/// <summary>The index of a slot "1" to "4".</summary>
 		static int PuzzleBoxSlotIndex(string slot)
 		{
-			return int.TryParse(slot, out int number) && number >= 1 && number <= 4 ? number - 1 : -1;
+			return int.Parse(slot) - 1;
 		}
 
 		string[] PuzzleBoxSection(int section)
 		{
-			return puzzleBoxPieces[section] ?? (puzzleBoxPieces[section] = PuzzleBoxSavedContent(section).Split(' '));
-		}
-
-		string PuzzleBoxSavedContent(int section)
-		{
-			switch (section)
-			{
-				case 1: return localVar_PuzzleBoxSection1SlotsContent;
-				case 2: return localVar_PuzzleBoxSection2SlotsContent;
-				case 3: return localVar_PuzzleBoxSection3SlotsContent;
-				case 4: return localVar_PuzzleBoxSection4SlotsContent;
-				case 5: return localVar_PuzzleBoxSection5SlotsContent;
-				case 6: return localVar_PuzzleBoxSection6SlotsContent;
-				default: return localVar_PuzzleBoxSection7SlotsContent;
-			}
+			return puzzleBoxPieces[section];
 		}
 	}
 }

@@ -24,9 +24,7 @@ namespace AlvoDor.Generated
 		/// </remarks>
 		public bool ZurichTelescopeVerifyLocation(string camera, string location)
 		{
-			int chart;
-			if (!int.TryParse(location, out chart) || chart < 0 || chart >= TelescopeChartLocations.GetLength(0))
-				return false;
+			int chart = int.Parse(location);
 			float rightAscension = _GlobalVariables_.Telescope_RightAscension;
 			float declination = _GlobalVariables_.Telescope_Declination;
 			Debug.Log("Camera " + camera + " shows: right ascension " + rightAscension + ", declination " + declination);

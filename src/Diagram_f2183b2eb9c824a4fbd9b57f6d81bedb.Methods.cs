@@ -50,9 +50,7 @@ namespace AlvoDor.Generated
 		public string QatarWheelPuzzleGetImage(string counter)
 		{
 			List<string> images = AvailableImages();
-			int.TryParse(counter, out int index);
-			int count = images.Count;
-			return images[(((index - 1) % count) + count) % count];
+			return images[(int.Parse(counter) - 1) % images.Count];
 		}
 
 		/// <summary>
