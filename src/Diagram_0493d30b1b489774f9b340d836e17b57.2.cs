@@ -20,10 +20,10 @@ namespace AlvoDor.Generated {
             // Nodes of the same type are separate instances with separate fields. Each one is
             // wired and loaded on its own, so a node left out of the wiring block or the Loaded
             // sequence does nothing here, even if a sibling of the same type is wired.
-            flow_e34d3d5b_ded0_4f11_9a0e_8749bc008737_ = new global::PosScriptMeta_QuantumProxyRight("LetterInteraction");
+            flow_e34d3d5b_ded0_4f11_9a0e_8749bc008737_ = new PosScriptMeta_QuantumProxyRight();
             flow_5880b0c0_719f_46c5_b930_8f16bd0f88b0_ = new PosScriptMeta_EnableCollider();
             flow_b71b2625_2d95_417a_9143_200b2c2d7187_ = new PosScriptMeta_QuantumProxyLeft();
-            flow_0d576fa3_a553_4bfa_b52e_413490bf2205_ = new global::PosScriptMeta_QuantumProxyRight("DexterTextCheck");
+            flow_0d576fa3_a553_4bfa_b52e_413490bf2205_ = new PosScriptMeta_QuantumProxyRight();
             // The Wait node reports through Triggered rather than Out. That handler is subscribed
             // in the wiring block like the others, before this node's Loaded call.
             flow_53e6819b_5c98_4005_80e9_27e6725a459a_ = new PosScriptSeq_Wait();
@@ -31,7 +31,7 @@ namespace AlvoDor.Generated {
             flow_c99dfb55_4c51_4d72_b175_31befb84f7cb_ = new PosScriptCellphone_NewMessage();
             flow_bb3fde91_215d_4895_9fdc_406c7543eaad_ = new PosScriptEvent_LoadCheck();
             flow_c1600bfc_667a_416e_ba2d_be6b1611e552_ = new PosScriptTopic_FirstHello(this, "Manhattan_MalachisOffice", "c1600bfc-667a-416e-ba2d-be6b1611e552");
-            flow_ae42259b_7e46_451d_9a79_a720865543a6_ = new global::PosScriptMeta_QuantumProxyRight("LetterDesk");
+            flow_ae42259b_7e46_451d_9a79_a720865543a6_ = new PosScriptMeta_QuantumProxyRight();
             // Hover nodes are not created with new. AddComponent attaches them to go and binds
             // them to the given scene object. Each run of Init therefore adds another set of
             // components to go. Nothing in this method removes the components added by an earlier

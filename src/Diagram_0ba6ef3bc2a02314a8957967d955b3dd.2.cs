@@ -171,7 +171,7 @@ namespace AlvoDor.Generated
             flow_37d8b57b_95fc_4429_a590_88ccbf05c34c_ = new PosScriptMeta_DisableCollider();
             flow_dfd03518_f8d4_400c_a014_dc1ca70f5885_ = new PosScriptMeta_DisableCollider();
             flow_0ecac98a_b36d_4e3a_8768_a5b374846aae_ = new PosScriptMeta_DisableCollider();
-            flow_b51b1e97_666b_49e4_8fb0_44de5f0b4f7d_ = new global::PosScriptMeta_QuantumProxyRight("DisableAllBones");
+            flow_b51b1e97_666b_49e4_8fb0_44de5f0b4f7d_ = new PosScriptMeta_QuantumProxyRight();
             flow_11a3317d_1057_4431_a00b_d0797add6c74_ = new PosScriptMeta_DisableCollider();
             flow_9640c85f_4641_4a9a_ac62_35201044c8a1_ = new PosScriptMeta_DisableCollider();
             flow_ba40afad_5fb4_41a3_bec1_fc728d3446b9_ = new PosScriptMeta_DisableCollider();

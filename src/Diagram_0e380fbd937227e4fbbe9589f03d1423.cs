@@ -306,7 +306,7 @@ namespace AlvoDor.Generated {
 			flow_95c6501c_4624_4940_92f9_a48a3e1c6e00_ = new PosScriptMainMenu_AutoSave();
 			flow_e778f597_3e11_492a_82ac_6bdcdeed34ad_ = new PosScriptTopic_AddAndShow(this, "Qatar_PrisonCell", "e778f597-3e11-492a-82ac-6bdcdeed34ad");
 			flow_18dfc8d1_9093_48bf_b44c_52005c12b3bb_ = new PosScriptTopic_Clear();
-			flow_735a26b2_860e_498c_8455_6886524c5d90_ = new global::PosScriptMeta_QuantumProxyRight("ResetHeleneConversation");
+			flow_735a26b2_860e_498c_8455_6886524c5d90_ = new PosScriptMeta_QuantumProxyRight();
 			flow_310e6fbb_cbea_4d39_9945_c9ece99a4501_ = new PosScriptTopic_AddAndShow(this, "Qatar_PrisonCell", "310e6fbb-cbea-4d39-9945-c9ece99a4501");
 			flow_7340bc5a_475d_410d_99d6_7bd86a54d98b_ = new PosScriptTopic_Show();
 			flow_628b8306_7d0d_4af0_b105_ebcca3c47b23_ = new PosScriptTopic_AddAndShow(this, "Qatar_PrisonCell", "628b8306-7d0d-4af0-b105-ebcca3c47b23");
@@ -317,7 +317,7 @@ namespace AlvoDor.Generated {
 			flow_68df23d6_9cdf_4eb0_bed1_d789b2ff8f1a_ = new PosScriptMeta_QuantumProxyLeft();
 			flow_8350b143_99d9_4263_b19d_2650c8e1abec_ = new PosScriptTopic_AddAndShow(this, "Qatar_PrisonCell", "8350b143-99d9-4263-b19d-2650c8e1abec");
 			flow_a1737af8_4361_480b_8cc0_34d79cc43617_ = new PosScriptMeta_QuantumProxyLeft();
-			flow_24fa7059_d840_474f_a1ed_54654fe1d452_ = new global::PosScriptMeta_QuantumProxyRight("HeleneTopicCounter");
+			flow_24fa7059_d840_474f_a1ed_54654fe1d452_ = new PosScriptMeta_QuantumProxyRight();
 			flow_047016aa_5b91_46b5_9395_9716fb7feec0_ = new PosScriptTopic_AddAndShow(this, "Qatar_PrisonCell", "047016aa-5b91-46b5-9395-9716fb7feec0");
 			flow_7401ec0e_fa75_4fcb_8584_d6fa8996db79_ = new PosScriptMainMenu_AutoSave();
 			flow_7b1c8916_45d3_4619_8899_73edc0c44b70_ = new PosScriptMenuBar_AddPoints();

@@ -34,7 +34,7 @@ namespace AlvoDor.Generated {
             // PosClickableObject. If it does not, the cast throws InvalidCastException at load.
             flow_4e900729_f496_4f31_8c90_341dbb6e9bf7_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, context.sceneVar_AppetizerTable_Interaction);
             ((PosClickableObject)(flow_4e900729_f496_4f31_8c90_341dbb6e9bf7_)).SetDiagramName("Zurich_BuffetRoom");
-            flow_0ebdae2b_a0f8_4225_acbe_649e39fab6a6_ = new PosScriptMeta_QuantumProxyRight("AlessandraPhoneCheck");
+            flow_0ebdae2b_a0f8_4225_acbe_649e39fab6a6_ = new PosScriptMeta_QuantumProxyRight();
             flow_6e9c8889_5388_4056_92c7_ca3d20d21701_ = new PosScriptSeq_Wait();
             flow_13444d8a_82d4_458b_80d1_38715b8001e3_ = new PosScriptAw_ProposeHand();
             flow_e30abcfe_c7e9_4443_84fc_53aee773a442_ = new PosScriptAw_ProposeLook();
@@ -113,7 +113,7 @@ namespace AlvoDor.Generated {
             flow_6f8a6815_b19b_4eb7_9be3_51d1add086fe_ = new PosScriptAw_Build();
             flow_4e187cb5_068d_4b49_9e32_c03fc3d17364_ = new PosScriptAw_ProposeAnalyze();
             flow_25f848b3_1ce0_4693_9700_8135f9558b2d_ = new PosScriptAnalysis_ShowInset();
-            flow_c35732c0_3a7b_42eb_aeb9_85400b78f47e_ = new PosScriptMeta_QuantumProxyRight("SpillWine");
+            flow_c35732c0_3a7b_42eb_aeb9_85400b78f47e_ = new PosScriptMeta_QuantumProxyRight();
             flow_f3eafbaa_22fe_420a_a4e7_b8a1d0f59c99_ = new PosScriptMenuBar_AddPoints();
             flow_17a1dfb5_397f_4c6d_94ae_4a57a9451ed0_ = new PosScriptMainMenu_SetSaveEnabled();
             flow_ef46b268_9f03_4588_a622_f72f273de2c9_ = new PosScriptInv_AddItem();
@@ -129,7 +129,7 @@ namespace AlvoDor.Generated {
             flow_1e4cf137_f15d_43b5_9404_9708f6410aaa_ = new PosScriptMeta_QuantumProxyLeft();
             flow_ed3bf946_ab96_424a_bb07_4983b2ead57e_ = new PosScriptMeta_QuantumProxyLeft();
             flow_038166f1_0843_4c21_87ae_a8a336589211_ = new PosScriptTopic_AddAndShow(context, "Zurich_BuffetRoom", "038166f1-0843-4c21-87ae-a8a336589211");
-            flow_95c6f2c5_e578_462b_9e23_a9b20017a344_ = new PosScriptMeta_QuantumProxyRight("ResetAlessandraConversation");
+            flow_95c6f2c5_e578_462b_9e23_a9b20017a344_ = new PosScriptMeta_QuantumProxyRight();
             flow_3d51e331_1c58_4df9_9a9f_e798d74a0b4a_ = new PosScriptTopic_Clear();
             flow_2b5a12ed_4470_4775_9915_503a54350177_ = new PosScriptTopic_AddAndShow(context, "Zurich_BuffetRoom", "2b5a12ed-4470-4775-9915-503a54350177");
             flow_c1cadc34_9cf9_4f6e_bf71_d0a6a8b878ba_ = new PosScriptTopic_AddAndShow(context, "Zurich_BuffetRoom", "c1cadc34-9cf9-4f6e-bf71-d0a6a8b878ba");
@@ -144,7 +144,7 @@ namespace AlvoDor.Generated {
             flow_6ad9d9a5_a25f_4694_8e2f_a64ac6d223a9_ = new PosScriptMeta_QuantumProxyLeft();
             flow_a952af37_3f75_4703_9643_aa4417a1282b_ = new PosScriptSubroutine_Call();
             flow_7c70216b_a245_4012_a600_b661bf2862eb_ = new PosScriptTopic_AddAndShow(context, "Zurich_BuffetRoom", "7c70216b-a245-4012-a600-b661bf2862eb");
-            flow_e41b27cf_7c8e_47a6_865a_e948443885f8_ = new PosScriptMeta_QuantumProxyRight("AlessandraTopicCounter");
+            flow_e41b27cf_7c8e_47a6_865a_e948443885f8_ = new PosScriptMeta_QuantumProxyRight();
             flow_b9f62b49_0f86_4ca1_b7b0_2470392e362b_ = new PosScriptMeta_QuantumProxyLeft();
             flow_564926fb_cf17_4cf7_bfd8_34bb105e7e36_ = new PosScriptTopic_FirstHello(context, "Zurich_BuffetRoom", "564926fb-cf17-4cf7-bfd8-34bb105e7e36");
             flow_413d85cf_c199_4f0c_9f36_01d21a16bf3a_ = new PosScriptMenuBar_AddPoints();

@@ -195,7 +195,7 @@ public partial class Diagram_276ff78f7cb1c834995437714ad80cd4 : Context
         flow_7e50fa11_4f99_4cd4_8472_cfb676c6fe17_.SetDiagramName("Qatar_UndergroundMazeNE");
         // There are two right proxies (this one and 6d8899ef). Each is wired to a different
         // handler.
-        flow_64392aec_177a_4b37_86d0_e70290abe614_ = new PosScriptMeta_QuantumProxyRight("ReturnFromWheelPuzzle");
+        flow_64392aec_177a_4b37_86d0_e70290abe614_ = new PosScriptMeta_QuantumProxyRight();
         flow_87abe945_5c97_4209_b5b0_256a365888d6_ = new PosScriptAw_ProposeTalk();
         flow_11147d13_598f_4d35_90fb_c35695657d35_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_E11_ExitTo_E12_Interaction);
         flow_11147d13_598f_4d35_90fb_c35695657d35_.SetDiagramName("Qatar_UndergroundMazeNE");
@@ -308,7 +308,7 @@ public partial class Diagram_276ff78f7cb1c834995437714ad80cd4 : Context
         // These last three FirstHello topics are loaded after point_dcb5371d runs, at the very end
         // of Init.
         flow_30defc71_1dd7_4453_bd9a_2696137fcfac_ = new PosScriptTopic_FirstHello(this, "Qatar_UndergroundMazeNE", "30defc71-1dd7-4453-bd9a-2696137fcfac");
-        flow_6d8899ef_5300_4982_8b14_343d064ae226_ = new PosScriptMeta_QuantumProxyRight("WaterAudio");
+        flow_6d8899ef_5300_4982_8b14_343d064ae226_ = new PosScriptMeta_QuantumProxyRight();
         flow_c69b79ff_47c8_4869_989f_3a0a4f77529a_ = new PosScriptTopic_FirstHello(this, "Qatar_UndergroundMazeNE", "c69b79ff-47c8-4869-989f-3a0a4f77529a");
         flow_5c5b630e_c9bf_4730_ac5e_37e65fce35a0_ = new PosScriptTopic_FirstHello(this, "Qatar_UndergroundMazeNE", "5c5b630e-c9bf-4730-ac5e-37e65fce35a0");
 

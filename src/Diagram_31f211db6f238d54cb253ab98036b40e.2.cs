@@ -13,7 +13,7 @@ namespace AlvoDor.Generated
 			// Each node is constructed first and stored in its field, and nothing is wired yet.
 			// The wiring further down reads these fields, so any node added here must be assigned
 			// before its first subscription.
-			flow_78fc334a_0905_46a9_8e00_f623cefec15a_ = new global::PosScriptMeta_QuantumProxyRight("FakeCounter");
+			flow_78fc334a_0905_46a9_8e00_f623cefec15a_ = new global::PosScriptMeta_QuantumProxyRight();
 			flow_e29f9408_518f_4c04_b93b_31c59ef19b69_ = new global::PosScriptSubroutine_Call();
 			// Topic nodes take this context, the diagram name and their own id string. The id
 			// matches the field name with dashes, so a copied line must get both the new field and
@@ -27,7 +27,7 @@ namespace AlvoDor.Generated
 			flow_efcf4170_cf43_489b_b518_9aede72353a7_ = new global::PosScriptMeta_QuantumProxyLeft();
 			flow_f14460ea_35c4_4dce_a838_491a755cf48f_ = new global::PosScriptTopic_AddAndShow(this, "Paris_AlfonseSittingRoom", "f14460ea-35c4-4dce-a838-491a755cf48f");
 			flow_a0cb85be_86b6_4c17_89c1_4cc93ade9983_ = new global::PosScriptTopic_Clear();
-			flow_41d049d0_235b_4a16_9865_b53d3d258ca1_ = new global::PosScriptMeta_QuantumProxyRight("ResetButlerConversation");
+			flow_41d049d0_235b_4a16_9865_b53d3d258ca1_ = new global::PosScriptMeta_QuantumProxyRight();
 			flow_d925e198_43ed_4fdb_b572_667db79d2ae1_ = new global::PosScriptTopic_AddAndShow(this, "Paris_AlfonseSittingRoom", "d925e198-43ed-4fdb-b572-667db79d2ae1");
 			flow_8da9bf17_9163_44cc_bec5_b58a878f4d07_ = new global::PosScriptMeta_QuantumProxyLeft();
 			flow_ce881a8c_9c16_4562_95e3_4318abc58ab8_ = new global::PosScriptTopic_FirstHello(this, "Paris_AlfonseSittingRoom", "ce881a8c-9c16-4562-95e3-4318abc58ab8");
@@ -93,14 +93,14 @@ namespace AlvoDor.Generated
 			flow_2671c4c4_8764_4eff_85e1_b03c561be47d_ = new global::PosScriptMeta_QuantumProxyLeft();
 			flow_b930a233_f8f4_48c8_ae03_a0294ce790bb_ = new global::PosScriptMeta_QuantumProxyLeft();
 			flow_196286c8_d1d0_43da_ba94_709bd9c83545_ = new global::PosScriptMenuBar_AddPoints();
-			flow_3c42aa9d_590c_439c_9d72_a2a7289bf417_ = new global::PosScriptMeta_QuantumProxyRight("ButlerTopicCounter");
+			flow_3c42aa9d_590c_439c_9d72_a2a7289bf417_ = new global::PosScriptMeta_QuantumProxyRight();
 			flow_76213cfc_4bdb_4934_ae90_9546dbc37c84_ = this.AddComponent<global::PosScriptEvent_HoverGameObject>(go, sceneVar_GoldUrn_Interaction);
 			flow_76213cfc_4bdb_4934_ae90_9546dbc37c84_.SetDiagramName("Paris_AlfonseSittingRoom");
 			flow_87f3e1c8_a2e7_4715_a864_db02b8065776_ = new global::PosScriptAw_Build();
 			flow_0d3082ce_31d9_49b2_8791_4feef3a44da7_ = new global::PosScriptAw_ProposeLook();
 			flow_7057d296_59f3_4bdf_b478_d1795cd09ad4_ = new global::PosScriptMeta_QuantumProxyLeft();
 			flow_cfa8e234_259b_4909_ac9c_2027cf954233_ = new global::PosScriptMeta_QuantumProxyLeft();
-			flow_32f55c41_f054_4ae2_bce3_b2543bdce4a5_ = new global::PosScriptMeta_QuantumProxyRight("AntiqueAchievement");
+			flow_32f55c41_f054_4ae2_bce3_b2543bdce4a5_ = new global::PosScriptMeta_QuantumProxyRight();
 			flow_91b4db85_2169_4aa6_bcfe_666ad5e63d53_ = new global::PosScriptAw_ProposeAnalyze();
 			flow_c09df8e2_83f3_4238_a90e_66150e6e6c96_ = new global::PosScriptSteam_UnlockAchievement();
 			flow_2b0e211a_d24b_4417_985b_19b4084a157c_ = new global::PosScriptMeta_QuantumProxyLeft();

@@ -63,7 +63,7 @@ namespace AlvoDor.Generated {
 			this.flow_c05545e8_881e_46d0_9961_46840c172431_ = new PosScriptMenuBar_AddPoints();
 			this.flow_e2204b19_4cc8_4197_b478_b12a05a9e917_ = new PosScriptAw_ProposeOperate();
 			this.flow_3170a039_bc43_4f7a_bc2c_a7cc6b7c27d9_ = new PosScriptTopic_FirstHello(this, "Paris_HotelLobby", "3170a039-bc43-4f7a-bc2c-a7cc6b7c27d9");
-			this.flow_1c41172a_dd6a_4122_8332_bfe937359e1e_ = new global::PosScriptMeta_QuantumProxyRight("BuyCoffee");
+			this.flow_1c41172a_dd6a_4122_8332_bfe937359e1e_ = new PosScriptMeta_QuantumProxyRight();
 			this.flow_b1961078_2064_4133_a9ae_f0d40ec465be_ = new PosScriptTopic_FirstHello(this, "Paris_HotelLobby", "b1961078-2064-4133-a9ae-f0d40ec465be");
 			this.flow_93f4c1cc_618e_460e_b243_930bc01cdd82_ = new PosScriptMenuBar_AddPoints();
 			this.flow_2e6e869a_6176_4490_8183_2f559ba12c51_ = new PosScriptInv_AddItem();
@@ -88,7 +88,7 @@ namespace AlvoDor.Generated {
 			this.flow_0d21e2e2_e5e2_4e9f_b02b_19300e9381e3_ = new PosScriptAct_Concat3Strings();
 			this.flow_588378ea_488a_478a_be4d_9447426387cf_ = new PosScriptAct_Concat3Strings();
 			this.flow_67a326fd_4bd1_4549_a9b2_e0dcb711802a_ = new PosScriptSubroutine_Call();
-			this.flow_a8b75883_0678_4db2_897c_e8e2c3a44042_ = new global::PosScriptMeta_QuantumProxyRight("CutterUse");
+			this.flow_a8b75883_0678_4db2_897c_e8e2c3a44042_ = new PosScriptMeta_QuantumProxyRight();
 			this.flow_a5eec566_4d6c_4756_9924_0e6892347bc8_ = new PosScriptAw_ProposeDefaultUseItem();
 			this.flow_d83006fb_cc84_4a9c_b482_191e67272149_ = new PosScriptAw_ProposeUseItem();
 			this.flow_c95b06e2_63b8_4219_9443_9636c61d076e_ = new PosScriptAw_ProposeLook();
@@ -124,7 +124,7 @@ namespace AlvoDor.Generated {
 			this.flow_9d849185_0b99_484e_8fc3_aca65662388d_ = new PosScriptMeta_QuantumProxyLeft();
 			this.flow_7f1b4e27_bfa6_4d43_a7e6_0cbcee006b5a_ = new PosScriptMeta_QuantumProxyLeft();
 			this.flow_f65f3bb2_5384_4e90_b161_2558a0e1df13_ = new PosScriptAw_ProposeOperate();
-			this.flow_83fc14f7_6694_4f03_b10d_bf8961d66a60_ = new global::PosScriptMeta_QuantumProxyRight("ResetBaristaConversation");
+			this.flow_83fc14f7_6694_4f03_b10d_bf8961d66a60_ = new PosScriptMeta_QuantumProxyRight();
 			this.flow_d9eb44b8_8579_47b6_a00c_eb21a94fb7dd_ = new PosScriptAw_Build();
 			this.flow_f5b3dc19_a53d_4bcc_9a2e_dd86d43610f6_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, this.sceneVar_CoffeeCloseupCutterStar_Interaction);
 			this.flow_f5b3dc19_a53d_4bcc_9a2e_dd86d43610f6_.SetDiagramName("Paris_HotelLobby");
@@ -175,7 +175,7 @@ namespace AlvoDor.Generated {
 			this.flow_c823a009_db98_4d38_9090_66765d3a8621_ = new PosScriptMeta_QuantumProxyLeft();
 			this.flow_6c62bdde_26e9_4293_a925_e82594891f51_ = new PosScriptTopic_AddAndShow(this, "Paris_HotelLobby", "6c62bdde-26e9-4293-a925-e82594891f51");
 			this.flow_d3b6cbd7_e49d_47a1_9249_0c4db5d3f209_ = new PosScriptMenuBar_AddPoints();
-			this.flow_55928a3a_1b53_4249_8ef9_c5e9dd7c0a4e_ = new global::PosScriptMeta_QuantumProxyRight("ResetDavidConversation");
+			this.flow_55928a3a_1b53_4249_8ef9_c5e9dd7c0a4e_ = new PosScriptMeta_QuantumProxyRight();
 			this.flow_480bd227_323f_485b_8b7f_c787b3b83ee4_ = new PosScriptTopic_AddAndShow(this, "Paris_HotelLobby", "480bd227-323f-485b-8b7f-c787b3b83ee4");
 			this.flow_005bc7d8_b895_409c_b888_24464f40d988_ = new PosScriptMeta_QuantumProxyLeft();
 			this.flow_8f14be18_c2f9_4e31_929d_0bded97f9005_ = new PosScriptAw_ProposeLook();
@@ -186,7 +186,7 @@ namespace AlvoDor.Generated {
 			this.flow_70625f0f_8fc3_417e_83fc_acbbd9537b12_ = new PosScriptAw_ProposeOperate();
 			this.flow_9c70a684_6979_4048_8749_efcb09afef03_ = new PosScriptTopic_AddAndShow(this, "Paris_HotelLobby", "9c70a684-6979-4048-8749-efcb09afef03");
 			this.flow_da01ba52_36de_405f_9236_8b34532dd74f_ = new PosScriptTopic_AddAndShow(this, "Paris_HotelLobby", "da01ba52-36de-405f-9236-8b34532dd74f");
-			this.flow_aed9de41_3c9c_4838_ba16_a60fc6802ee0_ = new global::PosScriptMeta_QuantumProxyRight("DavidTopicCounter");
+			this.flow_aed9de41_3c9c_4838_ba16_a60fc6802ee0_ = new PosScriptMeta_QuantumProxyRight();
 			this.flow_3f5fcdb0_080b_45f1_84c6_81e3b9b5778e_ = new PosScriptTopic_Clear();
 			this.flow_182363a9_ce9d_42fb_a6e4_491c18698a2e_ = new PosScriptMeta_QuantumProxyLeft();
 			this.flow_64e4a817_bc44_4da2_9347_3320537e87b6_ = new PosScriptMenuBar_AddPoints();
@@ -195,7 +195,7 @@ namespace AlvoDor.Generated {
 			this.flow_982020b2_2a31_40da_8775_eeb973914fa7_ = new PosScriptMeta_QuantumProxyLeft();
 			this.flow_a4a7b85b_1476_49c3_a453_5396d939a8ba_ = new PosScriptSteam_UnlockAchievement();
 			this.flow_8c156de7_dbef_4463_8073_e162f11bd48d_ = new PosScriptTopic_AddAndShow(this, "Paris_HotelLobby", "8c156de7-dbef-4463-8073-e162f11bd48d");
-			this.flow_f7c91e4a_9e7b_4b6a_bbef_87f688801745_ = new global::PosScriptMeta_QuantumProxyRight("TellAboutMarkham");
+			this.flow_f7c91e4a_9e7b_4b6a_bbef_87f688801745_ = new PosScriptMeta_QuantumProxyRight();
 			this.flow_eac959ca_764f_4dd9_8337_65051947ba17_ = new PosScriptMeta_QuantumProxyLeft();
 			this.flow_5944d54e_bf66_46d0_a84a_31caaf8e37f0_ = new PosScriptSubroutine_Call();
 			this.flow_12a9ca9f_43a3_46f0_bc36_b45717887e30_ = new PosScriptInv_RemoveItem();
@@ -213,7 +213,7 @@ namespace AlvoDor.Generated {
 			this.flow_def54cd1_7eaf_4120_b72c_284ccdf22384_ = new PosScriptTopic_FirstHello(this, "Paris_HotelLobby", "def54cd1-7eaf-4120-b72c-284ccdf22384");
 			this.flow_eac12473_6d3e_4fce_a427_757c66765328_ = new PosScriptMeta_QuantumProxyLeft();
 			this.flow_212fa38e_e37f_4bfe_8c02_e8a4a7e3ff41_ = new PosScriptMeta_QuantumProxyLeft();
-			this.flow_91d80adc_13f7_43dd_aa5b_ae62b122a1bc_ = new global::PosScriptMeta_QuantumProxyRight("DavidJokeCounter");
+			this.flow_91d80adc_13f7_43dd_aa5b_ae62b122a1bc_ = new PosScriptMeta_QuantumProxyRight();
 			this.flow_ab95dd18_af8f_42df_ae49_3ec6407f436a_ = new PosScriptTopic_FirstHello(this, "Paris_HotelLobby", "ab95dd18-af8f-42df-ae49-3ec6407f436a");
 			this.flow_5bc8de19_0614_40d8_8268_4ab083a56d90_ = new PosScriptMeta_QuantumProxyLeft();
 			this.flow_8aa4b37f_5864_4ccd_a4b3_6166edd70ea5_ = new PosScriptMenuBar_AddPoints();
@@ -231,7 +231,7 @@ namespace AlvoDor.Generated {
 			this.flow_f0a24ffc_39aa_4e79_8050_be5780ace38b_ = new PosScriptMeta_QuantumProxyLeft();
 			this.flow_30df34a8_4cf1_4d46_af14_bbc094374b69_ = new PosScriptTopic_AddAndShow(this, "Paris_HotelLobby", "30df34a8-4cf1-4d46-af14-bbc094374b69");
 			this.flow_84b64153_917b_497e_b348_7af748c32be2_ = new PosScriptTopic_FirstHello(this, "Paris_HotelLobby", "84b64153-917b-497e-b348-7af748c32be2");
-			this.flow_7af6d41a_6b7f_4cfc_a473_cf71a47efb73_ = new global::PosScriptMeta_QuantumProxyRight("FinalDataPointChecker");
+			this.flow_7af6d41a_6b7f_4cfc_a473_cf71a47efb73_ = new PosScriptMeta_QuantumProxyRight();
 			this.flow_a92156c0_d26c_4cf7_bb79_a5a1b1aa06d3_ = new PosScriptMeta_QuantumProxyLeft();
 			this.flow_11c3e623_5c5a_406f_b93d_7bc7ac44797c_ = new PosScriptMenuBar_AddPoints();
 			this.flow_690ca45a_83d7_47ae_affe_e63ba01f2d0c_ = new PosScriptMeta_QuantumProxyLeft();

@@ -142,7 +142,7 @@ this.flow_4505dc4b_ee73_4dce_8691_e1d4f6f69183_ = new PosScriptAw_Build();
 this.flow_f44b7390_e987_45ac_81c0_7eda2cde955b_ = new PosScriptAw_ProposeHand();
 this.flow_ce8ad570_7d09_47ba_ab4d_843740693fac_ = new PosScriptCellphone_NotifyDataPoint();
 this.flow_bded1e99_0d29_49f7_ac22_d3afd466d174_ = new PosScriptAw_ProposeUseItem();
-this.flow_050a0ce9_1b8c_4204_a8b6_6468c02a82cb_ = new global::PosScriptMeta_QuantumProxyRight("TakePhoto");
+this.flow_050a0ce9_1b8c_4204_a8b6_6468c02a82cb_ = new PosScriptMeta_QuantumProxyRight();
 this.flow_87b4d72b_8878_4914_b3c3_46124b8477af_ = new PosScriptAw_ProposeLook();
 this.flow_d7a1fb0a_7fcb_472a_9ce1_b0a70a642884_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_GroupRight_Interaction);
 this.flow_d7a1fb0a_7fcb_472a_9ce1_b0a70a642884_.SetDiagramName("Venice_DanceAcademy");

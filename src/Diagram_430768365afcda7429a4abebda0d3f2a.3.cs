@@ -25,7 +25,7 @@ namespace AlvoDor.Generated
 			// string must change together.
 			flow_ab70f723_2173_46c5_aacc_8b065e23c77f_=new PosScriptTopic_FirstHello(this,"Cairo_AlleyWay","ab70f723-2173-46c5-aacc-8b065e23c77f");
 			flow_ddb325f4_afbf_4c5b_a72a_e31885b2976e_=new PosScriptInv_AddItem();
-			flow_e028de4a_28e3_414b_9aa0_535b89a6dddc_=new global::PosScriptMeta_QuantumProxyRight("FightStart");
+			flow_e028de4a_28e3_414b_9aa0_535b89a6dddc_=new PosScriptMeta_QuantumProxyRight();
 			flow_b207bd83_a0cf_4aad_8461_2c04db63377c_=new PosScriptSeq_Wait();
 			flow_a3459598_2f40_49b9_83e1_ba1f36e74241_=new PosScriptSeq_Wait();
 			flow_d0267e28_ace0_4bc9_9214_f6f81f541095_=new PosScriptMainMenu_SetSaveEnabled();
@@ -33,7 +33,7 @@ namespace AlvoDor.Generated
 			// object, not plain objects. Each one is tagged with the diagram name right away so
 			// that its events are attributed to this diagram.
 			flow_8d42377e_4851_40ea_b237_c29069950df3_=AddComponent<PosScriptEvent_HoverGameObject>(go,sceneVar_ExitVentCloseupButton);flow_8d42377e_4851_40ea_b237_c29069950df3_.SetDiagramName("Cairo_AlleyWay");
-			flow_fca4c9b4_7f01_4657_a9b1_1546f217d7eb_=new global::PosScriptMeta_QuantumProxyRight("FightDumpsterOperate");
+			flow_fca4c9b4_7f01_4657_a9b1_1546f217d7eb_=new PosScriptMeta_QuantumProxyRight();
 			flow_155689e6_69e2_4586_9162_9ad804bf9234_=AddComponent<PosScriptEvent_HoverGameObject>(go,sceneVar_Vent_Interaction);flow_155689e6_69e2_4586_9162_9ad804bf9234_.SetDiagramName("Cairo_AlleyWay");
 			flow_d69ebec1_fc13_41ec_bad9_b16c32bcfe53_=new PosScriptAw_Build();
 			flow_a5726471_f232_49a3_b6df_5bf1df996dd5_=new PosScriptAw_ProposeLook();
@@ -42,7 +42,7 @@ namespace AlvoDor.Generated
 			flow_7b4750d4_1d0e_4c0b_904b_f6b526724349_=new PosScriptSubroutine_Add();
 			flow_9fead71c_f2fd_4067_850e_4ce57ef67c85_=new PosScriptSubroutine_Call();
 			flow_db3e5500_3199_427b_a469_5dd49e8849f2_=new PosScriptMainMenu_SetSaveEnabled();
-			flow_78dc8b64_6191_473e_81f9_1b9a2bae7441_=new global::PosScriptMeta_QuantumProxyRight("Chapter3Conversations");
+			flow_78dc8b64_6191_473e_81f9_1b9a2bae7441_=new PosScriptMeta_QuantumProxyRight();
 			flow_27badb90_d721_4356_8971_851d787fbc8d_=new PosScriptSubroutine_Call();
 			flow_f29f8929_50c1_4d55_a978_8d4bce324344_=new PosScriptSubroutine_Call();
 			flow_b8a3a4c1_ecc5_471c_8599_b6bb14e8bab5_=new PosScriptSubroutine_Call();

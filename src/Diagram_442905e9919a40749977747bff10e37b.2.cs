@@ -26,7 +26,7 @@ namespace AlvoDor.Generated {
 			// repeats the GUID that is also part of the field name. If a topic node is duplicated
 			// or renamed, its id string must be changed to match, or two nodes will share an id.
 			flow_94ab433b_7d48_4dcf_ad7e_0ac9f31bde53_ = new PosScriptTopic_FirstHello(this, "Cairo_HostelRoom", "94ab433b-7d48-4dcf-ad7e-0ac9f31bde53");
-			flow_77680422_82ba_4614_bc0b_8431a5acb8f4_ = new global::PosScriptMeta_QuantumProxyRight("ChangeLightLabels");
+			flow_77680422_82ba_4614_bc0b_8431a5acb8f4_ = new PosScriptMeta_QuantumProxyRight();
 			flow_09b41e27_62a7_4f01_9b1e_b536ef0c6cab_ = new PosScriptTopic_FirstHello(this, "Cairo_HostelRoom", "09b41e27-62a7-4f01-9b1e-b536ef0c6cab");
 			flow_39731860_1d23_4326_b7e9_92b9fe19858b_ = new PosScriptSeq_Wait();
 			flow_2ccd7ef1_e7c2_4674_a5ac_819b4af1f9e3_ = new PosScriptEvent_LoadCheck();
@@ -111,7 +111,7 @@ namespace AlvoDor.Generated {
 			flow_da7eea13_e951_47b1_aa2e_272841f4674b_ = new PosScriptMeta_QuantumProxyLeft();
 			flow_d88727a7_aa4f_455f_91bf_c5dbf8745757_ = new PosScriptTopic_Show();
 			flow_f52801d5_8d42_4913_a055_20f3980c3686_ = new PosScriptTopic_AddAndShow(this, "Cairo_HostelRoom", "f52801d5-8d42-4913-a055-20f3980c3686");
-			flow_99620c5e_c6f2_4aa6_83c7_3d16d4fcac54_ = new global::PosScriptMeta_QuantumProxyRight("ResetDavidConversation");
+			flow_99620c5e_c6f2_4aa6_83c7_3d16d4fcac54_ = new PosScriptMeta_QuantumProxyRight();
 			flow_f2f12845_7309_4fae_99ca_0987b556b632_ = new PosScriptTopic_AddAndShow(this, "Cairo_HostelRoom", "f2f12845-7309-4fae-99ca-0987b556b632");
 			flow_8f675179_5c5d_4e99_8ab5_bca64866de31_ = new PosScriptMeta_QuantumProxyLeft();
 			flow_e6b72d72_e0de_49ed_8047_b96542f5578f_ = new PosScriptTopic_AddAndShow(this, "Cairo_HostelRoom", "e6b72d72-e0de-49ed-8047-b96542f5578f");
@@ -120,7 +120,7 @@ namespace AlvoDor.Generated {
 			flow_1b2f2849_6e89_41fa_a2a8_a0145bee4b75_ = new PosScriptTopic_Clear();
 			flow_507ade20_4747_4732_b98b_63bfe9ab5966_ = new PosScriptTopic_AddAndShow(this, "Cairo_HostelRoom", "507ade20-4747-4732-b98b-63bfe9ab5966");
 			flow_626e01f5_449e_45f7_9705_3f7fc24cdda4_ = new PosScriptTopic_Clear();
-			flow_f511c3f5_c64e_4357_b321_53112379483d_ = new global::PosScriptMeta_QuantumProxyRight("ResetHimselfConversation");
+			flow_f511c3f5_c64e_4357_b321_53112379483d_ = new PosScriptMeta_QuantumProxyRight();
 			flow_871567c5_43f0_4f0e_a785_ef9c6c692717_ = new PosScriptTopic_AddAndShow(this, "Cairo_HostelRoom", "871567c5-43f0-4f0e-a785-ef9c6c692717");
 			flow_7e054969_0da6_42d9_9372_eea63484d166_ = new PosScriptTopic_AddAndShow(this, "Cairo_HostelRoom", "7e054969-0da6-42d9-9372-eea63484d166");
 			flow_8afb8669_5da0_4e22_8873_5244a9659dac_ = new PosScriptMeta_QuantumProxyLeft();

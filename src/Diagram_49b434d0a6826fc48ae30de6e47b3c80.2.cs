@@ -40,7 +40,7 @@ namespace AlvoDor.Generated
             context.flow_81dcf183_a569_42e5_afae_23381789e799_ = new PosScriptTopic_FirstHello((Context)context, "Manhattan_RectorAntiques", "81dcf183-a569-42e5-afae-23381789e799");
             // Its Out event gets three subscribers below. They run in the order they are added,
             // because C# invokes a multicast delegate in subscription order.
-            context.flow_cfac8fc3_94ed_4638_bede_e8bab6132e1b_ = new global::PosScriptMeta_QuantumProxyRight("GretchenCh3Topics");
+            context.flow_cfac8fc3_94ed_4638_bede_e8bab6132e1b_ = new PosScriptMeta_QuantumProxyRight();
             context.flow_c23ad739_4703_46ad_b189_d78e51e2ce96_ = new PosScriptTopic_AddAndShow((Context)context, "Manhattan_RectorAntiques", "c23ad739-4703-46ad-b189-d78e51e2ce96");
             // Only the False outcome of this load check is subscribed. No handler here listens for
             // any other outcome, so only False continues the flow from this node.
@@ -82,7 +82,7 @@ namespace AlvoDor.Generated
             context.flow_5162b5a8_05f6_4b33_8ba4_5016e7edd7a7_ = new PosScriptTopic_FirstHello((Context)context, "Manhattan_RectorAntiques", "5162b5a8-05f6-4b33-8ba4-5016e7edd7a7");
             context.flow_eecddafc_e51d_4b4f_9b67_7e03c044d9d5_ = new PosScriptSeq_Wait();
             context.flow_3efb76d5_03b4_4d41_93ed_6f4dde0147fc_ = new PosScriptTopic_AddAndShow((Context)context, "Manhattan_RectorAntiques", "3efb76d5-03b4-4d41-93ed-6f4dde0147fc");
-            context.flow_7c2ad93c_ed62_4f8f_91f2_992dc135c18b_ = new global::PosScriptMeta_QuantumProxyRight("GretchenCh6Topics");
+            context.flow_7c2ad93c_ed62_4f8f_91f2_992dc135c18b_ = new PosScriptMeta_QuantumProxyRight();
             context.flow_9955cce5_96a9_40a3_9473_6a680d46edd6_ = new PosScriptMenuBar_AddPoints();
             context.flow_c4099475_cdfe_4409_a384_2f41dc499a35_ = new PosScriptTopic_Show();
             context.flow_a174b28c_b7e3_4c71_b73f_956370dc99ac_ = new PosScriptTopic_AddAndShow((Context)context, "Manhattan_RectorAntiques", "a174b28c-b7e3-4c71-b73f-956370dc99ac");

@@ -29,7 +29,7 @@ namespace AlvoDor.Generated
             flow_5f651b66_1da8_4565_adef_7c3e4bb7d1cc_ = new PosScriptInv_AddItem();
             flow_cee36cb9_552b_4304_9fb8_237a8c62fef1_ = new PosScriptMeta_QuantumProxyLeft();
             flow_e8187215_bf51_48d5_9adb_1664301185db_ = new PosScriptMeta_QuantumProxyLeft();
-            flow_3d9c2bce_a658_40b5_a217_23b6c3690927_ = new global::PosScriptMeta_QuantumProxyRight("MarkhamSpeechLoop");
+            flow_3d9c2bce_a658_40b5_a217_23b6c3690927_ = new PosScriptMeta_QuantumProxyRight();
             flow_82e95523_1c37_4cf8_b3e7_350034644341_ = new PosScriptEvent_LoadCheck();
             // Hover handlers are attached to the given GameObject as components, each bound to one
             // scene variable. Each AddComponent call is followed by SetDiagramName with the same
@@ -99,7 +99,7 @@ namespace AlvoDor.Generated
             flow_3cb9286b_234f_4cee_84ef_1d2e999f675c_ = new PosScriptTopic_Show();
             flow_4fcc0b43_cdb3_43a2_aec6_17dfa17d7ea7_ = new PosScriptTopic_AddAndShow(this, "Manhattan_BethesdaPlaza", "4fcc0b43-cdb3-43a2-aec6-17dfa17d7ea7");
             flow_1c81c50d_5e7e_4623_85ce_43f88bef5678_ = new PosScriptTopic_AddAndShow(this, "Manhattan_BethesdaPlaza", "1c81c50d-5e7e-4623-85ce-43f88bef5678");
-            flow_3bf54840_7aa8_4e4d_8b9b_19ab066cc35e_ = new global::PosScriptMeta_QuantumProxyRight("EndDillonConvo");
+            flow_3bf54840_7aa8_4e4d_8b9b_19ab066cc35e_ = new PosScriptMeta_QuantumProxyRight();
             flow_99a7d8f2_ff12_4274_8c19_7869c1de5daf_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_FrankKempt);
             flow_99a7d8f2_ff12_4274_8c19_7869c1de5daf_.SetDiagramName("Manhattan_BethesdaPlaza");
             flow_a6a6278c_14c6_4cac_ae4c_9bd5c928c577_ = new PosScriptAw_Build();

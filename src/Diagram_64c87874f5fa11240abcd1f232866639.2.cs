@@ -139,7 +139,7 @@ namespace AlvoDor.Generated
         this.flow_ac53b940_3863_4bcf_900a_ccc704b12794_ = new PosScriptMeta_QuantumProxyLeft();
       }
       {
-        this.flow_de5616dc_4c90_4f69_8514_32342e8eef69_ = new PosScriptMeta_QuantumProxyRight("ShowLedger");
+        this.flow_de5616dc_4c90_4f69_8514_32342e8eef69_ = new PosScriptMeta_QuantumProxyRight();
       }
       {
         this.flow_f76c0d93_e93f_4046_b4fe_3580d4f2355a_ = new PosScriptTopic_AddAndShow(ctx, "Paris_ChateauGarden", "f76c0d93-e93f-4046-b4fe-3580d4f2355a");
@@ -151,7 +151,7 @@ namespace AlvoDor.Generated
         this.flow_0ab7b59d_bb08_48ae_b331_933a5e2e7dd7_ = new PosScriptMeta_QuantumProxyLeft();
       }
       {
-        this.flow_21e4c303_88d1_451a_8011_d36b9383d0c9_ = new PosScriptMeta_QuantumProxyRight("ResetCarolineConversation");
+        this.flow_21e4c303_88d1_451a_8011_d36b9383d0c9_ = new PosScriptMeta_QuantumProxyRight();
       }
       {
         this.flow_da883e13_0634_49e1_b85f_4876ee22165d_ = new PosScriptTopic_Clear();
@@ -259,10 +259,10 @@ namespace AlvoDor.Generated
         this.flow_9ffd8824_5a74_48bd_8cfc_96f422233fb7_ = new PosScriptTopic_AddAndShow(ctx, "Paris_ChateauGarden", "9ffd8824-5a74-48bd-8cfc-96f422233fb7");
       }
       {
-        this.flow_292ae996_4451_4cdb_a28d_4913ae9bb210_ = new PosScriptMeta_QuantumProxyRight("AnalysisReminder");
+        this.flow_292ae996_4451_4cdb_a28d_4913ae9bb210_ = new PosScriptMeta_QuantumProxyRight();
       }
       {
-        this.flow_1bb4c352_07f7_4ad0_b916_3034ab6da4ec_ = new PosScriptMeta_QuantumProxyRight("CarolineCounter");
+        this.flow_1bb4c352_07f7_4ad0_b916_3034ab6da4ec_ = new PosScriptMeta_QuantumProxyRight();
       }
       {
         this.flow_86e2baf9_2d05_44cd_ab1d_fc3424590987_ = new PosScriptTopic_FirstHello(ctx, "Paris_ChateauGarden", "86e2baf9-2d05-44cd-ab1d-fc3424590987");
@@ -274,7 +274,7 @@ namespace AlvoDor.Generated
         this.flow_f8feffad_e086_43f9_a008_e5fb277c239b_ = new PosScriptMeta_QuantumProxyLeft();
       }
       {
-        this.flow_78ccc042_9f70_4ebf_b24f_24021ad921d5_ = new PosScriptMeta_QuantumProxyRight("EtienneTopicCounter");
+        this.flow_78ccc042_9f70_4ebf_b24f_24021ad921d5_ = new PosScriptMeta_QuantumProxyRight();
       }
       {
         this.flow_c9b8dc10_ca4a_47f8_9617_402cd2fc27ec_ = new PosScriptMeta_QuantumProxyLeft();

@@ -103,13 +103,13 @@ namespace AlvoDor.Generated
             flow_e9c425c3_ce02_4f33_b59b_d97491b1195c_ = new PosScriptTopic_FirstHello(this, "Zurich_FormalGarden", "e9c425c3-ce02-4f33-b59b-d97491b1195c");
             // QuantumProxyRight nodes only act as receivers here. Their Out events connect to
             // handlers, but no code in this class calls In on them.
-            flow_c7f5f841_004c_4cbf_a43d_de28310a6628_ = new global::PosScriptMeta_QuantumProxyRight("BouquetHint");
+            flow_c7f5f841_004c_4cbf_a43d_de28310a6628_ = new PosScriptMeta_QuantumProxyRight();
             flow_a21f04d2_2f00_4999_bca6_2dbf28dbc7db_ = new PosScriptInv_AddItem();
             flow_98b678c3_e532_4146_a76a_47c29fa2b01a_ = new PosScriptMeta_QuantumProxyLeft();
             flow_760da15e_5349_418a_8082_f2b5bb591827_ = new PosScriptTopic_FirstHello(this, "Zurich_FormalGarden", "760da15e-5349-418a-8082-f2b5bb591827");
             flow_4cd5cfbb_343b_4187_9d9d_86b124524c85_ = new PosScriptMenuBar_AddPoints();
             flow_dd2ddf10_83c1_474e_b778_26f1e0b9a23b_ = new PosScriptMeta_QuantumProxyLeft();
-            flow_68c61f1d_431d_4a16_8b70_a867925cb72e_ = new global::PosScriptMeta_QuantumProxyRight("HedgesAchievement");
+            flow_68c61f1d_431d_4a16_8b70_a867925cb72e_ = new PosScriptMeta_QuantumProxyRight();
             flow_544becae_33aa_457f_bb70_da6dd1c645cc_ = new PosScriptSteam_UnlockAchievement();
             flow_521f0156_95e0_42ff_92c2_bd9819683e0a_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ArtemisHedges_Interaction);
             flow_521f0156_95e0_42ff_92c2_bd9819683e0a_.SetDiagramName("Zurich_FormalGarden");
@@ -129,7 +129,7 @@ namespace AlvoDor.Generated
             flow_33ec5114_aca1_493d_aa15_cba9ecd84265_.SetDiagramName("Zurich_FormalGarden");
             flow_05bf11d8_c329_44d2_ad5f_2e164372a862_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Bench1_Interaction);
             flow_05bf11d8_c329_44d2_ad5f_2e164372a862_.SetDiagramName("Zurich_FormalGarden");
-            flow_a760986a_da35_4de4_b2b6_ffdacfc987ec_ = new global::PosScriptMeta_QuantumProxyRight("ShowRendezvous");
+            flow_a760986a_da35_4de4_b2b6_ffdacfc987ec_ = new PosScriptMeta_QuantumProxyRight();
             flow_9a235820_684a_4077_b8ca_0380b9b6203a_ = new PosScriptSeq_Wait();
             flow_0c2618d8_9c46_4c3b_8fa4_19426837696a_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Bench3_Interaction);
             flow_0c2618d8_9c46_4c3b_8fa4_19426837696a_.SetDiagramName("Zurich_FormalGarden");

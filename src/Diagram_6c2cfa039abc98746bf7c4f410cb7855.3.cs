@@ -66,7 +66,7 @@ namespace AlvoDor.Generated {
             this.flow_2c381d3e_4789_45ff_aca6_8bc6d989dd67_.SetDiagramName("WashingtonDC_DominiquesApartment_MainRoom");
             this.flow_e1485dd3_6879_47f5_98dc_b33184081faa_ = new PosScriptSeq_Wait();
             this.flow_f41ad570_e477_4a36_9288_fb064165be42_ = new PosScriptTopic_AddAndShow(this, "WashingtonDC_DominiquesApartment_MainRoom", "f41ad570-e477-4a36-9288-fb064165be42");
-            this.flow_4b925580_625d_458f_9f1b_ff91288f260e_ = new PosScriptMeta_QuantumProxyRight("ResetDominiqueConversation");
+            this.flow_4b925580_625d_458f_9f1b_ff91288f260e_ = new PosScriptMeta_QuantumProxyRight();
             this.flow_081f61f8_c158_4075_b89d_ea8e7a6e2239_ = new PosScriptTopic_Clear();
             this.flow_4e9ffd14_80d0_4ad3_9612_9643a57e3503_ = new PosScriptTopic_FirstHello(this, "WashingtonDC_DominiquesApartment_MainRoom", "4e9ffd14-80d0-4ad3-9612-9643a57e3503");
             this.flow_2336f682_5a8b_44e5_924a_72dc92249594_ = new PosScriptTopic_AddAndShow(this, "WashingtonDC_DominiquesApartment_MainRoom", "2336f682-5a8b-44e5-924a-72dc92249594");
@@ -85,7 +85,7 @@ namespace AlvoDor.Generated {
             this.flow_d3d8f9d2_0ce7_408f_98bb_171785619534_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_FurnitureCouch_Interaction);
             this.flow_d3d8f9d2_0ce7_408f_98bb_171785619534_.SetDiagramName("WashingtonDC_DominiquesApartment_MainRoom");
             this.flow_5c35f882_e55b_433e_9064_bed8948807d1_ = new PosScriptAw_Build();
-            this.flow_cc428d9c_638a_47e5_9c1f_74e0448fbeab_ = new PosScriptMeta_QuantumProxyRight("ResetMarkhamSubtopics");
+            this.flow_cc428d9c_638a_47e5_9c1f_74e0448fbeab_ = new PosScriptMeta_QuantumProxyRight();
             this.flow_90dca5e2_18e0_4525_924a_f11569c5c149_ = new PosScriptAw_ProposeLook();
             this.flow_be347a1a_9221_4595_a919_93d38375fda4_ = new PosScriptTopic_AddAndShow(this, "WashingtonDC_DominiquesApartment_MainRoom", "be347a1a-9221-4595-a919-93d38375fda4");
             this.flow_6ac4f839_8d9a_4fbb_8ee4_aa304ad4dcfe_ = new PosScriptTopic_Clear();
@@ -178,7 +178,7 @@ namespace AlvoDor.Generated {
             // Out event goes to its own handler.
             this.flow_3c1fb169_aee7_43a8_bc84_1e5a7dcd110c_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ExitCloseupButton);
             this.flow_3c1fb169_aee7_43a8_bc84_1e5a7dcd110c_.SetDiagramName("WashingtonDC_DominiquesApartment_MainRoom");
-            this.flow_5a2c7b00_1a0c_4ba9_9673_f268c08b5029_ = new PosScriptMeta_QuantumProxyRight("MarkhamSubtopicCounter");
+            this.flow_5a2c7b00_1a0c_4ba9_9673_f268c08b5029_ = new PosScriptMeta_QuantumProxyRight();
             this.flow_cc90f5c5_5624_4184_a082_628d839d5cb9_ = new PosScriptMeta_QuantumProxyLeft();
             this.flow_2840707d_199e_4130_bf51_0e19ba1f64dd_ = new PosScriptSubroutine_Call();
             this.flow_2840cd90_81c4_496a_b8b3_f568c9e48d16_ = new PosScriptMeta_QuantumProxyLeft();
@@ -197,7 +197,7 @@ namespace AlvoDor.Generated {
             this.flow_da25b98f_fc7a_42b7_bc96_7ff8012e86ff_ = new PosScriptAw_ProposeTalk();
             this.flow_a7eb180c_ff0b_4098_8010_ba0baa490e0c_ = new PosScriptSubroutine_Add();
             this.flow_bad8082c_9256_4060_9ee0_37484e70b144_ = new PosScriptMenuBar_AddPoints();
-            this.flow_83761ec7_3440_4835_8211_b4f2b6cebfbc_ = new PosScriptMeta_QuantumProxyRight("DominiqueTopicCounter");
+            this.flow_83761ec7_3440_4835_8211_b4f2b6cebfbc_ = new PosScriptMeta_QuantumProxyRight();
             this.flow_30cb8631_10fe_4046_98ef_b1d60c418e73_ = new PosScriptSubroutine_Call();
             this.flow_62938009_12c3_49b6_a2d6_c1ef7d52dcf1_ = new PosScriptAw_Build();
             this.flow_8787bb78_11e2_48c9_98e4_4fe58575bfa0_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Bar_Interaction);
@@ -226,7 +226,7 @@ namespace AlvoDor.Generated {
             this.flow_d46b85e1_3b60_4c66_92b0_92e09314bf10_.SetDiagramName("WashingtonDC_DominiquesApartment_MainRoom");
             this.flow_abb0e47e_0665_4d23_a758_ea85b0541bb2_ = new PosScriptAw_Build();
             this.flow_5f8f7ad4_4ad2_47c2_b651_fc985c4073d3_ = new PosScriptAw_ProposeHand();
-            this.flow_421c79ce_fd26_4e03_ae9e_cd7c5a7438a2_ = new PosScriptMeta_QuantumProxyRight("DataPointCounter");
+            this.flow_421c79ce_fd26_4e03_ae9e_cd7c5a7438a2_ = new PosScriptMeta_QuantumProxyRight();
             this.flow_77e619bd_7229_4a5c_8382_ff1a9f2e8443_ = new PosScriptMenuBar_AddPoints();
             this.flow_9099881e_075d_4aa0_bc43_38f317138b45_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_SideTableMail_Interaction);
             this.flow_9099881e_075d_4aa0_bc43_38f317138b45_.SetDiagramName("WashingtonDC_DominiquesApartment_MainRoom");

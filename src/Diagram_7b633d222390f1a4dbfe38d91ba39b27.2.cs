@@ -105,7 +105,7 @@ namespace AlvoDor.Generated {
 				flow_85ba7712_1d5f_4692_bf62_71b86e694f59_ = new global::PosScriptTopic_AddAndShow ((global::AlvoDor.Context) this, "Venice_BarozziAntiqueShop", "85ba7712-1d5f-4692-bf62-71b86e694f59");
 				flow_fcfd5c5e_3d05_4c83_a42d_d8f0c149d348_ = new global::PosScriptTopic_Show ();
 				flow_a34b82fe_ec7e_4c79_895e_fd77358f7719_ = new global::PosScriptTopic_Clear ();
-				flow_151760cf_f47e_4940_8c52_630b161b8ca7_ = new global::PosScriptMeta_QuantumProxyRight ("ResetBarozziConversation");
+				flow_151760cf_f47e_4940_8c52_630b161b8ca7_ = new global::PosScriptMeta_QuantumProxyRight ();
 				flow_d7624541_5376_454f_84f0_8f96fd3e34e3_ = new global::PosScriptMeta_QuantumProxyLeft ();
 				flow_fd6149f1_b78a_4141_a3d5_2c60d06a1cc7_ = new global::PosScriptMenuBar_AddPoints ();
 				flow_aa21a84b_4fcc_4f48_bb61_b6cfeebb5b0d_ = new global::PosScriptTopic_AddAndShow ((global::AlvoDor.Context) this, "Venice_BarozziAntiqueShop", "aa21a84b-4fcc-4f48-bb61-b6cfeebb5b0d");
@@ -126,7 +126,7 @@ namespace AlvoDor.Generated {
 				flow_4049e2c2_6705_4dfb_8154_c38834b9fe06_ = new global::PosScriptMenuBar_AddPoints ();
 				flow_ea1f556a_97c4_4d43_ba96_d546eab37036_ = new global::PosScriptTopic_FirstHello ((global::AlvoDor.Context) this, "Venice_BarozziAntiqueShop", "ea1f556a-97c4-4d43-ba96-d546eab37036");
 				flow_7f0fbcc3_1000_477a_9675_1dd254916500_ = new global::PosScriptMenuBar_AddPoints ();
-				flow_89da90ae_681c_4704_b1d8_9566bfac379d_ = new global::PosScriptMeta_QuantumProxyRight ("GoodbyeBarozzi");
+				flow_89da90ae_681c_4704_b1d8_9566bfac379d_ = new global::PosScriptMeta_QuantumProxyRight ();
 				flow_ff343a67_fe14_40d7_a70c_40062ec3e07b_ = new global::PosScriptTopic_AddAndShow ((global::AlvoDor.Context) this, "Venice_BarozziAntiqueShop", "ff343a67-fe14-40d7-a70c-40062ec3e07b");
 				flow_4e9939cc_2cf6_4352_867d_d65e7c506a84_ = new global::PosScriptMeta_QuantumProxyLeft ();
 				flow_9b661fc4_37d5_44d9_a038_1481e9a8fea4_ = new global::PosScriptTopic_AddAndShow ((global::AlvoDor.Context) this, "Venice_BarozziAntiqueShop", "9b661fc4-37d5-44d9-a038-1481e9a8fea4");
@@ -143,7 +143,7 @@ namespace AlvoDor.Generated {
 				flow_b47c3c26_60f1_4027_ad68_2cdec05feded_ = new global::PosScriptMenuBar_AddPoints ();
 				flow_8e4c4c06_afa8_4564_aa6c_002a889b7f13_ = new global::PosScriptSubroutine_Add ();
 				flow_eaedff44_da79_4d25_8a1d_77787dcb0af8_ = new global::PosScriptTopic_FirstHello ((global::AlvoDor.Context) this, "Venice_BarozziAntiqueShop", "eaedff44-da79-4d25-8a1d-77787dcb0af8");
-				flow_12d45f4c_beb9_4841_a48f_05e17087852d_ = new global::PosScriptMeta_QuantumProxyRight ("BarozziTopicCounter");
+				flow_12d45f4c_beb9_4841_a48f_05e17087852d_ = new global::PosScriptMeta_QuantumProxyRight ();
 				flow_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_ = new global::PosScriptMeta_QuantumProxyLeft ();
 				flow_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_ = new global::PosScriptMeta_QuantumProxyLeft ();
 

@@ -295,7 +295,7 @@ public partial class Diagram_8057f5df85349d044a344276a4a5e888 : AlvoDor.Context
 		// "HoverGameObject"
 		flow_85020be5_38cf_45fd_b4f1_7831f40a409c_ = AddComponent<global::PosScriptEvent_HoverGameObject>(go, sceneVar_Slot42_Collision);
 		flow_85020be5_38cf_45fd_b4f1_7831f40a409c_.SetDiagramName("Manhattan_FISTReichartOffice");
-		flow_07c2926d_d31a_472b_bd32_1a823ae1fce6_ = new global::PosScriptMeta_QuantumProxyRight("KidPhotoCounter"); // "QuantumProxyRight"
+		flow_07c2926d_d31a_472b_bd32_1a823ae1fce6_ = new global::PosScriptMeta_QuantumProxyRight(); // "QuantumProxyRight"
 		flow_92b6a70f_1317_4118_b7ed_e7aa4b198f3f_ = new global::PosScriptMenuBar_AddPoints(); // "AddPoints"
 		flow_51f03da8_706a_4029_994f_065bca5d426e_ = new global::PosScriptSubroutine_Call(); // "Call"
 		flow_ef50882d_bc09_49ad_bf9f_5693745511f3_ = new global::PosScriptSubroutine_Call(); // "Call"

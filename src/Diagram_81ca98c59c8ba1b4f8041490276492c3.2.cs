@@ -37,7 +37,7 @@ namespace AlvoDor.Generated {
             flow_0440a60a_54ad_4a7e_9d5a_60d2f902af15_ = new PosScriptTopic_Clear();
             flow_48915f02_1cc7_49b1_b0bd_434b7450369a_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ExitCloseupButton);
             flow_48915f02_1cc7_49b1_b0bd_434b7450369a_.SetDiagramName("Paris_Bibliotheque");
-            flow_a0adc824_8363_44d0_bed1_1d1d0165b782_ = new global::PosScriptMeta_QuantumProxyRight("UseCoffeeOnDavid");
+            flow_a0adc824_8363_44d0_bed1_1d1d0165b782_ = new PosScriptMeta_QuantumProxyRight();
             flow_0063c35a_33c0_4dd0_ad66_eb1c751e57ee_ = new PosScriptTopic_AddAndShow(this, "Paris_Bibliotheque", "0063c35a-33c0-4dd0-ad66-eb1c751e57ee");
             flow_00d218cf_6f2a_43b9_b6ae_a47324517ff7_ = new PosScriptAw_ProposeUseItem();
             flow_855aeb19_dc9c_4ad1_9d99_de0bd835c789_ = new PosScriptInv_RemoveItem();
@@ -108,7 +108,7 @@ namespace AlvoDor.Generated {
             flow_978227e9_39af_4bb3_be68_e3e82820f37a_ = new PosScriptTopic_FirstHello(this, "Paris_Bibliotheque", "978227e9-39af-4bb3-be68-e3e82820f37a");
             flow_f320c7de_e844_48bd_92e6_6d3ae5a0bae6_ = new PosScriptSubroutine_Add();
             flow_bb5ebea8_9def_4de4_a7b9_bccf8687325a_ = new PosScriptMenuBar_AddPoints();
-            flow_cee86309_02ff_4f4f_9bba_81bb187d6969_ = new global::PosScriptMeta_QuantumProxyRight("ArticleCounter");
+            flow_cee86309_02ff_4f4f_9bba_81bb187d6969_ = new PosScriptMeta_QuantumProxyRight();
             flow_c10e3d8f_fa3d_4590_9fb0_52b5b46e5efc_ = new PosScriptInv_AddItem();
             flow_c6fd85ee_fded_459e_b326_a3e29ae49f72_ = new PosScriptInv_AddItem();
             flow_63268a8f_f213_49e8_939e_066d284f83d9_ = new PosScriptInv_AddItem();
@@ -116,7 +116,7 @@ namespace AlvoDor.Generated {
             flow_c91e4749_7d17_4056_bf5a_452df078f966_ = new PosScriptMenuBar_AddPoints();
             flow_61ba9030_9477_4f9b_8437_4ddcfcb5a612_ = new PosScriptInv_AddItem();
             flow_a74f8e9b_0265_4b83_ae78_023c6fa33f30_ = new PosScriptMenuBar_AddPoints();
-            flow_67555fb7_09c5_41b8_8ef6_06735bd5b36b_ = new global::PosScriptMeta_QuantumProxyRight("LibrarianTopicCounter");
+            flow_67555fb7_09c5_41b8_8ef6_06735bd5b36b_ = new PosScriptMeta_QuantumProxyRight();
             flow_8084401e_de8c_4ef6_9698_93fc6f7dd346_ = new PosScriptAw_Build();
             flow_3bbf405a_fb77_4cd0_8e36_ddb0c0c98f04_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Password_Interaction);
             flow_3bbf405a_fb77_4cd0_8e36_ddb0c0c98f04_.SetDiagramName("Paris_Bibliotheque");
@@ -130,7 +130,7 @@ namespace AlvoDor.Generated {
             flow_6a8422a0_b68e_4c45_b024_570ae6ee36f6_ = new PosScriptTopic_FirstHello(this, "Paris_Bibliotheque", "6a8422a0-b68e-4c45-b024-570ae6ee36f6");
             flow_d1359beb_219b_42ed_9d0a_2405642b2ed0_ = new PosScriptTopic_FirstHello(this, "Paris_Bibliotheque", "d1359beb-219b-42ed-9d0a-2405642b2ed0");
             flow_0d946526_daf5_415b_a2a7_5d8d72971791_ = new PosScriptMenuBar_AddPoints();
-            flow_14d5edd6_c8e0_4c94_a2a5_81c7f4ac5d18_ = new global::PosScriptMeta_QuantumProxyRight("FlirtingLoop");
+            flow_14d5edd6_c8e0_4c94_a2a5_81c7f4ac5d18_ = new PosScriptMeta_QuantumProxyRight();
             flow_c4890909_3a57_45df_b91b_ea09c919d9d9_ = new PosScriptSeq_Wait();
             flow_ff096d41_0855_403e_a451_c3f911c0b05f_ = new PosScriptMeta_QuantumProxyLeft();
             flow_1dee78f5_004a_4be7_ba34_08d7376cc894_ = new PosScriptAw_ProposeOperate();

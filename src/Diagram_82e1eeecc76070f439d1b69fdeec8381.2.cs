@@ -70,7 +70,7 @@ namespace AlvoDor.Generated
 			flow_e58348a4_8108_4576_b686_a593c17c819b_ = new global::PosScriptMenuBar_AddPoints();
 			flow_37115109_2598_48a2_a7e9_db230928a310_ = new global::PosScriptTopic_FirstHello( this, "Cairo_AmmonsBar", "37115109-2598-48a2-a7e9-db230928a310" );
 			flow_8be3fe95_aedc_446d_9966_6394405a3618_ = new global::PosScriptAw_ProposeLook();
-			flow_2af550ef_0655_4316_9aa6_7bb0087ca8ea_ = new global::PosScriptMeta_QuantumProxyRight("AfterDartGameLost");
+			flow_2af550ef_0655_4316_9aa6_7bb0087ca8ea_ = new global::PosScriptMeta_QuantumProxyRight();
 			flow_c4525b20_0e0c_4882_9005_1e6154aff9f7_ = new global::PosScriptTopic_AddAndShow( this, "Cairo_AmmonsBar", "c4525b20-0e0c-4882-9005-1e6154aff9f7" );
 			flow_d73345aa_bb0d_4707_956f_977e7ee5f497_ = new global::PosScriptTopic_FirstHello( this, "Cairo_AmmonsBar", "d73345aa-bb0d-4707-956f-977e7ee5f497" );
 			flow_c0086a07_c720_419f_9a47_d2a9d79973a3_ = new global::PosScriptAw_ProposeAnalyze();
@@ -80,7 +80,7 @@ namespace AlvoDor.Generated
 			flow_7e29a52f_0a65_4269_8da1_bc57eb95d4a8_ = new global::PosScriptTopic_Clear();
 			flow_5621964d_2995_40cb_b645_2a81d4efb055_ = new global::PosScriptTopic_AddAndShow( this, "Cairo_AmmonsBar", "5621964d-2995-40cb-b645-2a81d4efb055" );
 			flow_995bb2cd_d2a5_4fe1_9e7b_ec3d927abd79_ = new global::PosScriptTopic_FirstHello( this, "Cairo_AmmonsBar", "995bb2cd-d2a5-4fe1-9e7b-ec3d927abd79" );
-			flow_f70705cf_901e_49ce_a40a_a1ad87614090_ = new global::PosScriptMeta_QuantumProxyRight("HasimSaaTalkInteraction");
+			flow_f70705cf_901e_49ce_a40a_a1ad87614090_ = new global::PosScriptMeta_QuantumProxyRight();
 			flow_d3dc5527_da27_41e5_9103_df4c15362d2a_ = new global::PosScriptSubroutine_Call();
 			flow_3a5f73ee_0837_45e8_b6fd_eee7da5e3f9c_ = new global::PosScriptMenuBar_AddPoints();
 			flow_03da53a3_1fa0_4d99_9d1c_4f39b03d938d_ = new global::PosScriptTopic_FirstHello( this, "Cairo_AmmonsBar", "03da53a3-1fa0-4d99-9d1c-4f39b03d938d" );
@@ -89,9 +89,9 @@ namespace AlvoDor.Generated
 			flow_435ab028_e6a8_46bf_a6aa_1d869416f47b_ = new global::PosScriptMenuBar_AddPoints();
 			flow_0dd71e00_2428_4aea_94a7_5bc2be4f24c8_ = new global::PosScriptMeta_QuantumProxyLeft();
 			flow_662c5f69_f4e8_4e5c_b83e_828016709d05_ = new global::PosScriptAw_ProposeTalk();
-			flow_c52d154b_f18d_49fc_87ad_16c178a9614d_ = new global::PosScriptMeta_QuantumProxyRight("AfterDartGameWon");
+			flow_c52d154b_f18d_49fc_87ad_16c178a9614d_ = new global::PosScriptMeta_QuantumProxyRight();
 			flow_b9bbf667_055f_49c2_b95d_4b06274b7152_ = new global::PosScriptTopic_Clear();
-			flow_a2ed1cf3_676b_44a1_9a7c_1f6cdeda8194_ = new global::PosScriptMeta_QuantumProxyRight("ResetHasimConversation");
+			flow_a2ed1cf3_676b_44a1_9a7c_1f6cdeda8194_ = new global::PosScriptMeta_QuantumProxyRight();
 			flow_772a4deb_a3ed_4bc5_89ab_5668d3709cf9_ = new global::PosScriptTopic_AddAndShow( this, "Cairo_AmmonsBar", "772a4deb-a3ed-4bc5-89ab-5668d3709cf9" );
 			flow_ddd4819d_daa7_4d9d_88a1_c4bf81e2fb7b_ = new global::PosScriptTopic_FirstHello( this, "Cairo_AmmonsBar", "ddd4819d-daa7-4d9d-88a1-c4bf81e2fb7b" );
 			flow_6cfb4c92_629c_443f_a631_356b03128410_ = new global::PosScriptSubroutine_Call();
@@ -114,7 +114,7 @@ namespace AlvoDor.Generated
 			flow_ef930bc0_8bb2_48f0_abe0_1d6a5017a8f7_ = new global::PosScriptTopic_AddAndShow( this, "Cairo_AmmonsBar", "ef930bc0-8bb2-48f0-abe0-1d6a5017a8f7" );
 			flow_5ccc7ad6_22e7_49a7_b7c8_4d82881209fd_ = new global::PosScriptAw_ProposeLook();
 			flow_42d6018e_1726_449a_8c72_b79fd947f355_ = new global::PosScriptTopic_AddAndShow( this, "Cairo_AmmonsBar", "42d6018e-1726-449a-8c72-b79fd947f355" );
-			flow_92650d55_58d3_43ae_a92f_a58e03fbd447_ = new global::PosScriptMeta_QuantumProxyRight("AddHasimGoodbye");
+			flow_92650d55_58d3_43ae_a92f_a58e03fbd447_ = new global::PosScriptMeta_QuantumProxyRight();
 			flow_1740e5de_88e9_499c_a5a0_b85ec3d4045e_ = AddComponent<global::PosScriptEvent_HoverGameObject>( go, sceneVar_Bottles2_Interaction ); ((global::PosClickableObject)flow_1740e5de_88e9_499c_a5a0_b85ec3d4045e_).SetDiagramName("Cairo_AmmonsBar");
 			flow_c8b130d8_3b5e_4f25_b99c_285180d607fd_ = new global::PosScriptAw_Build();
 			flow_ad0b86ab_8e36_4791_a175_1ee1d86c63ad_ = AddComponent<global::PosScriptEvent_HoverGameObject>( go, sceneVar_Bottles1_Interaction ); ((global::PosClickableObject)flow_ad0b86ab_8e36_4791_a175_1ee1d86c63ad_).SetDiagramName("Cairo_AmmonsBar");

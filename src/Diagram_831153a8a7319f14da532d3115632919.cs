@@ -26,7 +26,7 @@ namespace AlvoDor.Generated
             flow_1f48e0a3_6e86_461e_a641_adc22918176b_ = new PosScriptSeq_Wait();
             flow_fc7a477d_c300_4771_949d_b0eebf5b56bc_ = new PosScriptMainMenu_AutoSave();
             flow_327c3671_572d_4dd4_9d0a_418b161288d2_ = new PosScriptEvent_LoadCheck();
-            flow_41ee6f99_5276_4541_b514_cd8134da5fa0_ = new global::PosScriptMeta_QuantumProxyRight("ResetGuardConvo");
+            flow_41ee6f99_5276_4541_b514_cd8134da5fa0_ = new PosScriptMeta_QuantumProxyRight();
             // Hover steps are components added to go and bound to a scene object. Every one is
             // given the diagram name immediately after it is added, and before any event is linked
             // to it.
@@ -53,13 +53,13 @@ namespace AlvoDor.Generated
             flow_671fe5c3_b039_4dba_ac4a_8d07ff76f463_ = new PosScriptMeta_QuantumProxyLeft();
             flow_e7a16809_6703_4bdd_ac06_1377e8325f5b_ = new PosScriptTopic_AddAndShow(this, "Qatar_MilitaryCamp", "e7a16809-6703-4bdd-ac06-1377e8325f5b");
             flow_54180838_4e41_4ea7_845d_32fb2711ede3_ = new PosScriptMeta_QuantumProxyLeft();
-            flow_02f3f3b8_b316_4327_9fdf_d35236daef2c_ = new global::PosScriptMeta_QuantumProxyRight("ResetGuard");
+            flow_02f3f3b8_b316_4327_9fdf_d35236daef2c_ = new PosScriptMeta_QuantumProxyRight();
             flow_88d8d76f_7761_4f1f_aaac_d429b8fc0048_ = new PosScriptSeq_Wait();
             flow_c796cd11_9ab2_4bb7_8a9d_0f53b4c05d30_ = new PosScriptMainMenu_AutoSave();
             flow_e31c36bc_99c4_452d_9628_b5cdb984e615_ = new PosScriptMainMenu_SetSaveEnabled();
             flow_50903267_b5bf_4f6c_804f_49a25e345315_ = new PosScriptTopic_AddAndShow(this, "Qatar_MilitaryCamp", "50903267-b5bf-4f6c-804f-49a25e345315");
             flow_ab911234_9342_4bc3_8e0d_af57776b2350_ = new PosScriptMeta_EnableGameObject();
-            flow_1dbff215_ac9d_49a4_8777_51c6d5ffe894_ = new global::PosScriptMeta_QuantumProxyRight("GuardTopicCounter");
+            flow_1dbff215_ac9d_49a4_8777_51c6d5ffe894_ = new PosScriptMeta_QuantumProxyRight();
             flow_6567516c_e473_4388_affc_652b879fbd3a_ = new PosScriptMeta_EnableGameObject();
             flow_c04a5edf_2515_451f_a7e4_520853f6fb2d_ = new PosScriptMenuBar_AddPoints();
             flow_a4a2a6a8_c22a_4116_b984_4f61ea0a0875_ = new PosScriptTopic_Show();
@@ -71,7 +71,7 @@ namespace AlvoDor.Generated
             flow_9e959f4e_fbfa_49ff_9e8e_3828e3dfa96c_ = new PosMoeFlashBangTimer_SetTimer();
             flow_d9d7faaf_0c29_4dbf_aee5_799752b5bad5_ = new PosScriptMenuBar_AddPoints();
             flow_1b3053a1_4d7d_4ee8_96cd_a2c09e6b60e7_ = new PosScriptTopic_FirstHello(this, "Qatar_MilitaryCamp", "1b3053a1-4d7d-4ee8-96cd-a2c09e6b60e7");
-            flow_19d8292c_f9fe_423c_a1a5_17cb11637606_ = new global::PosScriptMeta_QuantumProxyRight("UseFlashbang");
+            flow_19d8292c_f9fe_423c_a1a5_17cb11637606_ = new PosScriptMeta_QuantumProxyRight();
             flow_5e5e2e85_714a_4871_8f7f_411e60fa6a2e_ = new PosScriptTopic_FirstHello(this, "Qatar_MilitaryCamp", "5e5e2e85-714a-4871-8f7f-411e60fa6a2e");
             flow_66358fbd_9e51_4efe_bf0e_eb13e1340201_ = new PosScriptAw_ProposeUseItem();
             flow_8e23132c_b83b_415e_a8af_af3b5b1e54c3_ = new PosScriptInv_RemoveItem();
@@ -121,7 +121,7 @@ namespace AlvoDor.Generated
             flow_4783cfb8_f427_4014_9588_22b4b81620c9_ = new PosScriptTopic_FirstHello(this, "Qatar_MilitaryCamp", "4783cfb8-f427-4014-9588-22b4b81620c9");
             flow_a86c9465_b47a_4a44_a6e0_9525d3574b94_ = new PosScriptInv_AddItem();
             flow_eca2d68b_d387_41c3_96a8_e47b6c792ac4_ = new PosScriptTopic_FirstHello(this, "Qatar_MilitaryCamp", "eca2d68b-d387-41c3-96a8-e47b6c792ac4");
-            flow_7697a9a4_d7d3_46cc_a216_15809711cd64_ = new global::PosScriptMeta_QuantumProxyRight("FlashlightCloseup");
+            flow_7697a9a4_d7d3_46cc_a216_15809711cd64_ = new PosScriptMeta_QuantumProxyRight();
             flow_fc0a19e2_b963_4119_9d4d_e16063d4bb88_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ExitCloseupButton_SupplyTruckInsetFlashbang);
             flow_fc0a19e2_b963_4119_9d4d_e16063d4bb88_.SetDiagramName("Qatar_MilitaryCamp");
             flow_95eb036d_6dde_40c0_ad3e_8146db85cb5d_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_OtherTruck_Interaction);
@@ -153,7 +153,7 @@ namespace AlvoDor.Generated
             flow_ccf3d006_4f6b_45fa_b270_392a98b5d03c_ = new PosScriptMeta_QuantumProxyLeft();
             flow_a5742e9f_1962_4b6c_8361_6a75cf602a35_ = new PosScriptSubroutine_Add();
             flow_0f745a07_21f6_4670_9d75_8d85104eb11d_ = new PosScriptTopic_FirstHello(this, "Qatar_MilitaryCamp", "0f745a07-21f6-4670-9d75-8d85104eb11d");
-            flow_88da9680_a781_4f24_9857_b1a1853891d9_ = new global::PosScriptMeta_QuantumProxyRight("SuccessfulGrenadeDistraction");
+            flow_88da9680_a781_4f24_9857_b1a1853891d9_ = new PosScriptMeta_QuantumProxyRight();
             flow_e9199f34_b90b_4809_84c5_fab6ec388846_ = new PosScriptSubroutine_Add();
             flow_69681982_83e9_4b1d_89b5_249e79823c71_ = new PosScriptMainMenu_AutoLoad();
             flow_0747be90_ded9_46b9_8c72_a3e5851594e5_ = new PosMoeGameOver_Show();

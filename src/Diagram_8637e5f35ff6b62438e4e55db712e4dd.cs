@@ -269,7 +269,7 @@ namespace AlvoDor.Generated
             flow_88a507e6_cc47_4ad2_b151_01286025a071_  = new PosScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "88a507e6-cc47-4ad2-b151-01286025a071");
             flow_7001b505_a1c2_42f9_9201_4db6fd38fa80_  = new PosScriptTopic_Clear();
             flow_c6f91025_4f2e_4d7a_8fbc_bb785201d500_  = new PosScriptSubroutine_Call();
-            flow_cc83b81d_ac91_41fb_a4ed_4c2035e8fea6_  = new global::PosScriptMeta_QuantumProxyRight("ResetGretchenConversation");
+            flow_cc83b81d_ac91_41fb_a4ed_4c2035e8fea6_  = new PosScriptMeta_QuantumProxyRight();
             flow_b4d00ecd_6cb7_4266_b3a0_272ae99f33b7_  = new PosScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "b4d00ecd-6cb7-4266-b3a0-272ae99f33b7");
             flow_6de0f1e5_da5b_4833_b905_432b3353dc78_  = new PosScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "6de0f1e5-da5b-4833-b905-432b3353dc78");
             flow_6d3e9e69_506b_4e20_846b_1036ef3a9653_  = new PosScriptTopic_AddAndShow(this, "Manhattan_CherriesOnTop", "6d3e9e69-506b-4e20-846b-1036ef3a9653");

@@ -266,7 +266,7 @@ namespace AlvoDor.Generated
             this.flow_cb5b4b15_de88_401c_bcbf_cbe54f62f6fb_.SetDiagramName("Cairo_Street");
             this.flow_e6daf951_7cbc_4f6e_b058_a3a855c8fedb_ = new PosScriptAw_Build();
             this.flow_932f7499_2cca_4a92_8490_24a5a550c47c_ = new PosScriptAw_ProposeLook();
-            this.flow_3824de1a_b78d_4fc3_88db_0c28a400bf9d_ = new global::PosScriptMeta_QuantumProxyRight("EnterMasriOffice");
+            this.flow_3824de1a_b78d_4fc3_88db_0c28a400bf9d_ = new PosScriptMeta_QuantumProxyRight();
             this.flow_d161ec9b_26bc_47cd_9e0c_ef5b82f71f5a_ = new PosScriptAw_ProposeOperate();
             this.flow_63ef5cea_8cc8_4b58_9157_5fca7225c8b0_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, this.sceneVar_GarbageCans1_Interaction);
             this.flow_63ef5cea_8cc8_4b58_9157_5fca7225c8b0_.SetDiagramName("Cairo_Street");

@@ -226,7 +226,7 @@ namespace AlvoDor.Generated
 			flow_6798a9ae_e75f_4a55_84c8_f1be11bdb32f_ = new PosScriptTopic_Clear();
 			flow_1a7d9123_47f4_40bd_a6ca_e1e82d3c6f1c_ = new PosScriptTopic_AddAndShow(this, "Venice_DogePlaza", "1a7d9123-47f4-40bd-a6ca-e1e82d3c6f1c");
 			flow_1a7d9123_47f4_40bd_a6ca_e1e82d3c6f1c_.Triggered += point_5441ba4c_69ef_46b2_a029_feb6fa0dc08a_IncrementInt;
-			flow_1784819e_7faa_4d1a_8bc7_7afad089f80b_ = new global::PosScriptMeta_QuantumProxyRight("ResetGabriellaConversation");
+			flow_1784819e_7faa_4d1a_8bc7_7afad089f80b_ = new PosScriptMeta_QuantumProxyRight();
 			flow_1784819e_7faa_4d1a_8bc7_7afad089f80b_.Out += point_e239ecd7_5592_41da_bf04_bd4eee849b59_In;
 			flow_7e8bd88c_1132_438e_b7b2_1fd232bbf345_ = new PosScriptTopic_AddAndShow(this, "Venice_DogePlaza", "7e8bd88c-1132-438e-b7b2-1fd232bbf345");
 			flow_7e8bd88c_1132_438e_b7b2_1fd232bbf345_.Triggered += point_5842bdd7_7be0_4eca_b4e7_67b96813469b_In;
@@ -264,7 +264,7 @@ namespace AlvoDor.Generated
 			flow_8ae471e0_6300_45a4_81ab_de41d3dcde65_.Triggered += point_37e6be3e_e38d_4bc9_9b72_28f1a22f654e_In;
 			flow_3a830f18_aebb_479f_9917_61b6c0d065ef_ = new PosScriptMenuBar_AddPoints();
 			flow_09c75682_3f75_4ad6_99c4_78e90c400505_ = new PosScriptMenuBar_AddPoints();
-			flow_aebfe18e_a21b_4de8_8a86_45e651fb2c18_ = new global::PosScriptMeta_QuantumProxyRight("GabriellaTopicTracker");
+			flow_aebfe18e_a21b_4de8_8a86_45e651fb2c18_ = new PosScriptMeta_QuantumProxyRight();
 			flow_aebfe18e_a21b_4de8_8a86_45e651fb2c18_.Out += point_140911e6_4310_4c98_a3b0_a73b7a4cc1b5_IncrementInt;
 			flow_4ea35bc0_d601_4776_bc72_a70be3c829c7_ = new PosScriptCellphone_NotifyDataPoint();
 			flow_866b807a_329c_4f6b_86d5_ab7cee68370b_ = new PosScriptMeta_QuantumProxyLeft();

@@ -29,7 +29,7 @@ public partial class Diagram_9b4f806d9fa85c742aac20e5ad864c51 : Context
     flow_626ed611_9207_4929_8a20_3623bee3fe98_ = new PosScriptMeta_DisableGameObject();
     flow_80765d7b_9fe7_41d2_9a5e_a0a153363011_ = new PosScriptSteam_UnlockAchievement();
     flow_456dbbd0_8f0d_4127_a01f_73340d81c781_ = new PosScriptSteam_UnlockAchievement();
-    flow_8c3a7549_54f0_4cc2_ae74_12f5bcf12993_ = new global::PosScriptMeta_QuantumProxyRight("StartPillsArgument");
+    flow_8c3a7549_54f0_4cc2_ae74_12f5bcf12993_ = new PosScriptMeta_QuantumProxyRight();
     flow_1db8b79d_edcd_4bc4_8a99_3a32c7b36828_ = AddComponent<PosScriptEvent_HoverGameObject>(go, diagram.sceneVar_MalachiDoor2_Interaction);
     flow_1db8b79d_edcd_4bc4_8a99_3a32c7b36828_.SetDiagramName("Manhattan_MalachiApartment");
     flow_014a8485_f456_42aa_aec7_9b6e4273b29e_ = new PosScriptMeta_QuantumProxyLeft();
@@ -102,12 +102,12 @@ public partial class Diagram_9b4f806d9fa85c742aac20e5ad864c51 : Context
     flow_e7fc34c1_9ae0_488d_bead_6e1f38ae4e20_ = new PosScriptAw_ProposeLook();
     flow_0c5e156d_d66c_4b8f_b4c2_03da86eff559_ = new PosScriptAw_ProposeLook();
     flow_73380db8_4dd2_4f28_927e_4d3c08bb67b8_ = new PosScriptAw_ProposeUseItem();
-    flow_efa1d432_c475_4322_afe5_2d5828fdb514_ = new global::PosScriptMeta_QuantumProxyRight("BalconyItems");
+    flow_efa1d432_c475_4322_afe5_2d5828fdb514_ = new PosScriptMeta_QuantumProxyRight();
     flow_7666636f_d6ee_455b_b6db_1f7a35546c6c_ = new PosScriptAw_ProposeUseItem();
     flow_04a02ffe_1b50_4539_9435_62c5361def79_ = new PosScriptInv_RemoveItem();
     flow_655d6787_926b_4bca_a846_10d7997f6328_ = new PosScriptMenuBar_AddPoints();
     flow_e3c53393_f136_412d_9775_d735560f77b6_ = new PosScriptAw_ProposeOperate();
-    flow_034c8a19_3b11_4e44_a0af_4287eea5017d_ = new global::PosScriptMeta_QuantumProxyRight("SuitcaseOperate");
+    flow_034c8a19_3b11_4e44_a0af_4287eea5017d_ = new PosScriptMeta_QuantumProxyRight();
     flow_b2061be5_dfae_4bb5_9c7b_6a20ddf8e182_ = new PosScriptAw_ProposeOperate();
     flow_bc0bd221_5fd9_4d12_bc4a_1183671a6b90_ = new PosScriptAw_ProposeDefaultUseItem();
     flow_2914cbdc_e6bf_47d3_a75d_37de1b9fcc89_ = new PosScriptAw_ProposeLook();
@@ -135,7 +135,7 @@ public partial class Diagram_9b4f806d9fa85c742aac20e5ad864c51 : Context
     flow_56c43a0d_d4b1_4ef3_8f88_5bc0bb5095bd_ = new PosScriptSeq_Wait();
     flow_893f9244_6db4_4bd2_824f_d789f2174234_ = new PosScriptAct_FloatToString();
     flow_8a6d25ca_a934_42c4_9000_8e624a009906_ = new PosScriptAct_SubFloats();
-    flow_b6b38913_bc02_404e_aca2_5e3dac58862f_ = new global::PosScriptMeta_QuantumProxyRight("ClimbSequence");
+    flow_b6b38913_bc02_404e_aca2_5e3dac58862f_ = new PosScriptMeta_QuantumProxyRight();
     flow_c92fdc83_c503_4ca7_be95_ae630958eea5_ = new PosScriptSubroutine_Call();
     flow_149fb273_b20d_46d7_9908_c2ce8931aee9_ = new PosScriptAct_Concat2Strings();
     flow_3d0f3fb5_9867_4ece_9834_17493c2fd1e5_ = new PosScriptMeta_MoebiusMethodLauncherOutputInt();
@@ -161,7 +161,7 @@ public partial class Diagram_9b4f806d9fa85c742aac20e5ad864c51 : Context
     flow_c13602c3_f913_4336_ac8e_4a4162957326_ = new PosScriptTopic_Show();
     flow_30951db7_e404_4ae5_8ec8_5a1c72f9399b_ = new PosScriptTopic_AddAndShow(this, "Manhattan_MalachiApartment", "30951db7-e404-4ae5-8ec8-5a1c72f9399b");
     flow_8f8fc7d7_0642_47d1_a567_a0a0a0793ea4_ = new PosScriptTopic_AddAndShow(this, "Manhattan_MalachiApartment", "8f8fc7d7-0642-47d1-a567-a0a0a0793ea4");
-    flow_c8d00f21_17aa_4168_a39b_225f86708335_ = new global::PosScriptMeta_QuantumProxyRight("GoodbyeDavid");
+    flow_c8d00f21_17aa_4168_a39b_225f86708335_ = new PosScriptMeta_QuantumProxyRight();
     flow_92d597ab_32ab_48c5_8a6d_3d1cc7439d3e_ = AddComponent<PosScriptEvent_HoverGameObject>(go, diagram.sceneVar_MalachiNightstand_Interaction);
     flow_92d597ab_32ab_48c5_8a6d_3d1cc7439d3e_.SetDiagramName("Manhattan_MalachiApartment");
     flow_0ad93b49_c5db_4066_9860_1310ebc2fecf_ = new PosScriptAw_Build();

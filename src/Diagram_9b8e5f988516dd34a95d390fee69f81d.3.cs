@@ -37,7 +37,7 @@ namespace AlvoDor.Generated
             // through an In point.
             flow_aa946ff0_ac30_429e_af72_179b33b98012_ = new PosScriptSeq_Wait();
 
-            flow_001a2391_7f3b_43d6_9a79_f6420c8f2eb9_ = new global::PosScriptMeta_QuantumProxyRight("TouchHeleneCapture");
+            flow_001a2391_7f3b_43d6_9a79_f6420c8f2eb9_ = new PosScriptMeta_QuantumProxyRight();
 
             flow_ff22c7d1_64a6_4076_9e58_f7edfa3a2150_ = new PosScriptCutscene_Reveal();
 
@@ -47,7 +47,7 @@ namespace AlvoDor.Generated
             // part of their own field name. Keep the two in step when copying a node.
             flow_884640ba_640b_4193_9e68_6bd04e5f88a5_ = new PosScriptTopic_FirstHello(this, "Zurich_FoyerAndStairs", "884640ba-640b-4193-9e68-6bd04e5f88a5");
 
-            flow_4ff65938_9134_4103_abba_080999a1b4f9_ = new global::PosScriptMeta_QuantumProxyRight("TouchHeleneVideo");
+            flow_4ff65938_9134_4103_abba_080999a1b4f9_ = new PosScriptMeta_QuantumProxyRight();
 
             flow_0b0e7405_5e05_446a_ac63_d50ae21695b5_ = new PosScriptCellphone_NewMessage();
 
@@ -57,7 +57,7 @@ namespace AlvoDor.Generated
 
             flow_2f72ac2e_2e5f_4ef0_be36_174b1b0a429c_ = new PosScriptTopic_Clear();
 
-            flow_ed2685f0_5918_44a0_bab8_f73f571a8908_ = new global::PosScriptMeta_QuantumProxyRight("ResetDavidConversation");
+            flow_ed2685f0_5918_44a0_bab8_f73f571a8908_ = new PosScriptMeta_QuantumProxyRight();
 
             flow_3b81cb0a_b76c_41c9_b685_e350315dfd16_ = new PosScriptMeta_QuantumProxyLeft();
 
@@ -112,7 +112,7 @@ namespace AlvoDor.Generated
             // event here targets them.
             flow_b7942e3f_e006_447e_aa73_0198bbb3fe5b_ = new PosScriptMeta_DisableCollider();
 
-            flow_d50868ba_e6cf_4449_970a_ea7976688775_ = new global::PosScriptMeta_QuantumProxyRight("DavidTopicCounter");
+            flow_d50868ba_e6cf_4449_970a_ea7976688775_ = new PosScriptMeta_QuantumProxyRight();
 
             flow_6edc959b_dd20_40a9_98a5_e1d40ec91836_ = new PosScriptSeq_Wait();
 
@@ -168,7 +168,7 @@ namespace AlvoDor.Generated
 
             flow_71828212_e47c_467b_91e5_2d5ec02a577e_ = new PosScriptMenuBar_AddPoints();
 
-            flow_e4a42238_5a76_4f4c_aafe_127a92f90137_ = new global::PosScriptMeta_QuantumProxyRight("SisterDatapointThing");
+            flow_e4a42238_5a76_4f4c_aafe_127a92f90137_ = new PosScriptMeta_QuantumProxyRight();
 
             flow_4c50612e_8455_4aff_b790_f75a3b3d7f57_ = new PosScriptMeta_QuantumProxyLeft();
 
@@ -176,7 +176,7 @@ namespace AlvoDor.Generated
 
             flow_172a7b11_0421_44ef_be13_5b5f185379dc_ = new PosScriptTopic_Clear();
 
-            flow_2bfcc25f_ce6b_402c_93d7_aa5152b12c7f_ = new global::PosScriptMeta_QuantumProxyRight("ResetGustavConversation");
+            flow_2bfcc25f_ce6b_402c_93d7_aa5152b12c7f_ = new PosScriptMeta_QuantumProxyRight();
 
             flow_dc8554d7_eb7b_4cb5_a01c_a2b153578bdd_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Stairs_Sculpture_Interaction);
             flow_dc8554d7_eb7b_4cb5_a01c_a2b153578bdd_.SetDiagramName("Zurich_FoyerAndStairs");
@@ -244,7 +244,7 @@ namespace AlvoDor.Generated
 
             flow_bd786f32_b1aa_42ba_b0de_9dbad08ac717_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_AlessandraRibbon_Interaction);
             flow_bd786f32_b1aa_42ba_b0de_9dbad08ac717_.SetDiagramName("Zurich_FoyerAndStairs");
-            flow_028b3801_0d6e_4f51_8731_df142779672e_ = new global::PosScriptMeta_QuantumProxyRight("GustavTopicCounter");
+            flow_028b3801_0d6e_4f51_8731_df142779672e_ = new PosScriptMeta_QuantumProxyRight();
 
             flow_371973e5_6f69_4c7e_9d5a_e05c355f9a05_ = new PosScriptSeq_Wait();
 
@@ -344,7 +344,7 @@ namespace AlvoDor.Generated
 
             flow_25496d95_52cc_44df_8dd9_cf2e969f2ded_ = new PosScriptTopic_Clear();
 
-            flow_20d26642_c2f4_44d4_9942_a6b62379869b_ = new global::PosScriptMeta_QuantumProxyRight("ResetHeleneConversation");
+            flow_20d26642_c2f4_44d4_9942_a6b62379869b_ = new PosScriptMeta_QuantumProxyRight();
 
             flow_908b2c49_0195_4b97_95dd_86fd9ecb165b_ = new PosScriptMenuBar_AddPoints();
 
@@ -356,7 +356,7 @@ namespace AlvoDor.Generated
 
             flow_6f49b5e5_9908_4390_bc7e_75eba4f7f679_ = new PosScriptTopic_AddAndShow(this, "Zurich_FoyerAndStairs", "6f49b5e5-9908-4390-bc7e-75eba4f7f679");
 
-            flow_d40964a0_e79e_4b70_9c18_0deba51b586e_ = new global::PosScriptMeta_QuantumProxyRight("DossierAdditions");
+            flow_d40964a0_e79e_4b70_9c18_0deba51b586e_ = new PosScriptMeta_QuantumProxyRight();
 
             // The dossier node is created and loaded but is not wired in this block.
             flow_75263019_3110_4c8f_826f_5d8c9e3fdf89_ = new PosScriptCellphone_ShowDossier();
@@ -377,7 +377,7 @@ namespace AlvoDor.Generated
 
             flow_a815fd26_fd5b_4e0d_b70c_6c7704a2f53b_ = new PosScriptMeta_QuantumProxyLeft();
 
-            flow_1f74189d_367a_45d5_b797_6b9b254390b7_ = new global::PosScriptMeta_QuantumProxyRight("ScenePositions");
+            flow_1f74189d_367a_45d5_b797_6b9b254390b7_ = new PosScriptMeta_QuantumProxyRight();
 
             flow_df55df4f_c7cc_4a6f_b1ee_f3b5661f772c_ = new PosScriptTopic_AddAndShow(this, "Zurich_FoyerAndStairs", "df55df4f-c7cc-4a6f-b1ee-f3b5661f772c");
 
@@ -400,7 +400,7 @@ namespace AlvoDor.Generated
 
             flow_8bbe06bb_9d4a_4908_861a_8b84740b7932_ = new PosScriptMeta_QuantumProxyLeft();
 
-            flow_9bdc5347_e5c3_4510_ab8d_5a03317e23db_ = new global::PosScriptMeta_QuantumProxyRight("ReturnGlove");
+            flow_9bdc5347_e5c3_4510_ab8d_5a03317e23db_ = new PosScriptMeta_QuantumProxyRight();
 
             flow_aeea52be_8028_4ed3_9799_c8877955eb4a_ = new PosScriptMeta_QuantumProxyLeft();
 
@@ -414,7 +414,7 @@ namespace AlvoDor.Generated
 
             // This proxy is the single source for the four use-item proposals at lines 394, 398,
             // 400 and 402.
-            flow_022fa9f6_0bc0_4a3d_a737_e11a0e57583c_ = new global::PosScriptMeta_QuantumProxyRight("FlowerUses");
+            flow_022fa9f6_0bc0_4a3d_a737_e11a0e57583c_ = new PosScriptMeta_QuantumProxyRight();
 
             flow_03c9f30d_07a1_43f5_b450_09959e9b4aff_ = new PosScriptAw_ProposeUseItem();
 

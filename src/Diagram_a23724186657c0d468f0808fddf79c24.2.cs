@@ -34,7 +34,7 @@ namespace AlvoDor.Generated {
 			flow_691f43ea_034e_4025_b3a2_96f3aed943f3_ = new PosScriptTopic_FirstHello(this, "Cairo_MalachiHotel", "691f43ea-034e-4025-b3a2-96f3aed943f3");
 			flow_a37e2663_8667_419d_9926_1889444a1c61_ = new PosScriptSeq_Wait();
 			flow_79bc435f_f208_4583_af50_25f1e2f4f422_ = new PosScriptSubroutine_Call();
-			flow_db8b3b56_57b3_426f_8711_dbe627906b11_ = new global::PosScriptMeta_QuantumProxyRight("ForceToDay2");
+			flow_db8b3b56_57b3_426f_8711_dbe627906b11_ = new PosScriptMeta_QuantumProxyRight();
 			flow_353d9866_90e0_41a6_b91d_597db9f2b3b9_ = new PosScriptEvent_LoadCheck();
 			flow_2536364d_ecca_4858_ad43_b4e5f373e243_ = new PosScriptMeta_QuantumProxyLeft();
 			// Add-and-show topics are built with this diagram, the scene name and their own id,
@@ -50,7 +50,7 @@ namespace AlvoDor.Generated {
 			flow_bb5370b4_dc81_4e66_a812_b170fc364cfa_.SetDiagramName("Cairo_MalachiHotel");
 			flow_6d0facd2_860f_4921_9306_253b06b2713e_ = new PosScriptAw_ProposeHand();
 			flow_112d0e87_07bb_42b9_b309_91a79c46e0ab_ = new PosScriptAw_ProposeOperate();
-			flow_6c3c1e20_10b0_4ebd_803f_946020bbbaf0_ = new global::PosScriptMeta_QuantumProxyRight("LeftBedZoom");
+			flow_6c3c1e20_10b0_4ebd_803f_946020bbbaf0_ = new PosScriptMeta_QuantumProxyRight();
 			// Suitcase hover component. Its Out goes into a build node in the wiring below.
 			flow_b228b13e_96c6_49de_9a97_83b1435fc5ab_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Suitcase_Interaction);
 			flow_b228b13e_96c6_49de_9a97_83b1435fc5ab_.SetDiagramName("Cairo_MalachiHotel");
@@ -147,7 +147,7 @@ namespace AlvoDor.Generated {
 			flow_db2e9abc_98ae_49f9_9cc6_09d3b8907d2a_ = new PosScriptTopic_AddAndShow(this, "Cairo_MalachiHotel", "db2e9abc-98ae-49f9-9cc6-09d3b8907d2a");
 			flow_8812ba8b_046a_40ab_9cd7_6f5ca5725bc8_ = new PosScriptTopic_Show();
 			flow_9f43a829_8fed_4b81_adeb_8f978321ea37_ = new PosScriptMeta_QuantumProxyLeft();
-			flow_bbf219ac_084a_41d3_8e4e_54141cd65ebc_ = new global::PosScriptMeta_QuantumProxyRight("ResetDavidConversation");
+			flow_bbf219ac_084a_41d3_8e4e_54141cd65ebc_ = new PosScriptMeta_QuantumProxyRight();
 			flow_48f64e9f_8efe_42c8_9c16_57b4a2ee0f1a_ = new PosScriptTopic_Clear();
 			flow_9a4435c3_6253_476e_b2c4_6ce90f3e5fee_ = new PosScriptTopic_AddAndShow(this, "Cairo_MalachiHotel", "9a4435c3-6253-476e-b2c4-6ce90f3e5fee");
 			flow_be4ff344_8b5b_4ae8_89ae_f6a932cf44e5_ = new PosScriptTopic_AddAndShow(this, "Cairo_MalachiHotel", "be4ff344-8b5b-4ae8-89ae-f6a932cf44e5");
@@ -160,7 +160,7 @@ namespace AlvoDor.Generated {
 			flow_21ffcf80_e67e_45bd_8c52_542830b2f793_ = new PosScriptTopic_AddAndShow(this, "Cairo_MalachiHotel", "21ffcf80-e67e-45bd-8c52-542830b2f793");
 			flow_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_ = new PosScriptTopic_Clear();
 			flow_713a601f_b09a_4ffc_9291_563f41d7c222_ = new PosScriptMeta_QuantumProxyLeft();
-			flow_d6110355_d6f7_494b_b2fe_80f81238b1ef_ = new global::PosScriptMeta_QuantumProxyRight("ResetDavidHimselfTopics");
+			flow_d6110355_d6f7_494b_b2fe_80f81238b1ef_ = new PosScriptMeta_QuantumProxyRight();
 			flow_bc231fa5_b642_4c3b_8f96_870dc15f6141_ = new PosScriptMeta_QuantumProxyLeft();
 			flow_bf01f408_da64_48a3_b645_0208a46c842c_ = new PosScriptMenuBar_AddPoints();
 			flow_c83e9f2a_6de0_4114_8ec8_b1932f18f03a_ = new PosScriptTopic_AddAndShow(this, "Cairo_MalachiHotel", "c83e9f2a-6de0-4114-8ec8-b1932f18f03a");

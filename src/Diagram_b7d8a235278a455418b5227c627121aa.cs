@@ -280,12 +280,12 @@ namespace AlvoDor.Generated
             flow_8ee50b37_7f05_41b1_8e16_b469890b98cc_ = new PosScriptAnalysis_ShowInset();
             flow_0992f460_456c_4b40_bd9a_ddb4d909dbb6_ = new PosScriptAw_ProposeAnalyze();
             flow_11294eb3_02ff_4637_ab64_53dae9d696d7_ = new PosScriptTopic_FirstHello(this, "Venice_CardoloHome", "11294eb3-02ff-4637-ab64-53dae9d696d7");
-            flow_bdc3c206_0879_4c3b_a49f_42985c2dd75a_ = new global::PosScriptMeta_QuantumProxyRight("BeginDanteConversation");
+            flow_bdc3c206_0879_4c3b_a49f_42985c2dd75a_ = new PosScriptMeta_QuantumProxyRight();
             flow_3075fc7d_85ff_411b_a942_38bacba25f86_ = new PosScriptMeta_QuantumProxyLeft();
             flow_7ce8b18d_3d74_4689_b122_6f1753f98df1_ = new PosScriptTopic_AddAndShow(this, "Venice_CardoloHome", "7ce8b18d-3d74-4689-b122-6f1753f98df1");
             flow_33240625_2169_4d59_96a7_e305094dfd79_ = new PosScriptTopic_Clear();
             flow_732efb85_c5ed_4103_a135_6567544d37c0_ = new PosScriptTopic_AddAndShow(this, "Venice_CardoloHome", "732efb85-c5ed-4103-a135-6567544d37c0");
-            flow_e414426e_7ce1_4f11_b235_f88e2bcb0632_ = new global::PosScriptMeta_QuantumProxyRight("ResetDanteConversation");
+            flow_e414426e_7ce1_4f11_b235_f88e2bcb0632_ = new PosScriptMeta_QuantumProxyRight();
             flow_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_ = new PosScriptTopic_Clear();
             flow_7d5657cd_5453_4595_8183_db4ee0e24aaa_ = new PosScriptTopic_AddAndShow(this, "Venice_CardoloHome", "7d5657cd-5453-4595-8183-db4ee0e24aaa");
             flow_cdd26145_0f01_45c0_b920_2040cdacaee9_ = new PosScriptTopic_FirstHello(this, "Venice_CardoloHome", "cdd26145-0f01-45c0-b920-2040cdacaee9");

@@ -17,7 +17,7 @@ namespace AlvoDor.Generated {
             // The load check is the only node whose True output is subscribed. It is created early
             // but loaded only after the first topic.
             flow_5ee44d17_55f2_4562_b5ae_d14e68d1a370_ = new PosScriptEvent_LoadCheck();
-            flow_15377a89_97b4_4b00_8bd4_0c8ac334267d_ = new PosScriptMeta_QuantumProxyRight("ResetKarlConversation");
+            flow_15377a89_97b4_4b00_8bd4_0c8ac334267d_ = new PosScriptMeta_QuantumProxyRight();
             flow_10a8961c_71bb_4d48_8d33_010137a41c4f_ = new PosScriptTopic_AddAndShow(this, "Zurich_Library", "10a8961c-71bb-4d48-8d33-010137a41c4f");
             flow_b6109da5_1d40_47ea_ba41_229a5a774efd_ = new PosScriptTopic_Clear();
             flow_cfb1c2c7_ba01_465e_a1ad_75b5bd65da73_ = new PosScriptMeta_QuantumProxyLeft();
@@ -100,7 +100,7 @@ namespace AlvoDor.Generated {
             flow_02a3b81c_507f_48da_bb36_eda14fde535a_.SetDiagramName("Zurich_Library");
             flow_d68e1195_c5f4_439c_8c50_321f1a21ca7c_ = new PosScriptAw_Build();
             flow_c34c0ace_cea7_482e_b5ea_14297112d7e4_ = new PosScriptAw_ProposeLook();
-            flow_8b85d589_28ea_4ed0_9762_2dd4a8ba974c_ = new PosScriptMeta_QuantumProxyRight("KarlTopicCounter");
+            flow_8b85d589_28ea_4ed0_9762_2dd4a8ba974c_ = new PosScriptMeta_QuantumProxyRight();
             flow_d5eafa0b_997e_4d33_bc82_74624eefcb50_ = new PosScriptSeq_Wait();
             flow_24700f5d_5bb1_41f4_82f9_deb3d696b1b1_ = new PosScriptSubroutine_Call();
             flow_0d9027bd_9434_48d7_b98d_aa1bf515ae79_ = new PosScriptMenuBar_AddPoints();
@@ -111,7 +111,7 @@ namespace AlvoDor.Generated {
             flow_249a4d2d_fc3c_449f_8092_eb477ba25254_ = new PosScriptAw_ProposeLook();
             flow_b26936cd_d57e_4903_9767_346fe640c77c_ = new PosScriptAw_ProposeHand();
             flow_3832161c_ae00_4418_a494_0f8b6b836726_ = new PosScriptMeta_QuantumProxyLeft();
-            flow_95f9a1b1_c2ce_4fb9_ba87_2a28137238bc_ = new PosScriptMeta_QuantumProxyRight("AlessandraSubtopicCounter");
+            flow_95f9a1b1_c2ce_4fb9_ba87_2a28137238bc_ = new PosScriptMeta_QuantumProxyRight();
             flow_b3fb7656_bd65_403f_a7ad_e180b10f1c1e_ = new PosScriptTopic_Show();
             flow_f816e1d9_c471_4ec3_b4ab_4447d7036627_ = new PosScriptAw_Build();
             flow_9bf43b2f_1238_414d_b55e_e2af17c237ad_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Painting_Interaction);
@@ -160,10 +160,10 @@ namespace AlvoDor.Generated {
             flow_176d0b34_9ee3_4b36_8ee6_f9cf10dd21c4_ = new PosScriptMainMenu_SetSaveEnabled();
             flow_0f3213e8_5acf_4c59_b289_c32f320cd744_ = new PosScriptMeta_QuantumProxyLeft();
             flow_999373ba_083c_491c_8509_786e62a1a002_ = new PosScriptTopic_FirstHello(this, "Zurich_Library", "999373ba-083c-491c-8509-786e62a1a002");
-            flow_98d4d773_8ea0_4188_986a_7a0888cff71d_ = new PosScriptMeta_QuantumProxyRight("ImageHintRemover");
+            flow_98d4d773_8ea0_4188_986a_7a0888cff71d_ = new PosScriptMeta_QuantumProxyRight();
             flow_4409aac5_673a_48e1_a9c1_3e5e6f86d433_ = new PosScriptMeta_DisableGameObject();
             flow_76f59021_b1c4_470b_8857_cf44dae5f28a_ = new PosScriptMeta_DisableCollider();
-            flow_afbe8e30_6021_445f_a9fd_e750f8955f97_ = new PosScriptMeta_QuantumProxyRight("CloseupDisabler");
+            flow_afbe8e30_6021_445f_a9fd_e750f8955f97_ = new PosScriptMeta_QuantumProxyRight();
             flow_222f63ce_e2b1_45cc_b5ae_ed7f6cbfc739_ = new PosScriptMeta_DisableCollider();
             flow_55077c6a_517c_49bb_b5a0_d34354c4343d_ = new PosScriptMeta_DisableCollider();
             flow_d9c8e94e_2527_4680_a686_f53776811518_ = new PosScriptMeta_DisableCollider();
@@ -177,7 +177,7 @@ namespace AlvoDor.Generated {
             flow_77139457_b46e_4d0a_9136_e77e58d2cc5a_ = new PosScriptMeta_EnableCollider();
             flow_07a59243_f3ae_4c71_9da8_be79486cd3ef_ = new PosScriptMeta_EnableCollider();
             flow_a9a393ed_d4df_44c4_91cf_4fad29382adb_ = new PosScriptMeta_EnableCollider();
-            flow_4fa36a68_5b6f_4bd2_a35c_22053111640d_ = new PosScriptMeta_QuantumProxyRight("CloseupEnabler");
+            flow_4fa36a68_5b6f_4bd2_a35c_22053111640d_ = new PosScriptMeta_QuantumProxyRight();
             flow_059a24d2_5088_4335_9eca_a9fd62288b32_ = new PosScriptMeta_EnableCollider();
             flow_7fcac0bc_b4ba_4b45_8801_3125cca57d18_ = new PosScriptMeta_EnableCollider();
             flow_510341bc_c73b_4f84_ae98_a26001def2fb_ = new PosScriptMeta_EnableCollider();

@@ -54,7 +54,7 @@ namespace AlvoDor.Generated {
             flow_5e49bd86_578e_431a_a27e_7ae9b46b37db_ = new PosScriptMeta_QuantumProxyLeft();
             flow_801e4fd8_7255_41e8_b781_ac7650852e5d_ = new PosScriptAw_ProposeOperate();
             flow_6f17bc95_4097_429d_b188_8d0cd3f39a7e_ = new PosScriptTopic_AddAndShow(this, "WashingtonDC_MarkhamsOffice", "6f17bc95-4097-429d-b188-8d0cd3f39a7e");
-            flow_cd9c7346_8322_40c5_a472_c908600f497f_ = new global::PosScriptMeta_QuantumProxyRight("ResetMarkhamConversation");
+            flow_cd9c7346_8322_40c5_a472_c908600f497f_ = new PosScriptMeta_QuantumProxyRight();
             flow_f08f22d1_b201_45cd_b5de_fba8c06d394d_ = new PosScriptTopic_Clear();
             flow_c884c2c1_6da5_4a7e_b450_55ee75c6b38c_ = new PosScriptTopic_AddAndShow(this, "WashingtonDC_MarkhamsOffice", "c884c2c1-6da5-4a7e-b450-55ee75c6b38c");
             flow_e34dda0f_b5b6_4a9c_b694_0b04efc10129_ = new PosScriptTopic_FirstHello(this, "WashingtonDC_MarkhamsOffice", "e34dda0f-b5b6-4a9c-b694-0b04efc10129");
@@ -68,7 +68,7 @@ namespace AlvoDor.Generated {
             flow_fa72416b_f139_40a0_b530_f982f4bea302_ = new PosScriptTopic_FirstHello(this, "WashingtonDC_MarkhamsOffice", "fa72416b-f139-40a0-b530-f982f4bea302");
             flow_381d7492_06ce_4f9c_a83b_1d3ac8d5fe2f_ = new PosScriptMenuBar_AddPoints();
             flow_adaabe11_3855_491e_965d_e2dbe59145c1_ = new PosScriptTopic_Clear();
-            flow_ea76319e_7f20_44ae_89ef_2382fd4a40b9_ = new global::PosScriptMeta_QuantumProxyRight("ResetEmailSubtopics");
+            flow_ea76319e_7f20_44ae_89ef_2382fd4a40b9_ = new PosScriptMeta_QuantumProxyRight();
             flow_e3c50444_4f8d_4846_be59_1e691aa5de08_ = new PosScriptTopic_FirstHello(this, "WashingtonDC_MarkhamsOffice", "e3c50444-4f8d-4846-be59-1e691aa5de08");
             flow_966d5d97_78af_4a73_88b8_2c2bae02073d_ = new PosScriptTopic_AddAndShow(this, "WashingtonDC_MarkhamsOffice", "966d5d97-78af-4a73-88b8-2c2bae02073d");
             flow_d5ec6fb0_2451_4c73_a010_c44642b22bb7_ = new PosScriptTopic_AddAndShow(this, "WashingtonDC_MarkhamsOffice", "d5ec6fb0-2451-4c73-a010-c44642b22bb7");
@@ -106,7 +106,7 @@ namespace AlvoDor.Generated {
             flow_cd119c5d_83c6_4eed_8e80_29619e1b55cc_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Window2_Interaction);
             ((PosClickableObject)flow_cd119c5d_83c6_4eed_8e80_29619e1b55cc_).SetDiagramName("WashingtonDC_MarkhamsOffice");
             flow_a0d11f86_9e89_4361_ac10_c95501b59d3e_ = new PosScriptMeta_DisableCollider();
-            flow_8cf03b3a_176b_40a5_8c6e_888ab410ece6_ = new global::PosScriptMeta_QuantumProxyRight("HideDoor");
+            flow_8cf03b3a_176b_40a5_8c6e_888ab410ece6_ = new PosScriptMeta_QuantumProxyRight();
             flow_674ca614_de04_4c75_9c20_663e52cc465d_ = new PosScriptTopic_AddAndShow(this, "WashingtonDC_MarkhamsOffice", "674ca614-de04-4c75-9c20-663e52cc465d");
             flow_db4850b6_939b_40b4_933d_1eca84009e7b_ = new PosScriptTopic_FirstHello(this, "WashingtonDC_MarkhamsOffice", "db4850b6-939b-40b4-933d-1eca84009e7b");
             flow_4174e174_40fb_46ab_9153_d7ac0cf0b82f_ = new PosScriptMenuBar_AddPoints();
@@ -129,8 +129,8 @@ namespace AlvoDor.Generated {
             flow_466cb5a0_78e8_40b8_b01d_f74ac36ca523_ = new PosScriptAw_ProposeAnalyze();
             flow_f4cf2176_3eba_4077_aac1_b56171d0e074_ = new PosScriptMenuBar_AddPoints();
             flow_4413918d_d9b1_46bb_a160_3c4be333ab22_ = new PosScriptInv_AddItem();
-            flow_19eceabe_8d8a_48c5_96f4_39c8426a7ddf_ = new global::PosScriptMeta_QuantumProxyRight("EmailConfrontation");
-            flow_42f5f8c7_674a_4b39_90ba_85d409ea5cf0_ = new global::PosScriptMeta_QuantumProxyRight("BringMarkhamBack");
+            flow_19eceabe_8d8a_48c5_96f4_39c8426a7ddf_ = new PosScriptMeta_QuantumProxyRight();
+            flow_42f5f8c7_674a_4b39_90ba_85d409ea5cf0_ = new PosScriptMeta_QuantumProxyRight();
             flow_3e113856_c7cd_4e34_8c51_2dce939cf1d5_ = new PosScriptMeta_QuantumProxyLeft();
             flow_92cbda0b_7733_4302_96c1_40295b82f5f4_ = new PosScriptMenuBar_AddPoints();
             flow_36195e8a_33a3_44fa_88b2_893ccf460d5f_ = new PosScriptSeq_Wait();
@@ -158,7 +158,7 @@ namespace AlvoDor.Generated {
             flow_f5016f6b_0e5c_45aa_b4d5_eb10b736248e_ = new PosScriptTopic_AddAndShow(this, "WashingtonDC_MarkhamsOffice", "f5016f6b-0e5c-45aa-b4d5-eb10b736248e");
             flow_9cf6b062_5b40_493d_acd7_0cc9d00b6738_ = new PosScriptMeta_QuantumProxyLeft();
             flow_405b8b9e_d540_420c_aa30_3d61cb3c816e_ = new PosScriptAw_ProposeOperate();
-            flow_119981be_b0a7_4852_b22e_2d6982aa943f_ = new global::PosScriptMeta_QuantumProxyRight("TurnOffStuffForWindowLook");
+            flow_119981be_b0a7_4852_b22e_2d6982aa943f_ = new PosScriptMeta_QuantumProxyRight();
             flow_85c17b56_b718_410d_b4ca_56a0a93d5277_ = new PosScriptMeta_DisableCollider();
             flow_940b5d0f_c8d3_43f8_ad5a_89aa78a75037_ = new PosScriptMeta_DisableCollider();
             flow_05fd4502_014c_481d_93e1_c6dfe64b1856_ = new PosScriptMeta_DisableCollider();
@@ -171,7 +171,7 @@ namespace AlvoDor.Generated {
             flow_0b6c95b6_d327_46e5_b1eb_414ed205ceec_ = new PosScriptMeta_DisableCollider();
             flow_799591e3_3778_43fd_bd3f_5851c0cf2130_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Picture1_Interaction);
             ((PosClickableObject)flow_799591e3_3778_43fd_bd3f_5851c0cf2130_).SetDiagramName("WashingtonDC_MarkhamsOffice");
-            flow_b69ba979_99da_4994_bf1f_5a05f1e80abd_ = new global::PosScriptMeta_QuantumProxyRight("TurnOnStuffForWindowLook");
+            flow_b69ba979_99da_4994_bf1f_5a05f1e80abd_ = new PosScriptMeta_QuantumProxyRight();
             flow_c4038f94_fafa_47a1_be48_a2989268fe19_ = new PosScriptMeta_EnableCollider();
             flow_fca7b6df_e1e7_4d4e_a43b_d7ada65e9347_ = new PosScriptMeta_EnableCollider();
             flow_c789b3ff_82d1_4d05_a966_cf6b86490da4_ = new PosScriptMeta_EnableCollider();

@@ -159,7 +159,7 @@ namespace AlvoDor.Generated
 
 			flow_1ca028ff_f337_4d31_b8dd_8ae12f07efd5_ = new PosScriptTopic_FirstHello(this, "Manhattan_FISTLobby", "1ca028ff-f337-4d31-b8dd-8ae12f07efd5");
 
-			flow_7c5f0f4b_0259_4469_8fb9_7223146b1a80_ = new global::PosScriptMeta_QuantumProxyRight("GuardCh3Talk");
+			flow_7c5f0f4b_0259_4469_8fb9_7223146b1a80_ = new PosScriptMeta_QuantumProxyRight();
 
 			flow_c38d92bf_217c_4c82_b1f5_4f58f17b8beb_ = new PosScriptAw_ProposeTalk();
 

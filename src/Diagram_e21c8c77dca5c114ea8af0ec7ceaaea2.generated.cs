@@ -201,12 +201,12 @@ public override void Init([In]GameObject go)                              {
     flow_b99c7e02_3db1_4f02_a18e_76d2b918abcf_                            = new                                            global::PosScriptMeta_DisableCollider();
     // A QuantumProxyRight node exposes Out, which is wired to a FirstHello topic below.
     // QuantumProxyLeft nodes get no such wiring here.
-    flow_9a568746_6154_4c79_be69_030d86d4f882_                            = new                                            global::PosScriptMeta_QuantumProxyRight("ImageHintAdder");
+    flow_9a568746_6154_4c79_be69_030d86d4f882_                            = new                                            global::PosScriptMeta_QuantumProxyRight();
     flow_9834b72b_3476_4e7d_a2e6_b0091e3c44a1_                            = new                                            global::PosScriptTopic_FirstHello(this,                          "Zurich_HelenesBedroomAndBalcony",                               "9834b72b-3476-4e7d-a2e6-b0091e3c44a1");
     flow_9da0bdd0_eb05_4eea_8eb8_6309b6e0691c_                            = new                                            global::PosScriptTopic_FirstHello(this,                          "Zurich_HelenesBedroomAndBalcony",                               "9da0bdd0-eb05-4eea-8eb8-6309b6e0691c");
     flow_b109fbbb_f7e9_47f7_903c_5e594244161d_                            = new                                            global::PosScriptMenuBar_AddPoints();
     flow_938f4a32_f77b_461b_bdf7_cbd93684bd19_                            = new                                            global::PosScriptTopic_FirstHello(this,                          "Zurich_HelenesBedroomAndBalcony",                               "938f4a32-f77b-461b-bdf7-cbd93684bd19");
-    flow_882705d2_6f5f_4419_a92f_166a4ea771c2_                            = new                                            global::PosScriptMeta_QuantumProxyRight("AstronomyPoint");
+    flow_882705d2_6f5f_4419_a92f_166a4ea771c2_                            = new                                            global::PosScriptMeta_QuantumProxyRight();
     flow_6dbf15f6_ea94_4178_b819_27dfd7df9676_                            = new                                            global::PosScriptMenuBar_AddPoints();
     // Every subscription is attached before the first Loaded call below, so any event a node
     // raises while loading already reaches its handler. Moving a subscription after the Loaded

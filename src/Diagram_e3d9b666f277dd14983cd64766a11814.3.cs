@@ -142,7 +142,7 @@ namespace AlvoDor.Generated
             flow_f1722df6_3ead_471a_922d_4cc3b1b196ea_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_I11_Constellation_Interaction);
             flow_f1722df6_3ead_471a_922d_4cc3b1b196ea_.SetDiagramName("Qatar_UndergroundMaze");
             flow_0d0b70fc_6cab_4b3f_95d9_f5c90b2b315f_ = new PosScriptAw_ProposeOperate();
-            flow_be78e32a_41da_471e_a936_ee3eb224dae4_ = new PosScriptMeta_QuantumProxyRight("G4ToH4");
+            flow_be78e32a_41da_471e_a936_ee3eb224dae4_ = new PosScriptMeta_QuantumProxyRight();
             flow_e919c6bd_7871_4060_ab9a_30e02158b677_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_I4_ExitTo_H4_Interaction);
             flow_e919c6bd_7871_4060_ab9a_30e02158b677_.SetDiagramName("Qatar_UndergroundMaze");
             flow_82d8cef5_8229_477c_a277_9cee3ae6c941_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_K9_Constellation_Interaction);
@@ -213,7 +213,7 @@ namespace AlvoDor.Generated
             flow_e6b35ccf_5254_4795_b840_f152755908d1_.SetDiagramName("Qatar_UndergroundMaze");
             flow_0e5c98a8_0435_48f7_b433_fae80fb4c83d_ = new PosScriptSubroutine_Call();
             flow_53052f1d_7eee_4708_9b35_e3acbe8414e0_ = new PosScriptSubroutine_Call();
-            flow_1b521e5d_4337_49cf_b373_cdd27181aa8e_ = new PosScriptMeta_QuantumProxyRight("MalachiEnterTunnel");
+            flow_1b521e5d_4337_49cf_b373_cdd27181aa8e_ = new PosScriptMeta_QuantumProxyRight();
             flow_9de3138f_3add_4e07_8adc_3351410ca2ca_ = new PosScriptMenuBar_AddPoints();
             flow_40b0473c_d166_4c75_8674_4692ca8e8a60_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_I8_ExitTo_I7_Interaction);
             flow_40b0473c_d166_4c75_8674_4692ca8e8a60_.SetDiagramName("Qatar_UndergroundMaze");

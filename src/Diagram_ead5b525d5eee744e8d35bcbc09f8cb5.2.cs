@@ -150,7 +150,7 @@ namespace AlvoDor.Generated {
 			// The QuantumProxy nodes have no code shown here. Only their wiring is visible: the
 			// Right proxy's Out leads into a FirstHello node, and one Left proxy is the target of
 			// an Operate handler.
-			flow_92afe644_f97a_47cf_9e9e_fd97423bc272_ = new global::PosScriptMeta_QuantumProxyRight("DrawerPoints");
+			flow_92afe644_f97a_47cf_9e9e_fd97423bc272_ = new global::PosScriptMeta_QuantumProxyRight();
 			flow_ad94f24f_0027_4aba_926b_923656775912_ = new global::PosScriptTopic_FirstHello(this, "Venice_BiancaBedroom", "ad94f24f-0027-4aba-926b-923656775912");
 			flow_e5fc4713_0133_4e9d_9f5a_89358e64ca1b_ = new global::PosScriptMenuBar_AddPoints();
 			flow_2f7cf357_d446_43e7_bd2f_2a3b82817e27_ = new global::PosScriptAw_ProposeOperate();
@@ -175,7 +175,7 @@ namespace AlvoDor.Generated {
 			flow_6afe1732_e2a2_44ea_bc11_a98839c7a825_.SetDiagramName("Venice_BiancaBedroom");
 			flow_818d2320_a455_4231_8f52_058d01e29211_ = new global::PosScriptAw_Build();
 			flow_8e3ddf27_39b8_49a0_9c3d_7019ff4e754e_ = new global::PosScriptAw_ProposeHand();
-			flow_eb440a65_a3c4_49b8_b95f_3ce6a9fa9ace_ = new global::PosScriptMeta_QuantumProxyRight("GlovesLookPoints");
+			flow_eb440a65_a3c4_49b8_b95f_3ce6a9fa9ace_ = new global::PosScriptMeta_QuantumProxyRight();
 			flow_a062ab8f_4cdf_4c93_a1e5_a6a9d168cce4_ = new global::PosScriptTopic_FirstHello(this, "Venice_BiancaBedroom", "a062ab8f-4cdf-4c93-a1e5-a6a9d168cce4");
 			flow_26b24115_4896_48ac_8594_5e17991ebd2d_ = new global::PosScriptMenuBar_AddPoints();
 			flow_e8087493_c239_4e07_bb19_0819c31951d0_ = new global::PosScriptMeta_QuantumProxyLeft();

@@ -79,7 +79,7 @@ namespace AlvoDor.Generated
             flow_cb9ae05d_dc07_4b73_b386_b4381f536b5c_ = new PosScriptSeq_Wait();
             flow_5a3360ab_a44d_454f_9477_c0e1b412bcfa_ = AddComponent<PosScriptEvent_HoverGameObject>(go, context.sceneVar_WheelPuzzle_DisplayImage5_mesh);
             flow_5a3360ab_a44d_454f_9477_c0e1b412bcfa_.SetDiagramName("Qatar_WheelPuzzle");
-            flow_ef1c5866_2140_4938_8dc0_62e7ffe91d85_ = new global::PosScriptMeta_QuantumProxyRight("ImagesStart");
+            flow_ef1c5866_2140_4938_8dc0_62e7ffe91d85_ = new PosScriptMeta_QuantumProxyRight();
             flow_70ac291e_6123_4b92_a822_51c95eef4ded_ = new PosScriptMeta_QuantumProxyLeft();
             flow_92a89118_2272_4a83_91bc_4ffb5c42977d_ = new PosScriptSeq_Wait();
             flow_92a90567_4f43_4e04_97f4_427bc4cdacd6_ = AddComponent<PosScriptEvent_HoverGameObject>(go, context.sceneVar_WheelPuzzle_DisplayImage6_mesh);
@@ -93,7 +93,7 @@ namespace AlvoDor.Generated
             flow_ff0643e3_af67_4793_aa40_cf38f92d202d_ = new PosScriptMeta_MoebiusMethodLauncherOutputInt();
             flow_4cb3f6ae_07a2_40eb_a5af_89b74c12f713_ = new PosScriptAct_Concat3Strings();
             flow_734a5c21_a1cd_4927_a01d_2a1b62731eee_ = new PosScriptSubroutine_Call();
-            flow_cc424969_0856_478d_9902_9dc4ac70102c_ = new global::PosScriptMeta_QuantumProxyRight("DisplayImage1Start");
+            flow_cc424969_0856_478d_9902_9dc4ac70102c_ = new PosScriptMeta_QuantumProxyRight();
             flow_6cf371f6_ee6b_465f_acf0_c6765dff7355_ = new PosScriptSeq_Wait();
             flow_ea13acc1_9f3c_4334_beef_1d6256e6f5f1_ = new PosScriptSeq_Wait();
             flow_e8536b73_64d5_42c4_b1cb_85cd6bbbd94a_ = AddComponent<PosScriptEvent_HoverGameObject>(go, context.sceneVar_WheelPuzzle_DisplayImage8_mesh);
@@ -104,7 +104,7 @@ namespace AlvoDor.Generated
             flow_5fa233e4_3067_4e53_8a6e_e55b4c4cb281_ = AddComponent<PosScriptEvent_HoverGameObject>(go, context.sceneVar_WheelPuzzle_DisplayImage10_mesh);
             flow_5fa233e4_3067_4e53_8a6e_e55b4c4cb281_.SetDiagramName("Qatar_WheelPuzzle");
             flow_172f14ee_c075_409d_8ab4_5ef4ca0fd7cd_ = new PosScriptMeta_MoebiusMethodLauncherOutputInt();
-            flow_50970fd4_b237_49a2_8e18_7aa8ec4e3045_ = new global::PosScriptMeta_QuantumProxyRight("DisplayImage2Start");
+            flow_50970fd4_b237_49a2_8e18_7aa8ec4e3045_ = new PosScriptMeta_QuantumProxyRight();
             flow_002da3f6_45a6_42c3_b81d_04f27a22e793_ = new PosScriptSubroutine_Call();
             flow_0a201ee8_924f_4d96_92c9_41e980a00352_ = new PosScriptAct_Concat3Strings();
             flow_5fd0f47c_c3f7_42b7_8bbb_fb57cc61c13e_ = new PosScriptSeq_Wait();
@@ -121,7 +121,7 @@ namespace AlvoDor.Generated
             flow_240deca6_9d69_4422_9ff9_1a3610dbfd31_ = new PosScriptAct_Concat3Strings();
             flow_3c494e05_362b_4292_a09c_920ca2a91695_ = new PosScriptMeta_MoebiusMethodLauncherOutputInt();
             flow_ea28b752_bda3_4b30_902c_add004bcffa9_ = new PosScriptSubroutine_Call();
-            flow_0e18e5bf_11fc_46ad_a876_92bbe935bbe9_ = new global::PosScriptMeta_QuantumProxyRight("DisplayImage3Start");
+            flow_0e18e5bf_11fc_46ad_a876_92bbe935bbe9_ = new PosScriptMeta_QuantumProxyRight();
             flow_27b26c51_3000_4932_9492_66ae935a94c8_ = new PosScriptSeq_Wait();
             flow_b151d640_ae2d_401f_8660_d0747764204e_ = new PosScriptSeq_Wait();
             flow_f962e974_8ca8_4bf3_893c_78775a7d4184_ = AddComponent<PosScriptEvent_HoverGameObject>(go, context.sceneVar_WheelPuzzle_DisplayImagePa2_mesh);
@@ -134,7 +134,7 @@ namespace AlvoDor.Generated
             flow_0e8b4728_5ffb_403c_bce8_2f696adbe47b_ = new PosScriptSubroutine_Call();
             flow_9c1dfaa7_d877_41c1_927a_478560499d0a_ = new PosScriptAct_Concat3Strings();
             flow_886cbd52_4ea7_401d_9278_db232ef52b55_ = new PosScriptMeta_MoebiusMethodLauncherOutputInt();
-            flow_8d8f4246_9a42_4280_8a0e_d3b28339be14_ = new global::PosScriptMeta_QuantumProxyRight("DisplayImage4Start");
+            flow_8d8f4246_9a42_4280_8a0e_d3b28339be14_ = new PosScriptMeta_QuantumProxyRight();
             flow_12fc7059_bc96_45f3_9ff6_2a366b4abc3e_ = new PosScriptSeq_Wait();
             flow_ba2841d1_2af5_442c_ac86_5f5b9c79de0e_ = AddComponent<PosScriptEvent_HoverGameObject>(go, context.sceneVar_WheelPuzzle_DisplayImagePb2_mesh);
             flow_ba2841d1_2af5_442c_ac86_5f5b9c79de0e_.SetDiagramName("Qatar_WheelPuzzle");
@@ -143,7 +143,7 @@ namespace AlvoDor.Generated
             flow_acd388bc_903a_4698_b601_6096b254ceff_ = AddComponent<PosScriptEvent_HoverGameObject>(go, context.sceneVar_WheelPuzzle_DisplayImagePb3_mesh);
             flow_acd388bc_903a_4698_b601_6096b254ceff_.SetDiagramName("Qatar_WheelPuzzle");
             flow_21e8a633_aa1c_4043_a6ac_93b7ec540ec5_ = new PosScriptMainMenu_SetSaveEnabled();
-            flow_0947d4e0_75d5_43c5_913a_68589dfdb62c_ = new global::PosScriptMeta_QuantumProxyRight("WheelPuzzleSolvedSuccessful");
+            flow_0947d4e0_75d5_43c5_913a_68589dfdb62c_ = new PosScriptMeta_QuantumProxyRight();
             // Flows
             flow_c2232b3d_e618_4675_9db6_278802ea23a8_.Triggered += point_a7b10b05_5b10_47dd_a839_2deb687f92e1_In;
             // Events here are multicast delegates. Handlers on one event run in the order they are

@@ -219,7 +219,7 @@ namespace AlvoDor.Generated
 						// shares its id with the first of the four DisableCollider steps below.
 						// Only that step has a handler here. The other three are only created and
 						// loaded.
-						this.flow_c5446f6d_6f2c_495f_b2a8_ed172389578a_ = new global::PosScriptMeta_QuantumProxyRight("DisableSafeButtons");
+						this.flow_c5446f6d_6f2c_495f_b2a8_ed172389578a_ = new global::PosScriptMeta_QuantumProxyRight();
 					}
 					// Four separate DisableCollider steps are created here, each with its own
 					// Loaded call further down.
@@ -231,7 +231,7 @@ namespace AlvoDor.Generated
 				{
 					
 					{
-						this.flow_28d3cd7d_ddec_4c79_8a98_30c965590d12_ = new global::PosScriptMeta_QuantumProxyRight("PressButtonEarly");
+						this.flow_28d3cd7d_ddec_4c79_8a98_30c965590d12_ = new global::PosScriptMeta_QuantumProxyRight();
 					}
 				}
 				{

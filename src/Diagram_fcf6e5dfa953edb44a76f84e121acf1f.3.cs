@@ -119,7 +119,7 @@ namespace AlvoDor.Generated
             this.flow_db5fae41_0a50_4cb8_ab37_253cf2bc9476_ = new global::PosScriptAnalysis_ShowInset();
             this.flow_bbee50b3_402e_42f0_849f_1ccce185c035_ = new global::PosScriptTopic_Show();
             this.flow_58c72922_8b34_45ee_8115_efbe0390a37d_ = new global::PosScriptTopic_AddAndShow(this, "Venice_MurderBridge", "58c72922-8b34-45ee-8115-efbe0390a37d");
-            this.flow_cf4ccebb_8a00_439b_9d4c_b43179552602_ = new global::PosScriptMeta_QuantumProxyRight("BrunettaResetter");
+            this.flow_cf4ccebb_8a00_439b_9d4c_b43179552602_ = new global::PosScriptMeta_QuantumProxyRight();
             this.flow_30c0efcf_e7f5_40fb_b6de_5da84a5e22a5_ = new global::PosScriptTopic_AddAndShow(this, "Venice_MurderBridge", "30c0efcf-e7f5-40fb-b6de-5da84a5e22a5");
             this.flow_47560dd9_2ab7_4db8_91a3_872ae6ee4226_ = new global::PosScriptMeta_QuantumProxyLeft();
             this.flow_7a243069_e1e9_4ea0_ae6f_1dc318e5f61a_ = new global::PosScriptTopic_FirstHello(this, "Venice_MurderBridge", "7a243069-e1e9-4ea0-ae6f-1dc318e5f61a");
@@ -168,14 +168,14 @@ namespace AlvoDor.Generated
             this.flow_343f42bb_60da_481f_8f58_66565528d123_ = new global::PosScriptSteam_UnlockAchievement();
             this.flow_48d4725a_d62a_421f_8302_e7cc5daf7dd9_ = new global::PosScriptSubroutine_Add();
             this.flow_1204ead9_ae54_4b14_aa44_9d7adc184765_ = new global::PosScriptTopic_AddAndShow(this, "Venice_MurderBridge", "1204ead9-ae54-4b14-aa44-9d7adc184765");
-            this.flow_86645384_0c23_4f6b_b750_e465f401b72d_ = new global::PosScriptMeta_QuantumProxyRight("ResetFeloneConversation");
+            this.flow_86645384_0c23_4f6b_b750_e465f401b72d_ = new global::PosScriptMeta_QuantumProxyRight();
             this.flow_7fd4fa68_50c6_4cb4_82be_8edafa2e91a1_ = new global::PosScriptAw_ProposeLook();
             this.flow_81bddb1f_8880_44f2_9125_7fdbc28d87e9_ = new global::PosScriptAw_Build();
             this.flow_a2e19f62_0958_4468_b2b1_bcbeddde4354_ = new global::PosScriptMenuBar_AddPoints();
             this.flow_c23b9cc7_cc56_4b28_9875_6d96ce848dd0_ = new global::PosScriptTopic_AddAndShow(this, "Venice_MurderBridge", "c23b9cc7-cc56-4b28-9875-6d96ce848dd0");
             this.flow_101c02b6_8766_4ea4_bbec_aa820ba30ac3_ = new global::PosScriptTopic_Clear();
             this.flow_1b5a51c8_1e5e_428f_bc0f_f058333975d2_ = new global::PosScriptMeta_QuantumProxyLeft();
-            this.flow_bee2282b_5e66_4be0_b73e_440cecde5c75_ = new global::PosScriptMeta_QuantumProxyRight("FeloneResetHerself");
+            this.flow_bee2282b_5e66_4be0_b73e_440cecde5c75_ = new global::PosScriptMeta_QuantumProxyRight();
             this.flow_c414577d_9848_462e_9a7d_b76fcf2b7ca9_ = new global::PosScriptTopic_Clear();
             this.flow_5498e744_de73_4a02_9d67_d86a83b847cf_ = new global::PosScriptTopic_AddAndShow(this, "Venice_MurderBridge", "5498e744-de73-4a02-9d67-d86a83b847cf");
             this.flow_a467cc49_b260_4f21_b71a_915dc22666c9_ = new global::PosScriptMeta_QuantumProxyLeft();
@@ -192,7 +192,7 @@ namespace AlvoDor.Generated
             this.flow_e995007b_e68f_4038_940a_a1b5832579bb_ = new global::PosScriptTopic_AddAndShow(this, "Venice_MurderBridge", "e995007b-e68f-4038-940a-a1b5832579bb");
             this.flow_ca4406b8_0db8_427a_8348_8a125bb863be_ = new global::PosScriptTopic_Show();
             this.flow_2364d0cb_8450_4076_8aa3_f2c78828a5c1_ = new global::PosScriptMenuBar_AddPoints();
-            this.flow_d6e271e6_60c3_4f3e_aeb3_04dbfd7154ed_ = new global::PosScriptMeta_QuantumProxyRight("FeloneNecklaceTopic");
+            this.flow_d6e271e6_60c3_4f3e_aeb3_04dbfd7154ed_ = new global::PosScriptMeta_QuantumProxyRight();
             this.flow_a110c8d5_590b_40d4_bc22_1a5085bbb4eb_ = new global::PosScriptTopic_AddAndShow(this, "Venice_MurderBridge", "a110c8d5-590b-40d4-bc22-1a5085bbb4eb");
             this.flow_788771ef_6511_4fac_b0cf_51b12b1e4a1d_ = new global::PosScriptMenuBar_AddPoints();
             this.flow_7ece7394_5872_43fb_8d3a_5104fdf3177d_ = new global::PosScriptInv_RemoveItem();
@@ -225,7 +225,7 @@ namespace AlvoDor.Generated
             // path.
             this.flow_7ad0a20d_7648_43f4_9ca1_135cbb6a69dd_.Out += this.point_834c5688_fc6b_43b8_ab49_eb96ab462c9d_In;
             this.flow_f7dfd682_5d93_4f6b_8e17_aa08bcd7bbfa_ = new global::PosScriptSubroutine_Call();
-            this.flow_51dd0290_b04f_4f60_9561_8f28042beb27_ = new global::PosScriptMeta_QuantumProxyRight("CharmingAchievement");
+            this.flow_51dd0290_b04f_4f60_9561_8f28042beb27_ = new global::PosScriptMeta_QuantumProxyRight();
             // The right proxy's Out is wired apart from the main block, though still before
             // loading.
             this.flow_51dd0290_b04f_4f60_9561_8f28042beb27_.Out += this.point_e04b5aaf_8949_4893_97c4_794bae9ddd03_In;

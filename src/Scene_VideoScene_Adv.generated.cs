@@ -95,7 +95,7 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             // Every node is created fresh on each Init, so state from an earlier Init is not
             // carried over.
-            flow_c68776ea_866b_4d50_bffb_f99ad339d605_ = new global::PosScriptMeta_QuantumProxyRight("ReturnToMenu");
+            flow_c68776ea_866b_4d50_bffb_f99ad339d605_ = new PosScriptMeta_QuantumProxyRight();
             flow_7de7e4ad_17e6_4f69_804c_fd5e487903bf_ = new PosScriptMeta_QuantumProxyLeft();
             flow_4b7e82ef_edf9_489c_9d82_663731100e02_ = new PosScriptCutscene_Reveal();
             flow_04d438e3_b6d8_49d2_be1f_58363fbad916_ = new PosScriptMeta_QuantumProxyLeft();

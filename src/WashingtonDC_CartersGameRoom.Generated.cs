@@ -23,7 +23,7 @@ namespace AlvoDor.Generated
             this.flow_ed33d2c6_2c34_44f6_9028_546c86041da6_ = new @PosScriptTopic_AddAndShow(this, "WashingtonDC_CartersGameRoom", "ed33d2c6-2c34-44f6-9028-546c86041da6");
             this.flow_3523b872_5b79_4ce6_8884_29ae032f95dc_ = new global::PosScriptTopic_Clear();
             this.flow_db64e174_a25f_4a61_a6e6_5895bb226d04_ = new @PosScriptTopic_AddAndShow(this, "WashingtonDC_CartersGameRoom", "db64e174-a25f-4a61-a6e6-5895bb226d04");
-            this.flow_77416de5_e492_4623_8912_0e594fbf8374_ = new global::PosScriptMeta_QuantumProxyRight("ResetCarterConversation");
+            this.flow_77416de5_e492_4623_8912_0e594fbf8374_ = new global::PosScriptMeta_QuantumProxyRight();
             this.flow_ff1de802_aa5c_4c86_abc5_7996d4f3a597_ = new global::PosScriptTopic_Clear();
             this.flow_300b43fb_2fee_4076_9594_8102932a3056_ = new @PosScriptTopic_FirstHello(this, "WashingtonDC_CartersGameRoom", "300b43fb-2fee-4076-9594-8102932a3056");
             this.flow_15b8009f_93f5_46e3_b65b_3105328f8bda_ = new global::PosScriptEvent_LoadCheck();
@@ -55,7 +55,7 @@ namespace AlvoDor.Generated
             this.flow_ff75f37e_cd36_4749_8d31_9034947913de_.SetDiagramName("WashingtonDC_CartersGameRoom");
             this.flow_c8c9a755_3ebe_401f_810f_e9494b43952b_ = new global::PosScriptAw_Build();
             this.flow_72fa33bd_d2a9_45c4_b331_364ac089e40e_ = new global::PosScriptMenuBar_AddPoints();
-            this.flow_08917c85_c762_430e_b664_5ddfb5c597e0_ = new global::PosScriptMeta_QuantumProxyRight("ShowTermOptions");
+            this.flow_08917c85_c762_430e_b664_5ddfb5c597e0_ = new global::PosScriptMeta_QuantumProxyRight();
             this.flow_585df18c_a662_448f_b03f_d299d975fb87_ = new global::PosScriptTopic_Clear();
             this.flow_5192d583_720d_4c4f_ac93_39b0699bd946_ = new @PosScriptTopic_AddAndShow(this, "WashingtonDC_CartersGameRoom", "5192d583-720d-4c4f-ac93-39b0699bd946");
             this.flow_a09b5293_50bf_4d86_be60_338f5ef2b275_ = new global::PosScriptAw_ProposeLook();

@@ -6,7 +6,7 @@ namespace Melnoro.LogicManager
 {
 	public partial class LogicManager
 	{
-		/// <summary>What the current scene keeps of the action wheel and the quantum proxies; new with each scene.</summary>
+		/// <summary>What the current scene keeps of the action wheel; new with each scene.</summary>
 		class Interaction : Component
 		{
 			/// <summary>The verbs offered on the open wheel, each with its proposal; null while no wheel is open.</summary>
@@ -14,8 +14,6 @@ namespace Melnoro.LogicManager
 
 			/// <summary>True while the open wheel runs the next verb offered instead of offering it.</summary>
 			public bool ExecuteNext;
-
-			public readonly Dictionary<string, PosScriptMeta_QuantumProxyRight> Proxies = new Dictionary<string, PosScriptMeta_QuantumProxyRight>();
 		}
 
 		Interaction SceneInteraction
@@ -84,17 +82,6 @@ namespace Melnoro.LogicManager
 			}
 			scene.Wheel.Add(new KeyValuePair<string, PosScriptAw_Proposal>(verb, proposal));
 			Debug.Log("Action wheel: " + string.Join(", ", Verbs));
-		}
-
-		internal void AddQuantumProxy(PosScriptMeta_QuantumProxyRight proxy)
-		{
-			SceneInteraction.Proxies[proxy.name] = proxy;
-		}
-
-		internal PosScriptMeta_QuantumProxyRight FindQuantumProxy(string name)
-		{
-			SceneInteraction.Proxies.TryGetValue(name, out PosScriptMeta_QuantumProxyRight proxy);
-			return proxy;
 		}
 	}
 }
