@@ -368,8 +368,8 @@ namespace AlvoDor.Generated {
 			flow_ebbb1f1d_7b87_4531_b0bf_4bdefb2e404c_.Triggered += point_fb52c97d_ff5f_4e14_8e59_116657a3614a_In;
 			flow_e14a0bc6_b217_4f23_85af_a34899e39f9e_.Triggered += point_ca3901a7_8139_4bfc_9ee0_f89fdcb9229e_In;
 			flow_8350b143_99d9_4263_b19d_2650c8e1abec_.Triggered += point_9b012d56_f7d9_49a1_b7ed_26a33ca60140_In;
-			// The right proxy feeds the shared topic counter step. Every topic that counts goes
-			// through a left counter proxy, so all of them meet the same limit of 3.
+			// The right proxy feeds the shared topic counter step. A topic that increments through
+			// the counter proxy meets the same limit of 3 as the inline increments.
 			flow_24fa7059_d840_474f_a1ed_54654fe1d452_.Out += point_90284e74_d9d0_4da8_9fb1_5144847c1df7_IncrementInt;
 			flow_047016aa_5b91_46b5_9395_9716fb7feec0_.Triggered += point_78b3b033_879c_447d_92ad_81fd503f3f9b_In;
 			flow_fcf4b6ae_79a0_411f_a80d_317f8b040317_.Triggered += point_ce6d823e_4ec3_4c9d_ba25_b5113a08641f_In;
@@ -1988,6 +1988,7 @@ namespace AlvoDor.Generated {
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 				localVar_HeleneCoherent = true;
+				diagram.point_18dfc8d1_9093_48bf_b44c_52005c12b3bb_In(sender, null);
 				diagram.point_2f03fe2b_79ce_425c_b12c_045dfd2622db_In(sender, null);
 				diagram.point_ca36a4ba_da66_42de_9a3a_f3df15b95bc1_In(sender, null);
 			}
@@ -1995,6 +1996,7 @@ namespace AlvoDor.Generated {
 		public void point_fb52c97d_ff5f_4e14_8e59_116657a3614a_After(object sender, EventArgs args) {
 			Diagram_0e380fbd937227e4fbbe9589f03d1423 diagram = this;
 			localVar_HeleneCoherent = true;
+			diagram.point_18dfc8d1_9093_48bf_b44c_52005c12b3bb_In(sender, null);
 			diagram.point_2f03fe2b_79ce_425c_b12c_045dfd2622db_In(sender, null);
 			diagram.point_ca36a4ba_da66_42de_9a3a_f3df15b95bc1_In(sender, null);
 		}
@@ -2014,12 +2016,53 @@ namespace AlvoDor.Generated {
 				Debug.Log("Play Sequence: null sequence");
 				localVar_CanTrickGuard = true;
 				diagram.point_68df23d6_9cdf_4eb0_bed1_d789b2ff8f1a_In(sender, null);
+				localVar_HeleneTopics += 1;
+				int topicCount = localVar_HeleneTopics;
+				// The third finished topic closes the conversation: main camera, goodbye,
+				// exhausted flag, then points.
+				if(topicCount == 3) {
+					if(sceneVar_Global_SwitchToMainCam_2 != null) {
+						sceneVar_Global_SwitchToMainCam_2.Play(point_ed75f9a2_dde5_4617_bd18_566431ca3222_After);
+					} else {
+						Debug.Log("Play Sequence: null sequence");
+						if(sceneVar_Qatar_PrisonCell_TalkDavidHelene_TopicGoodBye_2 != null) {
+							sceneVar_Qatar_PrisonCell_TalkDavidHelene_TopicGoodBye_2.Play(point_9f438c52_6900_4bbf_b5e5_6a486e6065bb_After);
+						} else {
+							Debug.Log("Play Sequence: null sequence");
+							localVar_HeleneTopicsExhausted = true;
+							diagram.point_7b1c8916_45d3_4619_8899_73edc0c44b70_In(sender, null);
+						}
+					}
+				}
+				// Fewer than 3 keeps the topic menu open.
+				if(topicCount < 3) {
+					diagram.point_8ce3d419_aa0d_42ad_8a5b_005af44f6c62_In(sender, null);
+				}
 			}
 		}
 		public void point_ca3901a7_8139_4bfc_9ee0_f89fdcb9229e_After(object sender, EventArgs args) {
 			Diagram_0e380fbd937227e4fbbe9589f03d1423 diagram = this;
 			localVar_CanTrickGuard = true;
 			diagram.point_68df23d6_9cdf_4eb0_bed1_d789b2ff8f1a_In(sender, null);
+			localVar_HeleneTopics += 1;
+			int topicCount = localVar_HeleneTopics;
+			if(topicCount == 3) {
+				if(sceneVar_Global_SwitchToMainCam_2 != null) {
+					sceneVar_Global_SwitchToMainCam_2.Play(point_ed75f9a2_dde5_4617_bd18_566431ca3222_After);
+				} else {
+					Debug.Log("Play Sequence: null sequence");
+					if(sceneVar_Qatar_PrisonCell_TalkDavidHelene_TopicGoodBye_2 != null) {
+						sceneVar_Qatar_PrisonCell_TalkDavidHelene_TopicGoodBye_2.Play(point_9f438c52_6900_4bbf_b5e5_6a486e6065bb_After);
+					} else {
+						Debug.Log("Play Sequence: null sequence");
+						localVar_HeleneTopicsExhausted = true;
+						diagram.point_7b1c8916_45d3_4619_8899_73edc0c44b70_In(sender, null);
+					}
+				}
+			}
+			if(topicCount < 3) {
+				diagram.point_8ce3d419_aa0d_42ad_8a5b_005af44f6c62_In(sender, null);
+			}
 		}
 	
 		public void point_68df23d6_9cdf_4eb0_bed1_d789b2ff8f1a_In(object sender, EventArgs args) {
@@ -2068,11 +2111,49 @@ namespace AlvoDor.Generated {
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 				diagram.point_a1737af8_4361_480b_8cc0_34d79cc43617_In(sender, null);
+				localVar_HeleneTopics += 1;
+				int topicCount = localVar_HeleneTopics;
+				if(topicCount == 3) {
+					if(sceneVar_Global_SwitchToMainCam_2 != null) {
+						sceneVar_Global_SwitchToMainCam_2.Play(point_ed75f9a2_dde5_4617_bd18_566431ca3222_After);
+					} else {
+						Debug.Log("Play Sequence: null sequence");
+						if(sceneVar_Qatar_PrisonCell_TalkDavidHelene_TopicGoodBye_2 != null) {
+							sceneVar_Qatar_PrisonCell_TalkDavidHelene_TopicGoodBye_2.Play(point_9f438c52_6900_4bbf_b5e5_6a486e6065bb_After);
+						} else {
+							Debug.Log("Play Sequence: null sequence");
+							localVar_HeleneTopicsExhausted = true;
+							diagram.point_7b1c8916_45d3_4619_8899_73edc0c44b70_In(sender, null);
+						}
+					}
+				}
+				if(topicCount < 3) {
+					diagram.point_8ce3d419_aa0d_42ad_8a5b_005af44f6c62_In(sender, null);
+				}
 			}
 		}
 		public void point_9b012d56_f7d9_49a1_b7ed_26a33ca60140_After(object sender, EventArgs args) {
 			Diagram_0e380fbd937227e4fbbe9589f03d1423 diagram = this;
 			diagram.point_a1737af8_4361_480b_8cc0_34d79cc43617_In(sender, null);
+			localVar_HeleneTopics += 1;
+			int topicCount = localVar_HeleneTopics;
+			if(topicCount == 3) {
+				if(sceneVar_Global_SwitchToMainCam_2 != null) {
+					sceneVar_Global_SwitchToMainCam_2.Play(point_ed75f9a2_dde5_4617_bd18_566431ca3222_After);
+				} else {
+					Debug.Log("Play Sequence: null sequence");
+					if(sceneVar_Qatar_PrisonCell_TalkDavidHelene_TopicGoodBye_2 != null) {
+						sceneVar_Qatar_PrisonCell_TalkDavidHelene_TopicGoodBye_2.Play(point_9f438c52_6900_4bbf_b5e5_6a486e6065bb_After);
+					} else {
+						Debug.Log("Play Sequence: null sequence");
+						localVar_HeleneTopicsExhausted = true;
+						diagram.point_7b1c8916_45d3_4619_8899_73edc0c44b70_In(sender, null);
+					}
+				}
+			}
+			if(topicCount < 3) {
+				diagram.point_8ce3d419_aa0d_42ad_8a5b_005af44f6c62_In(sender, null);
+			}
 		}
 	
 		public void point_a1737af8_4361_480b_8cc0_34d79cc43617_In(object sender, EventArgs args) {
@@ -2109,11 +2190,49 @@ namespace AlvoDor.Generated {
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 				diagram.point_a1737af8_4361_480b_8cc0_34d79cc43617_In(sender, null);
+				localVar_HeleneTopics += 1;
+				int topicCount = localVar_HeleneTopics;
+				if(topicCount == 3) {
+					if(sceneVar_Global_SwitchToMainCam_2 != null) {
+						sceneVar_Global_SwitchToMainCam_2.Play(point_ed75f9a2_dde5_4617_bd18_566431ca3222_After);
+					} else {
+						Debug.Log("Play Sequence: null sequence");
+						if(sceneVar_Qatar_PrisonCell_TalkDavidHelene_TopicGoodBye_2 != null) {
+							sceneVar_Qatar_PrisonCell_TalkDavidHelene_TopicGoodBye_2.Play(point_9f438c52_6900_4bbf_b5e5_6a486e6065bb_After);
+						} else {
+							Debug.Log("Play Sequence: null sequence");
+							localVar_HeleneTopicsExhausted = true;
+							diagram.point_7b1c8916_45d3_4619_8899_73edc0c44b70_In(sender, null);
+						}
+					}
+				}
+				if(topicCount < 3) {
+					diagram.point_8ce3d419_aa0d_42ad_8a5b_005af44f6c62_In(sender, null);
+				}
 			}
 		}
 		public void point_78b3b033_879c_447d_92ad_81fd503f3f9b_After(object sender, EventArgs args) {
 			Diagram_0e380fbd937227e4fbbe9589f03d1423 diagram = this;
 			diagram.point_a1737af8_4361_480b_8cc0_34d79cc43617_In(sender, null);
+			localVar_HeleneTopics += 1;
+			int topicCount = localVar_HeleneTopics;
+			if(topicCount == 3) {
+				if(sceneVar_Global_SwitchToMainCam_2 != null) {
+					sceneVar_Global_SwitchToMainCam_2.Play(point_ed75f9a2_dde5_4617_bd18_566431ca3222_After);
+				} else {
+					Debug.Log("Play Sequence: null sequence");
+					if(sceneVar_Qatar_PrisonCell_TalkDavidHelene_TopicGoodBye_2 != null) {
+						sceneVar_Qatar_PrisonCell_TalkDavidHelene_TopicGoodBye_2.Play(point_9f438c52_6900_4bbf_b5e5_6a486e6065bb_After);
+					} else {
+						Debug.Log("Play Sequence: null sequence");
+						localVar_HeleneTopicsExhausted = true;
+						diagram.point_7b1c8916_45d3_4619_8899_73edc0c44b70_In(sender, null);
+					}
+				}
+			}
+			if(topicCount < 3) {
+				diagram.point_8ce3d419_aa0d_42ad_8a5b_005af44f6c62_In(sender, null);
+			}
 		}
 	
 		public void point_7401ec0e_fa75_4fcb_8584_d6fa8996db79_In(object sender, EventArgs args) {
