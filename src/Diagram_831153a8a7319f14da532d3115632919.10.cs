@@ -35,6 +35,7 @@ namespace AlvoDor.Generated
         }
         public void point_ccf3d006_4f6b_45fa_b270_392a98b5d03c_In([In] object sender, [In] EventArgs args)
         {
+            flow_ccf3d006_4f6b_45fa_b270_392a98b5d03c_.In("ResetGuard");
         }
         public void point_a5742e9f_1962_4b6c_8361_6a75cf602a35_In([In] object sender, [In] EventArgs args)
         {
@@ -139,7 +140,7 @@ namespace AlvoDor.Generated
                             sceneVar_Qatar_MilitaryCamp_GuardInspecting.Play(null);
                             localVar_FlashbangThrown = false;
                             self.point_88d8d76f_7761_4f1f_aaac_d429b8fc0048_Wait(sender, null);
-                            // The guard reset is the two lines above. Every flashbang path ends here,
+                            // This requests the "ResetGuard" flow. Every flashbang path ends here,
                             // so the guard is always put back once the distraction is over.
                             self.point_ccf3d006_4f6b_45fa_b270_392a98b5d03c_In(sender, null);
                         }
@@ -421,6 +422,7 @@ namespace AlvoDor.Generated
         }
         public void point_4d13da86_c07c_40f0_9ee9_5e2d76c9a71c_In([In] object sender, [In] EventArgs args)
         {
+            flow_4d13da86_c07c_40f0_9ee9_5e2d76c9a71c_.In("SuccessfulGrenadeDistraction");
         }
         /// <summary>
         /// A well-timed grenade. The grate is marked open and the placed grenade is cleared before

@@ -437,6 +437,7 @@ namespace AlvoDor.Generated
 
 		public void point_b11e5d8f_c922_4b91_8a13_1fba5fabeae2_In([In] object sender, [In] EventArgs args)
 		{
+			this.flow_b11e5d8f_c922_4b91_8a13_1fba5fabeae2_.In("GuardTopicCounter");
 		}
 
 		public void point_205b1784_1e12_4dbe_bbda_03a672d5eb41_After([In] object sender, [In] EventArgs args)
@@ -544,6 +545,7 @@ namespace AlvoDor.Generated
 
 		public void point_5f977b83_8ef1_4a80_8434_b77802cef7ca_In([In] object sender, [In] EventArgs args)
 		{
+			this.flow_5f977b83_8ef1_4a80_8434_b77802cef7ca_.In("GuardTopicCounter");
 		}
 
 		public void point_a481a071_3bd7_4145_8bd2_a0c1f01bf381_In([In] object sender, [In] EventArgs args)
@@ -633,6 +635,7 @@ namespace AlvoDor.Generated
 
 		public void point_c71c8f6c_ee68_42b2_841b_6a822666022e_In([In] object sender, [In] EventArgs args)
 		{
+			this.flow_c71c8f6c_ee68_42b2_841b_6a822666022e_.In("GuardTopicCounter");
 		}
 
 		public void point_ceb2fad2_0840_4cb2_b5ca_d51cf23ca697_In([In] object sender, [In] EventArgs args)

@@ -598,6 +598,7 @@ namespace AlvoDor.Generated
             [In] object sender, 
             [In] EventArgs args)
         {
+            flow_aba9598c_d095_4298_a5e8_af994190c8f0_.In("ResetGuardConvo");
         }
         
         /// <summary>

@@ -592,6 +592,7 @@ var __local_this = this;
     
     public void point_d3cf7649_6e8d_43d1_9070_2e717b65d699_In([In] object sender, [In] System.EventArgs args)
     {
+      this.flow_d3cf7649_6e8d_43d1_9070_2e717b65d699_.In("UseFlashbang");
     }
     
     /// <summary>

@@ -125,6 +125,7 @@ namespace AlvoDor.Generated
 
 		public void point_54180838_4e41_4ea7_845d_32fb2711ede3_In([In] System.Object sender, [In] System.EventArgs args)
 		{
+			flow_54180838_4e41_4ea7_845d_32fb2711ede3_.In("GuardTopicCounter");
 		}
 
 		public void point_ead8e155_9991_4ca4_af47_2e165d08c7f4_In([In] System.Object sender, [In] System.EventArgs args)

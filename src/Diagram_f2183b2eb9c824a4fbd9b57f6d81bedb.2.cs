@@ -539,6 +539,7 @@ namespace AlvoDor.Generated
 		
 		public void point_418a4324_0b34_4ba7_b0af_bdf17b520792_In([In]object sender, [In]EventArgs args)
 		{
+			flow_418a4324_0b34_4ba7_b0af_bdf17b520792_.In("ImagesStart");
 		}
 		
 		public void point_03862f3f_812d_489f_8664_98414d97d34e_In([In]object sender, [In]EventArgs args)

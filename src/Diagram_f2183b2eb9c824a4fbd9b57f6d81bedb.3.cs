@@ -92,6 +92,7 @@ namespace AlvoDor.Generated
 
 		public void point_46a4c1e8_b7d6_4354_a7d7_e6832d59879d_In([In] object sender, [In] EventArgs args)
 		{
+			this.flow_46a4c1e8_b7d6_4354_a7d7_e6832d59879d_.In("ImagesStart");
 		}
 
 		public void point_cb9ae05d_dc07_4b73_b386_b4381f536b5c_Wait([In] object sender, [In] EventArgs args)
@@ -183,6 +184,7 @@ namespace AlvoDor.Generated
 
 		public void point_10859056_65dc_4a85_bec3_f9c7f9f587ce_In([In] object sender, [In] EventArgs args)
 		{
+			this.flow_10859056_65dc_4a85_bec3_f9c7f9f587ce_.In("WheelPuzzleSolvedSuccessful");
 		}
 
 		public void point_0147807b_bbd4_42e7_952b_e6860ddbc247_In([In] object sender, [In] EventArgs args)
@@ -451,6 +453,7 @@ namespace AlvoDor.Generated
 
 		public void point_c9afb54e_798e_40ef_8283_8421ad74bed6_In([In] object sender, [In] EventArgs args)
 		{
+			this.flow_c9afb54e_798e_40ef_8283_8421ad74bed6_.In("WheelPuzzleSolvedSuccessful");
 		}
 
 		/// <summary>

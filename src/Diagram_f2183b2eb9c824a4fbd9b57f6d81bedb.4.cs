@@ -259,6 +259,7 @@ namespace AlvoDor.Generated
 
         public void point_213fea2a_518c_409c_ad52_88520dcc2cf7_In ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
         {
+            flow_213fea2a_518c_409c_ad52_88520dcc2cf7_.In("DisplayImage1Start");
         }
 
         public void point_34148e49_4b92_489d_8ab4_e1115ed11548_Set ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
@@ -270,6 +271,7 @@ namespace AlvoDor.Generated
 
         public void point_70ac291e_6123_4b92_a822_51c95eef4ded_In ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
         {
+            flow_70ac291e_6123_4b92_a822_51c95eef4ded_.In("DisplayImage2Start");
         }
 
         public void point_a35dc48a_efad_4b49_bc64_b2906578847b_Set ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
@@ -281,10 +283,12 @@ namespace AlvoDor.Generated
 
         public void point_cf3918af_f216_4b29_ba65_1ac472c0521e_In ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
         {
+            flow_cf3918af_f216_4b29_ba65_1ac472c0521e_.In("DisplayImage3Start");
         }
 
         public void point_869485ab_3b61_43de_834b_f3028cc45cb9_In ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
         {
+            flow_869485ab_3b61_43de_834b_f3028cc45cb9_.In("DisplayImage4Start");
         }
 
         public void point_3bfd4bda_00cd_476c_a8db_544bb708a3db_Set ([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
