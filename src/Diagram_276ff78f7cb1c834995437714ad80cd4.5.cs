@@ -164,6 +164,7 @@
   					// fade-out's end callback. It is the same sequence of steps as in
   					// point_9321f51c_After.
   					_GlobalVariables_.WaterHeightValue = _GlobalVariables_.WaterHeightValue + 1 ;
+  					context.point_c8c32d95_653a_4ec1_9c57_1930820c3258_In(sender, null);
   					int integerSwitch1 = _GlobalVariables_.WaterHeightValue;
   					// At exactly 18 the too-high dialogue starts (unless the ladder room was
   					// reached) and control returns to "SceneChange" right away. The return does
@@ -242,6 +243,7 @@
   					{
   					    UnityEngine.Debug.Log( "Play Sequence: null sequence" );
   						_GlobalVariables_.WaterHeightValue = _GlobalVariables_.WaterHeightValue + 1 ;
+  						context.point_c8c32d95_653a_4ec1_9c57_1930820c3258_In(sender, null);
   						int integerSwitch1 = _GlobalVariables_.WaterHeightValue;
   						if(integerSwitch1 == 18)
   						{
@@ -306,6 +308,7 @@
   					{
   					    UnityEngine.Debug.Log( "Play Sequence: null sequence" );
   						_GlobalVariables_.WaterHeightValue = _GlobalVariables_.WaterHeightValue + 1 ;
+  						context.point_c8c32d95_653a_4ec1_9c57_1930820c3258_In(sender, null);
   						int integerSwitch1 = _GlobalVariables_.WaterHeightValue;
   						if(integerSwitch1 == 18)
   						{
@@ -372,6 +375,7 @@
   			// Each completed room change raises the water by exactly one step. The audio update
   			// follows the increment, so it sees the new height.
   			_GlobalVariables_.WaterHeightValue = _GlobalVariables_.WaterHeightValue + 1 ;
+  			context.point_c8c32d95_653a_4ec1_9c57_1930820c3258_In(sender, null);
   			int integerSwitch1 = _GlobalVariables_.WaterHeightValue;
   			// Height 18 is the flood limit for this callback chain. The check uses ==, so a height
   			// that is already above 18 matches neither this branch nor the <18 branch.
@@ -533,6 +537,7 @@
   			// This is the David fade-out callback. It raises the water by the same single step as
   			// the other fade-out callbacks.
   			_GlobalVariables_.WaterHeightValue = _GlobalVariables_.WaterHeightValue + 1 ;
+  			context.point_c8c32d95_653a_4ec1_9c57_1930820c3258_In(sender, null);
   			int integerSwitch1 = _GlobalVariables_.WaterHeightValue;
   			if(integerSwitch1 == 18)
   			{
@@ -593,6 +598,7 @@
   			// This is the default fade-out callback, and it follows the same water rules as the
   			// instant and David callbacks.
   			_GlobalVariables_.WaterHeightValue = _GlobalVariables_.WaterHeightValue + 1 ;
+  			context.point_c8c32d95_653a_4ec1_9c57_1930820c3258_In(sender, null);
   			int integerSwitch1 = _GlobalVariables_.WaterHeightValue;
   			if(integerSwitch1 == 18)
   			{

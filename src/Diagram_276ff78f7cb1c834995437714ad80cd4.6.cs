@@ -102,7 +102,7 @@ String s=""; if(p!=null) s=p;
 if ("Qatar_WheelPuzzle".Equals(s)) { localVar_FadeOutInstantly=true;
 // The room is set to E12 and the instant fade-out is flagged before the return marker is fed. Any
 // step that reads them afterward sees the post-puzzle state.
-localVar_CurrentRoom="E12";
+localVar_CurrentRoom="E12";that.point_fbaada36_d3c0_43c6_a924_0e1ef5582c12_In(sender,null) ;
  // Plays the post-puzzle move, then follow, then the map. The fallback branches below repeat the
  // tail so that the map step always runs, even with every sequence missing.
  if (sceneVar_Qatar_UndergroundMazeNE_MoveDavidHeleneAfterPuzzle!=null) sceneVar_Qatar_UndergroundMazeNE_MoveDavidHeleneAfterPuzzle.Play(point_07669053_54a3_4a16_b31c_a6093dae3761_After);else {Debug.Log("Play Sequence: null sequence");

@@ -561,6 +561,7 @@ namespace AlvoDor.Generated
 
                         // These two flows are entered right after the dialogue starts, without
                         // waiting for it to finish. This matches the completion handler below.
+                        co.point_5149d7fb_70d4_4d70_805c_7045e123c154_In(sender, null);
                         co.point_9de3138f_3add_4e07_8adc_3351410ca2ca_In(sender, null);
                     }
                 }
@@ -628,6 +629,7 @@ namespace AlvoDor.Generated
                 }
             }
 
+            co.point_5149d7fb_70d4_4d70_805c_7045e123c154_In(sender, null);
             co.point_9de3138f_3add_4e07_8adc_3351410ca2ca_In(sender, null);
         }
 

@@ -58,6 +58,7 @@ namespace AlvoDor.Generated
 				// These two calls run only on the fallback path, after the tunnel-entry scene was
 				// found missing or was started. When the ready-to-climb scene plays, they do not
 				// run from here.
+				diagram.point_5149d7fb_70d4_4d70_805c_7045e123c154_In(sender, null);
 				
 				diagram.point_9de3138f_3add_4e07_8adc_3351410ca2ca_In(sender, null);
 			}

@@ -53,9 +53,13 @@ namespace AlvoDor.Generated
 
                         // These two steps run right away whether or not the tunnel entry sequence
                         // was found, since no completion callback is waiting to run them.
+                        cntx.point_5149d7fb_70d4_4d70_805c_7045e123c154_In(sender, null);
                         cntx.point_9de3138f_3add_4e07_8adc_3351410ca2ca_In(sender, null);
                     }
 
+                    // Runs in both branches of the axed-wall case, so the tunnel flow always
+                    // starts once the wall is axed.
+                    cntx.point_cf3f9d3b_a584_49ec_b7de_58666c281fa0_In(sender, null);
                 }
                 else if (sceneVar_Qatar_MazeAxeWall_TalkMalachi_Opening_Operate_OnCartBeforeHoles != null)
                 {
