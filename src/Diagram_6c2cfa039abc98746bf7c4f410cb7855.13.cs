@@ -86,6 +86,7 @@ namespace AlvoDor.Generated
 			else
 			{
 				Debug.Log((object)"Play Sequence: null sequence");
+				map.point_7734f8f6_face_4026_931f_bb7742564971_In(sender, (EventArgs)null);
 				// The counter is read once into a local after the increment. Example: with 7
 				// topics done, this makes 8 and triggers the end-of-conversation outcome.
 				this.localVar_DominiqueTopics++;
@@ -165,6 +166,7 @@ namespace AlvoDor.Generated
 				if (localVarDominiqueTopics < 8)
 				{
 					map.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, (EventArgs)null);
+					map.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, (EventArgs)null);
 				}
 			}
 		}
@@ -176,6 +178,7 @@ namespace AlvoDor.Generated
 		public void point_f9652ceb_85d1_4c98_bb16_4dca2ea5a70a_After([In] object sender, [In] EventArgs args)
 		{
 			Diagram_6c2cfa039abc98746bf7c4f410cb7855 map = this;
+			map.point_7734f8f6_face_4026_931f_bb7742564971_In(sender, (EventArgs)null);
 			this.localVar_DominiqueTopics++;
 			int localVarDominiqueTopics = this.localVar_DominiqueTopics;
 			if (localVarDominiqueTopics >= 8)
@@ -240,6 +243,7 @@ namespace AlvoDor.Generated
 			if (localVarDominiqueTopics >= 8)
 				return;
 			map.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, (EventArgs)null);
+			map.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, (EventArgs)null);
 		}
 
 		public void point_30cb8631_10fe_4046_98ef_b1d60c418e73_In([In] object sender, [In] EventArgs args)
@@ -384,6 +388,7 @@ namespace AlvoDor.Generated
 			else
 			{
 				Debug.Log((object)"Play Sequence: null sequence");
+				diagram.point_ad342ce0_d312_4fad_865f_a8fb69724955_In(sender, (EventArgs)null);
 				// Three sub-topics exhaust the Markham topic. Example: the third question brings
 				// the count to 3, which counts Markham as one main topic and adds 1 to
 				// DominiqueTopics.
@@ -393,6 +398,7 @@ namespace AlvoDor.Generated
 				// sub-counter later goes past 3.
 				if (localVarMarkhamSubtopics == 3)
 				{
+					diagram.point_cc90f5c5_5624_4184_a082_628d839d5cb9_In(sender, (EventArgs)null);
 					this.localVar_DominiqueTopics++;
 					int localVarDominiqueTopics = this.localVar_DominiqueTopics;
 					if (localVarDominiqueTopics >= 8)
@@ -455,6 +461,7 @@ namespace AlvoDor.Generated
 					if (localVarDominiqueTopics < 8)
 					{
 						diagram.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, (EventArgs)null);
+						diagram.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, (EventArgs)null);
 					}
 				}
 				// Below 3 sub-topics the Markham menu is rebuilt and reset. At 3 or more the
@@ -462,6 +469,7 @@ namespace AlvoDor.Generated
 				if (localVarMarkhamSubtopics >= 3)
 					return;
 				diagram.point_6ac4f839_8d9a_4fbb_8ee4_aa304ad4dcfe_In(sender, (EventArgs)null);
+				diagram.point_2840cd90_81c4_496a_b8b3_f568c9e48d16_In(sender, (EventArgs)null);
 			}
 		}
 
@@ -472,11 +480,13 @@ namespace AlvoDor.Generated
 		public void point_915197da_5b61_431e_b75c_75d4de03ad06_After([In] object sender, [In] EventArgs args)
 		{
 			Diagram_6c2cfa039abc98746bf7c4f410cb7855 diagram = this;
+			diagram.point_ad342ce0_d312_4fad_865f_a8fb69724955_In(sender, (EventArgs)null);
 			this.localVar_MarkhamSubtopics++;
 			int localVarMarkhamSubtopics = this.localVar_MarkhamSubtopics;
 			// Reaching 3 sub-topics feeds into the same 8-topic check used by the email topic.
 			if (localVarMarkhamSubtopics == 3)
 			{
+				diagram.point_cc90f5c5_5624_4184_a082_628d839d5cb9_In(sender, (EventArgs)null);
 				this.localVar_DominiqueTopics++;
 				int localVarDominiqueTopics = this.localVar_DominiqueTopics;
 				if (localVarDominiqueTopics >= 8)
@@ -539,12 +549,14 @@ namespace AlvoDor.Generated
 				if (localVarDominiqueTopics < 8)
 				{
 					diagram.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, (EventArgs)null);
+					diagram.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, (EventArgs)null);
 				}
 			}
 			// The sub-menu is re-offered only while some Markham questions remain.
 			if (localVarMarkhamSubtopics >= 3)
 				return;
 			diagram.point_6ac4f839_8d9a_4fbb_8ee4_aa304ad4dcfe_In(sender, (EventArgs)null);
+			diagram.point_2840cd90_81c4_496a_b8b3_f568c9e48d16_In(sender, (EventArgs)null);
 		}
 
 		public void point_ad342ce0_d312_4fad_865f_a8fb69724955_In([In] object sender, [In] EventArgs args)

@@ -142,6 +142,9 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 		else
 		{
 			UnityEngine.Debug.Log("Play Sequence: null sequence");
+			// Signals the subtopic counter before incrementing the local count. Both copies keep
+			// this order.
+			this.point_b89dda09_921f_4bd7_a844_c364ad8ea665_In(sender, null);
 			// The Markham topic has three subtopics. The third finished subtopic closes the topic;
 			// below three, the subtopic menu is shown again. For example, counts 1 and 2 return to
 			// the menu and count 3 closes the topic.
@@ -151,6 +154,7 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 			// path runs.
 			if (subtopicCount == 3)
 			{
+				this.point_cc90f5c5_5624_4184_a082_628d839d5cb9_In(sender, null);
 				// The topic count only rises when a whole topic closes, never per subtopic.
 				this.localVar_DominiqueTopics = this.localVar_DominiqueTopics + 1;
 				int topicCount = this.localVar_DominiqueTopics;
@@ -251,12 +255,14 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 					// The topic is closed but the conversation continues. Both calls return to the
 					// topic choices.
 					this.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+					this.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
 				}
 			}
 			if (subtopicCount < 3)
 			{
 				// The topic is still open, so the Markham subtopic choices are shown again.
 				this.point_6ac4f839_8d9a_4fbb_8ee4_aa304ad4dcfe_In(sender, null);
+				this.point_2840cd90_81c4_496a_b8b3_f568c9e48d16_In(sender, null);
 			}
 		}
 	}
@@ -267,10 +273,12 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 	/// </summary>
 	public void point_79960822_9a27_410e_9bb5_247e5846cddf_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 	{
+		this.point_b89dda09_921f_4bd7_a844_c364ad8ea665_In(sender, null);
 		this.localVar_MarkhamSubtopics = this.localVar_MarkhamSubtopics + 1;
 		int subtopicCount = this.localVar_MarkhamSubtopics;
 		if (subtopicCount == 3)
 		{
+			this.point_cc90f5c5_5624_4184_a082_628d839d5cb9_In(sender, null);
 			this.localVar_DominiqueTopics = this.localVar_DominiqueTopics + 1;
 			int topicCount = this.localVar_DominiqueTopics;
 			if (topicCount >= 8)
@@ -347,11 +355,13 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 			if (topicCount < 8)
 			{
 				this.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+				this.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
 			}
 		}
 		if (subtopicCount < 3)
 		{
 			this.point_6ac4f839_8d9a_4fbb_8ee4_aa304ad4dcfe_In(sender, null);
+			this.point_2840cd90_81c4_496a_b8b3_f568c9e48d16_In(sender, null);
 		}
 	}
 
@@ -418,10 +428,12 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 		else
 		{
 			UnityEngine.Debug.Log("Play Sequence: null sequence");
+			this.point_b89dda09_921f_4bd7_a844_c364ad8ea665_In(sender, null);
 			this.localVar_MarkhamSubtopics = this.localVar_MarkhamSubtopics + 1;
 			int subtopicCount = this.localVar_MarkhamSubtopics;
 			if (subtopicCount == 3)
 			{
+				this.point_cc90f5c5_5624_4184_a082_628d839d5cb9_In(sender, null);
 				this.localVar_DominiqueTopics = this.localVar_DominiqueTopics + 1;
 				int topicCount = this.localVar_DominiqueTopics;
 				if (topicCount >= 8)
@@ -498,11 +510,13 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 				if (topicCount < 8)
 				{
 					this.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+					this.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
 				}
 			}
 			if (subtopicCount < 3)
 			{
 				this.point_6ac4f839_8d9a_4fbb_8ee4_aa304ad4dcfe_In(sender, null);
+				this.point_2840cd90_81c4_496a_b8b3_f568c9e48d16_In(sender, null);
 			}
 		}
 	}
@@ -512,10 +526,12 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 	/// </summary>
 	public void point_379cdabd_a89e_49ed_b830_c45df33f2895_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 	{
+		this.point_b89dda09_921f_4bd7_a844_c364ad8ea665_In(sender, null);
 		this.localVar_MarkhamSubtopics = this.localVar_MarkhamSubtopics + 1;
 		int subtopicCount = this.localVar_MarkhamSubtopics;
 		if (subtopicCount == 3)
 		{
+			this.point_cc90f5c5_5624_4184_a082_628d839d5cb9_In(sender, null);
 			this.localVar_DominiqueTopics = this.localVar_DominiqueTopics + 1;
 			int topicCount = this.localVar_DominiqueTopics;
 			if (topicCount >= 8)
@@ -592,11 +608,13 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 			if (topicCount < 8)
 			{
 				this.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+				this.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
 			}
 		}
 		if (subtopicCount < 3)
 		{
 			this.point_6ac4f839_8d9a_4fbb_8ee4_aa304ad4dcfe_In(sender, null);
+			this.point_2840cd90_81c4_496a_b8b3_f568c9e48d16_In(sender, null);
 		}
 	}
 
@@ -627,10 +645,14 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 		else
 		{
 			UnityEngine.Debug.Log("Play Sequence: null sequence");
+			// This signal goes to a different counter than the promises path uses. Keep this
+			// counter's identity if this code is merged with the other handlers.
+			this.point_b96ec0dd_1200_4bba_96d9_0a31e3997451_In(sender, null);
 			this.localVar_MarkhamSubtopics = this.localVar_MarkhamSubtopics + 1;
 			int subtopicCount = this.localVar_MarkhamSubtopics;
 			if (subtopicCount == 3)
 			{
+				this.point_cc90f5c5_5624_4184_a082_628d839d5cb9_In(sender, null);
 				this.localVar_DominiqueTopics = this.localVar_DominiqueTopics + 1;
 				int topicCount = this.localVar_DominiqueTopics;
 				if (topicCount >= 8)
@@ -707,11 +729,13 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 				if (topicCount < 8)
 				{
 					this.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+					this.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
 				}
 			}
 			if (subtopicCount < 3)
 			{
 				this.point_6ac4f839_8d9a_4fbb_8ee4_aa304ad4dcfe_In(sender, null);
+				this.point_2840cd90_81c4_496a_b8b3_f568c9e48d16_In(sender, null);
 			}
 		}
 	}

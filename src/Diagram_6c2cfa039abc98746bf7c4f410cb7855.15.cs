@@ -15,6 +15,9 @@ namespace AlvoDor.Generated
         public void point_748755a8_046d_46fd_84d0_05f665542663_After([In] object sender, [In] EventArgs args)
         {
             Diagram_6c2cfa039abc98746bf7c4f410cb7855 _diagram = this;
+            // Signals the subtopic counter flow before the local count is raised, so that flow
+            // fires once for each finished subtopic.
+            _diagram.point_b96ec0dd_1200_4bba_96d9_0a31e3997451_In(sender, null);
             localVar_MarkhamSubtopics++;
             // The count is read once into a local, so the "== 3" and "< 3" checks below test the
             // same value. A count above 3 matches neither check and does nothing, so the topic
@@ -22,6 +25,7 @@ namespace AlvoDor.Generated
             int out_4 = localVar_MarkhamSubtopics;
             if (out_4 == 3)
             {
+                _diagram.point_cc90f5c5_5624_4184_a082_628d839d5cb9_In(sender, null);
                 // Closing the Markham topic adds one to the Dominique topic count. The ending
                 // checks below only run once that count reaches 8.
                 localVar_DominiqueTopics++;
@@ -127,6 +131,7 @@ namespace AlvoDor.Generated
                 if (out_6 < 8)
                 {
                     _diagram.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+                    _diagram.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
                 }
             }
 
@@ -135,6 +140,7 @@ namespace AlvoDor.Generated
             if (out_4 < 3)
             {
                 _diagram.point_6ac4f839_8d9a_4fbb_8ee4_aa304ad4dcfe_In(sender, null);
+                _diagram.point_2840cd90_81c4_496a_b8b3_f568c9e48d16_In(sender, null);
             }
         }
 
@@ -196,6 +202,7 @@ namespace AlvoDor.Generated
 
                 Debug.Log("Play Sequence: null sequence");
 
+                _diagram.point_8bb65560_520d_48f1_b15a_0b17ea600e1a_In(sender, null);
                 // Fallback path: the count is raised inline because no callback will run.
                 localVar_DataPointsCollected++;
                 _diagram.point_77e619bd_7229_4a5c_8382_ff1a9f2e8443_In(sender, null);
@@ -224,6 +231,7 @@ namespace AlvoDor.Generated
         public void point_9fdaa6b6_ae8a_4911_be76_1be94d39d424_After([In] object sender, [In] EventArgs args)
         {
             Diagram_6c2cfa039abc98746bf7c4f410cb7855 _diagram = this;
+            _diagram.point_8bb65560_520d_48f1_b15a_0b17ea600e1a_In(sender, null);
             // The count must rise before the check below, or the sixth clue would not unlock the
             // analysis until one more clue arrived.
             localVar_DataPointsCollected++;
@@ -313,10 +321,12 @@ namespace AlvoDor.Generated
 
             // Inline copy of the subtopic completion, used only when the scene is missing. It must
             // match the callback below.
+            _diagram.point_b96ec0dd_1200_4bba_96d9_0a31e3997451_In(sender, null);
             localVar_MarkhamSubtopics++;
             int out_0 = localVar_MarkhamSubtopics;
             if (out_0 == 3)
             {
+                _diagram.point_cc90f5c5_5624_4184_a082_628d839d5cb9_In(sender, null);
                 localVar_DominiqueTopics++;
                 int out_2 = localVar_DominiqueTopics;
                 if (out_2 >= 8)
@@ -397,12 +407,14 @@ namespace AlvoDor.Generated
                 if (out_2 < 8)
                 {
                     _diagram.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+                    _diagram.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
                 }
             }
 
             if (out_0 < 3)
             {
                 _diagram.point_6ac4f839_8d9a_4fbb_8ee4_aa304ad4dcfe_In(sender, null);
+                _diagram.point_2840cd90_81c4_496a_b8b3_f568c9e48d16_In(sender, null);
             }
         }
 
@@ -413,10 +425,12 @@ namespace AlvoDor.Generated
         public void point_a118933e_b491_43fb_b961_b15ce26329a2_After([In] object sender, [In] EventArgs args)
         {
             Diagram_6c2cfa039abc98746bf7c4f410cb7855 _diagram = this;
+            _diagram.point_b96ec0dd_1200_4bba_96d9_0a31e3997451_In(sender, null);
             localVar_MarkhamSubtopics++;
             int out_10 = localVar_MarkhamSubtopics;
             if (out_10 == 3)
             {
+                _diagram.point_cc90f5c5_5624_4184_a082_628d839d5cb9_In(sender, null);
                 localVar_DominiqueTopics++;
                 int out_12 = localVar_DominiqueTopics;
                 if (out_12 >= 8)
@@ -497,12 +511,14 @@ namespace AlvoDor.Generated
                 if (out_12 < 8)
                 {
                     _diagram.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+                    _diagram.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
                 }
             }
 
             if (out_10 < 3)
             {
                 _diagram.point_6ac4f839_8d9a_4fbb_8ee4_aa304ad4dcfe_In(sender, null);
+                _diagram.point_2840cd90_81c4_496a_b8b3_f568c9e48d16_In(sender, null);
             }
         }
 
@@ -527,10 +543,12 @@ namespace AlvoDor.Generated
 
             Debug.Log("Play Sequence: null sequence");
 
+            _diagram.point_b96ec0dd_1200_4bba_96d9_0a31e3997451_In(sender, null);
             localVar_MarkhamSubtopics++;
             int out_6 = localVar_MarkhamSubtopics;
             if (out_6 == 3)
             {
+                _diagram.point_cc90f5c5_5624_4184_a082_628d839d5cb9_In(sender, null);
                 localVar_DominiqueTopics++;
                 int out_8 = localVar_DominiqueTopics;
                 if (out_8 >= 8)
@@ -611,12 +629,14 @@ namespace AlvoDor.Generated
                 if (out_8 < 8)
                 {
                     _diagram.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+                    _diagram.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
                 }
             }
 
             if (out_6 < 3)
             {
                 _diagram.point_6ac4f839_8d9a_4fbb_8ee4_aa304ad4dcfe_In(sender, null);
+                _diagram.point_2840cd90_81c4_496a_b8b3_f568c9e48d16_In(sender, null);
             }
         }
 
@@ -626,10 +646,12 @@ namespace AlvoDor.Generated
         public void point_3dd39685_405d_4c41_9fc8_b28f890273f0_After([In] object sender, [In] EventArgs args)
         {
             Diagram_6c2cfa039abc98746bf7c4f410cb7855 _diagram = this;
+            _diagram.point_b96ec0dd_1200_4bba_96d9_0a31e3997451_In(sender, null);
             localVar_MarkhamSubtopics++;
             int out_8 = localVar_MarkhamSubtopics;
             if (out_8 == 3)
             {
+                _diagram.point_cc90f5c5_5624_4184_a082_628d839d5cb9_In(sender, null);
                 localVar_DominiqueTopics++;
                 int out_10 = localVar_DominiqueTopics;
                 if (out_10 >= 8)
@@ -710,12 +732,14 @@ namespace AlvoDor.Generated
                 if (out_10 < 8)
                 {
                     _diagram.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+                    _diagram.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
                 }
             }
 
             if (out_8 < 3)
             {
                 _diagram.point_6ac4f839_8d9a_4fbb_8ee4_aa304ad4dcfe_In(sender, null);
+                _diagram.point_2840cd90_81c4_496a_b8b3_f568c9e48d16_In(sender, null);
             }
         }
 

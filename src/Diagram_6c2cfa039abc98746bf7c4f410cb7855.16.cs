@@ -32,6 +32,7 @@ namespace AlvoDor.Generated
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
+					point_9855a388_cf0c_4b40_8e2c_4f80f5ccb5a4_In(sender, null);
 					// The data point is counted only after the counter flow point has fired, the
 					// same order as in the _After callback, so every path leaves the counter and
 					// the count in step.
@@ -54,6 +55,7 @@ namespace AlvoDor.Generated
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
+				point_9855a388_cf0c_4b40_8e2c_4f80f5ccb5a4_In(sender, null);
 				localVar_DataPointsCollected++;
 				point_77e619bd_7229_4a5c_8382_ff1a9f2e8443_In(sender, null);
 			}
@@ -75,6 +77,7 @@ namespace AlvoDor.Generated
 		/// </summary>
 		public void point_f5294e19_73d6_4892_a303_5a0ba54c405a_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 		{
+			point_9855a388_cf0c_4b40_8e2c_4f80f5ccb5a4_In(sender, null);
 			localVar_DataPointsCollected++;
 			point_77e619bd_7229_4a5c_8382_ff1a9f2e8443_In(sender, null);
 		}
@@ -104,6 +107,7 @@ namespace AlvoDor.Generated
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
+				go.point_701e7649_edf2_43b0_84f9_5cc29cdc59d1_In(sender, null);
 				// The counter is bumped only after the topic counter flow point has fired, and the
 				// new value is what the threshold sees, so the eighth topic discussed is the one
 				// that triggers the ending.
@@ -202,6 +206,7 @@ namespace AlvoDor.Generated
 				if (topicCount < 8)
 				{
 					go.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+					go.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
 				}
 			}
 		}
@@ -212,6 +217,7 @@ namespace AlvoDor.Generated
 		public void point_179ef53b_a8db_46e6_bc26_c325671db89e_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 		{
 			var go = this;
+			go.point_701e7649_edf2_43b0_84f9_5cc29cdc59d1_In(sender, null);
 			localVar_DominiqueTopics++;
 			var topicCount = localVar_DominiqueTopics;
 			if (topicCount >= 8)
@@ -288,6 +294,7 @@ namespace AlvoDor.Generated
 			if (topicCount < 8)
 			{
 				go.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+				go.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
 			}
 		}
 		public void point_701e7649_edf2_43b0_84f9_5cc29cdc59d1_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
@@ -335,6 +342,7 @@ namespace AlvoDor.Generated
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
+				go.point_701e7649_edf2_43b0_84f9_5cc29cdc59d1_In(sender, null);
 				localVar_DominiqueTopics++;
 				var topicCount = localVar_DominiqueTopics;
 				if (topicCount >= 8)
@@ -411,6 +419,7 @@ namespace AlvoDor.Generated
 				if (topicCount < 8)
 				{
 					go.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+					go.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
 				}
 			}
 		}
@@ -421,6 +430,7 @@ namespace AlvoDor.Generated
 		public void point_1c70efe1_7356_4861_91b7_c19e17da02de_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 		{
 			var go = this;
+			go.point_701e7649_edf2_43b0_84f9_5cc29cdc59d1_In(sender, null);
 			localVar_DominiqueTopics++;
 			var topicCount = localVar_DominiqueTopics;
 			if (topicCount >= 8)
@@ -497,6 +507,7 @@ namespace AlvoDor.Generated
 			if (topicCount < 8)
 			{
 				go.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+				go.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
 			}
 		}
 		public void point_2ddecc79_78d3_4190_9487_1ffa09b71bd0_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
@@ -526,6 +537,7 @@ namespace AlvoDor.Generated
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
+				go.point_9fdb293e_3c61_43a3_9199_002f1b223669_In(sender, null);
 				localVar_DominiqueTopics++;
 				var topicCount = localVar_DominiqueTopics;
 				if (topicCount >= 8)
@@ -602,6 +614,7 @@ namespace AlvoDor.Generated
 				if (topicCount < 8)
 				{
 					go.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+					go.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
 				}
 			}
 		}
@@ -612,6 +625,7 @@ namespace AlvoDor.Generated
 		public void point_fb10e142_b213_4e38_ab83_25cbb0b3531f_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
 		{
 			var go = this;
+			go.point_9fdb293e_3c61_43a3_9199_002f1b223669_In(sender, null);
 			localVar_DominiqueTopics++;
 			var topicCount = localVar_DominiqueTopics;
 			if (topicCount >= 8)
@@ -688,6 +702,7 @@ namespace AlvoDor.Generated
 			if (topicCount < 8)
 			{
 				go.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+				go.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
 			}
 		}
 	}

@@ -48,6 +48,7 @@ namespace AlvoDor.Generated
         else
         {
           Debug.Log("Play Sequence: null sequence");
+          go.point_97b066d1_eb61_4ce3_8bfe_8608f0753ffa_In(sender, null);
           localVar_DataPointsCollected++;
           go.point_77e619bd_7229_4a5c_8382_ff1a9f2e8443_In(sender, null);
         }
@@ -70,6 +71,7 @@ namespace AlvoDor.Generated
       else
       {
         Debug.Log("Play Sequence: null sequence");
+        go.point_97b066d1_eb61_4ce3_8bfe_8608f0753ffa_In(sender, null);
         localVar_DataPointsCollected++;
         go.point_77e619bd_7229_4a5c_8382_ff1a9f2e8443_In(sender, null);
       }
@@ -83,6 +85,7 @@ namespace AlvoDor.Generated
     public void point_c187326e_5a17_4529_b2da_9413e34761dd_After([In] object sender, [In] EventArgs args)
     {
       Diagram_6c2cfa039abc98746bf7c4f410cb7855 go = this;
+      go.point_97b066d1_eb61_4ce3_8bfe_8608f0753ffa_In(sender, null);
       localVar_DataPointsCollected++;
       go.point_77e619bd_7229_4a5c_8382_ff1a9f2e8443_In(sender, null);
     }
@@ -118,6 +121,7 @@ namespace AlvoDor.Generated
       else
       {
         Debug.Log("Play Sequence: null sequence");
+        go.point_9fdb293e_3c61_43a3_9199_002f1b223669_In(sender, null);
         // The topic count is read once right after the increment. Every later test in this method
         // uses that snapshot.
         localVar_DominiqueTopics++;
@@ -212,6 +216,7 @@ namespace AlvoDor.Generated
         if (topicCount < 8)
         {
           go.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+          go.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
         }
       }
     }
@@ -224,6 +229,7 @@ namespace AlvoDor.Generated
     public void point_ec227e06_7586_4891_bb88_057a34ada7b1_After([In] object sender, [In] EventArgs args)
     {
       Diagram_6c2cfa039abc98746bf7c4f410cb7855 go = this;
+      go.point_9fdb293e_3c61_43a3_9199_002f1b223669_In(sender, null);
       localVar_DominiqueTopics++;
       int topicCount = localVar_DominiqueTopics;
       if (topicCount >= 8)
@@ -302,6 +308,7 @@ namespace AlvoDor.Generated
       if (topicCount < 8)
       {
         go.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+        go.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
       }
     }
 
@@ -355,6 +362,8 @@ namespace AlvoDor.Generated
           // added (line 392). The data point test therefore sees the count from before this clue.
           // For example, with 5 collected earlier, it sees 5, sets nearly-ready, and only then
           // does the count become 6.
+          go.point_21af201d_9ff0_4a27_8148_b1619a0ba3f2_In(sender, null);
+          go.point_c4a1f04e_8b91_4646_a92a_bbf1ab20b2a9_In(sender, null);
           localVar_DominiqueTopics++;
           int topicCount = localVar_DominiqueTopics;
           if (topicCount >= 8)
@@ -431,6 +440,7 @@ namespace AlvoDor.Generated
           if (topicCount < 8)
           {
             go.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+            go.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
           }
           // The data point is added after any outcome sequence has only been started. An outcome
           // that reads the count later will see the new value.
@@ -454,6 +464,8 @@ namespace AlvoDor.Generated
       else
       {
         Debug.Log("Play Sequence: null sequence");
+        go.point_21af201d_9ff0_4a27_8148_b1619a0ba3f2_In(sender, null);
+        go.point_c4a1f04e_8b91_4646_a92a_bbf1ab20b2a9_In(sender, null);
         localVar_DominiqueTopics++;
         int topicCount = localVar_DominiqueTopics;
         if (topicCount >= 8)
@@ -530,6 +542,7 @@ namespace AlvoDor.Generated
         if (topicCount < 8)
         {
           go.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+          go.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
         }
         localVar_DataPointsCollected++;
         go.point_77e619bd_7229_4a5c_8382_ff1a9f2e8443_In(sender, null);
@@ -543,6 +556,8 @@ namespace AlvoDor.Generated
     public void point_b3f25640_351d_4911_905c_a2521245ec72_After([In] object sender, [In] EventArgs args)
     {
       Diagram_6c2cfa039abc98746bf7c4f410cb7855 go = this;
+      go.point_21af201d_9ff0_4a27_8148_b1619a0ba3f2_In(sender, null);
+      go.point_c4a1f04e_8b91_4646_a92a_bbf1ab20b2a9_In(sender, null);
       localVar_DominiqueTopics++;
       int topicCount = localVar_DominiqueTopics;
       if (topicCount >= 8)
@@ -619,6 +634,7 @@ namespace AlvoDor.Generated
       if (topicCount < 8)
       {
         go.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+        go.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
       }
       // This increment must stay after the outcome block. Moving it earlier would let the sixth
       // clue reach the ==6 test on this same call.
@@ -653,6 +669,7 @@ namespace AlvoDor.Generated
         else
         {
           Debug.Log("Play Sequence: null sequence");
+          go.point_3f67fb7d_dc52_4dfc_99e4_0e6b78037bc6_In(sender, null);
           localVar_DataPointsCollected++;
           go.point_77e619bd_7229_4a5c_8382_ff1a9f2e8443_In(sender, null);
         }
@@ -676,6 +693,7 @@ namespace AlvoDor.Generated
       else
       {
         Debug.Log("Play Sequence: null sequence");
+        go.point_3f67fb7d_dc52_4dfc_99e4_0e6b78037bc6_In(sender, null);
         localVar_DataPointsCollected++;
         go.point_77e619bd_7229_4a5c_8382_ff1a9f2e8443_In(sender, null);
       }
@@ -689,6 +707,7 @@ namespace AlvoDor.Generated
     public void point_5e820de7_551a_4531_aadf_add057870cea_After([In] object sender, [In] EventArgs args)
     {
       Diagram_6c2cfa039abc98746bf7c4f410cb7855 go = this;
+      go.point_3f67fb7d_dc52_4dfc_99e4_0e6b78037bc6_In(sender, null);
       localVar_DataPointsCollected++;
       go.point_77e619bd_7229_4a5c_8382_ff1a9f2e8443_In(sender, null);
     }

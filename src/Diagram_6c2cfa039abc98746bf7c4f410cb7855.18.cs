@@ -52,6 +52,8 @@ namespace AlvoDor.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    thisDiagram.point_21af201d_9ff0_4a27_8148_b1619a0ba3f2_In(((System.Object)(sender)), ((System.EventArgs)(null)));
+                    thisDiagram.point_c4a1f04e_8b91_4646_a92a_bbf1ab20b2a9_In(((System.Object)(sender)), ((System.EventArgs)(null)));
                     // Math.Max(1, 1) is always 1, so this is a plain increment of the topic count.
                     // The value is read straight after into the switch copy, so the threshold test
                     // sees the count that already includes this topic.
@@ -175,6 +177,7 @@ namespace AlvoDor.Generated
                     if (switch_1926f7a8_5d04_474e_bf2e_f3c8a2ecc4ec_switch < ((System.Single)(8)))
                     {
                         thisDiagram.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(((System.Object)(sender)), ((System.EventArgs)(null)));
+                        thisDiagram.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(((System.Object)(sender)), ((System.EventArgs)(null)));
                     }
 
                     // The clue count rises by one on every pass through this method, after the
@@ -207,6 +210,8 @@ namespace AlvoDor.Generated
                 // A null page is not an error. The bookkeeping that point_b3f25640_..._After would
                 // normally do runs here directly.
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
+                thisDiagram.point_21af201d_9ff0_4a27_8148_b1619a0ba3f2_In(((System.Object)(sender)), ((System.EventArgs)(null)));
+                thisDiagram.point_c4a1f04e_8b91_4646_a92a_bbf1ab20b2a9_In(((System.Object)(sender)), ((System.EventArgs)(null)));
                 // The topic count is incremented before the test, so the eighth topic is the one
                 // that triggers the >= 8 section.
                 localVar_DominiqueTopics = (System.Int32)((localVar_DominiqueTopics + (System.Math.Max(((System.Int32)(1)), ((System.Int32)(1))))));
@@ -300,6 +305,7 @@ namespace AlvoDor.Generated
                 if (switch_4f53d31a_5787_4ad9_9933_af0f2caa593f_switch < ((System.Single)(8)))
                 {
                     thisDiagram.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(((System.Object)(sender)), ((System.EventArgs)(null)));
+                    thisDiagram.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(((System.Object)(sender)), ((System.EventArgs)(null)));
                 }
 
                 // Incremented after the choice, so the next topic sees the higher count.
@@ -353,6 +359,13 @@ namespace AlvoDor.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    // The counter points fire before the fields are incremented in code, in this
+                    // order: data points, then topics.
+                    thisDiagram.point_c51dee1e_4895_456b_bb04_3b05ad2a5be9_In(((System.Object)(sender)), ((System.EventArgs)(null)));
+                    thisDiagram.point_8078c2b3_a385_4cfe_b9d8_41f81c8b2900_In(((System.Object)(sender)), ((System.EventArgs)(null)));
+                    // This increment happens in addition to the one sent through the
+                    // DominiqueTopicCounter point. The field tested below is only the one changed
+                    // here.
                     localVar_DominiqueTopics = (System.Int32)((localVar_DominiqueTopics + (System.Math.Max(((System.Int32)(1)), ((System.Int32)(1))))));
                     var switch_219459f8_0653_4f7c_8794_6270f6f73526_switch = localVar_DominiqueTopics;
                     if (switch_219459f8_0653_4f7c_8794_6270f6f73526_switch >= ((System.Single)(8)))
@@ -443,6 +456,7 @@ namespace AlvoDor.Generated
                     if (switch_219459f8_0653_4f7c_8794_6270f6f73526_switch < ((System.Single)(8)))
                     {
                         thisDiagram.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(((System.Object)(sender)), ((System.EventArgs)(null)));
+                        thisDiagram.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(((System.Object)(sender)), ((System.EventArgs)(null)));
                     }
 
                     // Counted after the choice. A fifth clue lands here after the < 6 test has
@@ -469,6 +483,8 @@ namespace AlvoDor.Generated
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
+                thisDiagram.point_c51dee1e_4895_456b_bb04_3b05ad2a5be9_In(((System.Object)(sender)), ((System.EventArgs)(null)));
+                thisDiagram.point_8078c2b3_a385_4cfe_b9d8_41f81c8b2900_In(((System.Object)(sender)), ((System.EventArgs)(null)));
                 localVar_DominiqueTopics = (System.Int32)((localVar_DominiqueTopics + (System.Math.Max(((System.Int32)(1)), ((System.Int32)(1))))));
                 var switch_7989be13_1a68_4344_bff4_ea52491a84f2_switch = localVar_DominiqueTopics;
                 if (switch_7989be13_1a68_4344_bff4_ea52491a84f2_switch >= ((System.Single)(8)))
@@ -556,6 +572,7 @@ namespace AlvoDor.Generated
                 if (switch_7989be13_1a68_4344_bff4_ea52491a84f2_switch < ((System.Single)(8)))
                 {
                     thisDiagram.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(((System.Object)(sender)), ((System.EventArgs)(null)));
+                    thisDiagram.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(((System.Object)(sender)), ((System.EventArgs)(null)));
                 }
 
                 localVar_DataPointsCollected = (System.Int32)((localVar_DataPointsCollected + (System.Math.Max(((System.Int32)(1)), ((System.Int32)(1))))));
@@ -571,6 +588,8 @@ namespace AlvoDor.Generated
         public void point_b5a5a78d_684f_496a_b793_7f2db9ae2594_After([In] System.Object sender, [In] System.EventArgs args)
         {
             var thisDiagram = this;
+            thisDiagram.point_c51dee1e_4895_456b_bb04_3b05ad2a5be9_In(((System.Object)(sender)), ((System.EventArgs)(null)));
+            thisDiagram.point_8078c2b3_a385_4cfe_b9d8_41f81c8b2900_In(((System.Object)(sender)), ((System.EventArgs)(null)));
             localVar_DominiqueTopics = (System.Int32)((localVar_DominiqueTopics + (System.Math.Max(((System.Int32)(1)), ((System.Int32)(1))))));
             var switch_7c3abf3d_c297_4305_b428_fbaf0c68d84b_switch = localVar_DominiqueTopics;
             // The topic count already includes this topic, so the >= 8 and < 8 sections are chosen
@@ -663,6 +682,7 @@ namespace AlvoDor.Generated
             if (switch_7c3abf3d_c297_4305_b428_fbaf0c68d84b_switch < ((System.Single)(8)))
             {
                 thisDiagram.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(((System.Object)(sender)), ((System.EventArgs)(null)));
+                thisDiagram.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(((System.Object)(sender)), ((System.EventArgs)(null)));
             }
 
             // This must stay after the choice above, or the == 6 and < 6 tests shift by one clue.

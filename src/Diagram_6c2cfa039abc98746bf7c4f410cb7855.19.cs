@@ -217,6 +217,7 @@ Diagram_6c2cfa039abc98746bf7c4f410cb7855 self = this;
 localVar_MarkhamSubtopics ++;
 int subtopics = localVar_MarkhamSubtopics;
 if (subtopics == 3) {
+self.point_cc90f5c5_5624_4184_a082_628d839d5cb9_In(sender, null);
 localVar_DominiqueTopics ++;
 int topics = localVar_DominiqueTopics;
 // The ending is judged once at least 8 topics have been covered. Below that, the conversation goes
@@ -272,10 +273,12 @@ self.point_0be22db4_ea24_42a8_84c6_9bfd3a1109c3_In(sender, null);
 }
 if (topics < 8) {
 self.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+self.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
 }
 }
 if (subtopics < 3) {
 self.point_6ac4f839_8d9a_4fbb_8ee4_aa304ad4dcfe_In(sender, null);
+self.point_2840cd90_81c4_496a_b8b3_f568c9e48d16_In(sender, null);
 }
 }
 

@@ -626,6 +626,7 @@ namespace AlvoDor.Generated
                 // Both follow-up steps run in order whenever fewer than eight topics have been
                 // covered.
                 go.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+                go.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
             }
         }
 

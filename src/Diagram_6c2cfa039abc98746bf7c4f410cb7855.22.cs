@@ -138,6 +138,7 @@ namespace AlvoDor.Generated {
                         // away instead of from its end callback. This keeps the conversation reset
                         // from being skipped.
                         _dg.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+                        _dg.point_407cac90_8b61_45b0_8fde_b84718adbfa5_In(sender, null);
                     }
                 }
             }
@@ -149,6 +150,7 @@ namespace AlvoDor.Generated {
             // point_407cac90. The same pair, in the same order, is used in the null-sequence
             // fallback of the talk handler.
             _dg.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
+            _dg.point_407cac90_8b61_45b0_8fde_b84718adbfa5_In(sender, null);
         }
         
         public void point_407cac90_8b61_45b0_8fde_b84718adbfa5_In([System.Runtime.InteropServices.In()] object sender, [System.Runtime.InteropServices.In()] System.EventArgs args) {

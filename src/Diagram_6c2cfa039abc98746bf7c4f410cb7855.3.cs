@@ -290,6 +290,8 @@ namespace AlvoDor.Generated {
             // The topic clear 081f61f8 has two callers: this proxy's Out and the Triggered event
             // of topic 9e453a84. Both lead to the same clear.
             this.flow_4b925580_625d_458f_9f1b_ff91288f260e_.Out += new System.EventHandler(@as.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In);
+            // Topic 9e453a84 has a second handler added further down, which goes to proxy
+            // d790dc09. The clear handler is added first, so it runs first.
             this.flow_9e453a84_cae3_4f96_ac61_4c20762440ef_.Triggered += new System.EventHandler(@as.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In);
             this.flow_f41ad570_e477_4a36_9288_fb064165be42_.Triggered += new System.EventHandler(@as.point_4e9ffd14_80d0_4ad3_9612_9643a57e3503_In);
             this.flow_2336f682_5a8b_44e5_924a_72dc92249594_.Triggered += new System.EventHandler(@as.point_4942db14_adee_45fa_b25a_0d132be56297_In);
@@ -326,6 +328,7 @@ namespace AlvoDor.Generated {
             this.flow_89bf7eeb_8368_43d9_aea0_54f1010de3c9_.Triggered += new System.EventHandler(@as.point_a118933e_b491_43fb_b961_b15ce26329a2_In);
             this.flow_3bf3c20a_e974_400b_9577_06be7cb6f9e5_.After += new System.EventHandler(@as.point_3dd39685_405d_4c41_9fc8_b28f890273f0_In);
             this.flow_d668e5a1_a80e_4636_b225_fcef600037b7_.Triggered += new System.EventHandler(@as.point_3bf3c20a_e974_400b_9577_06be7cb6f9e5_In);
+            this.flow_9e453a84_cae3_4f96_ac61_4c20762440ef_.Triggered += new System.EventHandler(@as.point_d790dc09_1ef5_4b71_b713_9d37c5cf5ba6_In);
             this.flow_86d1fe31_8f08_4198_a370_e7a90409c642_.Triggered += new System.EventHandler(@as.point_71793c7a_6148_41c3_a700_c8d885f28a4a_Set);
             this.flow_ef59ec14_1782_45dd_af20_a8b74ff59b44_.After += new System.EventHandler(@as.point_179ef53b_a8db_46e6_bc26_c325671db89e_In);
             this.flow_38805451_0fce_4426_8a7f_5fb12b6befd4_.Triggered += new System.EventHandler(@as.point_ef59ec14_1782_45dd_af20_a8b74ff59b44_In);
