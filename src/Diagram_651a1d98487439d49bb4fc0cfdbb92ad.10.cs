@@ -92,6 +92,8 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_3b653471_e48d_49fa_8c38_074756fb19bc_In(object sender, EventArgs args)
         {
+            // Call subroutine Meta.QuantumProxyLeft
+            flow_3b653471_e48d_49fa_8c38_074756fb19bc_.In("ShowTermOptions");
         }
         /// <summary>
         /// The label passed here is also the one used in the return call below, so the two strings

@@ -399,6 +399,7 @@ namespace AlvoDor.Generated
         
         public void point_d36655be_d303_43b3_9722_94674b59f889_In([In] object sender, [In] EventArgs args)
         { // Reset Carter Conversation
+            flow_d36655be_d303_43b3_9722_94674b59f889_.In( "ResetCarterConversation" );   
         }
         
         public void point_d3cecdd3_f83b_4387_9f6a_842867ca429f_In([In] object sender, [In] EventArgs args)
@@ -509,6 +510,7 @@ namespace AlvoDor.Generated
         
         public void point_55f348f5_5f3f_4e4d_8ed0_4b3515b85454_In([In] object sender, [In] EventArgs args)
         { // Reset Carter Conversation
+            flow_55f348f5_5f3f_4e4d_8ed0_4b3515b85454_.In( "ResetCarterConversation" );   
         }
         
         public void point_7fb77981_c653_4abe_8f83_f711f3090dbf_Set([In] object sender, [In] EventArgs args)

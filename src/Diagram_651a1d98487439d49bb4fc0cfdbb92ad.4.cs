@@ -305,6 +305,9 @@ namespace AlvoDor.Generated
 			[In] EventArgs args
 		)
 		{
+			// The string literal is passed through to the flow and has to match whatever name that
+			// flow expects.
+			flow_cee31ea2_b52b_4788_9aeb_c5726f00823f_.In("ResetCarterConversation");
 		}
 
 		public void point_77a01933_cd20_4e80_980a_3c2187f55bf7_In(

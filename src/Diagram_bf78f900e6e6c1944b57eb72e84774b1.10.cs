@@ -293,6 +293,7 @@ namespace AlvoDor.Generated
 
     public void point_2fb9feb3_3e99_46a6_8d04_1994568b5967_In([In] object sender, [In] System.EventArgs args)
     {
+      this.flow_2fb9feb3_3e99_46a6_8d04_1994568b5967_.In("BringMarkhamBack");
     }
 
     public void point_8bb80bc8_7550_4b15_a871_d6a349787131_Wait([In] object sender, [In] System.EventArgs args)
@@ -304,6 +305,7 @@ namespace AlvoDor.Generated
 
     public void point_60436476_7394_45ed_8b47_1cdda0ea3252_In([In] object sender, [In] System.EventArgs args)
     {
+      this.flow_60436476_7394_45ed_8b47_1cdda0ea3252_.In("HideDoor");
     }
 
     public void point_10078910_74cf_41b2_9fa1_2b679e178be6_In([In] object sender, [In] System.EventArgs args)

@@ -291,6 +291,7 @@ namespace AlvoDor.Generated
 		}
 		public void point_602ea3dd_0b1b_4a30_bf55_603ffc3c3446_In([In] object sender, [In] EventArgs args)
 		{
+			flow_602ea3dd_0b1b_4a30_bf55_603ffc3c3446_.In("BringMarkhamBack");
 		}
 		public void point_866f6d82_8aac_45dc_a0a4_512fbac2c700_In([In] object sender, [In] EventArgs args)
 		{

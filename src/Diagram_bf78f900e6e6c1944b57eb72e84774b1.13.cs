@@ -90,6 +90,7 @@ namespace AlvoDor.Generated {
                 context.point_3658d2a9_ead1_4aab_885b_8775cf150a0a_In(sender, null); }
         }
         public void point_3658d2a9_ead1_4aab_885b_8775cf150a0a_In([In] object sender, [In] EventArgs args) {
+            flow_3658d2a9_ead1_4aab_885b_8775cf150a0a_.In("BringMarkhamBack");
         }
         public void point_36195e8a_33a3_44fa_88b2_893ccf460d5f_Wait([In] object sender, [In] EventArgs args) {
             // Both wait points in this file pass the same arguments (0, 30, 0, false).
@@ -147,6 +148,7 @@ namespace AlvoDor.Generated {
             context.point_78255497_c15f_45bc_9834_a523689f6833_In(sender, null);
         }
         public void point_78255497_c15f_45bc_9834_a523689f6833_In([In] object sender, [In] EventArgs args) {
+            flow_78255497_c15f_45bc_9834_a523689f6833_.In("HideDoor");
         }
         public void point_fa50f46a_9703_4b0f_bc5f_726ff58c6b89_In([In] object sender, [In] EventArgs args) {
             flow_fa50f46a_9703_4b0f_bc5f_726ff58c6b89_.In(true);

@@ -424,6 +424,8 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_fa267d26_ed78_4b1f_82dc_cc6ab0b77630_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             #line 25 ""
+            // Meta Proxy
+            flow_fa267d26_ed78_4b1f_82dc_cc6ab0b77630_.In(((string)("BringMarkhamBack")));
         }
         /// <summary>
         /// Offers the Look action for the current object.
@@ -499,6 +501,8 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_979db2f3_4285_4be8_9943_44981d484677_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             #line 160 ""
+            // Meta Proxy
+            flow_979db2f3_4285_4be8_9943_44981d484677_.In(((string)("BringMarkhamBack")));
         }
     }
 }

@@ -292,8 +292,13 @@ namespace AlvoDor.Generated {
             flow_aad275b5_c161_428c_8264_b235c338a5dc_.Wait(0, 30, 0, false);
         }
         public void point_2cc9c24f_9b1e_4dbb_be34_c607473eea50_In([In] object sender, [In] EventArgs args) {
+            // The flow receives the label as a plain string. Renaming it here breaks the match on
+            // the flow side.
+            flow_2cc9c24f_9b1e_4dbb_be34_c607473eea50_.In("HideDoor");
         }
         public void point_9cf6b062_5b40_493d_acd7_0cc9d00b6738_In([In] object sender, [In] EventArgs args) {
+            // The label is passed as a string. Keep it equal to the name the flow expects.
+            flow_9cf6b062_5b40_493d_acd7_0cc9d00b6738_.In("ResetMarkhamConversation");
         }
         public void point_ea6d6eaf_f188_4c88_94ed_b15fd2ca7fe6_In([In] object sender, [In] EventArgs args) {
             // Blinds switch. If the blinds are already closed, only the other-times sequence

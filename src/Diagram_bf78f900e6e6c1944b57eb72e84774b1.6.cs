@@ -646,6 +646,7 @@ namespace AlvoDor.Generated
 
 		public void point_991620c5_469c_48e6_9e37_cdcb167379cc_In([In] System.Object sender, [In] System.EventArgs args)
 		{
+			flow_991620c5_469c_48e6_9e37_cdcb167379cc_.In("ResetMarkhamConversation");
 		}
 
 

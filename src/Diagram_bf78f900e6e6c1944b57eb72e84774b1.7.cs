@@ -198,6 +198,9 @@ namespace AlvoDor.Generated
 		}
 		public void point_89cdc679_87ee_417a_8c83_a5beab388a62_In([In]System.Object sender, [In]System.EventArgs args)
 		{
+			// Sends the named event that resets the conversation. The look-at path in
+			// point_cab5ffca calls point_991620c5 instead.
+			flow_89cdc679_87ee_417a_8c83_a5beab388a62_.In("ResetMarkhamConversation");
 		}
 		public void point_9e51e5ab_705f_49ea_9d62_8b9d17276047_In([In]System.Object sender, [In]System.EventArgs args)
 		{
@@ -231,6 +234,7 @@ namespace AlvoDor.Generated
 		}
 		public void point_5e49bd86_578e_431a_a27e_7ae9b46b37db_In([In]System.Object sender, [In]System.EventArgs args)
 		{
+			flow_5e49bd86_578e_431a_a27e_7ae9b46b37db_.In("ResetEmailSubtopics");
 		}
 		/// <summary>
 		/// Builds the email submenu. When the counter is exactly 2, which happens after the second
@@ -467,6 +471,7 @@ namespace AlvoDor.Generated
 		}
 		public void point_317a8b74_a6ab_4b2d_878d_66eef3e708df_In([In]System.Object sender, [In]System.EventArgs args)
 		{
+			flow_317a8b74_a6ab_4b2d_878d_66eef3e708df_.In("TurnOffStuffForWindowLook");
 		}
 		public void point_940b5d0f_c8d3_43f8_ad5a_89aa78a75037_In([In]System.Object sender, [In]System.EventArgs args)
 		{

@@ -520,6 +520,7 @@ namespace AlvoDor.Generated
 		/// </summary>
 		public void point_6d9cf64a_a368_473c_b11a_ea94a03cb3ee_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
+			this.flow_6d9cf64a_a368_473c_b11a_ea94a03cb3ee_.In("ResetMarkhamConversation");
 		}
 
 		/// <summary>
@@ -541,6 +542,7 @@ namespace AlvoDor.Generated
 
 		public void point_36423140_012e_4685_a1ea_4e4238275e45_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
+			this.flow_36423140_012e_4685_a1ea_4e4238275e45_.In("ResetMarkhamConversation");
 		}
 
 		/// <summary>
@@ -560,6 +562,7 @@ namespace AlvoDor.Generated
 
 		public void point_3e113856_c7cd_4e34_8c51_2dce939cf1d5_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
+			this.flow_3e113856_c7cd_4e34_8c51_2dce939cf1d5_.In("ResetMarkhamConversation");
 		}
 
 		/// <summary>
@@ -579,6 +582,7 @@ namespace AlvoDor.Generated
 
 		public void point_01b89ac1_9b61_464f_82a7_15211ad38f37_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
+			this.flow_01b89ac1_9b61_464f_82a7_15211ad38f37_.In("ResetMarkhamConversation");
 		}
 
 		/// <summary>
@@ -598,6 +602,7 @@ namespace AlvoDor.Generated
 
 		public void point_c0db1b5f_a0de_4a91_91d8_5288828aebe8_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
+			this.flow_c0db1b5f_a0de_4a91_91d8_5288828aebe8_.In("ResetMarkhamConversation");
 		}
 	}
 }

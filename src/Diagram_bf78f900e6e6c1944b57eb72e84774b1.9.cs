@@ -299,6 +299,7 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_a249ca18_9449_408f_9184_7632baad83ae_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
+            this.flow_a249ca18_9449_408f_9184_7632baad83ae_.In("ResetMarkhamConversation");
         }
 
         

@@ -538,6 +538,9 @@ namespace AlvoDor.Generated
     /// </summary>
     public void point_b2fd6195_aa8f_41be_848c_b4df3598b2ca_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
+        // The proxy is signalled with the "BringMarkhamBack" key. It runs before the return
+        // sequences in the not-seen branch.
+        flow_b2fd6195_aa8f_41be_848c_b4df3598b2ca_.In("BringMarkhamBack");
     }
 
 }

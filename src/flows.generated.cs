@@ -295,6 +295,7 @@ namespace AlvoDor.Generated {
         flow_1cd2a778_c446_4ccf_9039_206ceae04581_.In();
     }
     public void point_767ecaa2_896a_4918_ad2e_ec22a2421ab6_In([global::System.Runtime.InteropServices.In] object sender, [global::System.Runtime.InteropServices.In] global::System.EventArgs args) {
+        flow_767ecaa2_896a_4918_ad2e_ec22a2421ab6_.In("TurnOnStuffForWindowLook");
     }
     public void point_906732dd_5c9b_4ff0_8c21_8a383891fe88_In([global::System.Runtime.InteropServices.In] object sender, [global::System.Runtime.InteropServices.In] global::System.EventArgs args) {
         // Passes the sceneVar_Door_Interaction_3 object as set on this component; leaving it unassigned passes null to the
@@ -313,6 +314,7 @@ namespace AlvoDor.Generated {
         }
     }
     public void point_cddc56e4_77a6_4348_a672_28bc941fe8a9_In([global::System.Runtime.InteropServices.In] object sender, [global::System.Runtime.InteropServices.In] global::System.EventArgs args) {
+        flow_cddc56e4_77a6_4348_a672_28bc941fe8a9_.In("EmailConfrontation");
     }
   }
 }
