@@ -595,6 +595,37 @@ else
 {
 Debug.Log("Play Sequence: null sequence");
 this.point_dffe39e1_9d4f_429a_890b_b603a81e79fc_In(sender, null);
+if (this.sceneVar_Venice_DanceAcademy_TalkMalachi_PictureWallInset_SwanLake_UseItem_Phone != null)
+{
+this.sceneVar_Venice_DanceAcademy_TalkMalachi_PictureWallInset_SwanLake_UseItem_Phone.Play(this.point_418b1f8e_54e3_4cd5_9e36_02f19d193abf_After);
+// Two points are awarded as soon as the phone sequence starts, not when it finishes. The Hands
+// data point is handled later in the phone sequence's callback.
+this.point_13e39c8d_0ab1_4ee4_a4df_4c2d569e3e7a_In(sender, null);
+}
+else
+{
+Debug.Log("Play Sequence: null sequence");
+this.point_13e39c8d_0ab1_4ee4_a4df_4c2d569e3e7a_In(sender, null);
+// When the phone sequence is missing, the data-point step runs inline instead of through the
+// callback, guarded by the same flag.
+if (!this.localVar_HandsDataPointAdded)
+{
+// The flag is set before the add-page sequence is played, so a second trigger while that sequence
+// runs cannot add the page or award the point twice.
+this.localVar_HandsDataPointAdded = true;
+if (this.sceneVar_HintBook_AddPage_Dossier_BiancaCardolo_DataPoint_Hands != null)
+{
+this.sceneVar_HintBook_AddPage_Dossier_BiancaCardolo_DataPoint_Hands.Play(this.point_fc6efda6_c364_4f13_8c5a_e2fc2cf96055_After);
+this.point_0764c68b_492a_460d_af86_777f8e560925_In(sender, null);
+}
+else
+{
+Debug.Log("Play Sequence: null sequence");
+this.point_0764c68b_492a_460d_af86_777f8e560925_In(sender, null);
+this.point_ce8ad570_7d09_47ba_ab4d_843740693fac_In(sender, null);
+}
+}
+}
 }
 }
 
@@ -606,6 +637,31 @@ public void point_dcfbd8a1_d193_4a48_b529_b09fac7b52e0_After([In] object sender,
 {
 var scope = this;
 this.point_dffe39e1_9d4f_429a_890b_b603a81e79fc_In(sender, null);
+if (this.sceneVar_Venice_DanceAcademy_TalkMalachi_PictureWallInset_SwanLake_UseItem_Phone != null)
+{
+this.sceneVar_Venice_DanceAcademy_TalkMalachi_PictureWallInset_SwanLake_UseItem_Phone.Play(this.point_418b1f8e_54e3_4cd5_9e36_02f19d193abf_After);
+this.point_13e39c8d_0ab1_4ee4_a4df_4c2d569e3e7a_In(sender, null);
+}
+else
+{
+Debug.Log("Play Sequence: null sequence");
+this.point_13e39c8d_0ab1_4ee4_a4df_4c2d569e3e7a_In(sender, null);
+if (!this.localVar_HandsDataPointAdded)
+{
+this.localVar_HandsDataPointAdded = true;
+if (this.sceneVar_HintBook_AddPage_Dossier_BiancaCardolo_DataPoint_Hands != null)
+{
+this.sceneVar_HintBook_AddPage_Dossier_BiancaCardolo_DataPoint_Hands.Play(this.point_fc6efda6_c364_4f13_8c5a_e2fc2cf96055_After);
+this.point_0764c68b_492a_460d_af86_777f8e560925_In(sender, null);
+}
+else
+{
+Debug.Log("Play Sequence: null sequence");
+this.point_0764c68b_492a_460d_af86_777f8e560925_In(sender, null);
+this.point_ce8ad570_7d09_47ba_ab4d_843740693fac_In(sender, null);
+}
+}
+}
 }
 
 public void point_dffe39e1_9d4f_429a_890b_b603a81e79fc_In([In] object sender, [In] System.EventArgs args)
