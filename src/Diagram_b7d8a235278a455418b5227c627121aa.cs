@@ -363,6 +363,7 @@ namespace AlvoDor.Generated
             flow_0992f460_456c_4b40_bd9a_ddb4d909dbb6_.Triggered += point_8ee50b37_7f05_41b1_8e16_b469890b98cc_In;
             flow_7ce8b18d_3d74_4689_b122_6f1753f98df1_.Triggered += point_11294eb3_02ff_4637_ab64_53dae9d696d7_In;
             flow_732efb85_c5ed_4103_a135_6567544d37c0_.Triggered += point_bbce2218_6661_4e67_8f54_3ed2f9d6a63f_IncrementInt;
+            flow_57cc069c_78dd_4a84_b6ab_4a9d59b72dd9_.Triggered += point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In;
             flow_e414426e_7ce1_4f11_b235_f88e2bcb0632_.Out += point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In;
             flow_42ddee9a_8ada_41f1_bd5a_f18830c4ea30_.Triggered += point_81f54a33_3aab_48ee_bdc2_19148eeb59cf_IncrementInt;
             flow_7d5657cd_5453_4595_8183_db4ee0e24aaa_.Triggered += point_cdd26145_0f01_45c0_b920_2040cdacaee9_In;
@@ -914,6 +915,7 @@ namespace AlvoDor.Generated
                     // here in the same order: set seated, fire the proxy, build the menu.
                     self._GlobalVariables_.MalachiSitting = true;
                     self.point_a29c664f_1eae_4fd4_9209_fcbca138c513_In(sender, null);
+                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 }
             }
             if (flow_f234e4a0_1852_4289_8dae_8b41fa78a2ae_.Otherwise)
@@ -964,6 +966,7 @@ namespace AlvoDor.Generated
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         self._GlobalVariables_.MalachiSitting = true;
                         self.point_a29c664f_1eae_4fd4_9209_fcbca138c513_In(sender, null);
+                        self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                     }
                 }
             }
@@ -989,6 +992,7 @@ namespace AlvoDor.Generated
             Diagram_b7d8a235278a455418b5227c627121aa self = this;
             self._GlobalVariables_.MalachiSitting = true;
             self.point_a29c664f_1eae_4fd4_9209_fcbca138c513_In(sender, null);
+            self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
         }
         public void point_a29c664f_1eae_4fd4_9209_fcbca138c513_In(object sender, EventArgs args)
         {
@@ -1059,6 +1063,7 @@ namespace AlvoDor.Generated
             Diagram_b7d8a235278a455418b5227c627121aa self = this;
             self._GlobalVariables_.MalachiSitting = true;
             self.point_a29c664f_1eae_4fd4_9209_fcbca138c513_In(sender, null);
+            self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
         }
         /// <summary>
         /// The load check's True branch only fades in and skips the entry logic, so no greeting
@@ -1592,6 +1597,17 @@ namespace AlvoDor.Generated
             else
             {
                 self.point_b0a5cee5_6804_4889_82de_8d0e6ebaea35_In(sender, null);
+                if (this.sceneVar_Venice_CardoloHome_TalkMalachi_Dante_Talk != null)
+                {
+                    this.sceneVar_Venice_CardoloHome_TalkMalachi_Dante_Talk.Play(point_4bde2551_8b96_4efe_a6b5_fb64d0f2e90b_After);
+                }
+                else
+                {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    self._GlobalVariables_.MalachiSitting = true;
+                    self.localVar_DanteSitting = true;
+                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
+                }
             }
         }
         public void point_b0a5cee5_6804_4889_82de_8d0e6ebaea35_In(object sender, EventArgs args)
@@ -1864,6 +1880,7 @@ namespace AlvoDor.Generated
                 {
                     this.localVar_HimselfTopicsExplored = true;
                     self.point_3075fc7d_85ff_411b_a942_38bacba25f86_In(sender, null);
+                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 }
                 if (i_ != 2)
                 {
@@ -1883,6 +1900,7 @@ namespace AlvoDor.Generated
             {
                 this.localVar_HimselfTopicsExplored = true;
                 self.point_3075fc7d_85ff_411b_a942_38bacba25f86_In(sender, null);
+                self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
             }
             if (i_ != 2)
             {
@@ -1930,6 +1948,7 @@ namespace AlvoDor.Generated
                 {
                     this.localVar_HimselfTopicsExplored = true;
                     self.point_3075fc7d_85ff_411b_a942_38bacba25f86_In(sender, null);
+                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 }
                 if (i_ != 2)
                 {
@@ -1948,6 +1967,7 @@ namespace AlvoDor.Generated
             {
                 this.localVar_HimselfTopicsExplored = true;
                 self.point_3075fc7d_85ff_411b_a942_38bacba25f86_In(sender, null);
+                self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
             }
             if (i_ != 2)
             {
@@ -2075,6 +2095,7 @@ namespace AlvoDor.Generated
                 if (i_ == 4)
                 {
                     this.localVar_BiancaTopicsExplored = true;
+                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                     self.point_c9f0999a_d1fd_4b70_995a_6a910fed6fe4_In(sender, null);
                 }
                 if (i_ != 4)
@@ -2093,6 +2114,7 @@ namespace AlvoDor.Generated
             if (i_ == 4)
             {
                 this.localVar_BiancaTopicsExplored = true;
+                self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 self.point_c9f0999a_d1fd_4b70_995a_6a910fed6fe4_In(sender, null);
             }
             if (i_ != 4)
@@ -2423,6 +2445,7 @@ namespace AlvoDor.Generated
                 if (i_ == 4)
                 {
                     this.localVar_BiancaTopicsExplored = true;
+                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                     self.point_c9f0999a_d1fd_4b70_995a_6a910fed6fe4_In(sender, null);
                 }
                 if (i_ != 4)
@@ -2441,6 +2464,7 @@ namespace AlvoDor.Generated
             if (i_ == 4)
             {
                 this.localVar_BiancaTopicsExplored = true;
+                self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 self.point_c9f0999a_d1fd_4b70_995a_6a910fed6fe4_In(sender, null);
             }
             if (i_ != 4)
@@ -2481,6 +2505,7 @@ namespace AlvoDor.Generated
                 if (i_ == 4)
                 {
                     this.localVar_BiancaTopicsExplored = true;
+                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                     self.point_c9f0999a_d1fd_4b70_995a_6a910fed6fe4_In(sender, null);
                 }
                 if (i_ != 4)
@@ -2513,6 +2538,7 @@ namespace AlvoDor.Generated
             if (i_ == 4)
             {
                 this.localVar_BiancaTopicsExplored = true;
+                self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 self.point_c9f0999a_d1fd_4b70_995a_6a910fed6fe4_In(sender, null);
             }
             if (i_ != 4)
@@ -2603,6 +2629,7 @@ namespace AlvoDor.Generated
                 if (i_ == 4)
                 {
                     this.localVar_BiancaTopicsExplored = true;
+                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                     self.point_c9f0999a_d1fd_4b70_995a_6a910fed6fe4_In(sender, null);
                 }
                 if (i_ != 4)
@@ -2621,6 +2648,7 @@ namespace AlvoDor.Generated
             if (i_ == 4)
             {
                 this.localVar_BiancaTopicsExplored = true;
+                self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 self.point_c9f0999a_d1fd_4b70_995a_6a910fed6fe4_In(sender, null);
             }
             if (i_ != 4)
@@ -2647,6 +2675,7 @@ namespace AlvoDor.Generated
                 if (i_ == 2)
                 {
                     this.localVar_MurderTopicsExplored = true;
+                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                     self.point_1508cc8b_0c5f_4328_8dc5_30dd02a0a565_In(sender, null);
                 }
                 if (i_ != 2)
@@ -2703,6 +2732,7 @@ namespace AlvoDor.Generated
                 if (i_ == 2)
                 {
                     this.localVar_MurderTopicsExplored = true;
+                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                     self.point_1508cc8b_0c5f_4328_8dc5_30dd02a0a565_In(sender, null);
                 }
                 if (i_ != 2)
@@ -2722,6 +2752,7 @@ namespace AlvoDor.Generated
             if (i_ == 2)
             {
                 this.localVar_MurderTopicsExplored = true;
+                self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 self.point_1508cc8b_0c5f_4328_8dc5_30dd02a0a565_In(sender, null);
             }
             if (i_ != 2)
@@ -2789,6 +2820,7 @@ namespace AlvoDor.Generated
                 if (i_ == 2)
                 {
                     this.localVar_MurderTopicsExplored = true;
+                    self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                     self.point_1508cc8b_0c5f_4328_8dc5_30dd02a0a565_In(sender, null);
                 }
                 if (i_ != 2)
@@ -2807,6 +2839,7 @@ namespace AlvoDor.Generated
             if (i_ == 2)
             {
                 this.localVar_MurderTopicsExplored = true;
+                self.point_72157b1c_3dd4_46bd_afa3_b6a8faf041f5_In(sender, null);
                 self.point_1508cc8b_0c5f_4328_8dc5_30dd02a0a565_In(sender, null);
             }
             if (i_ != 2)
