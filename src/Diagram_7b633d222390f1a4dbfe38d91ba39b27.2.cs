@@ -198,9 +198,12 @@ namespace AlvoDor.Generated {
 				flow_a454c148_48fb_4d72_8b30_ac9afec77a9a_.Out += new System.EventHandler(point_8bfc79d7_9d99_49eb_85a9_fef2ad8c305f_In);
 				flow_d6aebeab_97bf_4f76_b770_fd3bd4087b19_.Triggered += new System.EventHandler(point_daa2ab32_8ad4_4088_80ed_25f8bd3c3b72_In);
 				flow_85ba7712_1d5f_4692_bf62_71b86e694f59_.Triggered += new System.EventHandler(point_adabb42f_9725_4368_911f_40ccb7fcf627_In);
-				// The topic clear node is reached through the right quantum proxy's Out; topic
-				// ff343a67 reaches it through its left proxy, subscribed further down.
+				// The topic clear node has two sources: the right quantum proxy's Out and the
+				// Triggered event of topic ff343a67. The same ff343a67 event is subscribed a
+				// second time further down, to a left proxy. Its handlers run in the order they
+				// were subscribed here, so the clear runs before the proxy point.
 				flow_151760cf_f47e_4940_8c52_630b161b8ca7_.Out += new System.EventHandler(point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In);
+				flow_ff343a67_fe14_40d7_a70c_40062ec3e07b_.Triggered += new System.EventHandler(point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In);
 				flow_aa21a84b_4fcc_4f48_bb61_b6cfeebb5b0d_.Triggered += new System.EventHandler(point_548d7eea_ca98_4288_873c_c0c461c52f83_In);
 				flow_b3763d5b_b158_4f4b_ab82_6a2bdf0034ce_.Triggered += new System.EventHandler(point_4b61366a_7b7f_45c7_b5f3_0bf7c4967663_In);
 				// These topic nodes drive IncrementInt points. Each time such a topic is

@@ -176,6 +176,7 @@ namespace AlvoDor.Generated
                             // The reset runs before the topic list is rebuilt, in the same order
                             // as the greeting's callback uses.
                             @this.point_47211951_8897_435b_bff5_ead82574db80_In (sender, null);
+                            @this.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In (sender, null);
                         }
                     }
                 }
@@ -197,6 +198,7 @@ namespace AlvoDor.Generated
                 } else {
                     Debug.Log ("Play Sequence: null sequence");
                     @this.point_47211951_8897_435b_bff5_ead82574db80_In (sender, null);
+                    @this.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In (sender, null);
                 }
         }
 
@@ -205,6 +207,7 @@ namespace AlvoDor.Generated
             Diagram_7b633d222390f1a4dbfe38d91ba39b27 @this = this;
 
                 @this.point_47211951_8897_435b_bff5_ead82574db80_In (sender, null);
+                @this.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In (sender, null);
         }
 
         /// <summary>
@@ -319,6 +322,38 @@ namespace AlvoDor.Generated
                 } else {
                     Debug.Log ("Play Sequence: null sequence");
                     @this.point_d7624541_5376_454f_84f0_8f96fd3e34e3_In (sender, null);
+                    localVar_BarozziTopics++;
+                    localVar_PotentialTopics--;
+                    int local = localVar_BarozziTopics;
+                    // The threshold is 4 topics. The count is read after the increment, so the
+                    // fourth topic discussed closes the conversation. For example, if
+                    // BarozziTopics goes from 3 to 4, the topics are exhausted and the goodbye
+                    // plays. Going from 2 to 3 instead rebuilds the menu.
+                    if (local >= 4) {
+                        localVar_BarozziTopicsExhausted = true;
+                        if (sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null) {
+                            sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play (point_c2125d40_f454_471f_a74c_8d3d301de3bd_After);
+                        } else {
+                            Debug.Log ("Play Sequence: null sequence");
+                            @this.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In (sender, null);
+                            if (sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2 != null) {
+                                sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2.Play (null);
+                            } else {
+                                Debug.Log ("Play Sequence: null sequence");
+                            }
+                        }
+                        // This is called right after GeneralGoodbye starts, not from its callback.
+                        // It therefore runs before the goodbye sequence ends.
+                        @this.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In (sender, null);
+                    }
+                    // The ">= 4" and "< 4" tests use the same snapshot in local, so exactly one of
+                    // the two branches runs per topic.
+                    if (local < 4) {
+                        // The topic list is rebuilt first, then the conversation is reset. This
+                        // keeps the order used after the greeting.
+                        @this.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In (sender, null);
+                        @this.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In (sender, null);
+                    }
                 }
         }
 
@@ -327,6 +362,30 @@ namespace AlvoDor.Generated
             Diagram_7b633d222390f1a4dbfe38d91ba39b27 @this = this;
 
                 @this.point_d7624541_5376_454f_84f0_8f96fd3e34e3_In (sender, null);
+                localVar_BarozziTopics++;
+                localVar_PotentialTopics--;
+                int local = localVar_BarozziTopics;
+                // This repeats the threshold from the handler above. The count is read after the
+                // increment, so the fourth topic ends the conversation.
+                if (local >= 4) {
+                    localVar_BarozziTopicsExhausted = true;
+                    if (sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null) {
+                        sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play (point_c2125d40_f454_471f_a74c_8d3d301de3bd_After);
+                    } else {
+                        Debug.Log ("Play Sequence: null sequence");
+                        @this.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In (sender, null);
+                        if (sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2 != null) {
+                            sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2.Play (null);
+                        } else {
+                            Debug.Log ("Play Sequence: null sequence");
+                        }
+                    }
+                    @this.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In (sender, null);
+                }
+                if (local < 4) {
+                    @this.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In (sender, null);
+                    @this.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In (sender, null);
+                }
         }
 
         /// <summary>
@@ -433,6 +492,30 @@ namespace AlvoDor.Generated
                     // From here on, the counting matches the Antique Business topic: the counter
                     // flow is entered, BarozziTopics goes up and PotentialTopics goes down.
                     @this.point_1cf66bb3_61c0_4c9e_920f_42412ff60196_In (sender, null);
+                    localVar_BarozziTopics++;
+                    localVar_PotentialTopics--;
+                    int local = localVar_BarozziTopics;
+                    // This is the same threshold of 4 as in the Antique Business topic. All three
+                    // copies must change together.
+                    if (local >= 4) {
+                        localVar_BarozziTopicsExhausted = true;
+                        if (sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null) {
+                            sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play (point_c2125d40_f454_471f_a74c_8d3d301de3bd_After);
+                        } else {
+                            Debug.Log ("Play Sequence: null sequence");
+                            @this.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In (sender, null);
+                            if (sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2 != null) {
+                                sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2.Play (null);
+                            } else {
+                                Debug.Log ("Play Sequence: null sequence");
+                            }
+                        }
+                        @this.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In (sender, null);
+                    }
+                    if (local < 4) {
+                        @this.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In (sender, null);
+                        @this.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In (sender, null);
+                    }
                 }
         }
     }

@@ -32,6 +32,45 @@ namespace AlvoDor.Generated
 			// for any scene to finish, so the counter below updates in the same call.
 			_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_1cf66bb3_61c0_4c9e_920f_42412ff60196_In(sender, null);
 			
+			// localVar_PotentialTopics moves opposite to localVar_BarozziTopics on every counted
+			// topic, so their sum stays the same across this conversation.
+			localVar_BarozziTopics++;
+			localVar_PotentialTopics--;
+			int t_19 = localVar_BarozziTopics;
+			
+			// Only the five-argument form of this counter update is shown, and in it the topic
+			// counter is raised before the test. Four finished topics (figurine, Bianca and two
+			// others counted the same way) trigger the goodbye, so starting from 0 the fourth
+			// increment gives 4 and ends the talk.
+			if (t_19 >= 4) {
+				localVar_BarozziTopicsExhausted = true;
+				// When the goodbye scene exists, point_ea1f556a and sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2 are reached only through
+				// its ended callback point_c2125d40. The null branch runs them at once so the exit
+				// still happens without the scene.
+				if ( sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null ) {
+					sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play(new Melnoro.Sequence.SequenceEnded(point_c2125d40_f454_471f_a74c_8d3d301de3bd_After));
+				} else {
+					UnityEngine.Debug.Log("Play Sequence: null sequence");
+					_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In(sender, null);
+					if ( sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2 != null ) {
+						sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2.Play();
+					} else {
+						UnityEngine.Debug.Log("Play Sequence: null sequence");
+					}
+				}
+				// This runs on both goodbye paths, right after the goodbye scene starts rather
+				// than when it ends.
+				_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In(sender, null);
+			}
+			
+			// This test reads the same snapshot t_19 as the branch above, so exactly one of the
+			// two branches runs even if the goodbye path changes localVar_BarozziTopics again.
+			if (t_19 < 4) {
+				_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In(sender, null);
+				
+				_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In(sender, null);
+				
+			}
 		}
 		
 		public void point_3fd51401_a8b5_4b32_9cdd_240070cbf4ff_In(
@@ -96,6 +135,32 @@ namespace AlvoDor.Generated
 						
 						_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_b6aa1491_cd9c_4a57_ab9b_23ed9f48c0f0_In(sender, null);
 						
+						localVar_BarozziTopics++;
+						localVar_PotentialTopics--;
+						int t_19 = localVar_BarozziTopics;
+						
+						if (t_19 >= 4) {
+							localVar_BarozziTopicsExhausted = true;
+							if ( sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null ) {
+								sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play(new Melnoro.Sequence.SequenceEnded(point_c2125d40_f454_471f_a74c_8d3d301de3bd_After));
+							} else {
+								UnityEngine.Debug.Log("Play Sequence: null sequence");
+								_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In(sender, null);
+								if ( sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2 != null ) {
+									sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2.Play();
+								} else {
+									UnityEngine.Debug.Log("Play Sequence: null sequence");
+								}
+							}
+							_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In(sender, null);
+						}
+						
+						if (t_19 < 4) {
+							_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In(sender, null);
+							
+							_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In(sender, null);
+							
+						}
 					}
 					
 				}
@@ -143,6 +208,32 @@ namespace AlvoDor.Generated
 					
 					_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_b6aa1491_cd9c_4a57_ab9b_23ed9f48c0f0_In(sender, null);
 					
+					localVar_BarozziTopics++;
+					localVar_PotentialTopics--;
+					int t_19 = localVar_BarozziTopics;
+					
+					if (t_19 >= 4) {
+						localVar_BarozziTopicsExhausted = true;
+						if ( sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null ) {
+							sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play(new Melnoro.Sequence.SequenceEnded(point_c2125d40_f454_471f_a74c_8d3d301de3bd_After));
+						} else {
+							UnityEngine.Debug.Log("Play Sequence: null sequence");
+							_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In(sender, null);
+							if ( sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2 != null ) {
+								sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2.Play();
+							} else {
+								UnityEngine.Debug.Log("Play Sequence: null sequence");
+							}
+						}
+						_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In(sender, null);
+					}
+					
+					if (t_19 < 4) {
+						_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In(sender, null);
+						
+						_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In(sender, null);
+						
+					}
 				}
 				
 			}
@@ -169,6 +260,32 @@ namespace AlvoDor.Generated
 			// field is raised. Whatever that node does happens before the value changes.
 			_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_b6aa1491_cd9c_4a57_ab9b_23ed9f48c0f0_In(sender, null);
 			
+			localVar_BarozziTopics++;
+			localVar_PotentialTopics--;
+			int t_19 = localVar_BarozziTopics;
+			
+			if (t_19 >= 4) {
+				localVar_BarozziTopicsExhausted = true;
+				if ( sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null ) {
+					sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play(new Melnoro.Sequence.SequenceEnded(point_c2125d40_f454_471f_a74c_8d3d301de3bd_After));
+				} else {
+					UnityEngine.Debug.Log("Play Sequence: null sequence");
+					_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In(sender, null);
+					if ( sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2 != null ) {
+						sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2.Play();
+					} else {
+						UnityEngine.Debug.Log("Play Sequence: null sequence");
+					}
+				}
+				_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In(sender, null);
+			}
+			
+			if (t_19 < 4) {
+				_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In(sender, null);
+				
+				_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In(sender, null);
+				
+			}
 		}
 		
 		public void point_b6aa1491_cd9c_4a57_ab9b_23ed9f48c0f0_In(
@@ -333,6 +450,32 @@ namespace AlvoDor.Generated
 						
 						_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_b6aa1491_cd9c_4a57_ab9b_23ed9f48c0f0_In(sender, null);
 						
+						localVar_BarozziTopics++;
+						localVar_PotentialTopics--;
+						int t_41 = localVar_BarozziTopics;
+						
+						if (t_41 >= 4) {
+							localVar_BarozziTopicsExhausted = true;
+							if ( sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null ) {
+								sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play(new Melnoro.Sequence.SequenceEnded(point_c2125d40_f454_471f_a74c_8d3d301de3bd_After));
+							} else {
+								UnityEngine.Debug.Log("Play Sequence: null sequence");
+								_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In(sender, null);
+								if ( sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2 != null ) {
+									sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2.Play();
+								} else {
+									UnityEngine.Debug.Log("Play Sequence: null sequence");
+								}
+							}
+							_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In(sender, null);
+						}
+						
+						if (t_41 < 4) {
+							_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In(sender, null);
+							
+							_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In(sender, null);
+							
+						}
 					}
 					
 				}
@@ -390,6 +533,32 @@ namespace AlvoDor.Generated
 					
 					_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_b6aa1491_cd9c_4a57_ab9b_23ed9f48c0f0_In(sender, null);
 					
+					localVar_BarozziTopics++;
+					localVar_PotentialTopics--;
+					int t_41 = localVar_BarozziTopics;
+					
+					if (t_41 >= 4) {
+						localVar_BarozziTopicsExhausted = true;
+						if ( sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null ) {
+							sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play(new Melnoro.Sequence.SequenceEnded(point_c2125d40_f454_471f_a74c_8d3d301de3bd_After));
+						} else {
+							UnityEngine.Debug.Log("Play Sequence: null sequence");
+							_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In(sender, null);
+							if ( sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2 != null ) {
+								sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2.Play();
+							} else {
+								UnityEngine.Debug.Log("Play Sequence: null sequence");
+							}
+						}
+						_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In(sender, null);
+					}
+					
+					if (t_41 < 4) {
+						_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In(sender, null);
+						
+						_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In(sender, null);
+						
+					}
 				}
 				
 			}
@@ -486,6 +655,32 @@ namespace AlvoDor.Generated
 						
 						_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_b6aa1491_cd9c_4a57_ab9b_23ed9f48c0f0_In(sender, null);
 						
+						localVar_BarozziTopics++;
+						localVar_PotentialTopics--;
+						int t_29 = localVar_BarozziTopics;
+						
+						if (t_29 >= 4) {
+							localVar_BarozziTopicsExhausted = true;
+							if ( sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null ) {
+								sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play(new Melnoro.Sequence.SequenceEnded(point_c2125d40_f454_471f_a74c_8d3d301de3bd_After));
+							} else {
+								UnityEngine.Debug.Log("Play Sequence: null sequence");
+								_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In(sender, null);
+								if ( sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2 != null ) {
+									sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2.Play();
+								} else {
+									UnityEngine.Debug.Log("Play Sequence: null sequence");
+								}
+							}
+							_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In(sender, null);
+						}
+						
+						if (t_29 < 4) {
+							_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In(sender, null);
+							
+							_diagram_7b633d222390f1a4dbfe38d91ba39b27.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In(sender, null);
+							
+						}
 					}
 					
 				}

@@ -37,6 +37,38 @@ namespace AlvoDor.Generated
      Debug.Log( "Play Sequence: null sequence" ) ;
      @do.point_80ac0ca2_e33b_4df7_b673_36b25f3d6e6c_In( sender, null ) ;
      @do.point_b6aa1491_cd9c_4a57_ab9b_23ed9f48c0f0_In( sender, null ) ;
+     // This must stay in step with point_53ce2494_IncrementInt. Both raise the used-topic count
+     // and lower the remaining potential topics by one each.
+     localVar_BarozziTopics++;
+     localVar_PotentialTopics--;
+     int by = localVar_BarozziTopics  ;
+     // For example, BarozziTopics going from 3 to 4 marks the talk exhausted and starts the
+     // goodbye. At 2 to 3 the talk continues through the two calls below.
+     if ( by >= 4 ) {
+      localVar_BarozziTopicsExhausted = true;
+       if ( sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null ) {
+         sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play( point_c2125d40_f454_471f_a74c_8d3d301de3bd_After ) ;
+       }
+       else {
+       Debug.Log( "Play Sequence: null sequence" ) ;
+       // When the goodbye sequence is missing, this call and sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2 run in its place. Otherwise
+       // point_c2125d40_After handles what follows.
+       @do.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In( sender, null ) ;
+       if ( sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2 != null ) {
+         sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2.Play( null ) ;
+       }
+       else {
+       Debug.Log( "Play Sequence: null sequence" ) ;
+       }
+       }
+     @do.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In( sender, null ) ;
+       }
+     // The test reads the captured value in by, so exactly one of the two branches runs for each
+     // increment.
+     if ( by < 4 ) {
+     @do.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In( sender, null ) ;
+     @do.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In( sender, null ) ;
+       }
      }
      }
    // Below 3 Bianca topics, the counter has not reached the exhaust point and the talk goes on
@@ -372,11 +404,25 @@ namespace AlvoDor.Generated
    int @as = localVar_BarozziTopics  ;
    if ( @as >= 4 ) {
     localVar_BarozziTopicsExhausted = true;
+     if ( sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye != null ) {
+       sceneVar_Venice_BarozziAntiqueShop_TalkMalachiBarozzi_GeneralGoodbye.Play( point_c2125d40_f454_471f_a74c_8d3d301de3bd_After ) ;
+     }
+     else {
+     Debug.Log( "Play Sequence: null sequence" ) ;
+     by.point_ea1f556a_97c4_4d43_ba96_d546eab37036_In( sender, null ) ;
+     if ( sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2 != null ) {
+       sceneVar_Venice_BarozziAntiqueShop_EntersWorkIdle_2.Play( null ) ;
+     }
+     else {
+     Debug.Log( "Play Sequence: null sequence" ) ;
+     }
+     }
    by.point_1a2d8eb7_d347_4ffb_af4f_338833fa8d03_In( sender, null ) ;
      }
    // The test reads the captured count, not the field, so a change made by the calls above cannot
    // make both branches run.
    if ( @as < 4 ) {
+   by.point_a34b82fe_ec7e_4c79_895e_fd77358f7719_In( sender, null ) ;
    by.point_1fda91ce_2be6_475d_8b35_fa93c3ddba0d_In( sender, null ) ;
      }
 
