@@ -299,18 +299,19 @@ namespace AlvoDor.Generated {
 			flow_b75f608c_d83b_4d4a_81f3_3e363e9d5c15_.Triggered += point_63b80411_eeee_45cc_bf78_0c2c41594179_In;
 			flow_5d759920_8d10_4d36_82ca_339fab7b4aa2_.Out += point_82396018_b793_43e4_b50c_584f1a358da0_In;
 			flow_2a42a511_8b5d_4cba_b77a_4e8ffeed6a4b_.Triggered += point_76ddc9ef_b7c8_4390_9dc6_2db10f114271_In;
-			// One FirstHello handler (ad94f24f) is reached from this Operate node and from the
-			// Right proxy on the next line, which the Operate node 114d540b reaches through its
-			// Left proxy. Whichever event fires first triggers the greeting.
+			// One FirstHello handler (ad94f24f) is reached from three places: this Operate node,
+			// the Right proxy on the next line, and the Operate node 114d540b. Whichever event
+			// fires first triggers the greeting.
 			flow_2f7cf357_d446_43e7_bd2f_2a3b82817e27_.Triggered += point_ad94f24f_0027_4aba_926b_923656775912_In;
 			flow_92afe644_f97a_47cf_9e9e_fd97423bc272_.Out += point_ad94f24f_0027_4aba_926b_923656775912_In;
+			flow_114d540b_bc95_4784_99fc_724594193ec2_.Triggered += point_ad94f24f_0027_4aba_926b_923656775912_In;
 			// A second handler on the same Triggered event as two lines above. Multicast handlers
 			// run in the order they were added, so the greeting handler runs before ed9faedc.
 			flow_2f7cf357_d446_43e7_bd2f_2a3b82817e27_.Triggered += point_ed9faedc_5765_493e_9aa8_320c4d1debc1_In;
 			flow_397cb921_e1b3_4ccb_8a0b_1d1a57bed103_.Out += point_952fc93e_1402_438f_985f_2000d64c1b4a_In;
 			flow_05ab92dc_fbbd_4bea_9613_34a67b90db0a_.Out += point_952fc93e_1402_438f_985f_2000d64c1b4a_In;
 			flow_fac56134_08e5_4848_84d5_05dfdb9b01b5_.Triggered += point_c4063e02_fd10_4e99_b03c_6d3cc5b08ab8_In;
-			// 114d540b carries two subscriptions: the Left proxy (to the greeting) and 5748eee2.
+			// 114d540b carries three subscriptions: the greeting, the Left proxy and 5748eee2.
 			// They run in the order they are added here, so reordering these lines changes the
 			// order of their effects.
 			flow_114d540b_bc95_4784_99fc_724594193ec2_.Triggered += point_ac133de6_3d96_432b_bdca_f85a5c795d40_In;

@@ -225,12 +225,14 @@ namespace AlvoDor.Generated
 				// When the sequence is missing, the same two steps run at once, so rewards are not
 				// lost to a missing asset.
 				__context.point_da1de771_0ef1_4bdb_9ea3_84590f70933e_In(sender, default(System.EventArgs));
+				__context.point_a062ab8f_4cdf_4c93_a1e5_a6a9d168cce4_In(sender, default(System.EventArgs));
 			}
 		}
 		public void point_5c5daa0e_9ac3_4f72_94e4_a2bde05e7485_After([System.Runtime.InteropServices.InAttribute]System.Object sender, [System.Runtime.InteropServices.InAttribute]System.EventArgs args)
 		{
 			Diagram_ead5b525d5eee744e8d35bcbc09f8cb5 __context = this;
 			__context.point_da1de771_0ef1_4bdb_9ea3_84590f70933e_In(sender, default(System.EventArgs));
+			__context.point_a062ab8f_4cdf_4c93_a1e5_a6a9d168cce4_In(sender, default(System.EventArgs));
 		}
 		public void point_da1de771_0ef1_4bdb_9ea3_84590f70933e_In([System.Runtime.InteropServices.InAttribute]System.Object sender, [System.Runtime.InteropServices.InAttribute]System.EventArgs args)
 		{
@@ -302,12 +304,14 @@ namespace AlvoDor.Generated
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				// Fallback with a missing sequence runs the rewards immediately, in the same order
 				// as the After callback.
+				__context.point_a062ab8f_4cdf_4c93_a1e5_a6a9d168cce4_In(sender, default(System.EventArgs));
 				__context.point_e8087493_c239_4e07_bb19_0819c31951d0_In(sender, default(System.EventArgs));
 			}
 		}
 		public void point_63677159_61cc_4ee8_b983_658f9097febb_After([System.Runtime.InteropServices.InAttribute]System.Object sender, [System.Runtime.InteropServices.InAttribute]System.EventArgs args)
 		{
 			Diagram_ead5b525d5eee744e8d35bcbc09f8cb5 __context = this;
+			__context.point_a062ab8f_4cdf_4c93_a1e5_a6a9d168cce4_In(sender, default(System.EventArgs));
 			__context.point_e8087493_c239_4e07_bb19_0819c31951d0_In(sender, default(System.EventArgs));
 		}
 		public void point_8733c456_2cec_4271_b010_ae3b93909c34_In([System.Runtime.InteropServices.InAttribute]System.Object sender, [System.Runtime.InteropServices.InAttribute]System.EventArgs args)
