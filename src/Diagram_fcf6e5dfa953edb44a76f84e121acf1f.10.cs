@@ -37,6 +37,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 						// Both calls run in order when the murders block is complete, and
 						// point_36d44d16 is skipped. Swapping them may change which follow-up
 						// logic sees the updated state first.
+						host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 						host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 					}
 					else
@@ -51,6 +52,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 				host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 				if (host.localVar_BruTopicMurdersDone)
 				{
+					host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 					host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 				}
 				else
@@ -75,6 +77,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 				host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 				if (host.localVar_BruTopicMurdersDone)
 				{
+					host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 					host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 				}
 				else
@@ -89,6 +92,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 			host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 			if (host.localVar_BruTopicMurdersDone)
 			{
+				host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 				host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 			}
 			else
@@ -105,6 +109,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 		host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 		if (host.localVar_BruTopicMurdersDone)
 		{
+			host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 			host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 		}
 		else
@@ -116,6 +121,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 		host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 		if (host.localVar_BruTopicMurdersDone)
 		{
+			host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 			host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 		}
 		else
@@ -143,6 +149,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 					host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 					if (host.localVar_BruTopicMurdersDone)
 					{
+						host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 						host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 					}
 					else
@@ -160,6 +167,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 				host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 				if (host.localVar_BruTopicMurdersDone)
 				{
+					host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 					host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 				}
 				else
@@ -185,6 +193,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 				host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 				if (host.localVar_BruTopicMurdersDone)
 				{
+					host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 					host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 				}
 				else
@@ -200,6 +209,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 			host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 			if (host.localVar_BruTopicMurdersDone)
 			{
+				host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 				host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 			}
 			else
@@ -217,6 +227,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 		host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 		if (host.localVar_BruTopicMurdersDone)
 		{
+			host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 			host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 		}
 		else
@@ -229,6 +240,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 		host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 		if (host.localVar_BruTopicMurdersDone)
 		{
+			host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 			host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 		}
 		else
@@ -257,6 +269,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 					host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 					if (host.localVar_BruTopicMurdersDone)
 					{
+						host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 						host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 					}
 					else
@@ -271,6 +284,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 				host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 				if (host.localVar_BruTopicMurdersDone)
 				{
+					host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 					host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 				}
 				else
@@ -294,6 +308,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 				host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 				if (host.localVar_BruTopicMurdersDone)
 				{
+					host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 					host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 				}
 				else
@@ -308,6 +323,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 			host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 			if (host.localVar_BruTopicMurdersDone)
 			{
+				host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 				host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 			}
 			else
@@ -320,6 +336,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 		host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 		if (host.localVar_BruTopicMurdersDone)
 		{
+			host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 			host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 		}
 		else
@@ -331,6 +348,7 @@ public partial class Diagram_fcf6e5dfa953edb44a76f84e121acf1f : Context {
 		host.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
 		if (host.localVar_BruTopicMurdersDone)
 		{
+			host.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
 			host.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
 		}
 		else

@@ -328,8 +328,17 @@ if (flow_52fa0d88_7442_44bc_9c1e_89b64f10315d_.Out)
       // The flag is set to true just before the check below, so that check always passes here and
       // the hint call depends only on localVar_FeloneHasNecklace.
       localVar_FelTopicChoseGood = true; // SetBoolean = true;
+      this.point_101c02b6_8766_4ea4_bbec_aa820ba30ac3_In ( sender, null);
       this.point_1b5a51c8_1e5e_428f_bc0f_f058333975d2_In ( sender, null);
       this.point_86f49cfb_85cc_49cd_9670_627ae819017a_In ( sender, null);
+      // The hint below depends on a good topic choice combined with her having the necklace.
+      if (localVar_FelTopicChoseGood)
+      {
+      if (localVar_FeloneHasNecklace)
+      {
+      this.point_f9209671_4402_4307_9a30_55651a841088_In ( sender, null);
+      }
+      }
     }
     public void point_1b5a51c8_1e5e_428f_bc0f_f058333975d2_In  ([In]System.Object sender, [In]EventArgs args)
     {

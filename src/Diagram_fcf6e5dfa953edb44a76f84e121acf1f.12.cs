@@ -256,6 +256,15 @@ namespace AlvoDor.Generated
 			point_788771ef_6511_4fac_b0cf_51b12b1e4a1d_In(sender, null);
 			if(sceneVar_Venice_MurderBridge_StopFeloneWalkSequences != null) { sceneVar_Venice_MurderBridge_StopFeloneWalkSequences.Play(); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); }
 			point_90a2966f_11bc_4b7f_a56d_fbb1ec1c7132_In(sender, null);
+			// FeloneHasNecklace was just set to true above, so here only FelTopicChoseGood
+			// decides.
+			if (localVar_FelTopicChoseGood)
+			{ 
+				if (localVar_FeloneHasNecklace)
+				{
+					point_f9209671_4402_4307_9a30_55651a841088_In(sender, null);
+				}
+			}
 		}
 
 		public void point_788771ef_6511_4fac_b0cf_51b12b1e4a1d_In([In]object sender, [In]EventArgs args)
@@ -265,6 +274,7 @@ namespace AlvoDor.Generated
 			flow_788771ef_6511_4fac_b0cf_51b12b1e4a1d_.In(2);
 			if (flow_788771ef_6511_4fac_b0cf_51b12b1e4a1d_.Out)
 			{
+				point_c414577d_9848_462e_9a7d_b76fcf2b7ca9_In(flow_788771ef_6511_4fac_b0cf_51b12b1e4a1d_, null);
 				point_1815cefb_2b4c_4fce_be07_41176a78d790_In(flow_788771ef_6511_4fac_b0cf_51b12b1e4a1d_, null);
 			}
 		}

@@ -273,9 +273,13 @@ namespace AlvoDor.Generated
             this.flow_30c0efcf_e7f5_40fb_b6de_5da84a5e22a5_.Triggered += this.point_47560dd9_2ab7_4db8_91a3_872ae6ee4226_In;
             this.flow_58c72922_8b34_45ee_8115_efbe0390a37d_.Triggered += this.point_7a243069_e1e9_4ea0_ae6f_1dc318e5f61a_In;
             this.flow_6a1f2836_84e2_41f9_ab00_d68b9853cbf1_.Triggered += this.point_f0be318c_82a0_4796_84f8_3cf973946ce0_In;
-            // This Clear is reached through the right proxy's Out; the topics reach it through
-            // their left proxies.
+            this.flow_46ea81fc_af4a_4e40_aae4_92c5c8ee9519_.Triggered += this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In;
+            // Three sources meet at this one Clear: the topic above, a right proxy's Out, and the
+            // topic wired just below. The topics are cleared the same way whichever path is taken.
             this.flow_cf4ccebb_8a00_439b_9d4c_b43179552602_.Out += this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In;
+            // Second handler on the same topic's Triggered event. It runs after the first handler
+            // above.
+            this.flow_30c0efcf_e7f5_40fb_b6de_5da84a5e22a5_.Triggered += this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In;
             this.flow_2a0cccd4_e049_4673_a44f_b899566da0d5_.Triggered += this.point_5c390581_62fc_4436_9dab_236a26f8d931_In;
             this.flow_f2a89a52_ca56_46cc_a02b_c61dbcb8f5fa_.Triggered += this.point_c35fdfd3_aaa7_44c3_aa43_b5b8107e3451_In;
             this.flow_3d58a526_3f25_45b6_941f_59ae7460770a_.Triggered += this.point_b9b5bf02_965a_40d1_8174_34b5b1592bd2_In;
@@ -314,9 +318,12 @@ namespace AlvoDor.Generated
             // These topics raise a counter rather than going on to a further node. The counting
             // nodes decide when the total has been reached.
             this.flow_c23b9cc7_cc56_4b28_9875_6d96ce848dd0_.Triggered += this.point_8ff5815c_96ce_4495_a331_9720ba130dee_IncrementInt;
-            // The topics reach this Clear handler through their left proxies.
+            this.flow_82e6daa7_ae59_4dd7_be19_8c563ea8ac70_.Triggered += this.point_c414577d_9848_462e_9a7d_b76fcf2b7ca9_In;
+            // The proxy Out and two topics all share this Clear handler.
             this.flow_86645384_0c23_4f6b_b750_e465f401b72d_.Out += this.point_c414577d_9848_462e_9a7d_b76fcf2b7ca9_In;
-            // This topic reaches the Clear handler above through its left proxy.
+            this.flow_5498e744_de73_4a02_9d67_d86a83b847cf_.Triggered += this.point_c414577d_9848_462e_9a7d_b76fcf2b7ca9_In;
+            // This topic also feeds the shared Clear handler above. That handler runs first, then
+            // this one.
             this.flow_5498e744_de73_4a02_9d67_d86a83b847cf_.Triggered += this.point_a467cc49_b260_4f21_b71a_915dc22666c9_In;
             this.flow_573816a7_e818_4332_bf57_3f28882e9275_.Triggered += this.point_6023a06b_98c3_46c0_9276_18f03a774807_In;
             this.flow_8abc9908_c34e_4160_b11a_a0e2045fa87a_.Triggered += this.point_7c1669d0_1a9f_40bd_a6c9_be7f94c15e84_IncrementInt;
@@ -326,6 +333,9 @@ namespace AlvoDor.Generated
             this.flow_1a97e28c_442b_440c_9e82_6f5a5f51d695_.Triggered += this.point_7785fec2_20ff_4827_a1df_6260bbf447ab_In;
             this.flow_a110c8d5_590b_40d4_bc22_1a5085bbb4eb_.Triggered += this.point_8b16159b_1730_4b3e_b24b_d9b015213232_In;
             this.flow_d6e271e6_60c3_4f3e_aeb3_04dbfd7154ed_.Out += this.point_3f5e036b_4127_4020_9db0_24bf28d8016b_In;
+            // The same handler is also reached from the Out of a right proxy. Changes to it affect
+            // both paths.
+            this.flow_1954e4fe_d1b2_4684_92dd_52e1425cc2ef_.Triggered += this.point_3f5e036b_4127_4020_9db0_24bf28d8016b_In;
             this.flow_96192dd2_d481_4a02_bd39_a4c967ce99d2_.Triggered += this.point_789afaa7_175b_4623_9561_44b1a6d484b3_In;
             this.flow_973b99d2_7570_469a_92ae_e4ef8f959069_.Triggered += this.point_d78fc521_e039_437c_921d_ab514447ded7_In;
             this.flow_7cb9801f_eb29_4902_8fdc_c49baabae0c1_.Triggered += this.point_542c28c1_42f7_48f8_9698_28c96ea1f076_In;

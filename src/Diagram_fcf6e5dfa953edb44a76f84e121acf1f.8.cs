@@ -216,6 +216,7 @@ namespace AlvoDor.Generated
                 if (localVar_BruTopicHimselfDone)
                 {
                     vthis.point_41f70333_0737_4950_b782_5f27b1c589db_In(sender, null);
+                    vthis.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                 }
                 else
                 {
@@ -235,6 +236,7 @@ namespace AlvoDor.Generated
             if (localVar_BruTopicHimselfDone)
             {
                 vthis.point_41f70333_0737_4950_b782_5f27b1c589db_In(sender, null);
+                vthis.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
             }
             else
             {
@@ -305,6 +307,7 @@ namespace AlvoDor.Generated
                 if (localVar_BruTopicHimselfDone)
                 {
                     vthis.point_41f70333_0737_4950_b782_5f27b1c589db_In(sender, null);
+                    vthis.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                 }
                 else
                 {
@@ -323,6 +326,7 @@ namespace AlvoDor.Generated
             if (localVar_BruTopicHimselfDone)
             {
                 vthis.point_41f70333_0737_4950_b782_5f27b1c589db_In(sender, null);
+                vthis.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
             }
             else
             {

@@ -97,6 +97,7 @@ namespace AlvoDor.Generated
                 // When the cutscene is missing, this does the same work as the After handler. That
                 // way His Orders is still marked done and the resetter and check still run.
                 localVar_BruTopicHisOrdersDone=true;
+                _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                 _this.point_37a3dc0b_ca27_4d66_9871_1920194da9d5_In(sender, null);
                 _this.point_dbf1ef1e_d66a_4e2a_abaa_485490a05e28_In(sender, null);
             }
@@ -114,6 +115,7 @@ namespace AlvoDor.Generated
             // shared point_4134d2c4 step runs, then BrunettaResetter, then BrunettaCheck. Keep
             // this order the same in every copy.
             localVar_BruTopicHisOrdersDone=true;
+            _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
             _this.point_37a3dc0b_ca27_4d66_9871_1920194da9d5_In(sender, null);
             _this.point_dbf1ef1e_d66a_4e2a_abaa_485490a05e28_In(sender, null);
         }
@@ -239,6 +241,7 @@ namespace AlvoDor.Generated
             else {
                 Debug.Log ("Play Sequence: null sequence");
                 localVar_BruTopicHisOrdersDone=true;
+                _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                 _this.point_37a3dc0b_ca27_4d66_9871_1920194da9d5_In(sender, null);
                 _this.point_dbf1ef1e_d66a_4e2a_abaa_485490a05e28_In(sender, null);
             }
@@ -253,6 +256,7 @@ namespace AlvoDor.Generated
             Diagram_fcf6e5dfa953edb44a76f84e121acf1f _this = this;
             
             localVar_BruTopicHisOrdersDone=true;
+            _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
             _this.point_37a3dc0b_ca27_4d66_9871_1920194da9d5_In(sender, null);
             _this.point_dbf1ef1e_d66a_4e2a_abaa_485490a05e28_In(sender, null);
         }
@@ -275,6 +279,7 @@ namespace AlvoDor.Generated
                 // calls, so the state is settled when BrunettaCheck or BrunettaResetter read it.
                 localVar_BrunettaAppeased=true;
                 localVar_BruTopicHisOrdersDone=true;
+                _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                 _this.point_37a3dc0b_ca27_4d66_9871_1920194da9d5_In(sender, null);
                 _this.point_dbf1ef1e_d66a_4e2a_abaa_485490a05e28_In(sender, null);
             }
@@ -292,6 +297,7 @@ namespace AlvoDor.Generated
             // His Orders answers only mark the topic done.
             localVar_BrunettaAppeased=true;
             localVar_BruTopicHisOrdersDone=true;
+            _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
             _this.point_37a3dc0b_ca27_4d66_9871_1920194da9d5_In(sender, null);
             _this.point_dbf1ef1e_d66a_4e2a_abaa_485490a05e28_In(sender, null);
         }
@@ -540,6 +546,7 @@ namespace AlvoDor.Generated
                         // Bypass
                         if (localVar_BruTopicMurdersDone)
                         {
+                            _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                             _this.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
                         }
                         else
@@ -563,6 +570,7 @@ namespace AlvoDor.Generated
                         // Bypass
                         if (localVar_BruTopicMurdersDone)
                         {
+                            _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                             _this.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
                         }
                         else
@@ -597,6 +605,7 @@ namespace AlvoDor.Generated
                     // Bypass
                     if (localVar_BruTopicMurdersDone)
                     {
+                        _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                         _this.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
                     }
                     else
@@ -620,6 +629,7 @@ namespace AlvoDor.Generated
                     // Bypass
                     if (localVar_BruTopicMurdersDone)
                     {
+                        _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                         _this.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
                     }
                     else
@@ -644,6 +654,7 @@ namespace AlvoDor.Generated
             // BrunettaResetter. Otherwise it only re-enters the point_36d44d16 flow.
             if (localVar_BruTopicMurdersDone)
             {
+                _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                 _this.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
             }
             else
@@ -702,6 +713,7 @@ namespace AlvoDor.Generated
             _this.point_3c069a4f_15af_4902_86eb_2fb13c562c5d_IncrementInt(sender, null);
             if (localVar_BruTopicMurdersDone)
             {
+                _this.point_4134d2c4_c746_4298_abaf_628abf2acff2_In(sender, null);
                 _this.point_0d154694_309e_4417_ab6c_7d748f7f6bed_In(sender, null);
             }
             else
