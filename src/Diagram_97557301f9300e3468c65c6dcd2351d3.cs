@@ -257,7 +257,9 @@ namespace AlvoDor.Generated
 			flow_c5e3aba7_7da1_481c_9faf_e1fc3ae11a41_.Triggered += point_5a333c62_9d49_474c_840e_b7318250a061_In;
 			flow_04a0de98_c7f2_471f_ab2b_341e70e38808_ = new PosScriptMeta_QuantumProxyLeft();
 			flow_9cc87c6d_398c_4d22_93a9_5a235a575524_ = new PosScriptTopic_AddAndShow(this, "Venice_DogePlaza", "9cc87c6d-398c-4d22-93a9-5a235a575524");
-			// Return fires the reset proxy, which rebuilds the top-level menu.
+			// Return both rebuilds the top-level menu and fires the reset proxy. The two
+			// subscriptions run in the order added.
+			flow_9cc87c6d_398c_4d22_93a9_5a235a575524_.Triggered += point_e239ecd7_5592_41da_bf04_bd4eee849b59_In;
 			flow_9cc87c6d_398c_4d22_93a9_5a235a575524_.Triggered += point_9644d2a4_b9c3_45d6_9a31_c4a930bd0b0a_In;
 			flow_9644d2a4_b9c3_45d6_9a31_c4a930bd0b0a_ = new PosScriptMeta_QuantumProxyLeft();
 			flow_8ae471e0_6300_45a4_81ab_de41d3dcde65_ = new PosScriptTopic_AddAndShow(this, "Venice_DogePlaza", "8ae471e0-6300-45a4-81ab-de41d3dcde65");
@@ -818,6 +820,62 @@ namespace AlvoDor.Generated
 				if((flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_=localVar_BiancaSubtopics) == 5)
 				{
 					_this.point_db3b47eb_d2cc_4fc0_8072_d39a15d92f57_In(sender, null);
+					localVar_GabriellaTopicCounter++;
+					int  flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_;
+					if((flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_=localVar_GabriellaTopicCounter) == 3)
+					{
+						if(sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue != null)
+						{
+							// The finish points are awarded right after FinishDialogue starts, not
+							// when it ends.
+							sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue.Play(point_2a80c3d3_7d60_4b58_8e4f_90ce660354fd_After);
+							_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+						}
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+							// Fallback path when FinishDialogue is missing. Points, then the
+							// goodbye, then the finished flag, the camera, removing the hint page,
+							// the data-point notice and the medication sequence, in the same order
+							// as the sequence callbacks.
+							if(sceneVar_Venice_DogePlaza_FinalGoodbye != null)
+								sceneVar_Venice_DogePlaza_FinalGoodbye.Play(point_630a2e88_8fa2_4e68_800f_f238d9e557df_After);
+							else
+							{
+								Debug.Log("Play Sequence: null sequence");
+								localVar_GabriellaFinished = true;
+								if(sceneVar_Global_SwitchToMainCam != null)
+								{
+									sceneVar_Global_SwitchToMainCam.Play(point_6b23fc46_9ee1_493d_82cb_1bc883789001_After);
+									if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+										sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+									else
+										Debug.Log("Play Sequence: null sequence");
+								}
+								else
+								{
+									Debug.Log("Play Sequence: null sequence");
+									if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+										sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+									else
+										Debug.Log("Play Sequence: null sequence");
+									_this.point_4ea35bc0_d601_4776_bc72_a70be3c829c7_In(sender, null);
+									if(sceneVar_Manhattan_MalachiTakeMedication != null)
+										sceneVar_Manhattan_MalachiTakeMedication.Play(null);
+									else
+										Debug.Log("Play Sequence: null sequence");
+								}
+							}
+						}
+					}
+					// Below 3, the top-level menu is rebuilt and the conversation reset proxy
+					// fires.
+					if(flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_ < 3)
+					{
+						_this.point_e239ecd7_5592_41da_bf04_bd4eee849b59_In(sender, null);
+						_this.point_866b807a_329c_4f6b_86d5_ab7cee68370b_In(sender, null);
+					}
 				}
 				// A subtopic that did not complete the branch just re-shows the current submenu.
 				if(flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_ < 5)
@@ -843,6 +901,54 @@ namespace AlvoDor.Generated
 			if((flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_=localVar_BiancaSubtopics) == 5)
 			{
 				_this.point_db3b47eb_d2cc_4fc0_8072_d39a15d92f57_In(sender, null);
+				localVar_GabriellaTopicCounter++;
+				int  flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_;
+				if((flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_=localVar_GabriellaTopicCounter) == 3)
+				{
+					if(sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue != null)
+					{
+						sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue.Play(point_2a80c3d3_7d60_4b58_8e4f_90ce660354fd_After);
+						_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+					}
+					else
+					{
+						Debug.Log("Play Sequence: null sequence");
+						_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+						if(sceneVar_Venice_DogePlaza_FinalGoodbye != null)
+							sceneVar_Venice_DogePlaza_FinalGoodbye.Play(point_630a2e88_8fa2_4e68_800f_f238d9e557df_After);
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							localVar_GabriellaFinished = true;
+							if(sceneVar_Global_SwitchToMainCam != null)
+							{
+								sceneVar_Global_SwitchToMainCam.Play(point_6b23fc46_9ee1_493d_82cb_1bc883789001_After);
+								if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+									sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+							}
+							else
+							{
+								Debug.Log("Play Sequence: null sequence");
+								if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+									sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+								_this.point_4ea35bc0_d601_4776_bc72_a70be3c829c7_In(sender, null);
+								if(sceneVar_Manhattan_MalachiTakeMedication != null)
+									sceneVar_Manhattan_MalachiTakeMedication.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+							}
+						}
+					}
+				}
+				if(flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_ < 3)
+				{
+					_this.point_e239ecd7_5592_41da_bf04_bd4eee849b59_In(sender, null);
+					_this.point_866b807a_329c_4f6b_86d5_ab7cee68370b_In(sender, null);
+				}
 			}
 			if(flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_ < 5)
 			{
@@ -1097,6 +1203,54 @@ namespace AlvoDor.Generated
 				if((flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_=localVar_BiancaSubtopics) == 5)
 				{
 					_this.point_db3b47eb_d2cc_4fc0_8072_d39a15d92f57_In(sender, null);
+					localVar_GabriellaTopicCounter++;
+					int  flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_;
+					if((flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_=localVar_GabriellaTopicCounter) == 3)
+					{
+						if(sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue != null)
+						{
+							sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue.Play(point_2a80c3d3_7d60_4b58_8e4f_90ce660354fd_After);
+							_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+						}
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+							if(sceneVar_Venice_DogePlaza_FinalGoodbye != null)
+								sceneVar_Venice_DogePlaza_FinalGoodbye.Play(point_630a2e88_8fa2_4e68_800f_f238d9e557df_After);
+							else
+							{
+								Debug.Log("Play Sequence: null sequence");
+								localVar_GabriellaFinished = true;
+								if(sceneVar_Global_SwitchToMainCam != null)
+								{
+									sceneVar_Global_SwitchToMainCam.Play(point_6b23fc46_9ee1_493d_82cb_1bc883789001_After);
+									if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+										sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+									else
+										Debug.Log("Play Sequence: null sequence");
+								}
+								else
+								{
+									Debug.Log("Play Sequence: null sequence");
+									if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+										sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+									else
+										Debug.Log("Play Sequence: null sequence");
+									_this.point_4ea35bc0_d601_4776_bc72_a70be3c829c7_In(sender, null);
+									if(sceneVar_Manhattan_MalachiTakeMedication != null)
+										sceneVar_Manhattan_MalachiTakeMedication.Play(null);
+									else
+										Debug.Log("Play Sequence: null sequence");
+								}
+							}
+						}
+					}
+					if(flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_ < 3)
+					{
+						_this.point_e239ecd7_5592_41da_bf04_bd4eee849b59_In(sender, null);
+						_this.point_866b807a_329c_4f6b_86d5_ab7cee68370b_In(sender, null);
+					}
 				}
 				if(flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_ < 5)
 				{
@@ -1118,6 +1272,54 @@ namespace AlvoDor.Generated
 			if((flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_=localVar_BiancaSubtopics) == 5)
 			{
 				_this.point_db3b47eb_d2cc_4fc0_8072_d39a15d92f57_In(sender, null);
+				localVar_GabriellaTopicCounter++;
+				int  flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_;
+				if((flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_=localVar_GabriellaTopicCounter) == 3)
+				{
+					if(sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue != null)
+					{
+						sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue.Play(point_2a80c3d3_7d60_4b58_8e4f_90ce660354fd_After);
+						_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+					}
+					else
+					{
+						Debug.Log("Play Sequence: null sequence");
+						_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+						if(sceneVar_Venice_DogePlaza_FinalGoodbye != null)
+							sceneVar_Venice_DogePlaza_FinalGoodbye.Play(point_630a2e88_8fa2_4e68_800f_f238d9e557df_After);
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							localVar_GabriellaFinished = true;
+							if(sceneVar_Global_SwitchToMainCam != null)
+							{
+								sceneVar_Global_SwitchToMainCam.Play(point_6b23fc46_9ee1_493d_82cb_1bc883789001_After);
+								if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+									sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+							}
+							else
+							{
+								Debug.Log("Play Sequence: null sequence");
+								if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+									sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+								_this.point_4ea35bc0_d601_4776_bc72_a70be3c829c7_In(sender, null);
+								if(sceneVar_Manhattan_MalachiTakeMedication != null)
+									sceneVar_Manhattan_MalachiTakeMedication.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+							}
+						}
+					}
+				}
+				if(flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_ < 3)
+				{
+					_this.point_e239ecd7_5592_41da_bf04_bd4eee849b59_In(sender, null);
+					_this.point_866b807a_329c_4f6b_86d5_ab7cee68370b_In(sender, null);
+				}
 			}
 			if(flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_ < 5)
 			{
@@ -1302,6 +1504,54 @@ namespace AlvoDor.Generated
 				if((flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_=localVar_BiancaSubtopics) == 5)
 				{
 					_this.point_db3b47eb_d2cc_4fc0_8072_d39a15d92f57_In(sender, null);
+					localVar_GabriellaTopicCounter++;
+					int  flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_;
+					if((flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_=localVar_GabriellaTopicCounter) == 3)
+					{
+						if(sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue != null)
+						{
+							sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue.Play(point_2a80c3d3_7d60_4b58_8e4f_90ce660354fd_After);
+							_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+						}
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+							if(sceneVar_Venice_DogePlaza_FinalGoodbye != null)
+								sceneVar_Venice_DogePlaza_FinalGoodbye.Play(point_630a2e88_8fa2_4e68_800f_f238d9e557df_After);
+							else
+							{
+								Debug.Log("Play Sequence: null sequence");
+								localVar_GabriellaFinished = true;
+								if(sceneVar_Global_SwitchToMainCam != null)
+								{
+									sceneVar_Global_SwitchToMainCam.Play(point_6b23fc46_9ee1_493d_82cb_1bc883789001_After);
+									if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+										sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+									else
+										Debug.Log("Play Sequence: null sequence");
+								}
+								else
+								{
+									Debug.Log("Play Sequence: null sequence");
+									if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+										sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+									else
+										Debug.Log("Play Sequence: null sequence");
+									_this.point_4ea35bc0_d601_4776_bc72_a70be3c829c7_In(sender, null);
+									if(sceneVar_Manhattan_MalachiTakeMedication != null)
+										sceneVar_Manhattan_MalachiTakeMedication.Play(null);
+									else
+										Debug.Log("Play Sequence: null sequence");
+								}
+							}
+						}
+					}
+					if(flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_ < 3)
+					{
+						_this.point_e239ecd7_5592_41da_bf04_bd4eee849b59_In(sender, null);
+						_this.point_866b807a_329c_4f6b_86d5_ab7cee68370b_In(sender, null);
+					}
 				}
 				if(flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_ < 5)
 				{
@@ -1317,6 +1567,54 @@ namespace AlvoDor.Generated
 			if((flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_=localVar_BiancaSubtopics) == 5)
 			{
 				_this.point_db3b47eb_d2cc_4fc0_8072_d39a15d92f57_In(sender, null);
+				localVar_GabriellaTopicCounter++;
+				int  flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_;
+				if((flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_=localVar_GabriellaTopicCounter) == 3)
+				{
+					if(sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue != null)
+					{
+						sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue.Play(point_2a80c3d3_7d60_4b58_8e4f_90ce660354fd_After);
+						_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+					}
+					else
+					{
+						Debug.Log("Play Sequence: null sequence");
+						_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+						if(sceneVar_Venice_DogePlaza_FinalGoodbye != null)
+							sceneVar_Venice_DogePlaza_FinalGoodbye.Play(point_630a2e88_8fa2_4e68_800f_f238d9e557df_After);
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							localVar_GabriellaFinished = true;
+							if(sceneVar_Global_SwitchToMainCam != null)
+							{
+								sceneVar_Global_SwitchToMainCam.Play(point_6b23fc46_9ee1_493d_82cb_1bc883789001_After);
+								if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+									sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+							}
+							else
+							{
+								Debug.Log("Play Sequence: null sequence");
+								if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+									sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+								_this.point_4ea35bc0_d601_4776_bc72_a70be3c829c7_In(sender, null);
+								if(sceneVar_Manhattan_MalachiTakeMedication != null)
+									sceneVar_Manhattan_MalachiTakeMedication.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+							}
+						}
+					}
+				}
+				if(flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_ < 3)
+				{
+					_this.point_e239ecd7_5592_41da_bf04_bd4eee849b59_In(sender, null);
+					_this.point_866b807a_329c_4f6b_86d5_ab7cee68370b_In(sender, null);
+				}
 			}
 			if(flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_ < 5)
 			{
@@ -1367,6 +1665,54 @@ namespace AlvoDor.Generated
 				if((flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_=localVar_BiancaSubtopics) == 5)
 				{
 					_this.point_db3b47eb_d2cc_4fc0_8072_d39a15d92f57_In(sender, null);
+					localVar_GabriellaTopicCounter++;
+					int  flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_;
+					if((flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_=localVar_GabriellaTopicCounter) == 3)
+					{
+						if(sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue != null)
+						{
+							sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue.Play(point_2a80c3d3_7d60_4b58_8e4f_90ce660354fd_After);
+							_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+						}
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+							if(sceneVar_Venice_DogePlaza_FinalGoodbye != null)
+								sceneVar_Venice_DogePlaza_FinalGoodbye.Play(point_630a2e88_8fa2_4e68_800f_f238d9e557df_After);
+							else
+							{
+								Debug.Log("Play Sequence: null sequence");
+								localVar_GabriellaFinished = true;
+								if(sceneVar_Global_SwitchToMainCam != null)
+								{
+									sceneVar_Global_SwitchToMainCam.Play(point_6b23fc46_9ee1_493d_82cb_1bc883789001_After);
+									if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+										sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+									else
+										Debug.Log("Play Sequence: null sequence");
+								}
+								else
+								{
+									Debug.Log("Play Sequence: null sequence");
+									if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+										sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+									else
+										Debug.Log("Play Sequence: null sequence");
+									_this.point_4ea35bc0_d601_4776_bc72_a70be3c829c7_In(sender, null);
+									if(sceneVar_Manhattan_MalachiTakeMedication != null)
+										sceneVar_Manhattan_MalachiTakeMedication.Play(null);
+									else
+										Debug.Log("Play Sequence: null sequence");
+								}
+							}
+						}
+					}
+					if(flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_ < 3)
+					{
+						_this.point_e239ecd7_5592_41da_bf04_bd4eee849b59_In(sender, null);
+						_this.point_866b807a_329c_4f6b_86d5_ab7cee68370b_In(sender, null);
+					}
 				}
 				if(flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_ < 5)
 				{
@@ -1382,6 +1728,54 @@ namespace AlvoDor.Generated
 			if((flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_=localVar_BiancaSubtopics) == 5)
 			{
 				_this.point_db3b47eb_d2cc_4fc0_8072_d39a15d92f57_In(sender, null);
+				localVar_GabriellaTopicCounter++;
+				int  flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_;
+				if((flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_=localVar_GabriellaTopicCounter) == 3)
+				{
+					if(sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue != null)
+					{
+						sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue.Play(point_2a80c3d3_7d60_4b58_8e4f_90ce660354fd_After);
+						_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+					}
+					else
+					{
+						Debug.Log("Play Sequence: null sequence");
+						_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+						if(sceneVar_Venice_DogePlaza_FinalGoodbye != null)
+							sceneVar_Venice_DogePlaza_FinalGoodbye.Play(point_630a2e88_8fa2_4e68_800f_f238d9e557df_After);
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							localVar_GabriellaFinished = true;
+							if(sceneVar_Global_SwitchToMainCam != null)
+							{
+								sceneVar_Global_SwitchToMainCam.Play(point_6b23fc46_9ee1_493d_82cb_1bc883789001_After);
+								if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+									sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+							}
+							else
+							{
+								Debug.Log("Play Sequence: null sequence");
+								if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+									sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+								_this.point_4ea35bc0_d601_4776_bc72_a70be3c829c7_In(sender, null);
+								if(sceneVar_Manhattan_MalachiTakeMedication != null)
+									sceneVar_Manhattan_MalachiTakeMedication.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+							}
+						}
+					}
+				}
+				if(flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_ < 3)
+				{
+					_this.point_e239ecd7_5592_41da_bf04_bd4eee849b59_In(sender, null);
+					_this.point_866b807a_329c_4f6b_86d5_ab7cee68370b_In(sender, null);
+				}
 			}
 			if(flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_ < 5)
 			{
@@ -1390,8 +1784,8 @@ namespace AlvoDor.Generated
 		}
 
 		/// <summary>
-		/// Dante topic. It adds the Ambitious page, gives 1 point and fires the topic tracker
-		/// proxy, which counts one top-level topic.
+		/// Dante topic. It adds the Ambitious page, gives 1 point, fires the topic tracker proxy
+		/// and counts one top-level topic.
 		/// </summary>
 		public void point_e143f115_e76f_4055_b36c_8535aeebdcb6_In(
 			[In]object sender, [In]EventArgs args)
@@ -1408,6 +1802,56 @@ namespace AlvoDor.Generated
 					Debug.Log("Play Sequence: null sequence");
 				_this.point_44fbb1e2_d713_439f_97e0_0830b656ee93_In(sender, null);
 				_this.point_064fd620_3580_492a_879e_4d0bbb7a1388_In(sender, null);
+				// The counter is incremented directly here, with no Bianca subtopic check. Dante
+				// completes a top-level topic on its own.
+				localVar_GabriellaTopicCounter++;
+				int  flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_;
+				if((flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_=localVar_GabriellaTopicCounter) == 3)
+				{
+					if(sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue != null)
+					{
+						sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue.Play(point_2a80c3d3_7d60_4b58_8e4f_90ce660354fd_After);
+						_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+					}
+					else
+					{
+						Debug.Log("Play Sequence: null sequence");
+						_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+						if(sceneVar_Venice_DogePlaza_FinalGoodbye != null)
+							sceneVar_Venice_DogePlaza_FinalGoodbye.Play(point_630a2e88_8fa2_4e68_800f_f238d9e557df_After);
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							localVar_GabriellaFinished = true;
+							if(sceneVar_Global_SwitchToMainCam != null)
+							{
+								sceneVar_Global_SwitchToMainCam.Play(point_6b23fc46_9ee1_493d_82cb_1bc883789001_After);
+								if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+									sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+							}
+							else
+							{
+								Debug.Log("Play Sequence: null sequence");
+								if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+									sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+								_this.point_4ea35bc0_d601_4776_bc72_a70be3c829c7_In(sender, null);
+								if(sceneVar_Manhattan_MalachiTakeMedication != null)
+									sceneVar_Manhattan_MalachiTakeMedication.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+							}
+						}
+					}
+				}
+				if(flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_ < 3)
+				{
+					_this.point_e239ecd7_5592_41da_bf04_bd4eee849b59_In(sender, null);
+					_this.point_866b807a_329c_4f6b_86d5_ab7cee68370b_In(sender, null);
+				}
 			}
 		}
 
@@ -1420,6 +1864,54 @@ namespace AlvoDor.Generated
 				Debug.Log("Play Sequence: null sequence");
 			_this.point_44fbb1e2_d713_439f_97e0_0830b656ee93_In(sender, null);
 			_this.point_064fd620_3580_492a_879e_4d0bbb7a1388_In(sender, null);
+			localVar_GabriellaTopicCounter++;
+			int  flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_;
+			if((flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_=localVar_GabriellaTopicCounter) == 3)
+			{
+				if(sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue != null)
+				{
+					sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue.Play(point_2a80c3d3_7d60_4b58_8e4f_90ce660354fd_After);
+					_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+				}
+				else
+				{
+					Debug.Log("Play Sequence: null sequence");
+					_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+					if(sceneVar_Venice_DogePlaza_FinalGoodbye != null)
+						sceneVar_Venice_DogePlaza_FinalGoodbye.Play(point_630a2e88_8fa2_4e68_800f_f238d9e557df_After);
+					else
+					{
+						Debug.Log("Play Sequence: null sequence");
+						localVar_GabriellaFinished = true;
+						if(sceneVar_Global_SwitchToMainCam != null)
+						{
+							sceneVar_Global_SwitchToMainCam.Play(point_6b23fc46_9ee1_493d_82cb_1bc883789001_After);
+							if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+								sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+							else
+								Debug.Log("Play Sequence: null sequence");
+						}
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+								sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+							else
+								Debug.Log("Play Sequence: null sequence");
+							_this.point_4ea35bc0_d601_4776_bc72_a70be3c829c7_In(sender, null);
+							if(sceneVar_Manhattan_MalachiTakeMedication != null)
+								sceneVar_Manhattan_MalachiTakeMedication.Play(null);
+							else
+								Debug.Log("Play Sequence: null sequence");
+						}
+					}
+				}
+			}
+			if(flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_ < 3)
+			{
+				_this.point_e239ecd7_5592_41da_bf04_bd4eee849b59_In(sender, null);
+				_this.point_866b807a_329c_4f6b_86d5_ab7cee68370b_In(sender, null);
+			}
 		}
 
 		public void point_064fd620_3580_492a_879e_4d0bbb7a1388_In(
@@ -1446,6 +1938,54 @@ namespace AlvoDor.Generated
 				if((flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_=localVar_BiancaSubtopics) == 5)
 				{
 					_this.point_db3b47eb_d2cc_4fc0_8072_d39a15d92f57_In(sender, null);
+					localVar_GabriellaTopicCounter++;
+					int  flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_;
+					if((flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_=localVar_GabriellaTopicCounter) == 3)
+					{
+						if(sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue != null)
+						{
+							sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue.Play(point_2a80c3d3_7d60_4b58_8e4f_90ce660354fd_After);
+							_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+						}
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+							if(sceneVar_Venice_DogePlaza_FinalGoodbye != null)
+								sceneVar_Venice_DogePlaza_FinalGoodbye.Play(point_630a2e88_8fa2_4e68_800f_f238d9e557df_After);
+							else
+							{
+								Debug.Log("Play Sequence: null sequence");
+								localVar_GabriellaFinished = true;
+								if(sceneVar_Global_SwitchToMainCam != null)
+								{
+									sceneVar_Global_SwitchToMainCam.Play(point_6b23fc46_9ee1_493d_82cb_1bc883789001_After);
+									if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+										sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+									else
+										Debug.Log("Play Sequence: null sequence");
+								}
+								else
+								{
+									Debug.Log("Play Sequence: null sequence");
+									if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+										sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+									else
+										Debug.Log("Play Sequence: null sequence");
+									_this.point_4ea35bc0_d601_4776_bc72_a70be3c829c7_In(sender, null);
+									if(sceneVar_Manhattan_MalachiTakeMedication != null)
+										sceneVar_Manhattan_MalachiTakeMedication.Play(null);
+									else
+										Debug.Log("Play Sequence: null sequence");
+								}
+							}
+						}
+					}
+					if(flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_ < 3)
+					{
+						_this.point_e239ecd7_5592_41da_bf04_bd4eee849b59_In(sender, null);
+						_this.point_866b807a_329c_4f6b_86d5_ab7cee68370b_In(sender, null);
+					}
 				}
 				if(flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_ < 5)
 				{
@@ -1461,6 +2001,54 @@ namespace AlvoDor.Generated
 			if((flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_=localVar_BiancaSubtopics) == 5)
 			{
 				_this.point_db3b47eb_d2cc_4fc0_8072_d39a15d92f57_In(sender, null);
+				localVar_GabriellaTopicCounter++;
+				int  flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_;
+				if((flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_=localVar_GabriellaTopicCounter) == 3)
+				{
+					if(sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue != null)
+					{
+						sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue.Play(point_2a80c3d3_7d60_4b58_8e4f_90ce660354fd_After);
+						_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+					}
+					else
+					{
+						Debug.Log("Play Sequence: null sequence");
+						_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+						if(sceneVar_Venice_DogePlaza_FinalGoodbye != null)
+							sceneVar_Venice_DogePlaza_FinalGoodbye.Play(point_630a2e88_8fa2_4e68_800f_f238d9e557df_After);
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							localVar_GabriellaFinished = true;
+							if(sceneVar_Global_SwitchToMainCam != null)
+							{
+								sceneVar_Global_SwitchToMainCam.Play(point_6b23fc46_9ee1_493d_82cb_1bc883789001_After);
+								if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+									sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+							}
+							else
+							{
+								Debug.Log("Play Sequence: null sequence");
+								if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+									sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+								_this.point_4ea35bc0_d601_4776_bc72_a70be3c829c7_In(sender, null);
+								if(sceneVar_Manhattan_MalachiTakeMedication != null)
+									sceneVar_Manhattan_MalachiTakeMedication.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+							}
+						}
+					}
+				}
+				if(flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_ < 3)
+				{
+					_this.point_e239ecd7_5592_41da_bf04_bd4eee849b59_In(sender, null);
+					_this.point_866b807a_329c_4f6b_86d5_ab7cee68370b_In(sender, null);
+				}
 			}
 			if(flow_3dca9dc0_3b33_491a_8fff_a47575204f41_match_ < 5)
 			{
@@ -1476,8 +2064,8 @@ namespace AlvoDor.Generated
 		}
 
 		/// <summary>
-		/// Pregnancy topic. It fires the tracker proxy, which counts one top-level topic, then adds
-		/// the SecondChild page and gives 1 point.
+		/// Pregnancy topic. It fires the tracker proxy, adds the SecondChild page, gives 1 point
+		/// and counts one top-level topic.
 		/// </summary>
 		public void point_cb2f4e42_fabe_4dd5_9253_850af1e7b316_In(
 			[In]object sender, [In]EventArgs args)
@@ -1494,6 +2082,54 @@ namespace AlvoDor.Generated
 				else
 					Debug.Log("Play Sequence: null sequence");
 				_this.point_3a830f18_aebb_479f_9917_61b6c0d065ef_In(sender, null);
+				localVar_GabriellaTopicCounter++;
+				int  flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_;
+				if((flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_=localVar_GabriellaTopicCounter) == 3)
+				{
+					if(sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue != null)
+					{
+						sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue.Play(point_2a80c3d3_7d60_4b58_8e4f_90ce660354fd_After);
+						_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+					}
+					else
+					{
+						Debug.Log("Play Sequence: null sequence");
+						_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+						if(sceneVar_Venice_DogePlaza_FinalGoodbye != null)
+							sceneVar_Venice_DogePlaza_FinalGoodbye.Play(point_630a2e88_8fa2_4e68_800f_f238d9e557df_After);
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							localVar_GabriellaFinished = true;
+							if(sceneVar_Global_SwitchToMainCam != null)
+							{
+								sceneVar_Global_SwitchToMainCam.Play(point_6b23fc46_9ee1_493d_82cb_1bc883789001_After);
+								if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+									sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+							}
+							else
+							{
+								Debug.Log("Play Sequence: null sequence");
+								if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+									sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+								_this.point_4ea35bc0_d601_4776_bc72_a70be3c829c7_In(sender, null);
+								if(sceneVar_Manhattan_MalachiTakeMedication != null)
+									sceneVar_Manhattan_MalachiTakeMedication.Play(null);
+								else
+									Debug.Log("Play Sequence: null sequence");
+							}
+						}
+					}
+				}
+				if(flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_ < 3)
+				{
+					_this.point_e239ecd7_5592_41da_bf04_bd4eee849b59_In(sender, null);
+					_this.point_866b807a_329c_4f6b_86d5_ab7cee68370b_In(sender, null);
+				}
 			}
 		}
 
@@ -1506,6 +2142,54 @@ namespace AlvoDor.Generated
 			else
 				Debug.Log("Play Sequence: null sequence");
 			_this.point_3a830f18_aebb_479f_9917_61b6c0d065ef_In(sender, null);
+			localVar_GabriellaTopicCounter++;
+			int  flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_;
+			if((flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_=localVar_GabriellaTopicCounter) == 3)
+			{
+				if(sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue != null)
+				{
+					sceneVar_Venice_DogePlaza_TalkMalachiGabriella_FinishDialogue.Play(point_2a80c3d3_7d60_4b58_8e4f_90ce660354fd_After);
+					_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+				}
+				else
+				{
+					Debug.Log("Play Sequence: null sequence");
+					_this.point_09c75682_3f75_4ad6_99c4_78e90c400505_In(sender, null);
+					if(sceneVar_Venice_DogePlaza_FinalGoodbye != null)
+						sceneVar_Venice_DogePlaza_FinalGoodbye.Play(point_630a2e88_8fa2_4e68_800f_f238d9e557df_After);
+					else
+					{
+						Debug.Log("Play Sequence: null sequence");
+						localVar_GabriellaFinished = true;
+						if(sceneVar_Global_SwitchToMainCam != null)
+						{
+							sceneVar_Global_SwitchToMainCam.Play(point_6b23fc46_9ee1_493d_82cb_1bc883789001_After);
+							if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+								sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+							else
+								Debug.Log("Play Sequence: null sequence");
+						}
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							if(sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella != null)
+								sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella.Play(null);
+							else
+								Debug.Log("Play Sequence: null sequence");
+							_this.point_4ea35bc0_d601_4776_bc72_a70be3c829c7_In(sender, null);
+							if(sceneVar_Manhattan_MalachiTakeMedication != null)
+								sceneVar_Manhattan_MalachiTakeMedication.Play(null);
+							else
+								Debug.Log("Play Sequence: null sequence");
+						}
+					}
+				}
+			}
+			if(flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_ < 3)
+			{
+				_this.point_e239ecd7_5592_41da_bf04_bd4eee849b59_In(sender, null);
+				_this.point_866b807a_329c_4f6b_86d5_ab7cee68370b_In(sender, null);
+			}
 		}
 
 		public void point_04a0de98_c7f2_471f_ab2b_341e70e38808_In(
@@ -1632,6 +2316,7 @@ namespace AlvoDor.Generated
 			}
 			if(flow_3b00889a_46e0_48ce_9cb2_25b240ecc2ed_match_ < 3)
 			{
+				_this.point_e239ecd7_5592_41da_bf04_bd4eee849b59_In(sender, null);
 				_this.point_866b807a_329c_4f6b_86d5_ab7cee68370b_In(sender, null);
 			}
 		}
