@@ -303,6 +303,12 @@ namespace AlvoDor.Generated
                 // during playback is honoured.
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
+                    // The flag is cleared before the splash plays so the next visit to this scene
+                    // starts without it.
+                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                    {
+                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                    }
                     self.point_7de7e4ad_17e6_4f69_804c_fd5e487903bf_In(sender, null);
                 }
                 else
@@ -320,6 +326,10 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
+                _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                {
+                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                }
                 self.point_7de7e4ad_17e6_4f69_804c_fd5e487903bf_In(sender, null);
             }
             else
@@ -344,6 +354,10 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
+                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                    {
+                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                    }
                     self.point_04d438e3_b6d8_49d2_be1f_58363fbad916_In(sender, null);
                 }
                 else
@@ -376,6 +390,10 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
+                _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                {
+                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                }
                 self.point_04d438e3_b6d8_49d2_be1f_58363fbad916_In(sender, null);
             }
             else
@@ -411,6 +429,10 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
+                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                    {
+                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                    }
                     self.point_a4b5091c_f6b0_4139_9c02_b0c06ba73206_In(sender, null);
                 }
                 else
@@ -427,6 +449,10 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
+                _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                {
+                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                }
                 self.point_a4b5091c_f6b0_4139_9c02_b0c06ba73206_In(sender, null);
             }
             else
@@ -451,6 +477,10 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
+                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                    {
+                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                    }
                     self.point_cef86b4e_7ebe_461e_a01c_7d5b8e950723_In(sender, null);
                 }
                 else
@@ -475,6 +505,10 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
+                _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                {
+                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                }
                 self.point_cef86b4e_7ebe_461e_a01c_7d5b8e950723_In(sender, null);
             }
             else
@@ -505,6 +539,10 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
+                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                    {
+                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                    }
                     self.point_474fc5b0_9b6f_4694_b13b_7f29aa81abfc_In(sender, null);
                 }
                 else
@@ -526,6 +564,10 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
+                _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                {
+                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                }
                 self.point_474fc5b0_9b6f_4694_b13b_7f29aa81abfc_In(sender, null);
             }
             else
@@ -553,6 +595,10 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
+                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                    {
+                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                    }
                     self.point_aa5637ef_b0e3_4312_b2ff_fa87919b2bb3_In(sender, null);
                 }
                 else
@@ -578,6 +624,10 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
+                _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                {
+                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                }
                 self.point_aa5637ef_b0e3_4312_b2ff_fa87919b2bb3_In(sender, null);
             }
             else
@@ -608,6 +658,10 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
+                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                    {
+                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                    }
                     self.point_4c88c7c1_ae93_40fb_b7a6_f7b0c77b1d81_In(sender, null);
                 }
                 else
@@ -633,6 +687,10 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
+                _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                {
+                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                }
                 self.point_4c88c7c1_ae93_40fb_b7a6_f7b0c77b1d81_In(sender, null);
             }
             else
@@ -666,6 +724,10 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
+                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                    {
+                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                    }
                     self.point_4fbf52c4_c8aa_4581_9250_f5ac220451ec_In(sender, null);
                 }
                 else
@@ -695,6 +757,10 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
+                _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                {
+                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                }
                 self.point_4fbf52c4_c8aa_4581_9250_f5ac220451ec_In(sender, null);
             }
             else
@@ -764,6 +830,12 @@ namespace AlvoDor.Generated
             if (sceneVar_Zurich_Stairs_TalkMalachiDavidHelene_AfterTouchScene_VideoPlaybackStart != null) sceneVar_Zurich_Stairs_TalkMalachiDavidHelene_AfterTouchScene_VideoPlaybackStart.Play(point_8716d349_74bc_49c4_8de3_6afe91618ee5_After); else
             {
                 Debug.Log("Play Sequence: null sequence");
+                // The flag is cleared unconditionally so a stale request cannot fire on a later
+                // visit.
+                _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                {
+                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                }
                 self.point_27dd7e5d_b5cd_40a3_8100_7bbde6174826_In(sender, null);
             }
         }
@@ -773,6 +845,10 @@ namespace AlvoDor.Generated
         public void point_8716d349_74bc_49c4_8de3_6afe91618ee5_After(object sender, System.EventArgs args)
         {
             var self = this; // shorter access as `self`
+            _GlobalVariables_.VideoScene_ReturnToMenu = false;
+            {
+                if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+            }
             self.point_27dd7e5d_b5cd_40a3_8100_7bbde6174826_In(sender, null);
         }
         public void point_27dd7e5d_b5cd_40a3_8100_7bbde6174826_In(object sender, System.EventArgs args)
@@ -803,6 +879,10 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
+                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                    {
+                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                    }
                     self.point_0916f4e8_9ab3_4b89_93ca_44b01cbd8c96_In(sender, null);
                 }
                 else
@@ -830,6 +910,10 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
+                _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                {
+                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                }
                 self.point_0916f4e8_9ab3_4b89_93ca_44b01cbd8c96_In(sender, null);
             }
             else
@@ -865,6 +949,10 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
+                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                    {
+                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                    }
                     self.point_6129dccc_89d5_41bf_aebd_67b1900c1718_In(sender, null);
                 }
             }
@@ -878,6 +966,10 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
+                _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                {
+                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                }
                 self.point_6129dccc_89d5_41bf_aebd_67b1900c1718_In(sender, null);
             }
         }
@@ -893,6 +985,10 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
+                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                    {
+                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                    }
                     self.point_6f7fb347_ee3f_46c4_baeb_e8dcf9b3ae7f_In(sender, null);
                 }
             }
@@ -905,6 +1001,10 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
+                _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                {
+                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                }
                 self.point_6f7fb347_ee3f_46c4_baeb_e8dcf9b3ae7f_In(sender, null);
             }
         }
@@ -931,6 +1031,10 @@ namespace AlvoDor.Generated
                     Debug.Log("Play Sequence: null sequence");
                     if (_GlobalVariables_.VideoScene_ReturnToMenu)
                     {
+                        _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                        {
+                            if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                        }
                         self.point_64ae869b_a07b_439d_9f09_f60489549413_In(sender, null);
                     }
                     else
@@ -952,6 +1056,10 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 if (_GlobalVariables_.VideoScene_ReturnToMenu)
                 {
+                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                    {
+                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                    }
                     self.point_64ae869b_a07b_439d_9f09_f60489549413_In(sender, null);
                 }
                 else
@@ -969,6 +1077,10 @@ namespace AlvoDor.Generated
             var self = this; // shorter access as `self`
             if (_GlobalVariables_.VideoScene_ReturnToMenu)
             {
+                _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                {
+                    if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                }
                 self.point_64ae869b_a07b_439d_9f09_f60489549413_In(sender, null);
             }
             else
@@ -1139,6 +1251,10 @@ namespace AlvoDor.Generated
                 if (sceneVar_VideoScene_PlayCh7NearDrowning_Direct != null) sceneVar_VideoScene_PlayCh7NearDrowning_Direct.Play(point_57bb2b32_3556_4d1e_a41b_5ba1ec287e75_After); else
                 {
                     Debug.Log("Play Sequence: null sequence");
+                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                    {
+                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                    }
                     self.point_ffa5d3b5_0504_4ebc_9d04_eb02426279a0_In(sender, null);
                 }
             }
@@ -1150,6 +1266,10 @@ namespace AlvoDor.Generated
         public void point_57bb2b32_3556_4d1e_a41b_5ba1ec287e75_After(object sender, System.EventArgs args)
         {
             var self = this; // shorter access as `self`
+            _GlobalVariables_.VideoScene_ReturnToMenu = false;
+            {
+                if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+            }
             self.point_ffa5d3b5_0504_4ebc_9d04_eb02426279a0_In(sender, null);
         }
         /// <summary>
@@ -1164,6 +1284,10 @@ namespace AlvoDor.Generated
                 if (sceneVar_VideoScene_PlayCh7Epilogue_Direct != null) sceneVar_VideoScene_PlayCh7Epilogue_Direct.Play(point_eac164e2_775c_4416_852f_399c6cbaef39_After); else
                 {
                     Debug.Log("Play Sequence: null sequence");
+                    _GlobalVariables_.VideoScene_ReturnToMenu = false;
+                    {
+                        if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+                    }
                     self.point_2b51c41f_15a2_4e88_b4e2_f1a077eaeb0f_In(sender, null);
                 }
             }
@@ -1174,6 +1298,10 @@ namespace AlvoDor.Generated
         public void point_eac164e2_775c_4416_852f_399c6cbaef39_After(object sender, System.EventArgs args)
         {
             var self = this; // shorter access as `self`
+            _GlobalVariables_.VideoScene_ReturnToMenu = false;
+            {
+                if (sceneVar_VideoScene_ToSplash != null) sceneVar_VideoScene_ToSplash.Play(null); else Debug.Log("Play Sequence: null sequence");
+            }
             self.point_2b51c41f_15a2_4e88_b4e2_f1a077eaeb0f_In(sender, null);
         }
     }
