@@ -40,6 +40,7 @@ public partial class Diagram_3581ec45bb71d654096cdc696d1b6e62 : AlvoDor.Context 
         // The cutter type is stored before the next two calls, so both read "P" rather than an
         // earlier value.
         localVar_CoffeeCutterType = "P";
+        point_588378ea_488a_478a_be4d_9447426387cf_Set (sender, null);
         point_7f1b4e27_bfa6_4d43_a7e6_0cbcee006b5a_In (sender, null);
     }
 
@@ -284,6 +285,9 @@ public partial class Diagram_3581ec45bb71d654096cdc696d1b6e62 : AlvoDor.Context 
             sceneVar_Paris_HotelLobby_TalkMalachiBarista_TopicCatacombs.Play (point_0ed7c08c_0c8b_4e90_ab21_0c333f91cf54_After);
         } else {
             UnityEngine.Debug.Log ("Play Sequence: null sequence");
+            // Both steps run in the same order as the After handler below. Keep them matched so
+            // the missing-asset path behaves the same.
+            point_a4a49a3b_2048_4b59_8684_c5b8c5570947_In (sender, null);
             point_219306e4_d789_499e_ae9e_870d6f874600_In (sender, null);
         }
     }
@@ -293,6 +297,7 @@ public partial class Diagram_3581ec45bb71d654096cdc696d1b6e62 : AlvoDor.Context 
     /// </summary>
     /// <param name="sender">Lore_Remove_Catacombs</param>
     public void point_0ed7c08c_0c8b_4e90_ab21_0c333f91cf54_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
+        point_a4a49a3b_2048_4b59_8684_c5b8c5570947_In (sender, null);
         point_219306e4_d789_499e_ae9e_870d6f874600_In (sender, null);
     }
 
@@ -312,6 +317,7 @@ public partial class Diagram_3581ec45bb71d654096cdc696d1b6e62 : AlvoDor.Context 
         // Same ordering as the "P" setter. The type must be in place before the shared setter and
         // the cutter routine run.
         localVar_CoffeeCutterType = "Star";
+        point_588378ea_488a_478a_be4d_9447426387cf_Set (sender, null);
         point_674e37d1_609f_4152_979b_ce5a0abc5680_In (sender, null);
     }
 
@@ -476,6 +482,68 @@ public partial class Diagram_3581ec45bb71d654096cdc696d1b6e62 : AlvoDor.Context 
             int armyTopics = localVar_ArmyTopics;
             if (armyTopics == 3) {
                 point_89ce6cc5_a403_4bc2_a7a1_2f1e5ccbe2e7_In (sender, null);
+                localVar_DavidTopics += 1;
+                int davidTopics = localVar_DavidTopics;
+                // Exact equality, so only the eighth David topic reaches the joke checks. Counts
+                // above 8 fail both this test and the less-than-8 test below and run nothing.
+                if (davidTopics == 8) {
+                    int jokes = localVar_JokesCounter;
+                    // The three joke tests overlap. With jokes at 5, both the ">= 5" block and the
+                    // "== 5" call run, in that order. At 6, only the first block runs. At 4, only
+                    // the "< 5" block runs.
+                    if (jokes >= 5) {
+                        // The flag is set before the data-point checker and minigame entry run, so
+                        // both see the David topics as used up.
+                        localVar_DavidTopicsExhausted = true;
+                        point_182363a9_ce9d_42fb_a6e4_491c18698a2e_In (sender, null);
+                        point_c8e07498_385c_4ade_9c95_ef0aaadc757e_In (sender, null);
+                        // The extra step at 445 runs only when both flags are true. In every other
+                        // case, including when either flag is false, the same two calls at 447 and
+                        // 448 run instead.
+                        if (localVar_ToldDavidAboutMarkham) {
+                            if (localVar_ToldDavidAboutCaroline) {
+                                point_84b64153_917b_497e_b348_7af748c32be2_In (sender, null);
+                            } else {
+                                point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+                                point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+                            }
+                        } else {
+                            point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+                            point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+                        }
+                    }
+                    if (jokes == 5) {
+                        point_a4a7b85b_1476_49c3_a453_5396d939a8ba_In (sender, null);
+                    }
+                    if (jokes < 5) {
+                        point_9898471b_f366_4614_9d12_154e15472b8b_In (sender, null);
+                        if (localVar_ToldDavidAboutMarkham) {
+                            if (localVar_ToldDavidAboutCaroline) {
+                                point_84b64153_917b_497e_b348_7af748c32be2_In (sender, null);
+                            } else {
+                                point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+                                point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+                            }
+                        } else {
+                            point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+                            point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+                        }
+                    }
+                }
+                if (davidTopics < 8) {
+                    point_982020b2_2a31_40da_8775_eeb973914fa7_In (sender, null);
+                    if (localVar_ToldDavidAboutMarkham) {
+                        if (localVar_ToldDavidAboutCaroline) {
+                            point_84b64153_917b_497e_b348_7af748c32be2_In (sender, null);
+                        } else {
+                            point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+                            point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+                        }
+                    } else {
+                        point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+                        point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+                    }
+                }
             }
             if (armyTopics < 3) {
                 point_b8e4604d_c367_482e_be0d_95a3d27158f5_In (sender, null);
@@ -500,6 +568,61 @@ public partial class Diagram_3581ec45bb71d654096cdc696d1b6e62 : AlvoDor.Context 
         int armyTopics = localVar_ArmyTopics;
         if (armyTopics == 3) {
             point_89ce6cc5_a403_4bc2_a7a1_2f1e5ccbe2e7_In (sender, null);
+            localVar_DavidTopics += 1;
+            int davidTopics = localVar_DavidTopics;
+            // Only the exact value 8 triggers the end-of-topics handling. A ninth increment would
+            // skip both this block and the less-than-8 block.
+            if (davidTopics == 8) {
+                int jokes = localVar_JokesCounter;
+                if (jokes >= 5) {
+                    localVar_DavidTopicsExhausted = true;
+                    point_182363a9_ce9d_42fb_a6e4_491c18698a2e_In (sender, null);
+                    point_c8e07498_385c_4ade_9c95_ef0aaadc757e_In (sender, null);
+                    if (localVar_ToldDavidAboutMarkham) {
+                        if (localVar_ToldDavidAboutCaroline) {
+                            point_84b64153_917b_497e_b348_7af748c32be2_In (sender, null);
+                        } else {
+                            point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+                            point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+                        }
+                    } else {
+                        point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+                        point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+                    }
+                }
+                // Runs in addition to the ">= 5" block when jokes is exactly 5, never on its own.
+                if (jokes == 5) {
+                    point_a4a7b85b_1476_49c3_a453_5396d939a8ba_In (sender, null);
+                }
+                if (jokes < 5) {
+                    point_9898471b_f366_4614_9d12_154e15472b8b_In (sender, null);
+                    if (localVar_ToldDavidAboutMarkham) {
+                        if (localVar_ToldDavidAboutCaroline) {
+                            point_84b64153_917b_497e_b348_7af748c32be2_In (sender, null);
+                        } else {
+                            point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+                            point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+                        }
+                    } else {
+                        point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+                        point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+                    }
+                }
+            }
+            if (davidTopics < 8) {
+                point_982020b2_2a31_40da_8775_eeb973914fa7_In (sender, null);
+                if (localVar_ToldDavidAboutMarkham) {
+                    if (localVar_ToldDavidAboutCaroline) {
+                        point_84b64153_917b_497e_b348_7af748c32be2_In (sender, null);
+                    } else {
+                        point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+                        point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+                    }
+                } else {
+                    point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+                    point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+                }
+            }
         }
         // Fires only while army topics remain. Once the count reaches 3, the David-topic path runs
         // instead.

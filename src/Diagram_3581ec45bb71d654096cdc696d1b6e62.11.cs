@@ -33,6 +33,7 @@ namespace AlvoDor.Generated
 							// Every fallback step is missing at this point, so the conversation is
 							// marked exhausted here so that it still ends.
 							localVar_DavidTopicsExhausted = true;
+							this.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
 							this.point_a92156c0_d26c_4cf7_bb79_a5a1b1aa06d3_In (sender, null);
 							if (sceneVar_Qatar_UndergroundMazeNE_StopElectricMusic != null) { sceneVar_Qatar_UndergroundMazeNE_StopElectricMusic.Play (); } else { Debug.Log ("Play Sequence: null sequence"); }
 						}
@@ -42,6 +43,7 @@ namespace AlvoDor.Generated
 			}
 
 			if (flow_84b64153_917b_497e_b348_7af748c32be2_.Otherwise) {
+				this.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (flow_84b64153_917b_497e_b348_7af748c32be2_, null);
 				this.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (flow_84b64153_917b_497e_b348_7af748c32be2_, null);
 			}
 		}
@@ -206,6 +208,75 @@ namespace AlvoDor.Generated
 			// falls through both branches and does nothing further.
 			if (armyTopics == 3) {
 				this.point_89ce6cc5_a403_4bc2_a7a1_2f1e5ccbe2e7_In (sender, null);
+
+				localVar_DavidTopics++;
+				int davidTopics = localVar_DavidTopics;
+
+				// Eight counted topics close the conversation only when the jokes are also done;
+				// with jokesCounter below 5 the dialogue stays open and the jokes remain offered.
+				if (davidTopics == 8) {
+					int jokesCounter = localVar_JokesCounter;
+
+					// With five or more jokes, both counters are complete: the exhausted flag is
+					// set before returning to the menu, so the next talk attempt plays the
+					// exhausted line instead of the greeting.
+					if (jokesCounter >= 5) {
+						localVar_DavidTopicsExhausted = true;
+						this.point_182363a9_ce9d_42fb_a6e4_491c18698a2e_In (sender, null);
+						this.point_c8e07498_385c_4ade_9c95_ef0aaadc757e_In (sender, null);
+						// Both disclosures must be true to take the first-time closing branch;
+						// otherwise the topic menu is rebuilt and the reset flow runs.
+						if (localVar_ToldDavidAboutMarkham == true) {
+							if (localVar_ToldDavidAboutCaroline == true) {
+								this.point_84b64153_917b_497e_b348_7af748c32be2_In (sender, null);
+							} else {
+								this.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+								this.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+							}
+						} else {
+							this.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+							this.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+						}
+					}
+
+					// Exactly five adds the extra flow; a higher count skips it, so the two
+					// jokesCounter tests are not mirrors of each other.
+					if (jokesCounter == 5) {
+						this.point_a4a7b85b_1476_49c3_a453_5396d939a8ba_In (sender, null);
+					}
+
+					if (jokesCounter < 5) {
+						this.point_9898471b_f366_4614_9d12_154e15472b8b_In (sender, null);
+						if (localVar_ToldDavidAboutMarkham == true) {
+							if (localVar_ToldDavidAboutCaroline == true) {
+								this.point_84b64153_917b_497e_b348_7af748c32be2_In (sender, null);
+							} else {
+								this.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+								this.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+							}
+						} else {
+							this.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+							this.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+						}
+					}
+				}
+
+				// Fewer than eight topics leaves the conversation open; the menu is offered again
+				// through the same disclosure check used above.
+				if (davidTopics < 8) {
+					this.point_982020b2_2a31_40da_8775_eeb973914fa7_In (sender, null);
+					if (localVar_ToldDavidAboutMarkham == true) {
+						if (localVar_ToldDavidAboutCaroline == true) {
+							this.point_84b64153_917b_497e_b348_7af748c32be2_In (sender, null);
+						} else {
+							this.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+							this.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+						}
+					} else {
+						this.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+						this.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+					}
+				}
 			}
 
 			// Before the third army sub-topic the player returns to the army sub-menu rather than
@@ -324,6 +395,64 @@ namespace AlvoDor.Generated
 
 				if (armyTopics == 3) {
 					this.point_89ce6cc5_a403_4bc2_a7a1_2f1e5ccbe2e7_In (sender, null);
+
+					localVar_DavidTopics++;
+					int davidTopics = localVar_DavidTopics;
+
+					if (davidTopics == 8) {
+						int jokesCounter = localVar_JokesCounter;
+
+						if (jokesCounter >= 5) {
+							localVar_DavidTopicsExhausted = true;
+							this.point_182363a9_ce9d_42fb_a6e4_491c18698a2e_In (sender, null);
+							this.point_c8e07498_385c_4ade_9c95_ef0aaadc757e_In (sender, null);
+							if (localVar_ToldDavidAboutMarkham == true) {
+								if (localVar_ToldDavidAboutCaroline == true) {
+									this.point_84b64153_917b_497e_b348_7af748c32be2_In (sender, null);
+								} else {
+									this.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+									this.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+								}
+							} else {
+								this.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+								this.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+							}
+						}
+
+						if (jokesCounter == 5) {
+							this.point_a4a7b85b_1476_49c3_a453_5396d939a8ba_In (sender, null);
+						}
+
+						if (jokesCounter < 5) {
+							this.point_9898471b_f366_4614_9d12_154e15472b8b_In (sender, null);
+							if (localVar_ToldDavidAboutMarkham == true) {
+								if (localVar_ToldDavidAboutCaroline == true) {
+									this.point_84b64153_917b_497e_b348_7af748c32be2_In (sender, null);
+								} else {
+									this.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+									this.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+								}
+							} else {
+								this.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+								this.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+							}
+						}
+					}
+
+					if (davidTopics < 8) {
+						this.point_982020b2_2a31_40da_8775_eeb973914fa7_In (sender, null);
+						if (localVar_ToldDavidAboutMarkham == true) {
+							if (localVar_ToldDavidAboutCaroline == true) {
+								this.point_84b64153_917b_497e_b348_7af748c32be2_In (sender, null);
+							} else {
+								this.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+								this.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+							}
+						} else {
+							this.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In (sender, null);
+							this.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In (sender, null);
+						}
+					}
 				}
 
 				if (armyTopics < 3) {

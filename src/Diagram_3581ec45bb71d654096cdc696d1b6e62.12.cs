@@ -24,6 +24,95 @@ namespace AlvoDor.Generated
                 // This call runs before the David count is raised, so whatever it starts sees the
                 // count as it was before this topic.
                 self.point_89ce6cc5_a403_4bc2_a7a1_2f1e5ccbe2e7_In( sender, null );
+                localVar_DavidTopics += 1;
+                int davidTopics = localVar_DavidTopics;
+                // Equality is used, so the closing branch fires once, on the eighth topic. Later
+                // calls give values above 8, which match neither 8 nor less than 8.
+                if ( davidTopics == 8 )
+                {
+                    // The joke count is read once, so all three joke checks below test the same
+                    // value.
+                    int jokes = localVar_JokesCounter;
+                    // With five or more jokes the topics are marked used up. The five-or-more and
+                    // exactly-five checks are separate ifs, so at 5 both run: this branch first,
+                    // then the one for exactly five.
+                    if ( jokes >= 5 )
+                    {
+                        localVar_DavidTopicsExhausted = true;
+                        self.point_182363a9_ce9d_42fb_a6e4_491c18698a2e_In( sender, null );
+                        self.point_c8e07498_385c_4ade_9c95_ef0aaadc757e_In( sender, null );
+                        // The branch for both flags set calls only the 84b64153 point. Every other
+                        // mix of the two flags calls the pair 8ef4c298 then 690ca45a. The same
+                        // split repeats wherever the David count changes.
+                        if ( localVar_ToldDavidAboutMarkham )
+                        {
+                            if ( localVar_ToldDavidAboutCaroline )
+                            {
+                                self.point_84b64153_917b_497e_b348_7af748c32be2_In( sender, null );
+                            }
+                            else
+                            {
+                                self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                                self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                            }
+                        }
+                        else
+                        {
+                            self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                            self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                        }
+                    }
+                    if ( jokes == 5 )
+                    {
+                        self.point_a4a7b85b_1476_49c3_a453_5396d939a8ba_In( sender, null );
+                    }
+                    // Fewer than five jokes runs the 9898471b point and not the used-up branch, so
+                    // the used-up flag stays false.
+                    if ( jokes < 5 )
+                    {
+                        self.point_9898471b_f366_4614_9d12_154e15472b8b_In( sender, null );
+                        if ( localVar_ToldDavidAboutMarkham )
+                        {
+                            if ( localVar_ToldDavidAboutCaroline )
+                            {
+                                self.point_84b64153_917b_497e_b348_7af748c32be2_In( sender, null );
+                            }
+                            else
+                            {
+                                self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                                self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                            }
+                        }
+                        else
+                        {
+                            self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                            self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                        }
+                    }
+                }
+                // Before the eighth topic, the 982020b2 point runs and then the same Markham and
+                // Caroline split.
+                if ( davidTopics < 8 )
+                {
+                    self.point_982020b2_2a31_40da_8775_eeb973914fa7_In( sender, null );
+                    if ( localVar_ToldDavidAboutMarkham )
+                    {
+                        if ( localVar_ToldDavidAboutCaroline )
+                        {
+                            self.point_84b64153_917b_497e_b348_7af748c32be2_In( sender, null );
+                        }
+                        else
+                        {
+                            self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                            self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                        }
+                    }
+                    else
+                    {
+                        self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                        self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                    }
+                }
             }
             // Below three army topics only the b8e4604d point runs, and the David count is not
             // touched.
@@ -144,6 +233,83 @@ namespace AlvoDor.Generated
                     Debug.Log( "Play Sequence: null sequence" );
                     self.point_d3b6cbd7_e49d_47a1_9249_0c4db5d3f209_In( sender, null );
                 }
+                // The count is raised right after the dossier page starts, not when it ends. The
+                // branching below does not wait for the page sequence.
+                localVar_DavidTopics += 1;
+                int davidTopics = localVar_DavidTopics;
+                if ( davidTopics == 8 )
+                {
+                    int jokes = localVar_JokesCounter;
+                    if ( jokes >= 5 )
+                    {
+                        localVar_DavidTopicsExhausted = true;
+                        self.point_182363a9_ce9d_42fb_a6e4_491c18698a2e_In( sender, null );
+                        self.point_c8e07498_385c_4ade_9c95_ef0aaadc757e_In( sender, null );
+                        if ( localVar_ToldDavidAboutMarkham )
+                        {
+                            if ( localVar_ToldDavidAboutCaroline )
+                            {
+                                self.point_84b64153_917b_497e_b348_7af748c32be2_In( sender, null );
+                            }
+                            else
+                            {
+                                self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                                self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                            }
+                        }
+                        else
+                        {
+                            self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                            self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                        }
+                    }
+                    if ( jokes == 5 )
+                    {
+                        self.point_a4a7b85b_1476_49c3_a453_5396d939a8ba_In( sender, null );
+                    }
+                    if ( jokes < 5 )
+                    {
+                        self.point_9898471b_f366_4614_9d12_154e15472b8b_In( sender, null );
+                        if ( localVar_ToldDavidAboutMarkham )
+                        {
+                            if ( localVar_ToldDavidAboutCaroline )
+                            {
+                                self.point_84b64153_917b_497e_b348_7af748c32be2_In( sender, null );
+                            }
+                            else
+                            {
+                                self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                                self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                            }
+                        }
+                        else
+                        {
+                            self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                            self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                        }
+                    }
+                }
+                if ( davidTopics < 8 )
+                {
+                    self.point_982020b2_2a31_40da_8775_eeb973914fa7_In( sender, null );
+                    if ( localVar_ToldDavidAboutMarkham )
+                    {
+                        if ( localVar_ToldDavidAboutCaroline )
+                        {
+                            self.point_84b64153_917b_497e_b348_7af748c32be2_In( sender, null );
+                        }
+                        else
+                        {
+                            self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                            self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                        }
+                    }
+                    else
+                    {
+                        self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                        self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                    }
+                }
             }
         }
         /// <summary>
@@ -162,6 +328,81 @@ namespace AlvoDor.Generated
             {
                 Debug.Log( "Play Sequence: null sequence" );
                 self.point_d3b6cbd7_e49d_47a1_9249_0c4db5d3f209_In( sender, null );
+            }
+            localVar_DavidTopics += 1;
+            int davidTopics = localVar_DavidTopics;
+            if ( davidTopics == 8 )
+            {
+                int jokes = localVar_JokesCounter;
+                if ( jokes >= 5 )
+                {
+                    localVar_DavidTopicsExhausted = true;
+                    self.point_182363a9_ce9d_42fb_a6e4_491c18698a2e_In( sender, null );
+                    self.point_c8e07498_385c_4ade_9c95_ef0aaadc757e_In( sender, null );
+                    if ( localVar_ToldDavidAboutMarkham )
+                    {
+                        if ( localVar_ToldDavidAboutCaroline )
+                        {
+                            self.point_84b64153_917b_497e_b348_7af748c32be2_In( sender, null );
+                        }
+                        else
+                        {
+                            self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                            self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                        }
+                    }
+                    else
+                    {
+                        self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                        self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                    }
+                }
+                if ( jokes == 5 )
+                {
+                    self.point_a4a7b85b_1476_49c3_a453_5396d939a8ba_In( sender, null );
+                }
+                if ( jokes < 5 )
+                {
+                    self.point_9898471b_f366_4614_9d12_154e15472b8b_In( sender, null );
+                    if ( localVar_ToldDavidAboutMarkham )
+                    {
+                        if ( localVar_ToldDavidAboutCaroline )
+                        {
+                            self.point_84b64153_917b_497e_b348_7af748c32be2_In( sender, null );
+                        }
+                        else
+                        {
+                            self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                            self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                        }
+                    }
+                    else
+                    {
+                        self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                        self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                    }
+                }
+            }
+            if ( davidTopics < 8 )
+            {
+                self.point_982020b2_2a31_40da_8775_eeb973914fa7_In( sender, null );
+                if ( localVar_ToldDavidAboutMarkham )
+                {
+                    if ( localVar_ToldDavidAboutCaroline )
+                    {
+                        self.point_84b64153_917b_497e_b348_7af748c32be2_In( sender, null );
+                    }
+                    else
+                    {
+                        self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                        self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                    }
+                }
+                else
+                {
+                    self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                    self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                }
             }
         }
 
@@ -301,6 +542,81 @@ namespace AlvoDor.Generated
             if ( flow_ea60151a_ef1b_417b_a5b8_f5cd62e14587_.Out )
             {
                 self.point_0654698c_c1db_439d_9a25_88593076309e_In( flow_ea60151a_ef1b_417b_a5b8_f5cd62e14587_, null );
+                localVar_DavidTopics += 1;
+                int davidTopics = localVar_DavidTopics;
+                if ( davidTopics == 8 )
+                {
+                    int jokes = localVar_JokesCounter;
+                    if ( jokes >= 5 )
+                    {
+                        localVar_DavidTopicsExhausted = true;
+                        self.point_182363a9_ce9d_42fb_a6e4_491c18698a2e_In( sender, null );
+                        self.point_c8e07498_385c_4ade_9c95_ef0aaadc757e_In( sender, null );
+                        if ( localVar_ToldDavidAboutMarkham )
+                        {
+                            if ( localVar_ToldDavidAboutCaroline )
+                            {
+                                self.point_84b64153_917b_497e_b348_7af748c32be2_In( sender, null );
+                            }
+                            else
+                            {
+                                self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                                self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                            }
+                        }
+                        else
+                        {
+                            self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                            self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                        }
+                    }
+                    if ( jokes == 5 )
+                    {
+                        self.point_a4a7b85b_1476_49c3_a453_5396d939a8ba_In( sender, null );
+                    }
+                    if ( jokes < 5 )
+                    {
+                        self.point_9898471b_f366_4614_9d12_154e15472b8b_In( sender, null );
+                        if ( localVar_ToldDavidAboutMarkham )
+                        {
+                            if ( localVar_ToldDavidAboutCaroline )
+                            {
+                                self.point_84b64153_917b_497e_b348_7af748c32be2_In( sender, null );
+                            }
+                            else
+                            {
+                                self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                                self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                            }
+                        }
+                        else
+                        {
+                            self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                            self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                        }
+                    }
+                }
+                if ( davidTopics < 8 )
+                {
+                    self.point_982020b2_2a31_40da_8775_eeb973914fa7_In( sender, null );
+                    if ( localVar_ToldDavidAboutMarkham )
+                    {
+                        if ( localVar_ToldDavidAboutCaroline )
+                        {
+                            self.point_84b64153_917b_497e_b348_7af748c32be2_In( sender, null );
+                        }
+                        else
+                        {
+                            self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                            self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                        }
+                    }
+                    else
+                    {
+                        self.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In( sender, null );
+                        self.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In( sender, null );
+                    }
+                }
             }
         }
 

@@ -102,11 +102,13 @@ namespace AlvoDor.Generated
 						}
 						else 
 						{
+							scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
 							scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
 						}
 					}
 					else 
 					{
+						scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
 						scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
 					}
 				}
@@ -121,6 +123,23 @@ namespace AlvoDor.Generated
 				if (localVar_local_2 < 5) 
 				{
 					scene.point_9898471b_f366_4614_9d12_154e15472b8b_In(sender, null);
+					if (localVar_ToldDavidAboutMarkham) 
+					{
+						if (localVar_ToldDavidAboutCaroline) 
+						{
+							scene.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+						}
+						else 
+						{
+							scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+							scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+						}
+					}
+					else 
+					{
+						scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+						scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+					}
 				}
 			}
 			// Below 8 the normal per-topic path runs; together with the == 8 block this covers
@@ -128,6 +147,23 @@ namespace AlvoDor.Generated
 			if (localVar_local_1 < 8) 
 			{
 				scene.point_982020b2_2a31_40da_8775_eeb973914fa7_In(sender, null);
+				if (localVar_ToldDavidAboutMarkham) 
+				{
+					if (localVar_ToldDavidAboutCaroline) 
+					{
+						scene.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+					}
+					else 
+					{
+						scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+						scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+					}
+				}
+				else 
+				{
+					scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+					scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+				}
 			}
 		}
 		/// <summary>
@@ -173,6 +209,23 @@ namespace AlvoDor.Generated
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					scene.point_eac959ca_764f_4dd9_8337_65051947ba17_In(sender, null);
+					if (localVar_ToldDavidAboutMarkham) 
+					{
+						if (localVar_ToldDavidAboutCaroline) 
+						{
+							scene.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+						}
+						else 
+						{
+							scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+							scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+						}
+					}
+					else 
+					{
+						scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+						scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+					}
 				}
 			}
 		}
@@ -194,6 +247,23 @@ namespace AlvoDor.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				scene.point_eac959ca_764f_4dd9_8337_65051947ba17_In(sender, null);
+				if (localVar_ToldDavidAboutMarkham) 
+				{
+					if (localVar_ToldDavidAboutCaroline) 
+					{
+						scene.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+					}
+					else 
+					{
+						scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+						scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+					}
+				}
+				else 
+				{
+					scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+					scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+				}
 			}
 		}
 		/// <summary>
@@ -204,6 +274,23 @@ namespace AlvoDor.Generated
 		{
 			var scene = this;
 			scene.point_eac959ca_764f_4dd9_8337_65051947ba17_In(sender, null);
+			if (localVar_ToldDavidAboutMarkham) 
+			{
+				if (localVar_ToldDavidAboutCaroline) 
+				{
+					scene.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+				}
+				else 
+				{
+					scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+					scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+				}
+			}
+			else 
+			{
+				scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+				scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+			}
 		}
 		public void point_eac959ca_764f_4dd9_8337_65051947ba17_In([In] object sender, [In] EventArgs args)
 		{
@@ -235,6 +322,81 @@ namespace AlvoDor.Generated
 			else 
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
+				localVar_DavidTopics = localVar_DavidTopics + 1;
+				var localVar_local_3 = localVar_DavidTopics;
+				if (localVar_local_3 == 8) 
+				{
+					var localVar_local_4 = localVar_JokesCounter;
+					if (localVar_local_4 >= 5) 
+					{
+						localVar_DavidTopicsExhausted = true;
+						scene.point_182363a9_ce9d_42fb_a6e4_491c18698a2e_In(sender, null);
+						scene.point_c8e07498_385c_4ade_9c95_ef0aaadc757e_In(sender, null);
+						if (localVar_ToldDavidAboutMarkham) 
+						{
+							if (localVar_ToldDavidAboutCaroline) 
+							{
+								scene.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+							}
+							else 
+							{
+								scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+								scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+							}
+						}
+						else 
+						{
+							scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+							scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+						}
+					}
+					if (localVar_local_4 == 5) 
+					{
+						scene.point_a4a7b85b_1476_49c3_a453_5396d939a8ba_In(sender, null);
+					}
+					if (localVar_local_4 < 5) 
+					{
+						scene.point_9898471b_f366_4614_9d12_154e15472b8b_In(sender, null);
+						if (localVar_ToldDavidAboutMarkham) 
+						{
+							if (localVar_ToldDavidAboutCaroline) 
+							{
+								scene.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+							}
+							else 
+							{
+								scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+								scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+							}
+						}
+						else 
+						{
+							scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+							scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+						}
+					}
+				}
+				if (localVar_local_3 < 8) 
+				{
+					scene.point_982020b2_2a31_40da_8775_eeb973914fa7_In(sender, null);
+					if (localVar_ToldDavidAboutMarkham) 
+					{
+						if (localVar_ToldDavidAboutCaroline) 
+						{
+							scene.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+						}
+						else 
+						{
+							scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+							scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+						}
+					}
+					else 
+					{
+						scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+						scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+					}
+				}
 				// Runs whatever the topic total is, including past 8 when the routing above does
 				// nothing.
 				scene.point_393e597b_b7dd_4d30_8c45_a31b246f6b71_In(sender, null);
@@ -256,6 +418,81 @@ namespace AlvoDor.Generated
 		public void point_bcf39d21_2800_4172_b164_b63a68317b8b_After([In] object sender, [In] EventArgs args)
 		{
 			var scene = this;
+			localVar_DavidTopics = localVar_DavidTopics + 1;
+			var localVar_local_5 = localVar_DavidTopics;
+			if (localVar_local_5 == 8) 
+			{
+				var localVar_local_6 = localVar_JokesCounter;
+				if (localVar_local_6 >= 5) 
+				{
+					localVar_DavidTopicsExhausted = true;
+					scene.point_182363a9_ce9d_42fb_a6e4_491c18698a2e_In(sender, null);
+					scene.point_c8e07498_385c_4ade_9c95_ef0aaadc757e_In(sender, null);
+					if (localVar_ToldDavidAboutMarkham) 
+					{
+						if (localVar_ToldDavidAboutCaroline) 
+						{
+							scene.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+						}
+						else 
+						{
+							scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+							scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+						}
+					}
+					else 
+					{
+						scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+						scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+					}
+				}
+				if (localVar_local_6 == 5) 
+				{
+					scene.point_a4a7b85b_1476_49c3_a453_5396d939a8ba_In(sender, null);
+				}
+				if (localVar_local_6 < 5) 
+				{
+					scene.point_9898471b_f366_4614_9d12_154e15472b8b_In(sender, null);
+					if (localVar_ToldDavidAboutMarkham) 
+					{
+						if (localVar_ToldDavidAboutCaroline) 
+						{
+							scene.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+						}
+						else 
+						{
+							scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+							scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+						}
+					}
+					else 
+					{
+						scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+						scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+					}
+				}
+			}
+			if (localVar_local_5 < 8) 
+			{
+				scene.point_982020b2_2a31_40da_8775_eeb973914fa7_In(sender, null);
+				if (localVar_ToldDavidAboutMarkham) 
+				{
+					if (localVar_ToldDavidAboutCaroline) 
+					{
+						scene.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+					}
+					else 
+					{
+						scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+						scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+					}
+				}
+				else 
+				{
+					scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+					scene.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+				}
+			}
 			scene.point_393e597b_b7dd_4d30_8c45_a31b246f6b71_In(sender, null);
 			if (sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Unmarried != null) 
 			{
@@ -373,6 +610,18 @@ namespace AlvoDor.Generated
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					scene.point_9d09bc8c_1973_4f51_842e_a229130fd754_In(sender, null);
+					// The counter goes up before the reset step and before the == 5 check, so the
+					// fifth joke sets it off on this same call.
+					localVar_JokesCounter = localVar_JokesCounter + 1;
+					scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+					scene.point_212fa38e_e37f_4bfe_8c02_e8a4a7e3ff41_In(sender, null);
+					var localVar_local_7 = localVar_JokesCounter;
+					// Equality means this fires once, as the counter goes from 4 to 5;
+					// point_35e87a94 also guards with its own first-time check.
+					if (localVar_local_7 == 5) 
+					{
+						scene.point_35e87a94_8091_4231_9d12_ea2ea3a340c3_In(sender, null);
+					}
 				}
 			}
 			if (this.flow_08f30976_801a_47b8_b9a2_4217f55fcb9e_.Otherwise)
@@ -387,6 +636,14 @@ namespace AlvoDor.Generated
 		{
 			var scene = this;
 			scene.point_9d09bc8c_1973_4f51_842e_a229130fd754_In(sender, null);
+			localVar_JokesCounter = localVar_JokesCounter + 1;
+			scene.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+			scene.point_212fa38e_e37f_4bfe_8c02_e8a4a7e3ff41_In(sender, null);
+			var localVar_local_8 = localVar_JokesCounter;
+			if (localVar_local_8 == 5) 
+			{
+				scene.point_35e87a94_8091_4231_9d12_ea2ea3a340c3_In(sender, null);
+			}
 		}
 		public void point_212fa38e_e37f_4bfe_8c02_e8a4a7e3ff41_In([In] object sender, [In] EventArgs args)
 		{

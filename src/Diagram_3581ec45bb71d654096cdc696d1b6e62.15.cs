@@ -24,6 +24,105 @@ namespace AlvoDor.Generated
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
+                // The topic is counted only after its sequence has finished, or at once when there
+                // is no sequence. A topic raised while its sequence is still playing is not
+                // counted yet.
+                this.localVar_DavidTopics = (this.localVar_DavidTopics + 1);
+                int temp_switch_10;
+                temp_switch_10 = this.localVar_DavidTopics;
+                // The ending logic runs only when the count is exactly 8. A ninth or later call
+                // matches neither this test nor the < 8 test, so only the counter notification at
+                // the end runs.
+                if ((temp_switch_10 == 8))
+                {
+                    int temp_switch_11;
+                    temp_switch_11 = this.localVar_JokesCounter;
+                    // With exactly 5 jokes, both this block and the == 5 block below run, in that
+                    // order. Changing >= to > would drop this block's steps for 5 jokes.
+                    if ((temp_switch_11 >= 5))
+                    {
+                        // Set before the calls below, so that anything they trigger already sees
+                        // the topics as exhausted.
+                        this.localVar_DavidTopicsExhausted = true;
+                        this_diagram.point_182363a9_ce9d_42fb_a6e4_491c18698a2e_In(sender, null);
+                        this_diagram.point_c8e07498_385c_4ade_9c95_ef0aaadc757e_In(sender, null);
+                        // Only when both facts were shared does the single-call path run. Every
+                        // other combination runs the same two calls in this order. The same choice
+                        // appears in each branch and in point_24380d95, so keep them in step.
+                        if (this.localVar_ToldDavidAboutMarkham)
+                        {
+                            if (this.localVar_ToldDavidAboutCaroline)
+                            {
+                                this_diagram.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+                            }
+                            else
+                            {
+                                this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+                                this_diagram.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+                            }
+                        }
+                        else
+                        {
+                            this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+                            this_diagram.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+                        }
+                    }
+
+                    // This does not exclude the >= 5 block above, so both fire at exactly 5 jokes.
+                    if ((temp_switch_11 == 5))
+                    {
+                        this_diagram.point_a4a7b85b_1476_49c3_a453_5396d939a8ba_In(sender, null);
+                    }
+
+                    // Disjoint from the two tests above. Counts 0 to 4 take only this path at the
+                    // eighth topic.
+                    if ((temp_switch_11 < 5))
+                    {
+                        this_diagram.point_9898471b_f366_4614_9d12_154e15472b8b_In(sender, null);
+                        if (this.localVar_ToldDavidAboutMarkham)
+                        {
+                            if (this.localVar_ToldDavidAboutCaroline)
+                            {
+                                this_diagram.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+                            }
+                            else
+                            {
+                                this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+                                this_diagram.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+                            }
+                        }
+                        else
+                        {
+                            this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+                            this_diagram.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+                        }
+                    }
+
+                }
+
+                // For topics one through seven, this runs the per-topic step and the
+                // fact-dependent choice.
+                if ((temp_switch_10 < 8))
+                {
+                    this_diagram.point_982020b2_2a31_40da_8775_eeb973914fa7_In(sender, null);
+                    if (this.localVar_ToldDavidAboutMarkham)
+                    {
+                        if (this.localVar_ToldDavidAboutCaroline)
+                        {
+                            this_diagram.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+                        }
+                        else
+                        {
+                            this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+                            this_diagram.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+                        }
+                    }
+                    else
+                    {
+                        this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+                        this_diagram.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+                    }
+                }
 
                 // The flow counter is notified on every path, including counts above 8.
                 this_diagram.point_0dd5c3c7_9e7e_483e_845a_9fc0bf1ce886_In(sender, null);
@@ -34,6 +133,93 @@ namespace AlvoDor.Generated
         {
             Diagram_3581ec45bb71d654096cdc696d1b6e62 this_diagram;
             this_diagram = this;
+            // Same logic as the null-sequence branch of point_e388e63b. It runs when the topic
+            // sequence completes.
+            this.localVar_DavidTopics = (this.localVar_DavidTopics + 1);
+            int temp_switch_12;
+            temp_switch_12 = this.localVar_DavidTopics;
+            // Only an exact 8 triggers the ending branch. Counts above 8 fall through to the
+            // notification alone.
+            if ((temp_switch_12 == 8))
+            {
+                int temp_switch_13;
+                temp_switch_13 = this.localVar_JokesCounter;
+                // At 5 jokes, both this block and the == 5 block run.
+                if ((temp_switch_13 >= 5))
+                {
+                    this.localVar_DavidTopicsExhausted = true;
+                    this_diagram.point_182363a9_ce9d_42fb_a6e4_491c18698a2e_In(sender, null);
+                    this_diagram.point_c8e07498_385c_4ade_9c95_ef0aaadc757e_In(sender, null);
+                    if (this.localVar_ToldDavidAboutMarkham)
+                    {
+                        if (this.localVar_ToldDavidAboutCaroline)
+                        {
+                            this_diagram.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+                        }
+                        else
+                        {
+                            this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+                            this_diagram.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+                        }
+                    }
+                    else
+                    {
+                        this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+                        this_diagram.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+                    }
+                }
+
+                if ((temp_switch_13 == 5))
+                {
+                    this_diagram.point_a4a7b85b_1476_49c3_a453_5396d939a8ba_In(sender, null);
+                }
+
+                if ((temp_switch_13 < 5))
+                {
+                    this_diagram.point_9898471b_f366_4614_9d12_154e15472b8b_In(sender, null);
+                    if (this.localVar_ToldDavidAboutMarkham)
+                    {
+                        if (this.localVar_ToldDavidAboutCaroline)
+                        {
+                            this_diagram.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+                        }
+                        else
+                        {
+                            this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+                            this_diagram.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+                        }
+                    }
+                    else
+                    {
+                        this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+                        this_diagram.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+                    }
+                }
+
+            }
+
+            // For counts 1 to 7, this runs the per-topic branch.
+            if ((temp_switch_12 < 8))
+            {
+                this_diagram.point_982020b2_2a31_40da_8775_eeb973914fa7_In(sender, null);
+                if (this.localVar_ToldDavidAboutMarkham)
+                {
+                    if (this.localVar_ToldDavidAboutCaroline)
+                    {
+                        this_diagram.point_84b64153_917b_497e_b348_7af748c32be2_In(sender, null);
+                    }
+                    else
+                    {
+                        this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+                        this_diagram.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+                    }
+                }
+                else
+                {
+                    this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
+                    this_diagram.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
+                }
+            }
 
             // This notification runs for every count.
             this_diagram.point_0dd5c3c7_9e7e_483e_845a_9fc0bf1ce886_In(sender, null);
@@ -72,11 +258,13 @@ namespace AlvoDor.Generated
                 }
                 else
                 {
+                    this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
                     this_diagram.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
                 }
             }
             else
             {
+                this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
                 this_diagram.point_690ca45a_83d7_47ae_affe_e63ba01f2d0c_In(sender, null);
             }
         }
@@ -109,6 +297,7 @@ namespace AlvoDor.Generated
                     // This is the closing step taken when both sequences are missing. Exhausted is
                     // set before the conversation reset flow is fired.
                     this.localVar_DavidTopicsExhausted = true;
+                    this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
                     this_diagram.point_a92156c0_d26c_4cf7_bb79_a5a1b1aa06d3_In(sender, null);
                     if ((this.sceneVar_Qatar_UndergroundMazeNE_StopElectricMusic != null))
                     {
@@ -142,6 +331,7 @@ namespace AlvoDor.Generated
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 // If rh is missing, the closing steps run at once, the same as in 1a5b365e_After.
                 this.localVar_DavidTopicsExhausted = true;
+                this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
                 this_diagram.point_a92156c0_d26c_4cf7_bb79_a5a1b1aa06d3_In(sender, null);
                 if ((this.sceneVar_Qatar_UndergroundMazeNE_StopElectricMusic != null))
                 {
@@ -165,6 +355,7 @@ namespace AlvoDor.Generated
             // This is the common ending once rh has finished. It marks the topics exhausted, runs
             // 8ef4c298, fires the reset, and then stops the music.
             this.localVar_DavidTopicsExhausted = true;
+            this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
             this_diagram.point_a92156c0_d26c_4cf7_bb79_a5a1b1aa06d3_In(sender, null);
             if ((this.sceneVar_Qatar_UndergroundMazeNE_StopElectricMusic != null))
             {

@@ -329,6 +329,7 @@ namespace AlvoDor.Generated {
 			// The proxy at 55928a3a and the topic at 480bd227 both reach the same Clear handler.
 			// Either path clears the topics.
 			this.flow_55928a3a_1b53_4249_8ef9_c5e9dd7c0a4e_.Out += new EventHandler(this.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In);
+			this.flow_480bd227_323f_485b_8b7f_c787b3b83ee4_.Triggered += new EventHandler(this.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In);
 			this.flow_30b0678e_bffd_4a5a_8591_d01e2b228681_.Triggered += new EventHandler(this.point_ff427712_7764_4305_8d5e_235edda587f5_In);
 			this.flow_70625f0f_8fc3_417e_83fc_acbbd9537b12_.Triggered += new EventHandler(this.point_135c388b_acf5_4960_b4f2_04ccb8e8856a_In);
 			this.flow_9c70a684_6979_4048_8749_efcb09afef03_.Triggered += new EventHandler(this.point_8702d943_1433_4d8b_bfb5_a8e853f1b469_In);

@@ -310,6 +310,7 @@ namespace AlvoDor.Generated
         {
             Diagram_3581ec45bb71d654096cdc696d1b6e62 @this = this;
             this.localVar_CoffeeCutterType = "Apple";
+            @this.point_588378ea_488a_478a_be4d_9447426387cf_Set(sender, null);
             @this.point_b8887d5e_e372_41d9_a317_cd007e7a8d8c_In(sender, null);
         }
 
@@ -467,6 +468,7 @@ namespace AlvoDor.Generated
         {
             Diagram_3581ec45bb71d654096cdc696d1b6e62 @this = this;
             this.localVar_CoffeeCutterType = "Heart";
+            @this.point_588378ea_488a_478a_be4d_9447426387cf_Set(sender, null);
             @this.point_e07be65c_0ea3_4be3_9b92_b04f0035f97b_In(sender, null);
         }
 
@@ -560,6 +562,22 @@ namespace AlvoDor.Generated
                 InventoryItemStatus obj = _GlobalVariables_.Ch4_EmptyCup.Status;
                 if (obj == InventoryItemStatus.HAVE)
                 {
+                    InventoryItemStatus obj2 = _GlobalVariables_.Ch4_FilledCup.Status;
+                    if (obj2 == InventoryItemStatus.HAVE)
+                    {
+                        if (sceneVar_Paris_HotelLobby_TalkMalachi_EspressoStand_Operate_StillHaveCoffee != null)
+                        {
+                            sceneVar_Paris_HotelLobby_TalkMalachi_EspressoStand_Operate_StillHaveCoffee.Play(null);
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                        }
+                    }
+                    if (obj2 == InventoryItemStatus.REMOVED || obj2 == InventoryItemStatus.NONE)
+                    {
+                        @this.point_3170a039_bc43_4f7a_bc2c_a7cc6b7c27d9_In(sender, null);
+                    }
                     @this.point_9d849185_0b99_484e_8fc3_aca65662388d_In(sender, null);
                 }
                 // Without an empty cup, ri plays, the same as the fallback branch.
