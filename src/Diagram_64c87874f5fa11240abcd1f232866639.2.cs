@@ -306,10 +306,13 @@ namespace AlvoDor.Generated
       this.flow_22e0db98_5428_4bdb_8da9_24df175d5c7b_.Triggered += this.point_b8660654_da89_4766_a53c_87ef87a5371d_In;
       this.flow_3f8e5b50_b733_4d4f_9b2f_4bdf8f718d51_.Triggered += this.point_4f1e9115_ca41_463e_9524_e7a105355a84_In;
       this.flow_ea91d972_7588_42e8_881c_ac8d99226a3a_.Triggered += this.point_ee8b9301_3804_43fd_8a4a_309d1186cbfb_In;
+      this.flow_f4d002b4_c070_44ea_8147_099776ad01c6_.Triggered += this.point_b11d401f_ca46_4339_b0ba_c85732ae7a97_In;
       this.flow_de5616dc_4c90_4f69_8514_32342e8eef69_.Out += this.point_b11d401f_ca46_4339_b0ba_c85732ae7a97_In;
       this.flow_f76c0d93_e93f_4046_b4fe_3580d4f2355a_.Triggered += this.point_cc38df5c_c4e6_4243_8241_a1edfe433677_In;
+      this.flow_daf79022_0819_416d_b402_cd74a86efd3a_.Triggered += this.point_da883e13_0634_49e1_b85f_4876ee22165d_In;
       this.flow_21e4c303_88d1_451a_8011_d36b9383d0c9_.Out += this.point_da883e13_0634_49e1_b85f_4876ee22165d_In;
       this.flow_21e4c303_88d1_451a_8011_d36b9383d0c9_.Out += this.point_2e70d086_632f_4e44_bd68_76d24c04ba8f_Set;
+      this.flow_daf79022_0819_416d_b402_cd74a86efd3a_.Triggered += this.point_2e70d086_632f_4e44_bd68_76d24c04ba8f_Set;
       this.flow_73620e89_af0d_482b_a50a_cd28b3095284_.Triggered += this.point_7d9896fc_ae12_4419_aaeb_54d92f514610_In;
       this.flow_87a4ef4a_ed8e_4105_9179_8309fdd6fb7c_.Triggered += this.point_b02c2a65_502e_4997_be44_a53acb815eb3_In;
       this.flow_9cccd7f7_4705_4e6f_92c7_45cf72e42cda_.Triggered += this.point_cf6ce407_9145_44fc_ae95_87ad52714dac_In;

@@ -316,6 +316,10 @@ namespace AlvoDor.Generated
 					} else {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						me.point_fa943a52_849b_453a_a809_8efee1bc78bf_In(sender, null);
+						me.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+						// This flag is set last, after the menu is rebuilt, on every exit path
+						// from a greeting.
+						_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
 					}
 				}
 			}
@@ -329,6 +333,8 @@ namespace AlvoDor.Generated
 					} else {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						me.point_fa943a52_849b_453a_a809_8efee1bc78bf_In(sender, null);
+						me.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+						_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
 					}
 				}
 			}
@@ -352,6 +358,8 @@ namespace AlvoDor.Generated
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				me.point_fa943a52_849b_453a_a809_8efee1bc78bf_In(sender, null);
+				me.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+				_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
 			}
 		}
 		
@@ -359,6 +367,8 @@ namespace AlvoDor.Generated
 		{
 			Diagram_64c87874f5fa11240abcd1f232866639 me = this;
 			me.point_fa943a52_849b_453a_a809_8efee1bc78bf_In(sender, null);
+			me.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+			_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
 		}
 		
 		public void point_da883e13_0634_49e1_b85f_4876ee22165d_In(
@@ -427,6 +437,8 @@ namespace AlvoDor.Generated
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				me.point_fa943a52_849b_453a_a809_8efee1bc78bf_In(sender, null);
+				me.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+				_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
 			}
 		}
 		
@@ -434,6 +446,8 @@ namespace AlvoDor.Generated
 		{
 			Diagram_64c87874f5fa11240abcd1f232866639 me = this;
 			me.point_fa943a52_849b_453a_a809_8efee1bc78bf_In(sender, null);
+			me.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+			_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
 		}
 		
 		public void point_4f1e9115_ca41_463e_9524_e7a105355a84_In(
@@ -547,6 +561,8 @@ namespace AlvoDor.Generated
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				me.point_ac53b940_3863_4bcf_900a_ccc704b12794_In(sender, null);
+				me.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+				_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
 			}
 		}
 		
@@ -590,6 +606,8 @@ namespace AlvoDor.Generated
 		{
 			Diagram_64c87874f5fa11240abcd1f232866639 me = this;
 			me.point_ac53b940_3863_4bcf_900a_ccc704b12794_In(sender, null);
+			me.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+			_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
 		}
 		
 		public void point_ac53b940_3863_4bcf_900a_ccc704b12794_In(

@@ -25,6 +25,10 @@ namespace AlvoDor.Generated {
           // replaying it.
           diagram.point_1ac2110e_baf8_4934_890d_8796e948ea3b_In(sender, null);
           diagram.point_0ab7b59d_bb08_48ae_b331_933a5e2e7dd7_In(sender, null);
+          if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+            // The analysis follow-up is offered only once the data points are held.
+            diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+          }else{}
         }
       }
     }
@@ -39,6 +43,9 @@ namespace AlvoDor.Generated {
         _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
         diagram.point_1ac2110e_baf8_4934_890d_8796e948ea3b_In(sender, null);
         diagram.point_0ab7b59d_bb08_48ae_b331_933a5e2e7dd7_In(sender, null);
+        if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+          diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+        }else{}
       }
     }
     // --- Begin Node 64c87874f5fa11240abcd1f232866639:cc38df5c-c4e6-4243-8241-a1edfe433677
@@ -49,6 +56,9 @@ namespace AlvoDor.Generated {
       _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
       diagram.point_1ac2110e_baf8_4934_890d_8796e948ea3b_In(sender, null);
       diagram.point_0ab7b59d_bb08_48ae_b331_933a5e2e7dd7_In(sender, null);
+      if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+        diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+      }else{}
     }
     // --- Begin Node 64c87874f5fa11240abcd1f232866639:1ac2110e-baf8-4934-890d-8796e948ea3b
     public void  point_1ac2110e_baf8_4934_890d_8796e948ea3b_In ([In] object sender, [In] EventArgs args) {
@@ -180,6 +190,56 @@ namespace AlvoDor.Generated {
         // Counted before the counter event fires so listeners of that event see the new total.
         localVar_CarolineTopics += 1;
         diagram.point_06c80a44_bbf1_4269_acb2_e145a353908f_In(sender, null);
+        int topics = localVar_CarolineTopics;
+        // Topics is read once, after the counter node fires, so this test and the one below see
+        // the same value and exactly one of the two branches runs. Example: seven topics done,
+        // this one makes 8, the talk closes; at 7 it resets for another choice.
+        if (topics >= 8) {
+          if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null) {
+                                          // The closing goodbye hands off to the shared
+                                          // wrap-up, which then plays the camera switch. Without the goodbye, the code
+                                          // falls through to the camera switch directly so the wrap-up still
+                                          // happens.
+                                          seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play(point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After);
+          } else {
+            Debug.Log("Play Sequence: null sequence");
+            if (seq_Global_SwitchToMainCam != null) {
+                                  // The camera switch is started without a completion callback, so the exhausted
+                                  // flag and the talking flag are set in the same frame the camera switch begins,
+                                  // not when it ends.
+                                  seq_Global_SwitchToMainCam.Play(null);
+              // Marks that every topic has been covered; it is set on every closing path,
+              // whichever of the goodbye and the camera switch exist.
+              localVar_CarolineTopicsExhausted = true;
+              // Cleared before the data-points check so any follow-up reacting to this flag sees
+              // the talk as over.
+              _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+              if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+                // Only reached while the player holds the data points; the called node plays its
+                // sequence on the first visit only, so calling it from several closing paths is
+                // harmless.
+                diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+              }else{}
+            } else {
+              Debug.Log("Play Sequence: null sequence");
+              localVar_CarolineTopicsExhausted = true;
+              _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+              if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+                diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+              }else{}
+            }
+          }
+        }else{}
+        if (topics < 8) {
+          // Below eight topics the talk goes on: this node runs first, then the talking flag is
+          // set again, then the conversation reset event is raised.
+          diagram.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+          // Set back to true because a closing path elsewhere may have cleared it; the reset event
+          // that follows expects an active conversation.
+          _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+          // Raises the reset event so the topic menu is offered again for the next choice.
+          diagram.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender, null);
+        }
       }
     }
     // --- Begin Node 64c87874f5fa11240abcd1f232866639:7d9896fc-ae12-4419-aaeb-54d92f514610
@@ -190,6 +250,34 @@ namespace AlvoDor.Generated {
       // count differently depending on whether its cutscene exists.
       localVar_CarolineTopics += 1;
       diagram.point_06c80a44_bbf1_4269_acb2_e145a353908f_In(sender, null);
+      int topics = localVar_CarolineTopics;
+      if (topics >= 8) {
+        if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null) {
+                                        seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play(point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After);
+        } else {
+          Debug.Log("Play Sequence: null sequence");
+          if (seq_Global_SwitchToMainCam != null) {
+                                seq_Global_SwitchToMainCam.Play(null);
+            localVar_CarolineTopicsExhausted = true;
+            _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+            if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+              diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+            }else{}
+          } else {
+            Debug.Log("Play Sequence: null sequence");
+            localVar_CarolineTopicsExhausted = true;
+            _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+            if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+              diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+            }else{}
+          }
+        }
+      }else{}
+      if (topics < 8) {
+        diagram.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+        _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+        diagram.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender, null);
+      }
     }
     // --- Begin Node 64c87874f5fa11240abcd1f232866639:7d9896fc-ae12-4419-aaeb-54d92f514610
     // --- Begin Node 64c87874f5fa11240abcd1f232866639:06c80a44-bbf1-4269-acb2-e145a353908f
@@ -232,6 +320,34 @@ namespace AlvoDor.Generated {
         Debug.Log("Play Sequence: null sequence");
         localVar_CarolineTopics += 1;
         diagram.point_06c80a44_bbf1_4269_acb2_e145a353908f_In(sender, null);
+        int topics = localVar_CarolineTopics;
+        if (topics >= 8) {
+          if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null) {
+                                          seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play(point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After);
+          } else {
+            Debug.Log("Play Sequence: null sequence");
+            if (seq_Global_SwitchToMainCam != null) {
+                                  seq_Global_SwitchToMainCam.Play(null);
+              localVar_CarolineTopicsExhausted = true;
+              _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+              if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+                diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+              }else{}
+            } else {
+              Debug.Log("Play Sequence: null sequence");
+              localVar_CarolineTopicsExhausted = true;
+              _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+              if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+                diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+              }else{}
+            }
+          }
+        }else{}
+        if (topics < 8) {
+          diagram.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+          _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+          diagram.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender, null);
+        }
       }
     }
     // --- Begin Node 64c87874f5fa11240abcd1f232866639:b02c2a65-502e-4997-be44-a53acb815eb3
@@ -240,6 +356,34 @@ namespace AlvoDor.Generated {
       Diagram_64c87874f5fa11240abcd1f232866639 diagram = this;
       localVar_CarolineTopics += 1;
       diagram.point_06c80a44_bbf1_4269_acb2_e145a353908f_In(sender, null);
+      int topics = localVar_CarolineTopics;
+      if (topics >= 8) {
+        if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null) {
+                                        seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play(point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After);
+        } else {
+          Debug.Log("Play Sequence: null sequence");
+          if (seq_Global_SwitchToMainCam != null) {
+                                seq_Global_SwitchToMainCam.Play(null);
+            localVar_CarolineTopicsExhausted = true;
+            _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+            if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+              diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+            }else{}
+          } else {
+            Debug.Log("Play Sequence: null sequence");
+            localVar_CarolineTopicsExhausted = true;
+            _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+            if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+              diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+            }else{}
+          }
+        }
+      }else{}
+      if (topics < 8) {
+        diagram.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+        _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+        diagram.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender, null);
+      }
     }
     // --- Begin Node 64c87874f5fa11240abcd1f232866639:b02c2a65-502e-4997-be44-a53acb815eb3
     // --- Begin Node 64c87874f5fa11240abcd1f232866639:54c562a8-da77-495b-aebb-7da1d314d0a3
@@ -271,6 +415,34 @@ namespace AlvoDor.Generated {
           // This topic raises its counter event through a different node than the other topics,
           // though both pass the same event name.
           diagram.point_a7536ad5_9fd1_4cfb_9489_ec186e8c1991_In(sender, null);
+          int topics = localVar_CarolineTopics;
+          if (topics >= 8) {
+            if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null) {
+                                            seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play(point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After);
+            } else {
+              Debug.Log("Play Sequence: null sequence");
+              if (seq_Global_SwitchToMainCam != null) {
+                                    seq_Global_SwitchToMainCam.Play(null);
+                localVar_CarolineTopicsExhausted = true;
+                _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+                  diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+                }else{}
+              } else {
+                Debug.Log("Play Sequence: null sequence");
+                localVar_CarolineTopicsExhausted = true;
+                _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+                  diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+                }else{}
+              }
+            }
+          }else{}
+          if (topics < 8) {
+            diagram.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+            _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+            diagram.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender, null);
+          }
         }
       }
     }
@@ -287,6 +459,34 @@ namespace AlvoDor.Generated {
         diagram.point_54c562a8_da77_495b_aebb_7da1d314d0a3_In(sender, null);
         localVar_CarolineTopics += 1;
         diagram.point_a7536ad5_9fd1_4cfb_9489_ec186e8c1991_In(sender, null);
+        int topics = localVar_CarolineTopics;
+        if (topics >= 8) {
+          if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null) {
+                                          seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play(point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After);
+          } else {
+            Debug.Log("Play Sequence: null sequence");
+            if (seq_Global_SwitchToMainCam != null) {
+                                  seq_Global_SwitchToMainCam.Play(null);
+              localVar_CarolineTopicsExhausted = true;
+              _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+              if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+                diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+              }else{}
+            } else {
+              Debug.Log("Play Sequence: null sequence");
+              localVar_CarolineTopicsExhausted = true;
+              _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+              if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+                diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+              }else{}
+            }
+          }
+        }else{}
+        if (topics < 8) {
+          diagram.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+          _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+          diagram.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender, null);
+        }
       }
     }
     // --- Begin Node 64c87874f5fa11240abcd1f232866639:cf6ce407-9145-44fc-ae95-87ad52714dac
@@ -297,6 +497,34 @@ namespace AlvoDor.Generated {
       diagram.point_54c562a8_da77_495b_aebb_7da1d314d0a3_In(sender, null);
       localVar_CarolineTopics += 1;
       diagram.point_a7536ad5_9fd1_4cfb_9489_ec186e8c1991_In(sender, null);
+      int topics = localVar_CarolineTopics;
+      if (topics >= 8) {
+        if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null) {
+                                        seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play(point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After);
+        } else {
+          Debug.Log("Play Sequence: null sequence");
+          if (seq_Global_SwitchToMainCam != null) {
+                                seq_Global_SwitchToMainCam.Play(null);
+            localVar_CarolineTopicsExhausted = true;
+            _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+            if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+              diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+            }else{}
+          } else {
+            Debug.Log("Play Sequence: null sequence");
+            localVar_CarolineTopicsExhausted = true;
+            _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+            if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+              diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+            }else{}
+          }
+        }
+      }else{}
+      if (topics < 8) {
+        diagram.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+        _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+        diagram.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender, null);
+      }
     }
     // --- Begin Node 64c87874f5fa11240abcd1f232866639:dca7c4d0-7f22-4163-b5db-d1982cf1a02a
     // --- Begin Node 64c87874f5fa11240abcd1f232866639:a7536ad5-9fd1-4cfb-9489-ec186e8c1991
@@ -315,6 +543,34 @@ namespace AlvoDor.Generated {
         Debug.Log("Play Sequence: null sequence");
         localVar_CarolineTopics += 1;
         diagram.point_b65cc2c5_41fc_4b03_a072_36adbfd92bbb_In(sender, null);
+        int topics = localVar_CarolineTopics;
+        if (topics >= 8) {
+          if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null) {
+                                          seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play(point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After);
+          } else {
+            Debug.Log("Play Sequence: null sequence");
+            if (seq_Global_SwitchToMainCam != null) {
+                                  seq_Global_SwitchToMainCam.Play(null);
+              localVar_CarolineTopicsExhausted = true;
+              _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+              if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+                diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+              }else{}
+            } else {
+              Debug.Log("Play Sequence: null sequence");
+              localVar_CarolineTopicsExhausted = true;
+              _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+              if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints) {
+                diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+              }else{}
+            }
+          }
+        }else{}
+        if (topics < 8) {
+          diagram.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+          _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+          diagram.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender, null);
+        }
       }
     }
     // --- Begin Node 64c87874f5fa11240abcd1f232866639:eb589a7a-b4be-406f-b94f-13ac4378756c

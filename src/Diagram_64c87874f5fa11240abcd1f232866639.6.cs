@@ -16,6 +16,61 @@ namespace AlvoDor.Generated
 					// more instead of closing.
 					localVar_CarolineTopics = localVar_CarolineTopics + 1;
 			diagram.point_b65cc2c5_41fc_4b03_a072_36adbfd92bbb_In(sender, null);
+			{
+				var decision = localVar_CarolineTopics;
+				// Eight topic completions end the conversation. The count is checked once against
+				// ">= 8" and once against "< 8", so exactly one branch runs; adding a topic means
+				// changing every copy of this threshold.
+				if(decision >= 8)
+				{
+					// Once the closing scene is assigned, the exhausted flag, the talking flag and
+					// the data-point step run only in its completion handler. They do not run
+					// here.
+					if(seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+					{
+						seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play(point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After);
+					}
+					else
+					{
+						UnityEngine.Debug.Log("Play Sequence: null sequence");
+						// Without a closing scene, the fallback scene is played without a
+						// completion callback. The flags below are therefore set straight away and
+						// do not wait for it to finish.
+						if(seq_Global_SwitchToMainCam != null)
+						{
+							seq_Global_SwitchToMainCam.Play(null);
+							localVar_CarolineTopicsExhausted = true;
+							_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+							// The notebook step runs only when the data-point flag is already set.
+							// When the flag is false, ending the conversation records nothing.
+							if(_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+							{
+								diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+							}
+						}
+						else
+						{
+							UnityEngine.Debug.Log("Play Sequence: null sequence");
+							localVar_CarolineTopicsExhausted = true;
+							_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+							if(_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+							{
+								diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+							}
+						}
+					}
+				}
+				// This is a separate "if" rather than an "else". It is exclusive with the branch
+				// above only because "decision" is read once into a local and does not change.
+				if(decision < 8)
+				{
+					diagram.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+					// The talking flag is set to true between the two calls. If it moved after the
+					// second call, that call would see the flag still false.
+					_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+					diagram.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender, null);
+				}
+			}
 		}
 		/// <summary>
 		/// Passes the counter's name to the flow node. The name must match the counter the flow
@@ -84,6 +139,71 @@ namespace AlvoDor.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				diagram.point_a6ef72e2_4e0d_494a_a8e0_cb127d7ddb90_In(sender, null);
+					// In the null-scene path this repeats the logic of the matching "After"
+					// handler, so any change here must be made in both. The Etienne subtopic count
+					// rises before it is checked, so the third subtopic is the one that closes the
+					// submenu.
+					localVar_EtienneSubtopics = localVar_EtienneSubtopics + 1;
+				{
+					var decision = localVar_EtienneSubtopics;
+					// After three Etienne subtopics the whole Etienne branch counts as one
+					// top-level topic. The main counter goes up only then, not for each subtopic.
+					if(decision >= 3)
+					{
+					// This is the second increment path for the main counter. The eight-topic
+					// limit counts the Etienne branch once, no matter how many subtopics it has.
+					localVar_CarolineTopics = localVar_CarolineTopics + 1;
+						{
+							var decision_2 = localVar_CarolineTopics;
+							if(decision_2 >= 8)
+							{
+								if(seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+								{
+									seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play(point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After);
+								}
+								else
+								{
+									UnityEngine.Debug.Log("Play Sequence: null sequence");
+									if(seq_Global_SwitchToMainCam != null)
+									{
+										seq_Global_SwitchToMainCam.Play(null);
+										localVar_CarolineTopicsExhausted = true;
+										_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+										if(_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+										{
+											diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+										}
+									}
+									else
+									{
+										UnityEngine.Debug.Log("Play Sequence: null sequence");
+										localVar_CarolineTopicsExhausted = true;
+										_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+										if(_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+										{
+											diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+										}
+									}
+								}
+							}
+							if(decision_2 < 8)
+							{
+								diagram.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+								_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+								diagram.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender, null);
+							}
+						}
+						// This runs after the close-or-continue decision, and it runs even when
+						// the closing scene has just started.
+						diagram.point_c9b8dc10_ca4a_47f8_9617_402cd2fc27ec_In(sender, null);
+					}
+					// With fewer than three subtopics done, control returns to the Etienne submenu
+					// instead of the main topic menu.
+					if(decision < 3)
+					{
+						diagram.point_61aefc9a_faaa_4602_b679_55b999bbd611_In(sender, null);
+					}
+				}
 			}
 		}
 		public void point_fe9607f0_33ea_441e_ae19_08fb2d9cd697_After (
@@ -92,6 +212,62 @@ namespace AlvoDor.Generated
 		{
 			Diagram_64c87874f5fa11240abcd1f232866639 diagram = this;
 			diagram.point_a6ef72e2_4e0d_494a_a8e0_cb127d7ddb90_In(sender, null);
+					// The same rule applies when the scene finishes normally: the subtopic count
+					// must reach 3 before the main counter moves. For example, subtopic counts 1
+					// and 2 go back to the submenu, and 3 adds one to the main topic count.
+					localVar_EtienneSubtopics = localVar_EtienneSubtopics + 1;
+			{
+				var decision = localVar_EtienneSubtopics;
+				if(decision >= 3)
+				{
+					localVar_CarolineTopics = localVar_CarolineTopics + 1;
+					{
+						var decision_2 = localVar_CarolineTopics;
+						if(decision_2 >= 8)
+						{
+							if(seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+							{
+								seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play(point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After);
+							}
+							else
+							{
+								UnityEngine.Debug.Log("Play Sequence: null sequence");
+								if(seq_Global_SwitchToMainCam != null)
+								{
+									seq_Global_SwitchToMainCam.Play(null);
+									localVar_CarolineTopicsExhausted = true;
+									_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+									if(_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+									{
+										diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+									}
+								}
+								else
+								{
+									UnityEngine.Debug.Log("Play Sequence: null sequence");
+									localVar_CarolineTopicsExhausted = true;
+									_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+									if(_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+									{
+										diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+									}
+								}
+							}
+						}
+						if(decision_2 < 8)
+						{
+							diagram.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+							_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+							diagram.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender, null);
+						}
+					}
+					diagram.point_c9b8dc10_ca4a_47f8_9617_402cd2fc27ec_In(sender, null);
+				}
+				if(decision < 3)
+				{
+					diagram.point_61aefc9a_faaa_4602_b679_55b999bbd611_In(sender, null);
+				}
+			}
 		}
 		/// <summary>
 		/// This uses the same counter name as the main path, so both paths report to one counter.
@@ -155,6 +331,59 @@ namespace AlvoDor.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				diagram.point_710a466f_0cbd_479f_ab5a_3970f0914ec0_In(sender, null);
+					localVar_EtienneSubtopics = localVar_EtienneSubtopics + 1;
+				{
+					var decision = localVar_EtienneSubtopics;
+					if(decision >= 3)
+					{
+					localVar_CarolineTopics = localVar_CarolineTopics + 1;
+						{
+							var decision_2 = localVar_CarolineTopics;
+							if(decision_2 >= 8)
+							{
+								if(seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+								{
+									seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play(point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After);
+								}
+								else
+								{
+									UnityEngine.Debug.Log("Play Sequence: null sequence");
+									if(seq_Global_SwitchToMainCam != null)
+									{
+										seq_Global_SwitchToMainCam.Play(null);
+										localVar_CarolineTopicsExhausted = true;
+										_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+										if(_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+										{
+											diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+										}
+									}
+									else
+									{
+										UnityEngine.Debug.Log("Play Sequence: null sequence");
+										localVar_CarolineTopicsExhausted = true;
+										_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+										if(_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+										{
+											diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+										}
+									}
+								}
+							}
+							if(decision_2 < 8)
+							{
+								diagram.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+								_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+								diagram.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender, null);
+							}
+						}
+						diagram.point_c9b8dc10_ca4a_47f8_9617_402cd2fc27ec_In(sender, null);
+					}
+					if(decision < 3)
+					{
+						diagram.point_61aefc9a_faaa_4602_b679_55b999bbd611_In(sender, null);
+					}
+				}
 			}
 		}
 		public void point_e0d7d6f4_6c14_43a2_822f_f862f3a190ee_After (
@@ -163,6 +392,59 @@ namespace AlvoDor.Generated
 		{
 			Diagram_64c87874f5fa11240abcd1f232866639 diagram = this;
 			diagram.point_710a466f_0cbd_479f_ab5a_3970f0914ec0_In(sender, null);
+					localVar_EtienneSubtopics = localVar_EtienneSubtopics + 1;
+			{
+				var decision = localVar_EtienneSubtopics;
+				if(decision >= 3)
+				{
+					localVar_CarolineTopics = localVar_CarolineTopics + 1;
+					{
+						var decision_2 = localVar_CarolineTopics;
+						if(decision_2 >= 8)
+						{
+							if(seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+							{
+								seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play(point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After);
+							}
+							else
+							{
+								UnityEngine.Debug.Log("Play Sequence: null sequence");
+								if(seq_Global_SwitchToMainCam != null)
+								{
+									seq_Global_SwitchToMainCam.Play(null);
+									localVar_CarolineTopicsExhausted = true;
+									_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+									if(_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+									{
+										diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+									}
+								}
+								else
+								{
+									UnityEngine.Debug.Log("Play Sequence: null sequence");
+									localVar_CarolineTopicsExhausted = true;
+									_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+									if(_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+									{
+										diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+									}
+								}
+							}
+						}
+						if(decision_2 < 8)
+						{
+							diagram.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+							_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+							diagram.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender, null);
+						}
+					}
+					diagram.point_c9b8dc10_ca4a_47f8_9617_402cd2fc27ec_In(sender, null);
+				}
+				if(decision < 3)
+				{
+					diagram.point_61aefc9a_faaa_4602_b679_55b999bbd611_In(sender, null);
+				}
+			}
 		}
 		public void point_710a466f_0cbd_479f_ab5a_3970f0914ec0_In (
 			[In] object sender,
@@ -244,6 +526,59 @@ namespace AlvoDor.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				diagram.point_2e15725a_31b5_4848_8ab1_0cfaed93aecb_In(sender, null);
+					localVar_EtienneSubtopics = localVar_EtienneSubtopics + 1;
+				{
+					var decision = localVar_EtienneSubtopics;
+					if(decision >= 3)
+					{
+					localVar_CarolineTopics = localVar_CarolineTopics + 1;
+						{
+							var decision_2 = localVar_CarolineTopics;
+							if(decision_2 >= 8)
+							{
+								if(seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+								{
+									seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play(point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After);
+								}
+								else
+								{
+									UnityEngine.Debug.Log("Play Sequence: null sequence");
+									if(seq_Global_SwitchToMainCam != null)
+									{
+										seq_Global_SwitchToMainCam.Play(null);
+										localVar_CarolineTopicsExhausted = true;
+										_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+										if(_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+										{
+											diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+										}
+									}
+									else
+									{
+										UnityEngine.Debug.Log("Play Sequence: null sequence");
+										localVar_CarolineTopicsExhausted = true;
+										_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+										if(_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+										{
+											diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+										}
+									}
+								}
+							}
+							if(decision_2 < 8)
+							{
+								diagram.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+								_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+								diagram.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender, null);
+							}
+						}
+						diagram.point_c9b8dc10_ca4a_47f8_9617_402cd2fc27ec_In(sender, null);
+					}
+					if(decision < 3)
+					{
+						diagram.point_61aefc9a_faaa_4602_b679_55b999bbd611_In(sender, null);
+					}
+				}
 			}
 		}
 		public void point_686e88ab_ccd2_4d0d_9af0_ef7e10105b6d_After (
@@ -252,6 +587,59 @@ namespace AlvoDor.Generated
 		{
 			Diagram_64c87874f5fa11240abcd1f232866639 diagram = this;
 			diagram.point_2e15725a_31b5_4848_8ab1_0cfaed93aecb_In(sender, null);
+					localVar_EtienneSubtopics = localVar_EtienneSubtopics + 1;
+			{
+				var decision = localVar_EtienneSubtopics;
+				if(decision >= 3)
+				{
+					localVar_CarolineTopics = localVar_CarolineTopics + 1;
+					{
+						var decision_2 = localVar_CarolineTopics;
+						if(decision_2 >= 8)
+						{
+							if(seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+							{
+								seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play(point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After);
+							}
+							else
+							{
+								UnityEngine.Debug.Log("Play Sequence: null sequence");
+								if(seq_Global_SwitchToMainCam != null)
+								{
+									seq_Global_SwitchToMainCam.Play(null);
+									localVar_CarolineTopicsExhausted = true;
+									_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+									if(_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+									{
+										diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+									}
+								}
+								else
+								{
+									UnityEngine.Debug.Log("Play Sequence: null sequence");
+									localVar_CarolineTopicsExhausted = true;
+									_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+									if(_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+									{
+										diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+									}
+								}
+							}
+						}
+						if(decision_2 < 8)
+						{
+							diagram.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+							_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+							diagram.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender, null);
+						}
+					}
+					diagram.point_c9b8dc10_ca4a_47f8_9617_402cd2fc27ec_In(sender, null);
+				}
+				if(decision < 3)
+				{
+					diagram.point_61aefc9a_faaa_4602_b679_55b999bbd611_In(sender, null);
+				}
+			}
 		}
 		public void point_2e15725a_31b5_4848_8ab1_0cfaed93aecb_In (
 			[In] object sender,
@@ -295,6 +683,48 @@ namespace AlvoDor.Generated
 					// handlers, it checks the current count as it stands, so any increment has to
 					// happen in the two calls above.
 					diagram.point_30772368_320e_40e7_8ac3_c6b8b0a7f707_In(sender, null);
+					{
+						// The count is read after the two calls, so their effects are included in
+						// the check.
+						var decision = localVar_CarolineTopics;
+						if(decision >= 8)
+						{
+							if(seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+							{
+								seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play(point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After);
+							}
+							else
+							{
+								UnityEngine.Debug.Log("Play Sequence: null sequence");
+								if(seq_Global_SwitchToMainCam != null)
+								{
+									seq_Global_SwitchToMainCam.Play(null);
+									localVar_CarolineTopicsExhausted = true;
+									_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+									if(_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+									{
+										diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+									}
+								}
+								else
+								{
+									UnityEngine.Debug.Log("Play Sequence: null sequence");
+									localVar_CarolineTopicsExhausted = true;
+									_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+									if(_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+									{
+										diagram.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender, null);
+									}
+								}
+							}
+						}
+						if(decision < 8)
+						{
+							diagram.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender, null);
+							_GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+							diagram.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender, null);
+						}
+					}
 				}
 			}
 		}

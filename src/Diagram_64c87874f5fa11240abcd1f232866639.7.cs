@@ -30,6 +30,61 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 _this.point_06ed4744_935b_4b6c_b26e_37cc1ed51049_In(sender,null);
                 _this.point_30772368_320e_40e7_8ac3_c6b8b0a7f707_In(sender,null);
+                int _localVarCarolineTopics = localVar_CarolineTopics;
+                // The count is copied once and both checks below read that copy. This way exactly
+                // one of the closing branch or the menu branch runs, even if a call in the closing
+                // branch changes localVar_CarolineTopics. With 7 topics before this point, the
+                // copy is 7 and only the menu branch runs.
+                if (_localVarCarolineTopics >= 8)
+                {
+                    // The goodbye is awaited: the closing state and the data-point follow-up are left to
+                    // point_9146d5a9 once the goodbye ends. Only when the goodbye is null does this method set them
+                    // itself.
+                    if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+                    {
+                        seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play((endSender,eventArgs) => {point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After(endSender,eventArgs);});
+                    }
+                    else
+                    {
+                        Debug.Log("Play Sequence: null sequence");
+                        if (seq_Global_SwitchToMainCam != null)
+                        {
+                            // The camera switch is started without an end callback. The flags below are therefore
+                            // set while the camera switch is still playing, not after it finishes.
+                            seq_Global_SwitchToMainCam.Play();
+                            localVar_CarolineTopicsExhausted = true;
+                            _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                            // The data-point follow-up runs only when the player already holds
+                            // Caroline's data points. Otherwise the conversation closes with
+                            // nothing more.
+                            if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                            {
+                                _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                            }
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            localVar_CarolineTopicsExhausted = true;
+                            _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                            if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                            {
+                                _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                            }
+                        }
+                    }
+                }
+                // This is a second test rather than an else, but it reads the same copied value.
+                // It cannot run in the same call as the closing branch.
+                if (_localVarCarolineTopics < 8)
+                {
+                    _this.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender,null);
+                    // This marks the conversation as still open, so the topic menu shown by the
+                    // surrounding calls stays available. The closing branches set the flag back to
+                    // false.
+                    _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+                    _this.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender,null);
+                }
             }
         }
         /// <summary>
@@ -41,6 +96,44 @@ namespace AlvoDor.Generated
             Diagram_64c87874f5fa11240abcd1f232866639 _this = this;
             _this.point_06ed4744_935b_4b6c_b26e_37cc1ed51049_In(sender,null);
             _this.point_30772368_320e_40e7_8ac3_c6b8b0a7f707_In(sender,null);
+            int _localVarCarolineTopics = localVar_CarolineTopics;
+            if (_localVarCarolineTopics >= 8)
+            {
+                if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+                {
+                    seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play((endSender,eventArgs) => {point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After(endSender,eventArgs);});
+                }
+                else
+                {
+                    Debug.Log("Play Sequence: null sequence");
+                    if (seq_Global_SwitchToMainCam != null)
+                    {
+                        seq_Global_SwitchToMainCam.Play();
+                        localVar_CarolineTopicsExhausted = true;
+                        _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                        if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                        {
+                            _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                        }
+                    }
+                    else
+                    {
+                        Debug.Log("Play Sequence: null sequence");
+                        localVar_CarolineTopicsExhausted = true;
+                        _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                        if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                        {
+                            _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                        }
+                    }
+                }
+            }
+            if (_localVarCarolineTopics < 8)
+            {
+                _this.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender,null);
+                _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+                _this.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender,null);
+            }
         }
         /// <summary>
         /// The string and the number are passed to the flows as they stand. The same
@@ -86,6 +179,44 @@ namespace AlvoDor.Generated
                 // one that closes the conversation.
                 localVar_CarolineTopics++;
                 _this.point_a45de60b_1519_41e3_a66d_70a8ab4a125f_In(sender,null);
+                int _localVarCarolineTopics = localVar_CarolineTopics;
+                if (_localVarCarolineTopics >= 8)
+                {
+                    if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+                    {
+                        seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play((endSender,eventArgs) => {point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After(endSender,eventArgs);});
+                    }
+                    else
+                    {
+                        Debug.Log("Play Sequence: null sequence");
+                        if (seq_Global_SwitchToMainCam != null)
+                        {
+                            seq_Global_SwitchToMainCam.Play();
+                            localVar_CarolineTopicsExhausted = true;
+                            _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                            if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                            {
+                                _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                            }
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            localVar_CarolineTopicsExhausted = true;
+                            _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                            if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                            {
+                                _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                            }
+                        }
+                    }
+                }
+                if (_localVarCarolineTopics < 8)
+                {
+                    _this.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender,null);
+                    _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+                    _this.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender,null);
+                }
             }
         }
         /// <summary>
@@ -97,6 +228,44 @@ namespace AlvoDor.Generated
             Diagram_64c87874f5fa11240abcd1f232866639 _this = this;
             localVar_CarolineTopics++;
             _this.point_a45de60b_1519_41e3_a66d_70a8ab4a125f_In(sender,null);
+            int _localVarCarolineTopics = localVar_CarolineTopics;
+            if (_localVarCarolineTopics >= 8)
+            {
+                if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+                {
+                    seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play((endSender,eventArgs) => {point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After(endSender,eventArgs);});
+                }
+                else
+                {
+                    Debug.Log("Play Sequence: null sequence");
+                    if (seq_Global_SwitchToMainCam != null)
+                    {
+                        seq_Global_SwitchToMainCam.Play();
+                        localVar_CarolineTopicsExhausted = true;
+                        _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                        if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                        {
+                            _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                        }
+                    }
+                    else
+                    {
+                        Debug.Log("Play Sequence: null sequence");
+                        localVar_CarolineTopicsExhausted = true;
+                        _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                        if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                        {
+                            _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                        }
+                    }
+                }
+            }
+            if (_localVarCarolineTopics < 8)
+            {
+                _this.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender,null);
+                _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+                _this.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender,null);
+            }
         }
         public void point_a45de60b_1519_41e3_a66d_70a8ab4a125f_In([In] System.Object sender,[In] System.EventArgs args)
         {
@@ -174,6 +343,44 @@ namespace AlvoDor.Generated
                         // depend on which hint-page sequences were present.
                         localVar_CarolineTopics++;
                         _this.point_4c03c196_0183_4802_8163_5a666682a712_In(sender,null);
+                        int _localVarCarolineTopics = localVar_CarolineTopics;
+                        if (_localVarCarolineTopics >= 8)
+                        {
+                            if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+                            {
+                                seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play((endSender,eventArgs) => {point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After(endSender,eventArgs);});
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                                if (seq_Global_SwitchToMainCam != null)
+                                {
+                                    seq_Global_SwitchToMainCam.Play();
+                                    localVar_CarolineTopicsExhausted = true;
+                                    _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                                    if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                                    {
+                                        _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                                    }
+                                }
+                                else
+                                {
+                                    Debug.Log("Play Sequence: null sequence");
+                                    localVar_CarolineTopicsExhausted = true;
+                                    _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                                    if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                                    {
+                                        _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                                    }
+                                }
+                            }
+                        }
+                        if (_localVarCarolineTopics < 8)
+                        {
+                            _this.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender,null);
+                            _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+                            _this.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender,null);
+                        }
                     }
                 }
             }
@@ -202,6 +409,44 @@ namespace AlvoDor.Generated
                     Debug.Log("Play Sequence: null sequence");
                     localVar_CarolineTopics++;
                     _this.point_4c03c196_0183_4802_8163_5a666682a712_In(sender,null);
+                    int _localVarCarolineTopics = localVar_CarolineTopics;
+                    if (_localVarCarolineTopics >= 8)
+                    {
+                        if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+                        {
+                            seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play((endSender,eventArgs) => {point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After(endSender,eventArgs);});
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            if (seq_Global_SwitchToMainCam != null)
+                            {
+                                seq_Global_SwitchToMainCam.Play();
+                                localVar_CarolineTopicsExhausted = true;
+                                _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                                if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                                {
+                                    _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                                }
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                                localVar_CarolineTopicsExhausted = true;
+                                _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                                if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                                {
+                                    _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                                }
+                            }
+                        }
+                    }
+                    if (_localVarCarolineTopics < 8)
+                    {
+                        _this.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender,null);
+                        _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+                        _this.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender,null);
+                    }
                 }
             }
         }
@@ -221,6 +466,44 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 localVar_CarolineTopics++;
                 _this.point_4c03c196_0183_4802_8163_5a666682a712_In(sender,null);
+                int _localVarCarolineTopics = localVar_CarolineTopics;
+                if (_localVarCarolineTopics >= 8)
+                {
+                    if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+                    {
+                        seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play((endSender,eventArgs) => {point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After(endSender,eventArgs);});
+                    }
+                    else
+                    {
+                        Debug.Log("Play Sequence: null sequence");
+                        if (seq_Global_SwitchToMainCam != null)
+                        {
+                            seq_Global_SwitchToMainCam.Play();
+                            localVar_CarolineTopicsExhausted = true;
+                            _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                            if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                            {
+                                _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                            }
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            localVar_CarolineTopicsExhausted = true;
+                            _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                            if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                            {
+                                _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                            }
+                        }
+                    }
+                }
+                if (_localVarCarolineTopics < 8)
+                {
+                    _this.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender,null);
+                    _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+                    _this.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender,null);
+                }
             }
         }
         /// <summary>
@@ -232,6 +515,44 @@ namespace AlvoDor.Generated
             Diagram_64c87874f5fa11240abcd1f232866639 _this = this;
             localVar_CarolineTopics++;
             _this.point_4c03c196_0183_4802_8163_5a666682a712_In(sender,null);
+            int _localVarCarolineTopics = localVar_CarolineTopics;
+            if (_localVarCarolineTopics >= 8)
+            {
+                if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+                {
+                    seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play((endSender,eventArgs) => {point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After(endSender,eventArgs);});
+                }
+                else
+                {
+                    Debug.Log("Play Sequence: null sequence");
+                    if (seq_Global_SwitchToMainCam != null)
+                    {
+                        seq_Global_SwitchToMainCam.Play();
+                        localVar_CarolineTopicsExhausted = true;
+                        _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                        if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                        {
+                            _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                        }
+                    }
+                    else
+                    {
+                        Debug.Log("Play Sequence: null sequence");
+                        localVar_CarolineTopicsExhausted = true;
+                        _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                        if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                        {
+                            _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                        }
+                    }
+                }
+            }
+            if (_localVarCarolineTopics < 8)
+            {
+                _this.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender,null);
+                _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+                _this.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender,null);
+            }
         }
         /// <summary>
         /// Re-runs the threshold check without adding to the count. It closes the conversation only
@@ -274,6 +595,8 @@ namespace AlvoDor.Generated
             }
             if (_localVarCarolineTopics < 8)
             {
+                _this.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender,null);
+                _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
                 _this.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender,null);
             }
         }
@@ -315,6 +638,44 @@ namespace AlvoDor.Generated
                 // Here the Caroline count rises without point_a45de60b or point_4c03c196 being
                 // called, unlike the other topics.
                 localVar_CarolineTopics++;
+                int _localVarCarolineTopics = localVar_CarolineTopics;
+                if (_localVarCarolineTopics >= 8)
+                {
+                    if (seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye != null)
+                    {
+                        seq_Paris_ChateauGarden_TalkMalachiCaroline_TopicGoodbye.Play((endSender,eventArgs) => {point_9146d5a9_b81e_4d1a_92f2_7ab068e64a5d_After(endSender,eventArgs);});
+                    }
+                    else
+                    {
+                        Debug.Log("Play Sequence: null sequence");
+                        if (seq_Global_SwitchToMainCam != null)
+                        {
+                            seq_Global_SwitchToMainCam.Play();
+                            localVar_CarolineTopicsExhausted = true;
+                            _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                            if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                            {
+                                _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                            }
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            localVar_CarolineTopicsExhausted = true;
+                            _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = false;
+                            if (_GlobalVariables_.Paris_General_HaveCarolineDataPoints)
+                            {
+                                _this.point_86e2baf9_2d05_44cd_ab1d_fc3424590987_In(sender,null);
+                            }
+                        }
+                    }
+                }
+                if (_localVarCarolineTopics < 8)
+                {
+                    _this.point_da883e13_0634_49e1_b85f_4876ee22165d_In(sender,null);
+                    _GlobalVariables_.Paris_ChateauGarden_TalkingToCaroline = true;
+                    _this.point_f8feffad_e086_43f9_a008_e5fb277c239b_In(sender,null);
+                }
                 // This runs after the threshold handling, whether that handling closed the
                 // conversation or showed the menu again.
                 _this.point_c9b8dc10_ca4a_47f8_9617_402cd2fc27ec_In(sender,null);
