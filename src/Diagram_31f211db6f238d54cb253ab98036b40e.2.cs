@@ -195,6 +195,8 @@ namespace AlvoDor.Generated
 			flow_41d049d0_235b_4a16_9865_b53d3d258ca1_.Out += point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In;
 			// The wait node has two subscribers, the topic clear here and proxy 5551cefa further
 			// down. If the event invokes in subscription order, the clear runs first.
+			flow_80c25ac1_5c40_448f_bb6b_0e64a39482a8_.Triggered += point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In;
+			flow_3c265c51_8452_42f9_8429_b0f012ec9d77_.Triggered += point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In;
 			flow_f14460ea_35c4_4dce_a838_491a755cf48f_.Triggered += point_8ef6c0a4_5794_44fe_8cae_9feb2ebb07f9_In;
 			flow_d925e198_43ed_4fdb_b572_667db79d2ae1_.Triggered += point_564c78a1_6648_40f9_a8b2_3ea59a93cae6_In;
 			flow_80c25ac1_5c40_448f_bb6b_0e64a39482a8_.Triggered += point_5551cefa_c7e4_4aee_b235_a24b2462e62b_In;
@@ -241,9 +243,20 @@ namespace AlvoDor.Generated
 			flow_91b4db85_2169_4aa6_bcfe_666ad5e63d53_.Triggered += point_49a3dc13_8de8_4fe6_8f7d_89668936ff50_Set;
 			// Eleven analyze nodes and one proxy all raise the same IncrementInt. Example:
 			// analyzing four distinct objects once each adds four.
+			flow_d13190a0_d84c_4227_88c7_9b5cd0c82b4e_.Triggered += point_a11bbcbe_d263_40f8_a040_aa52c543835e_IncrementInt;
+			flow_91b4db85_2169_4aa6_bcfe_666ad5e63d53_.Triggered += point_a11bbcbe_d263_40f8_a040_aa52c543835e_IncrementInt;
+			flow_4242115f_d069_4377_9092_89acbf88dc5c_.Triggered += point_a11bbcbe_d263_40f8_a040_aa52c543835e_IncrementInt;
 			// This proxy is the only non-analyze source for the shared counter, so it adds to the
 			// same total as the analyze nodes.
 			flow_32f55c41_f054_4ae2_bce3_b2543bdce4a5_.Out += point_a11bbcbe_d263_40f8_a040_aa52c543835e_IncrementInt;
+			flow_6a6f0b24_8d01_4565_8670_59414cba727a_.Triggered += point_a11bbcbe_d263_40f8_a040_aa52c543835e_IncrementInt;
+			flow_fe40711a_53d0_4d07_be62_449b91f479a4_.Triggered += point_a11bbcbe_d263_40f8_a040_aa52c543835e_IncrementInt;
+			flow_954cf7dd_2d55_493a_a403_5dc82419ff96_.Triggered += point_a11bbcbe_d263_40f8_a040_aa52c543835e_IncrementInt;
+			flow_80711564_50de_4f3c_82a4_70dd4be4ba21_.Triggered += point_a11bbcbe_d263_40f8_a040_aa52c543835e_IncrementInt;
+			flow_50c4e3a5_e2b8_4718_a95d_af9ed7928fe4_.Triggered += point_a11bbcbe_d263_40f8_a040_aa52c543835e_IncrementInt;
+			flow_ea8d97da_0b04_4c80_9ac2_28c0ef2f0848_.Triggered += point_a11bbcbe_d263_40f8_a040_aa52c543835e_IncrementInt;
+			flow_9505e922_a759_476c_81b8_60a958ae4724_.Triggered += point_a11bbcbe_d263_40f8_a040_aa52c543835e_IncrementInt;
+			flow_dc31f754_38ff_45a5_82cf_2eebc278cc33_.Triggered += point_a11bbcbe_d263_40f8_a040_aa52c543835e_IncrementInt;
 			flow_91b4db85_2169_4aa6_bcfe_666ad5e63d53_.Triggered += point_2b0e211a_d24b_4417_985b_19b4084a157c_In;
 			flow_2e37fe20_8251_4ec2_ac98_a327e50ca357_.Out += point_ff8f4dd4_1cb7_41de_8698_8a2c847d016f_In;
 			flow_24e2691b_51f7_403d_b25a_d9c36b959cb3_.Triggered += point_2baa333f_576e_4138_9fe5_de45f148d3ef_In;

@@ -478,6 +478,41 @@ namespace AlvoDor.Generated
 				// asset cannot stall the conversation below six topics. This block must stay in
 				// step with the After handler below.
 				parent.point_efcf4170_cf43_489b_b518_9aede72353a7_In(sender, null);
+				localVar_ButlerTopics++;
+				int num = localVar_ButlerTopics;
+				// ButlerTopics counts finished topics; the sixth one marks the conversation
+				// exhausted and starts the closing chain instead of rebuilding the menu. Because
+				// the check is >= rather than ==, a counter pushed past 6 by the room-topic bonus
+				// still ends the conversation.
+				if (num >= 6)
+				{
+					localVar_ButlerTopicsExhausted = true;
+					if (sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87 != null)
+					{
+						((Melnoro.Sequence.ISequence)sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87).Play(new Melnoro.Sequence.SequenceEnded(point_f97dba5b_c3a1_44ec_9f7c_ab1e346525f8_After));
+					}
+					else
+					{
+						UnityEngine.Debug.Log("Play Sequence: null sequence");
+						if (sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily != null)
+						{
+							((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily).Play(new Melnoro.Sequence.SequenceEnded(point_696540f7_ecd2_4b14_acb3_0e7d8198d7e3_After));
+						}
+						else
+						{
+							UnityEngine.Debug.Log("Play Sequence: null sequence");
+							parent.point_196286c8_d1d0_43da_ba94_709bd9c83545_In(sender, null);
+						}
+					}
+				}
+				// This tests the same num captured above, so exactly one of the two branches runs:
+				// either the exhausted chain or a menu rebuild followed by a conversation reset,
+				// never both.
+				if (num < 6)
+				{
+					parent.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
+					parent.point_7057d296_59f3_4bdf_b478_d1795cd09ad4_In(sender, null);
+				}
 			}
 		}
 
@@ -485,6 +520,37 @@ namespace AlvoDor.Generated
 		{
 			Diagram_31f211db6f238d54cb253ab98036b40e parent = this;
 			parent.point_efcf4170_cf43_489b_b518_9aede72353a7_In(sender, null);
+			localVar_ButlerTopics++;
+			int num = localVar_ButlerTopics;
+			// Same rule as the null-sequence path in the Etienne handler: once the sixth topic is
+			// counted, the exhausted flag is set before the closing sequences play. A Goodbye
+			// started from those sequences therefore picks the exhausted variant.
+			if (num >= 6)
+			{
+				localVar_ButlerTopicsExhausted = true;
+				if (sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87 != null)
+				{
+					((Melnoro.Sequence.ISequence)sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87).Play(new Melnoro.Sequence.SequenceEnded(point_f97dba5b_c3a1_44ec_9f7c_ab1e346525f8_After));
+				}
+				else
+				{
+					UnityEngine.Debug.Log("Play Sequence: null sequence");
+					if (sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily != null)
+					{
+						((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily).Play(new Melnoro.Sequence.SequenceEnded(point_696540f7_ecd2_4b14_acb3_0e7d8198d7e3_After));
+					}
+					else
+					{
+						UnityEngine.Debug.Log("Play Sequence: null sequence");
+						parent.point_196286c8_d1d0_43da_ba94_709bd9c83545_In(sender, null);
+					}
+				}
+			}
+			if (num < 6)
+			{
+				parent.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
+				parent.point_7057d296_59f3_4bdf_b478_d1795cd09ad4_In(sender, null);
+			}
 		}
 
 		public void point_f97dba5b_c3a1_44ec_9f7c_ab1e346525f8_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)

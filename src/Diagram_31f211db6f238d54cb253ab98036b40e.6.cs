@@ -50,6 +50,7 @@ public partial class Diagram_31f211db6f238d54cb253ab98036b40e : Context {
           sceneVar_HintBook_RemovePage_Paris_Butler_ConfrontButler.Play(point_fd080882_12f5_4823_9798_71cfac38ff4f_After);
         } else {
           UnityEngine.Debug.Log("Play Sequence: null sequence");
+          context.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
           context.point_8da9bf17_9163_44cc_bec5_b58a878f4d07_In(sender, null);
           // This early return only matters on the fully null path. In every other case the chain
           // resumes later through a Play callback.
@@ -75,6 +76,7 @@ public partial class Diagram_31f211db6f238d54cb253ab98036b40e : Context {
         sceneVar_HintBook_RemovePage_Paris_Butler_ConfrontButler.Play(point_fd080882_12f5_4823_9798_71cfac38ff4f_After);
       } else {
         UnityEngine.Debug.Log("Play Sequence: null sequence");
+        context.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
         context.point_8da9bf17_9163_44cc_bec5_b58a878f4d07_In(sender, null);
         return;
       }
@@ -93,6 +95,7 @@ public partial class Diagram_31f211db6f238d54cb253ab98036b40e : Context {
       sceneVar_HintBook_RemovePage_Paris_Butler_ConfrontButler.Play(point_fd080882_12f5_4823_9798_71cfac38ff4f_After);
     } else {
       UnityEngine.Debug.Log("Play Sequence: null sequence");
+      context.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
       context.point_8da9bf17_9163_44cc_bec5_b58a878f4d07_In(sender, null);
       return;
     }
@@ -105,6 +108,7 @@ public partial class Diagram_31f211db6f238d54cb253ab98036b40e : Context {
   /// </summary>
   public void point_fd080882_12f5_4823_9798_71cfac38ff4f_After([In] object sender, [In] EventArgs args) {
     Diagram_31f211db6f238d54cb253ab98036b40e context = this;
+    context.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
     context.point_8da9bf17_9163_44cc_bec5_b58a878f4d07_In(sender, null);
     return;
   }
@@ -140,6 +144,7 @@ public partial class Diagram_31f211db6f238d54cb253ab98036b40e : Context {
     Diagram_31f211db6f238d54cb253ab98036b40e context = this;
     flow_a3d6fb14_4ee3_48c1_9fb8_19f288a4e71b_.In();
     if (flow_a3d6fb14_4ee3_48c1_9fb8_19f288a4e71b_.FirstTime) {
+      context.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(flow_a3d6fb14_4ee3_48c1_9fb8_19f288a4e71b_, null);
       context.point_0691cd8a_4dea_4412_aa03_3b5af4ed678c_In(flow_a3d6fb14_4ee3_48c1_9fb8_19f288a4e71b_, null);
     }
     return;
@@ -156,6 +161,34 @@ public partial class Diagram_31f211db6f238d54cb253ab98036b40e : Context {
     } else {
       UnityEngine.Debug.Log("Play Sequence: null sequence");
       context.point_5c501119_a890_4145_8a39_5f06e55f7def_In(sender, null);
+      // The counter has no upper clamp, so later topics push it past 6. Because the check is >= 6,
+      // the exhausted branch still runs again for each of them.
+      localVar_ButlerTopics = (localVar_ButlerTopics + 1);
+      int o;
+      o = localVar_ButlerTopics;
+      // Worked example: five topics done gives 5, so this topic makes 6. The flag is set and the
+      // end sequence plays. If the exhausted goodbye is missing, the QuestionAboutFamily hint page plays instead. If
+      // that is missing too, the next step is called directly.
+      if (o >= 6) {
+        localVar_ButlerTopicsExhausted = true;
+        if (sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87 != null) {
+          sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87.Play(point_f97dba5b_c3a1_44ec_9f7c_ab1e346525f8_After);
+        } else {
+          UnityEngine.Debug.Log("Play Sequence: null sequence");
+          if (sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily != null) {
+            sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily.Play(point_696540f7_ecd2_4b14_acb3_0e7d8198d7e3_After);
+          } else {
+            UnityEngine.Debug.Log("Play Sequence: null sequence");
+            context.point_196286c8_d1d0_43da_ba94_709bd9c83545_In(sender, null);
+          }
+        }
+      }
+      // This branch tests the same local value o, not the field, so exactly one of the two
+      // branches runs per topic.
+      if (o < 6) {
+        context.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
+        context.point_7057d296_59f3_4bdf_b478_d1795cd09ad4_In(sender, null);
+      }
     }
     return;
   }
@@ -167,6 +200,27 @@ public partial class Diagram_31f211db6f238d54cb253ab98036b40e : Context {
   public void point_43936fcc_0f09_4721_bdf3_b775b4e89f36_After([In] object sender, [In] EventArgs args) {
     Diagram_31f211db6f238d54cb253ab98036b40e context = this;
     context.point_5c501119_a890_4145_8a39_5f06e55f7def_In(sender, null);
+    localVar_ButlerTopics = (localVar_ButlerTopics + 1);
+    int o;
+    o = localVar_ButlerTopics;
+    if (o >= 6) {
+      localVar_ButlerTopicsExhausted = true;
+      if (sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87 != null) {
+        sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87.Play(point_f97dba5b_c3a1_44ec_9f7c_ab1e346525f8_After);
+      } else {
+        UnityEngine.Debug.Log("Play Sequence: null sequence");
+        if (sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily != null) {
+          sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily.Play(point_696540f7_ecd2_4b14_acb3_0e7d8198d7e3_After);
+        } else {
+          UnityEngine.Debug.Log("Play Sequence: null sequence");
+          context.point_196286c8_d1d0_43da_ba94_709bd9c83545_In(sender, null);
+        }
+      }
+    }
+    if (o < 6) {
+      context.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
+      context.point_7057d296_59f3_4bdf_b478_d1795cd09ad4_In(sender, null);
+    }
     return;
   }
 
@@ -222,6 +276,27 @@ public partial class Diagram_31f211db6f238d54cb253ab98036b40e : Context {
     } else {
       UnityEngine.Debug.Log("Play Sequence: null sequence");
       context.point_c0139ca9_645d_436d_b5af_8d44b39003a0_In(sender, null);
+      localVar_ButlerTopics = (localVar_ButlerTopics + 1);
+      int o;
+      o = localVar_ButlerTopics;
+      if (o >= 6) {
+        localVar_ButlerTopicsExhausted = true;
+        if (sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87 != null) {
+          sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87.Play(point_f97dba5b_c3a1_44ec_9f7c_ab1e346525f8_After);
+        } else {
+          UnityEngine.Debug.Log("Play Sequence: null sequence");
+          if (sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily != null) {
+            sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily.Play(point_696540f7_ecd2_4b14_acb3_0e7d8198d7e3_After);
+          } else {
+            UnityEngine.Debug.Log("Play Sequence: null sequence");
+            context.point_196286c8_d1d0_43da_ba94_709bd9c83545_In(sender, null);
+          }
+        }
+      }
+      if (o < 6) {
+        context.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
+        context.point_7057d296_59f3_4bdf_b478_d1795cd09ad4_In(sender, null);
+      }
     }
     return;
   }
@@ -233,6 +308,27 @@ public partial class Diagram_31f211db6f238d54cb253ab98036b40e : Context {
   public void point_a0eff1fe_c854_4723_baa7_47a51dbc79aa_After([In] object sender, [In] EventArgs args) {
     Diagram_31f211db6f238d54cb253ab98036b40e context = this;
     context.point_c0139ca9_645d_436d_b5af_8d44b39003a0_In(sender, null);
+    localVar_ButlerTopics = (localVar_ButlerTopics + 1);
+    int o;
+    o = localVar_ButlerTopics;
+    if (o >= 6) {
+      localVar_ButlerTopicsExhausted = true;
+      if (sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87 != null) {
+        sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87.Play(point_f97dba5b_c3a1_44ec_9f7c_ab1e346525f8_After);
+      } else {
+        UnityEngine.Debug.Log("Play Sequence: null sequence");
+        if (sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily != null) {
+          sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily.Play(point_696540f7_ecd2_4b14_acb3_0e7d8198d7e3_After);
+        } else {
+          UnityEngine.Debug.Log("Play Sequence: null sequence");
+          context.point_196286c8_d1d0_43da_ba94_709bd9c83545_In(sender, null);
+        }
+      }
+    }
+    if (o < 6) {
+      context.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
+      context.point_7057d296_59f3_4bdf_b478_d1795cd09ad4_In(sender, null);
+    }
     return;
   }
 
@@ -309,6 +405,27 @@ public partial class Diagram_31f211db6f238d54cb253ab98036b40e : Context {
       // check runs.
       if (o >= 2) {
         context.point_92b3bf9b_2161_435e_aded_3757cb25a8c1_In(sender, null);
+        localVar_ButlerTopics = (localVar_ButlerTopics + 1);
+        int p;
+        p = localVar_ButlerTopics;
+        if (p >= 6) {
+          localVar_ButlerTopicsExhausted = true;
+          if (sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87 != null) {
+            sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87.Play(point_f97dba5b_c3a1_44ec_9f7c_ab1e346525f8_After);
+          } else {
+            UnityEngine.Debug.Log("Play Sequence: null sequence");
+            if (sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily != null) {
+              sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily.Play(point_696540f7_ecd2_4b14_acb3_0e7d8198d7e3_After);
+            } else {
+              UnityEngine.Debug.Log("Play Sequence: null sequence");
+              context.point_196286c8_d1d0_43da_ba94_709bd9c83545_In(sender, null);
+            }
+          }
+        }
+        if (p < 6) {
+          context.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
+          context.point_7057d296_59f3_4bdf_b478_d1795cd09ad4_In(sender, null);
+        }
       }
       // The check uses o, so reaching 2 never also re-offers the other question. MotherTopics is
       // not clamped, which means a third answer would count again.
@@ -330,6 +447,27 @@ public partial class Diagram_31f211db6f238d54cb253ab98036b40e : Context {
     o = localVar_MotherTopics;
     if (o >= 2) {
       context.point_92b3bf9b_2161_435e_aded_3757cb25a8c1_In(sender, null);
+      localVar_ButlerTopics = (localVar_ButlerTopics + 1);
+      int p;
+      p = localVar_ButlerTopics;
+      if (p >= 6) {
+        localVar_ButlerTopicsExhausted = true;
+        if (sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87 != null) {
+          sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87.Play(point_f97dba5b_c3a1_44ec_9f7c_ab1e346525f8_After);
+        } else {
+          UnityEngine.Debug.Log("Play Sequence: null sequence");
+          if (sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily != null) {
+            sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily.Play(point_696540f7_ecd2_4b14_acb3_0e7d8198d7e3_After);
+          } else {
+            UnityEngine.Debug.Log("Play Sequence: null sequence");
+            context.point_196286c8_d1d0_43da_ba94_709bd9c83545_In(sender, null);
+          }
+        }
+      }
+      if (p < 6) {
+        context.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
+        context.point_7057d296_59f3_4bdf_b478_d1795cd09ad4_In(sender, null);
+      }
     }
     if (o < 2) {
       context.point_9fa2f130_564d_4397_a92b_976e88cc4bbe_In(sender, null);
@@ -377,6 +515,27 @@ public partial class Diagram_31f211db6f238d54cb253ab98036b40e : Context {
       o = localVar_MotherTopics;
       if (o >= 2) {
         context.point_92b3bf9b_2161_435e_aded_3757cb25a8c1_In(sender, null);
+        localVar_ButlerTopics = (localVar_ButlerTopics + 1);
+        int p;
+        p = localVar_ButlerTopics;
+        if (p >= 6) {
+          localVar_ButlerTopicsExhausted = true;
+          if (sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87 != null) {
+            sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87.Play(point_f97dba5b_c3a1_44ec_9f7c_ab1e346525f8_After);
+          } else {
+            UnityEngine.Debug.Log("Play Sequence: null sequence");
+            if (sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily != null) {
+              sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily.Play(point_696540f7_ecd2_4b14_acb3_0e7d8198d7e3_After);
+            } else {
+              UnityEngine.Debug.Log("Play Sequence: null sequence");
+              context.point_196286c8_d1d0_43da_ba94_709bd9c83545_In(sender, null);
+            }
+          }
+        }
+        if (p < 6) {
+          context.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
+          context.point_7057d296_59f3_4bdf_b478_d1795cd09ad4_In(sender, null);
+        }
       }
       if (o < 2) {
         context.point_9fa2f130_564d_4397_a92b_976e88cc4bbe_In(sender, null);
@@ -396,6 +555,27 @@ public partial class Diagram_31f211db6f238d54cb253ab98036b40e : Context {
     o = localVar_MotherTopics;
     if (o >= 2) {
       context.point_92b3bf9b_2161_435e_aded_3757cb25a8c1_In(sender, null);
+      localVar_ButlerTopics = (localVar_ButlerTopics + 1);
+      int p;
+      p = localVar_ButlerTopics;
+      if (p >= 6) {
+        localVar_ButlerTopicsExhausted = true;
+        if (sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87 != null) {
+          sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87.Play(point_f97dba5b_c3a1_44ec_9f7c_ab1e346525f8_After);
+        } else {
+          UnityEngine.Debug.Log("Play Sequence: null sequence");
+          if (sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily != null) {
+            sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily.Play(point_696540f7_ecd2_4b14_acb3_0e7d8198d7e3_After);
+          } else {
+            UnityEngine.Debug.Log("Play Sequence: null sequence");
+            context.point_196286c8_d1d0_43da_ba94_709bd9c83545_In(sender, null);
+          }
+        }
+      }
+      if (p < 6) {
+        context.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
+        context.point_7057d296_59f3_4bdf_b478_d1795cd09ad4_In(sender, null);
+      }
     }
     if (o < 2) {
       context.point_9fa2f130_564d_4397_a92b_976e88cc4bbe_In(sender, null);

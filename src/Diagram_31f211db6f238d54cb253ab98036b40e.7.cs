@@ -50,6 +50,16 @@ namespace AlvoDor.Generated {
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
+                    // This is the same counting as in the completion handler, repeated here
+                    // because no completion callback fires when both sequences are missing.
+                    localVar_FakesFound = localVar_FakesFound + 1;
+                    var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
+                    if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
+                    {
+                        localVar_FakeAntiquesFound = true;
+                        self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
+                        self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
+                    }
                     self_310c63.point_2671c4c4_8764_4eff_85e1_b03c561be47d_In(sender, null);
                 }
             }
@@ -68,6 +78,14 @@ namespace AlvoDor.Generated {
             else
             {
                 Debug.Log("Play Sequence: null sequence");
+                localVar_FakesFound = localVar_FakesFound + 1;
+                var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
+                if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
+                {
+                    localVar_FakeAntiquesFound = true;
+                    self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
+                    self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
+                }
                 self_310c63.point_2671c4c4_8764_4eff_85e1_b03c561be47d_In(sender, null);
             }
         }
@@ -79,6 +97,19 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_7d107758_9f23_4985_8d43_793d18f829fa_After([In] System.Object sender, [In] EventArgs args) {
             var self_310c63 = this;
+            localVar_FakesFound = localVar_FakesFound + 1;
+            var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
+            // The test is >= 3, not == 3, so the fake-antique flag is set again and both follow-up
+            // points fire again on the fourth and every later fake. Anything wired to those points
+            // must tolerate repeat calls.
+            if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
+            {
+                // Set before the two follow-up calls so that anything they start already sees the
+                // flag as true.
+                localVar_FakeAntiquesFound = true;
+                self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
+                self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
+            }
             // The counter flow always runs, whether or not the threshold was reached. Example: the
             // first fake takes the count from 0 to 1, skips the threshold block and still enters
             // "FakeCounter".
@@ -131,6 +162,7 @@ namespace AlvoDor.Generated {
             // points, while 6 goes to the exhausted path.
             if (tmp_67f2cc4e_5825_471a_8fe6_2716a6d49107 < 6)
             {
+                self_310c63.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
                 self_310c63.point_7057d296_59f3_4bdf_b478_d1795cd09ad4_In(sender, null);
             }
         }
@@ -212,6 +244,14 @@ namespace AlvoDor.Generated {
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
+                    localVar_FakesFound = localVar_FakesFound + 1;
+                    var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
+                    if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
+                    {
+                        localVar_FakeAntiquesFound = true;
+                        self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
+                        self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
+                    }
                     self_310c63.point_cfa8e234_259b_4909_ac9c_2027cf954233_In(sender, null);
                 }
             }
@@ -230,6 +270,14 @@ namespace AlvoDor.Generated {
             else
             {
                 Debug.Log("Play Sequence: null sequence");
+                localVar_FakesFound = localVar_FakesFound + 1;
+                var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
+                if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
+                {
+                    localVar_FakeAntiquesFound = true;
+                    self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
+                    self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
+                }
                 self_310c63.point_cfa8e234_259b_4909_ac9c_2027cf954233_In(sender, null);
             }
         }
@@ -240,6 +288,14 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_63a8a6bc_a696_4c90_944b_53b5c3a2691b_After([In] System.Object sender, [In] EventArgs args) {
             var self_310c63 = this;
+            localVar_FakesFound = localVar_FakesFound + 1;
+            var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
+            if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
+            {
+                localVar_FakeAntiquesFound = true;
+                self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
+                self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
+            }
             self_310c63.point_cfa8e234_259b_4909_ac9c_2027cf954233_In(sender, null);
         }
 
@@ -371,6 +427,14 @@ namespace AlvoDor.Generated {
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
+                    localVar_FakesFound = localVar_FakesFound + 1;
+                    var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
+                    if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
+                    {
+                        localVar_FakeAntiquesFound = true;
+                        self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
+                        self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
+                    }
                     self_310c63.point_da4867f8_0e64_4fb1_a479_8817da79731e_In(sender, null);
                 }
             }
@@ -389,6 +453,14 @@ namespace AlvoDor.Generated {
             else
             {
                 Debug.Log("Play Sequence: null sequence");
+                localVar_FakesFound = localVar_FakesFound + 1;
+                var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
+                if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
+                {
+                    localVar_FakeAntiquesFound = true;
+                    self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
+                    self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
+                }
                 self_310c63.point_da4867f8_0e64_4fb1_a479_8817da79731e_In(sender, null);
             }
         }
@@ -399,6 +471,14 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_64060472_418a_4f8e_b94c_bdd13635f1b6_After([In] System.Object sender, [In] EventArgs args) {
             var self_310c63 = this;
+            localVar_FakesFound = localVar_FakesFound + 1;
+            var tmp_28962e57_d92d_41a4_a02c_c728e43f8abc = localVar_FakesFound;
+            if (tmp_28962e57_d92d_41a4_a02c_c728e43f8abc >= 3)
+            {
+                localVar_FakeAntiquesFound = true;
+                self_310c63.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
+                self_310c63.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
+            }
             self_310c63.point_da4867f8_0e64_4fb1_a479_8817da79731e_In(sender, null);
         }
 

@@ -54,6 +54,15 @@ namespace AlvoDor.Generated
 					[In] EventArgs args)
 		{
 			Diagram_31f211db6f238d54cb253ab98036b40e self = this; 
+			// The globe, small mirror and vase chains each add one here. With all three analyzed
+			// the count runs 1, 2, 3, and the third one unlocks the achievement whatever order
+			// they came in.
+			localVar_FakesFound+=1;
+			Int32 temp2=localVar_FakesFound;
+			// Three is the fake threshold. Because the check is >= rather than ==, every fake
+			// found after the third sets FakeAntiquesFound again and re-fires both achievement
+			// handlers. Those handlers must tolerate repeat calls.
+			if ((temp2>=3)) {localVar_FakeAntiquesFound=true; self.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);self.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);}
 			// The FakeCounter event is raised on every increment, not only at the threshold, so
 			// listeners see each step of the count.
 			self.point_156fa94f_d0bb_485c_8a3c_e91f1e269647_In(sender, null);
@@ -271,6 +280,12 @@ namespace AlvoDor.Generated
 					[In] EventArgs args)
 		{
 			Diagram_31f211db6f238d54cb253ab98036b40e self = this; 
+			localVar_FakesFound+=1;
+			Int32 temp3=localVar_FakesFound;
+			// This is the same threshold as the globe chain and shares the counter. If the small
+			// mirror is the third fake analyzed, temp3 reaches 3 here and this branch raises the
+			// achievement.
+			if ((temp3>=3)) {localVar_FakeAntiquesFound=true; self.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);self.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);}
 			self.point_680b1544_8164_4da2_b029_81cd3969e3d9_In(sender, null);
 		}
 
@@ -478,6 +493,11 @@ namespace AlvoDor.Generated
 					[In] EventArgs args)
 		{
 			Diagram_31f211db6f238d54cb253ab98036b40e self = this; 
+			localVar_FakesFound+=1;
+			Int32 temp4=localVar_FakesFound;
+			// This is the vase's copy of the threshold check. Changing the limit means editing all
+			// three copies, or they will disagree on when the achievement fires.
+			if ((temp4>=3)) {localVar_FakeAntiquesFound=true; self.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);self.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);}
 			self.point_72d8550f_28d0_494e_9411_585df1c9bb82_In(sender, null);
 		}
 

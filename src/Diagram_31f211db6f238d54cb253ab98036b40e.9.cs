@@ -20,6 +20,22 @@ namespace AlvoDor.Generated {
 				((Melnoro.Sequence.ISequence)this.sceneVar_Paris_AlfonseSittingRoom_TalkMalachi_Sculpture_Analyze).Play(point_b6e7d3b8_d6e6_45c8_b0a2_c1f47ef2f4bb_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
+				// Literal 1
+				// Post-increment FakesFound
+				this.localVar_FakesFound = this.localVar_FakesFound + 1;
+				// With FakesFound at 2 before the call, it becomes 3 here and the unlock branch
+				// runs.
+				int tVar_FakesFound_greaterThanEqual = this.localVar_FakesFound;
+				// Literal 3
+				if (tVar_FakesFound_greaterThanEqual >= 3) {
+					// This flag is one of the two conditions checked before steering the grilling
+					// toward Brett.
+					this.localVar_FakeAntiquesFound = true;
+					// Send In to FakeAntiquesFound
+					diagram.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
+					// Send In to InventoryReady
+					diagram.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
+				}
 				// Send In to Counter
 				diagram.point_be79b260_f9ee_40b3_8304_08c001fe7530_In(sender, null);
 			}
@@ -30,6 +46,23 @@ namespace AlvoDor.Generated {
 		/// </summary>
 		public void point_b6e7d3b8_d6e6_45c8_b0a2_c1f47ef2f4bb_After ([In] object sender, [In] EventArgs args) {
 			Diagram_31f211db6f238d54cb253ab98036b40e diagram = this;
+			// Literal 1
+			// Post-increment FakesFound
+			this.localVar_FakesFound = this.localVar_FakesFound + 1;
+			// The count is read after the increment, so the third fake found is the one that
+			// reaches 3.
+			int tVar_FakesFound_greaterThanEqual = this.localVar_FakesFound;
+			// Literal 3
+			if (tVar_FakesFound_greaterThanEqual >= 3) {
+				// Every call with the count at 3 or more sets the flag again and re-sends
+				// FakeAntiquesFound and InventoryReady. Nothing here limits this to the first
+				// crossing of the threshold.
+				this.localVar_FakeAntiquesFound = true;
+				// Send In to FakeAntiquesFound
+				diagram.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null);
+				// Send In to InventoryReady
+				diagram.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null);
+			}
 			// Send In to Counter
 			diagram.point_be79b260_f9ee_40b3_8304_08c001fe7530_In(sender, null);
 		}
@@ -135,6 +168,8 @@ namespace AlvoDor.Generated {
 						Debug.Log("Play Sequence: null sequence");
 					}
 				} else {
+					// Send In to ResetCounter
+					diagram.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
 					// Send In to ClearConversation
 					diagram.point_aaac7542_a5bb_4d51_97cf_b893e177fad8_In(sender, null);
 				}
@@ -157,6 +192,8 @@ namespace AlvoDor.Generated {
 					Debug.Log("Play Sequence: null sequence");
 				}
 			} else {
+				// Send In to ResetCounter
+				diagram.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null);
 				// Send In to ClearConversation
 				diagram.point_aaac7542_a5bb_4d51_97cf_b893e177fad8_In(sender, null);
 			}

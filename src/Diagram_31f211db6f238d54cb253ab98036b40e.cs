@@ -286,7 +286,7 @@ namespace AlvoDor.Generated {
 		/// From here down, each field is a flow node created eagerly with new. None of them is ever
 		/// null on a new instance, and each node type has a public parameterless constructor.
 		/// </summary>
-		public global::PosScriptMeta_QuantumProxyRight flow_78fc334a_0905_46a9_8e00_f623cefec15a_;
+		public global::PosScriptMeta_QuantumProxyRight flow_78fc334a_0905_46a9_8e00_f623cefec15a_ = new global::PosScriptMeta_QuantumProxyRight();
 		public global::PosScriptSubroutine_Call flow_e29f9408_518f_4c04_b93b_31c59ef19b69_ = new global::PosScriptSubroutine_Call();
 		public global::PosScriptTopic_FirstHello flow_3c793180_07a3_4d72_b561_7582f6f9e8d6_ = new global::PosScriptTopic_FirstHello();
 		/// <summary>
@@ -304,7 +304,7 @@ namespace AlvoDor.Generated {
 		public global::PosScriptMeta_QuantumProxyLeft flow_efcf4170_cf43_489b_b518_9aede72353a7_ = new global::PosScriptMeta_QuantumProxyLeft();
 		public global::PosScriptTopic_AddAndShow flow_f14460ea_35c4_4dce_a838_491a755cf48f_ = new global::PosScriptTopic_AddAndShow();
 		public global::PosScriptTopic_Clear flow_a0cb85be_86b6_4c17_89c1_4cc93ade9983_ = new global::PosScriptTopic_Clear();
-		public global::PosScriptMeta_QuantumProxyRight flow_41d049d0_235b_4a16_9865_b53d3d258ca1_;
+		public global::PosScriptMeta_QuantumProxyRight flow_41d049d0_235b_4a16_9865_b53d3d258ca1_ = new global::PosScriptMeta_QuantumProxyRight();
 		public global::PosScriptTopic_AddAndShow flow_d925e198_43ed_4fdb_b572_667db79d2ae1_ = new global::PosScriptTopic_AddAndShow();
 		public global::PosScriptMeta_QuantumProxyLeft flow_8da9bf17_9163_44cc_bec5_b58a878f4d07_ = new global::PosScriptMeta_QuantumProxyLeft();
 		public global::PosScriptTopic_FirstHello flow_ce881a8c_9c16_4562_95e3_4318abc58ab8_ = new global::PosScriptTopic_FirstHello();
@@ -364,13 +364,13 @@ namespace AlvoDor.Generated {
 		public global::PosScriptMeta_QuantumProxyLeft flow_2671c4c4_8764_4eff_85e1_b03c561be47d_ = new global::PosScriptMeta_QuantumProxyLeft();
 		public global::PosScriptMeta_QuantumProxyLeft flow_b930a233_f8f4_48c8_ae03_a0294ce790bb_ = new global::PosScriptMeta_QuantumProxyLeft();
 		public global::PosScriptMenuBar_AddPoints flow_196286c8_d1d0_43da_ba94_709bd9c83545_ = new global::PosScriptMenuBar_AddPoints();
-		public global::PosScriptMeta_QuantumProxyRight flow_3c42aa9d_590c_439c_9d72_a2a7289bf417_;
+		public global::PosScriptMeta_QuantumProxyRight flow_3c42aa9d_590c_439c_9d72_a2a7289bf417_ = new global::PosScriptMeta_QuantumProxyRight();
 		public global::PosScriptEvent_HoverGameObject flow_76213cfc_4bdb_4934_ae90_9546dbc37c84_ = new global::PosScriptEvent_HoverGameObject();
 		public global::PosScriptAw_Build flow_87f3e1c8_a2e7_4715_a864_db02b8065776_ = new global::PosScriptAw_Build();
 		public global::PosScriptAw_ProposeLook flow_0d3082ce_31d9_49b2_8791_4feef3a44da7_ = new global::PosScriptAw_ProposeLook();
 		public global::PosScriptMeta_QuantumProxyLeft flow_7057d296_59f3_4bdf_b478_d1795cd09ad4_ = new global::PosScriptMeta_QuantumProxyLeft();
 		public global::PosScriptMeta_QuantumProxyLeft flow_cfa8e234_259b_4909_ac9c_2027cf954233_ = new global::PosScriptMeta_QuantumProxyLeft();
-		public global::PosScriptMeta_QuantumProxyRight flow_32f55c41_f054_4ae2_bce3_b2543bdce4a5_;
+		public global::PosScriptMeta_QuantumProxyRight flow_32f55c41_f054_4ae2_bce3_b2543bdce4a5_ = new global::PosScriptMeta_QuantumProxyRight();
 		public global::PosScriptAw_ProposeAnalyze flow_91b4db85_2169_4aa6_bcfe_666ad5e63d53_ = new global::PosScriptAw_ProposeAnalyze();
 		/// <summary>
 		/// This is the only achievement-unlock node. Its instance is created here like the others

@@ -94,6 +94,34 @@ namespace AlvoDor.Generated
                 if (motherTopics >= 2)
                 {
                     self.point_92b3bf9b_2161_435e_aded_3757cb25a8c1_In(sender, null); 
+                    self.localVar_ButlerTopics ++; 
+                    var butlerTopics = self.localVar_ButlerTopics;
+                    {
+                        if (butlerTopics >= 6)
+                        {
+                            self.localVar_ButlerTopicsExhausted = true;
+                            if (sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87 != null) {
+                                ((Melnoro.Sequence.ISequence)sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87).Play(point_f97dba5b_c3a1_44ec_9f7c_ab1e346525f8_After);
+                            }
+                            else {
+                                Debug.Log("Play Sequence: null sequence");
+                                if (sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily != null) {
+                                    ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily).Play(point_696540f7_ecd2_4b14_acb3_0e7d8198d7e3_After);
+                                }
+                                else {
+                                    Debug.Log("Play Sequence: null sequence");
+                                    self.point_196286c8_d1d0_43da_ba94_709bd9c83545_In(sender, null);
+                                }
+                            }
+                        }
+                    }
+                    {
+                        if (butlerTopics < 6)
+                        {
+                            self.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null); 
+                            self.point_7057d296_59f3_4bdf_b478_d1795cd09ad4_In(sender, null); 
+                        }
+                    }
                 }
             }
             {
@@ -232,6 +260,13 @@ namespace AlvoDor.Generated
             [In] System.EventArgs args)
         {
             var self = this;
+            self.localVar_FakesFound ++; 
+            if (self.localVar_FakesFound >= 3)
+            {
+                self.localVar_FakeAntiquesFound = true;
+                self.point_e29f9408_518f_4c04_b93b_31c59ef19b69_In(sender, null); 
+                self.point_3c793180_07a3_4d72_b561_7582f6f9e8d6_In(sender, null); 
+            }
             self.point_54c81155_5596_4676_91ff_a14748f5b1b2_In(sender, null); 
         }
 
@@ -383,6 +418,34 @@ namespace AlvoDor.Generated
         {
             var self = this;
             self.point_14b37c8e_59c5_4076_86bf_3e74f8bdbcec_In(sender, null); 
+            self.localVar_ButlerTopics ++; 
+            var butlerTopics = self.localVar_ButlerTopics;
+            {
+                if (butlerTopics >= 6)
+                {
+                    self.localVar_ButlerTopicsExhausted = true;
+                    if (sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87 != null) {
+                        ((Melnoro.Sequence.ISequence)sceneVar_Paris_AlfonseSittingRoom_TalkMalachiButler_TopicGoodbye_DialogExhausted_87).Play(point_f97dba5b_c3a1_44ec_9f7c_ab1e346525f8_After);
+                    }
+                    else {
+                        Debug.Log("Play Sequence: null sequence");
+                        if (sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily != null) {
+                            ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_Paris_Butler_QuestionAboutFamily).Play(point_696540f7_ecd2_4b14_acb3_0e7d8198d7e3_After);
+                        }
+                        else {
+                            Debug.Log("Play Sequence: null sequence");
+                            self.point_196286c8_d1d0_43da_ba94_709bd9c83545_In(sender, null);
+                        }
+                    }
+                }
+            }
+            {
+                if (butlerTopics < 6)
+                {
+                    self.point_a0cb85be_86b6_4c17_89c1_4cc93ade9983_In(sender, null); 
+                    self.point_7057d296_59f3_4bdf_b478_d1795cd09ad4_In(sender, null); 
+                }
+            }
         }
 
         public void point_14b37c8e_59c5_4076_86bf_3e74f8bdbcec_In(
