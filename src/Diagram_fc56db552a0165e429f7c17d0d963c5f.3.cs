@@ -21,6 +21,15 @@ namespace AlvoDor.Generated
 		else
 		{
 		staticContext.point_8a3495c5_ca95_47cc_9849_0cbc71539f6e_In/*Diagram/Safe/Sound/Start@In*/(sender, null);
+		if
+		(
+		sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null
+
+		) {
+			( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
+		} else {
+			UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+		}
 		}
 		}
 		
@@ -529,6 +538,15 @@ namespace AlvoDor.Generated
 		else
 		{
 		staticContext.point_8a3495c5_ca95_47cc_9849_0cbc71539f6e_In/*Diagram/Safe/Sound/Start@In*/(sender, null);
+		if
+		(
+		sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null
+
+		) {
+			( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
+		} else {
+			UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+		}
 		}
 		}
 		
@@ -633,6 +651,15 @@ namespace AlvoDor.Generated
 		// Buttons "2" and "3" use this sound flow, "0" and "1" use point_8a3495c5, and "4" and "5"
 		// use point_ef085c1c. Keep this mapping per button when adding keys.
 		staticContext.point_2bdc8e35_0074_4c22_b1f8_c6b72a0a0819_In/*Diagram/Safe/SoundNF/Start@In*/(sender, null);
+		if
+		(
+		sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null
+
+		) {
+			( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
+		} else {
+			UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+		}
 		}
 		}
 		
@@ -714,6 +741,15 @@ namespace AlvoDor.Generated
 		else
 		{
 		staticContext.point_2bdc8e35_0074_4c22_b1f8_c6b72a0a0819_In/*Diagram/Safe/SoundNF/Start@In*/(sender, null);
+		if
+		(
+		sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null
+
+		) {
+			( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
+		} else {
+			UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+		}
 		}
 		}
 		
@@ -744,6 +780,15 @@ namespace AlvoDor.Generated
 		else
 		{
 		staticContext.point_ef085c1c_3241_4e48_9429_14b55902cfcf_In/*Diagram/Safe/SoundEnd/Start@In*/(sender, null);
+		if
+		(
+		sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null
+
+		) {
+			( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
+		} else {
+			UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+		}
 		}
 		}
 		
@@ -816,6 +861,15 @@ namespace AlvoDor.Generated
 		else
 		{
 		staticContext.point_ef085c1c_3241_4e48_9429_14b55902cfcf_In/*Diagram/Safe/SoundEnd/Start@In*/(sender, null);
+		if
+		(
+		sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null
+
+		) {
+			( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
+		} else {
+			UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+		}
 		}
 		}
 		
@@ -841,7 +895,7 @@ namespace AlvoDor.Generated
 		{
 			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
 			// Same as the other keypad buttons: a digit counts only once the divorce article is read;
-			// before that the "PressButtonEarly" proxy plays the refusal line.
+			// before that the press plays the refusal line.
 			if (_GlobalVariables_.Paris_Bibliotheque_DivorceArticleRead)
 			{
 				localVar_CurrentSafeButton = "6";
@@ -850,6 +904,14 @@ namespace AlvoDor.Generated
 			else
 			{
 				staticContext.point_067afae9_51b3_49e7_9da8_21091e8f149b_In(sender, null);
+				if (sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null)
+				{
+					( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
+				}
+				else
+				{
+					UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+				}
 			}
 		}
 		
@@ -862,7 +924,7 @@ namespace AlvoDor.Generated
 		{
 			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
 			// Same as the other keypad buttons: a digit counts only once the divorce article is read;
-			// before that the "PressButtonEarly" proxy plays the refusal line.
+			// before that the press plays the refusal line.
 			if (_GlobalVariables_.Paris_Bibliotheque_DivorceArticleRead)
 			{
 				localVar_CurrentSafeButton = "7";
@@ -871,6 +933,14 @@ namespace AlvoDor.Generated
 			else
 			{
 				staticContext.point_067afae9_51b3_49e7_9da8_21091e8f149b_In(sender, null);
+				if (sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null)
+				{
+					( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
+				}
+				else
+				{
+					UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+				}
 			}
 		}
 		
@@ -878,7 +948,7 @@ namespace AlvoDor.Generated
 		{
 			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
 			// Same as the other keypad buttons: a digit counts only once the divorce article is read;
-			// before that the "PressButtonEarly" proxy plays the refusal line.
+			// before that the press plays the refusal line.
 			if (_GlobalVariables_.Paris_Bibliotheque_DivorceArticleRead)
 			{
 				localVar_CurrentSafeButton = "8";
@@ -887,6 +957,14 @@ namespace AlvoDor.Generated
 			else
 			{
 				staticContext.point_8103ff05_f536_40c9_bfc1_5df9911a72d2_In(sender, null);
+				if (sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null)
+				{
+					( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
+				}
+				else
+				{
+					UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+				}
 			}
 		}
 		
@@ -899,7 +977,7 @@ namespace AlvoDor.Generated
 		{
 			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
 			// Same as the other keypad buttons: a digit counts only once the divorce article is read;
-			// before that the "PressButtonEarly" proxy plays the refusal line.
+			// before that the press plays the refusal line.
 			if (_GlobalVariables_.Paris_Bibliotheque_DivorceArticleRead)
 			{
 				localVar_CurrentSafeButton = "9";
@@ -908,6 +986,14 @@ namespace AlvoDor.Generated
 			else
 			{
 				staticContext.point_8103ff05_f536_40c9_bfc1_5df9911a72d2_In(sender, null);
+				if (sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null)
+				{
+					( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
+				}
+				else
+				{
+					UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+				}
 			}
 		}
 		
@@ -915,7 +1001,7 @@ namespace AlvoDor.Generated
 		{
 			Diagram_fc56db552a0165e429f7c17d0d963c5f staticContext = this;
 			// Same as the other keypad buttons: a digit counts only once the divorce article is read;
-			// before that the "PressButtonEarly" proxy plays the refusal line.
+			// before that the press plays the refusal line.
 			if (_GlobalVariables_.Paris_Bibliotheque_DivorceArticleRead)
 			{
 				localVar_CurrentSafeButton = "Reset";
@@ -924,6 +1010,14 @@ namespace AlvoDor.Generated
 			else
 			{
 				staticContext.point_c6f39708_387c_45d8_bac9_75aa26224079_In(sender, null);
+				if (sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null)
+				{
+					( ( ISequence ) sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch ).Play( ( SequenceEnded ) null );
+				}
+				else
+				{
+					UnityEngine.Debug.Log( "Play Sequence: null sequence" );
+				}
 			}
 		}
 		

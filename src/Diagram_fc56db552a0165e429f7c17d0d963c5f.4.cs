@@ -23,9 +23,15 @@ public partial class Diagram_fc56db552a0165e429f7c17d0d963c5f: AlvoDor.Context
             }
             else
             {
-                // The "PressButtonEarly" proxy plays the refusal cutscene through its right end
-                // (point_f61208e0).
+                // This node is called before the cutscene plays, so its effect is already in place
+                // even when the sequence is missing.
                 _context.point_c6f39708_387c_45d8_bac9_75aa26224079_In(sender, null);
+                if(sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch != null) {
+                    sceneVar_Paris_AlfonseCarolineRoom_TalkMalachi_SafeInset_PressNumberBeforeResearch.Play(null);
+                }
+                else {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                }
             }
         }
         

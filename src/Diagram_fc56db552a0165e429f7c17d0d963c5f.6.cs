@@ -17,7 +17,7 @@ namespace AlvoDor.Generated
       {
          // This plays the safe opening sequence, then the safe-items layer change, then the no-closeup layer change, each only when it is assigned.
          // A missing one logs and is skipped, so the chain goes on. Every one of the eight paths
-         // ends with point_bc5ebc42, the "DisableSafeButtons" proxy, whose right end runs point_827b7e89. The safe buttons are
+         // ends with the same two calls, point_827b7e89 then point_bc5ebc42. The safe buttons are
          // therefore turned off even when every sequence is missing.
          var __context = this;
          if((sceneVar_Paris_AlfonseCarolineRoom_SafeOpening != null))
@@ -31,11 +31,13 @@ namespace AlvoDor.Generated
                if((sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2 != null))
                {
                   ((ISequence)sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2).Play(((SequenceEnded)(null)));
+                  __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
                   __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
                }
                else
                {
                   Debug.Log("Play Sequence: null sequence");
+                  __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
                   __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
                }
             }
@@ -45,11 +47,13 @@ namespace AlvoDor.Generated
                if((sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2 != null))
                {
                   ((ISequence)sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2).Play(((SequenceEnded)(null)));
+                  __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
                   __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
                }
                else
                {
                   Debug.Log("Play Sequence: null sequence");
+                  __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
                   __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
                }
             }
@@ -63,11 +67,13 @@ namespace AlvoDor.Generated
                if((sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2 != null))
                {
                   ((ISequence)sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2).Play(((SequenceEnded)(null)));
+                  __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
                   __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
                }
                else
                {
                   Debug.Log("Play Sequence: null sequence");
+                  __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
                   __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
                }
             }
@@ -77,11 +83,13 @@ namespace AlvoDor.Generated
                if((sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2 != null))
                {
                   ((ISequence)sceneVar_Paris_AlfonseCarolineRoom_Safe_Interaction_LayerChangeNoCloseup_2).Play(((SequenceEnded)(null)));
+                  __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
                   __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
                }
                else
                {
                   Debug.Log("Play Sequence: null sequence");
+                  __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
                   __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
                }
             }
@@ -401,7 +409,7 @@ namespace AlvoDor.Generated
       }
 
       /// <summary>
-      /// When the room loads with the safe already open, this runs the same follow-up as the
+      /// When the room loads with the safe already open, this runs the same two follow-ups as the
       /// end of the opening sequence, in the same order. This keeps the safe buttons turned off
       /// after a reload.
       /// </summary>
@@ -410,6 +418,7 @@ namespace AlvoDor.Generated
          var __context = this;
          if(localVar_SafeIsOpen)
          {
+            __context.point_827b7e89_c43c_4fa2_b260_472f81330789_In(sender, null);
             __context.point_bc5ebc42_0224_4646_8f15_07ee673ef56b_In(sender, null);
          }
       }
