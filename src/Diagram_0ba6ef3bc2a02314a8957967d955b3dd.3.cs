@@ -486,6 +486,7 @@ namespace AlvoDor.Generated
             flow_aee6e26b_1a22_4cc9_b986_a7fe3e9d85d8_.In(false);
             @this.point_1a7333c7_372e_4dda_a70f_ee196cf3a6dc_In(flow_aee6e26b_1a22_4cc9_b986_a7fe3e9d85d8_, null);
             @this.point_76f0de8d_d197_42c7_8ca1_0b0a12348857_In(flow_aee6e26b_1a22_4cc9_b986_a7fe3e9d85d8_, null);
+            @this.point_dfd03518_f8d4_400c_a014_dc1ca70f5885_In(flow_aee6e26b_1a22_4cc9_b986_a7fe3e9d85d8_, null);
         }
         
         /// <summary>
