@@ -232,6 +232,10 @@ namespace AlvoDor.Generated {
             // another wait, c4890909, and this proxy all lead there, so that point must tolerate
             // being entered from any of them, possibly more than once.
             flow_14d5edd6_c8e0_4c94_a2a5_81c7f4ac5d18_.Out += point_5f3debbb_70c8_4f57_86df_9c67f918c1bb_In;
+            // The wait c48f9f14 was already subscribed to 3fab28aa above. Both targets run each
+            // time the wait triggers.
+            flow_c48f9f14_f915_475d_98df_9d279ee46888_.Triggered += point_5f3debbb_70c8_4f57_86df_9c67f918c1bb_In;
+            flow_c4890909_3a57_45df_b91b_ea09c919d9d9_.Triggered += point_5f3debbb_70c8_4f57_86df_9c67f918c1bb_In;
             // The second target of this wait runs after the shared point 5f3debbb has handled the
             // same trigger.
             flow_c4890909_3a57_45df_b91b_ea09c919d9d9_.Triggered += point_ff096d41_0855_403e_a451_c3f911c0b05f_In;

@@ -652,6 +652,21 @@ namespace AlvoDor.Generated
 				UnityEngine.Debug.Log($"Play Sequence: null sequence");
 
 
+				// Play: TalkMalachiDavid_TopicCoffee
+				// SPLIT into multiple sequences
+				// Ask A Question: Coffee Topic
+				if(null != this.sceneVar_Paris_Bibliotheque_TalkMalachiDavid_TopicCoffee)
+				{
+					(this.sceneVar_Paris_Bibliotheque_TalkMalachiDavid_TopicCoffee as Melnoro.Sequence.ISequence).Play(new Melnoro.Sequence.SequenceEnded(point_acbe2764_f22e_47f1_9fa3_b89612e583f5_After));
+				}
+				else
+				{
+					UnityEngine.Debug.Log($"Play Sequence: null sequence");
+					_diagram_.point_4cdc60c9_7af2_4830_b41c_c514b2179232_In(sender, null);
+				}
+				// ---------------------------------------------------
+
+
 				// Run Function pointer
 				_diagram_.point_9833fd10_4b45_4fe5_9d12_702b4eba0f1a_In(sender, null);
 
@@ -664,6 +679,21 @@ namespace AlvoDor.Generated
 		public void point_bcf10c2b_7066_45f1_b573_5849a5362949_After(object sender, EventArgs args)
 		{
 			Diagram_81ca98c59c8ba1b4f8041490276492c3 _diagram_ = this;
+
+			// Play: TalkMalachiDavid_TopicCoffee
+			// SPLIT into multiple sequences
+			// Ask A Question: Coffee Topic
+			if(null != this.sceneVar_Paris_Bibliotheque_TalkMalachiDavid_TopicCoffee)
+			{
+				(this.sceneVar_Paris_Bibliotheque_TalkMalachiDavid_TopicCoffee as Melnoro.Sequence.ISequence).Play(new Melnoro.Sequence.SequenceEnded(point_acbe2764_f22e_47f1_9fa3_b89612e583f5_After));
+			}
+			else
+			{
+				UnityEngine.Debug.Log($"Play Sequence: null sequence");
+				_diagram_.point_4cdc60c9_7af2_4830_b41c_c514b2179232_In(sender, null);
+			}
+			// ---------------------------------------------------
+
 
 			// Run Function pointer
 			_diagram_.point_9833fd10_4b45_4fe5_9d12_702b4eba0f1a_In(sender, null);

@@ -76,6 +76,43 @@ namespace AlvoDor.Generated {
 		{
 			_GlobalVariables_.Paris_Bibliotheque_CarolineInfoRequested = true;
 		__this__.point_f150836d_299c_465a_9d76_f78d129b2e89_In(sender,null);
+		// Each topic asked moves one unit from PotentialTopics to LibrarianTopics. For example, 4
+		// potential and 0 asked becomes 3 and 1 after the first topic.
+		localVar_LibrarianTopics++;
+		localVar_PotentialTopics--;
+		var __value__ = localVar_PotentialTopics;
+		// While topics remain, this re-enters the topic menu flow. At exactly zero the exhausted
+		// cutscenes play instead. A negative value, reached by asking more topics than were
+		// counted as potential, does neither.
+		if (__value__ > 0)
+		{
+		__this__.point_a5a60c44_02e6_4e8c_a2e2_9c4d2601a4ad_In(sender,null);
+		}
+		if (__value__ == 0)
+		{
+		// The exhausted sequence chains into the follow-up sequence through its After handler, and
+		// the follow-up's After handler sets the flag. A null sequence at any step falls through
+		// to the next step, so the flag still gets evaluated.
+		if ((object)pu != null) {
+			((ISequence)pu)
+			    .Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
+		} else {
+			Debug.Log("Play Sequence: null sequence");
+		if ((object)px != null) {
+			((ISequence)px)
+			    .Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
+		} else {
+			Debug.Log("Play Sequence: null sequence");
+		var __topics__ = localVar_LibrarianTopics;
+		// The exhausted flag needs at least 4 topics asked in total. Reaching zero potential
+		// topics with fewer asked leaves the flag false.
+		if (__topics__ >= 4)
+		{
+		localVar_LibrarianTopicsExhausted = true;
+		}
+		}
+		}
+		}
 		}
 		}
 		}
@@ -90,6 +127,33 @@ namespace AlvoDor.Generated {
 		{
 			_GlobalVariables_.Paris_Bibliotheque_CarolineInfoRequested = true;
 		__this__.point_f150836d_299c_465a_9d76_f78d129b2e89_In(sender,null);
+		localVar_LibrarianTopics++;
+		localVar_PotentialTopics--;
+		var __value__ = localVar_PotentialTopics;
+		if (__value__ > 0)
+		{
+		__this__.point_a5a60c44_02e6_4e8c_a2e2_9c4d2601a4ad_In(sender,null);
+		}
+		if (__value__ == 0)
+		{
+		if ((object)pu != null) {
+			((ISequence)pu)
+			    .Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
+		} else {
+			Debug.Log("Play Sequence: null sequence");
+		if ((object)px != null) {
+			((ISequence)px)
+			    .Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
+		} else {
+			Debug.Log("Play Sequence: null sequence");
+		var __topics__ = localVar_LibrarianTopics;
+		if (__topics__ >= 4)
+		{
+		localVar_LibrarianTopicsExhausted = true;
+		}
+		}
+		}
+		}
 		}
 		}
 		//End Event Methods
@@ -153,6 +217,33 @@ namespace AlvoDor.Generated {
 		// Here the flow object itself is passed as sender to the counter step, while the menu
 		// re-entry below receives the original sender.
 		__this__.point_fcdef962_b54f_403f_ab1a_7aadd2a0121a_In(flow_cc0fd0e1_ccdb_4016_ad33_6ac21bf95059_,null);
+		localVar_LibrarianTopics++;
+		localVar_PotentialTopics--;
+		var __value__ = localVar_PotentialTopics;
+		if (__value__ > 0)
+		{
+		__this__.point_a5a60c44_02e6_4e8c_a2e2_9c4d2601a4ad_In(sender,null);
+		}
+		if (__value__ == 0)
+		{
+		if ((object)pu != null) {
+			((ISequence)pu)
+			    .Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
+		} else {
+			Debug.Log("Play Sequence: null sequence");
+		if ((object)px != null) {
+			((ISequence)px)
+			    .Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
+		} else {
+			Debug.Log("Play Sequence: null sequence");
+		var __topics__ = localVar_LibrarianTopics;
+		if (__topics__ >= 4)
+		{
+		localVar_LibrarianTopicsExhausted = true;
+		}
+		}
+		}
+		}
 		}
 		}
 		//End Event Methods
@@ -234,6 +325,23 @@ namespace AlvoDor.Generated {
 		} else { Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager."); }
 		__this__.point_b012561d_483e_4b73_b726_04db6c4e2b85_In(sender,null);
 		__this__.point_c13b21e6_3ac6_4e9b_a181_61496cae4cd5_In(sender,null);
+		// ArticlesRead counts distinct article first-reads. The equality test means the "read all
+		// three" cutscene and the photo fire only when the counter lands on 3 exactly, never again
+		// at 4 or more.
+		localVar_ArticlesRead++;
+		var __value__ = localVar_ArticlesRead;
+		if (__value__ == 3)
+		{
+		// The photo award runs after this cutscene ends via point_4393a283_After, or immediately
+		// if the cutscene is null. Either way it runs once per path.
+		if ((object)sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles != null) {
+			((ISequence)sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles)
+			    .Play(new SequenceEnded(point_4393a283_4cfe_4bb1_960a_d3cd8f542b53_After));
+		} else {
+			Debug.Log("Play Sequence: null sequence");
+		__this__.point_c10e3d8f_fa3d_4590_9fb0_52b5b46e5efc_In(sender,null);
+		}
+		}
 		}
 		}
 		}
@@ -279,6 +387,18 @@ namespace AlvoDor.Generated {
 		} else { Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager."); }
 		__this__.point_b012561d_483e_4b73_b726_04db6c4e2b85_In(sender,null);
 		__this__.point_c13b21e6_3ac6_4e9b_a181_61496cae4cd5_In(sender,null);
+		localVar_ArticlesRead++;
+		var __value__ = localVar_ArticlesRead;
+		if (__value__ == 3)
+		{
+		if ((object)sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles != null) {
+			((ISequence)sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles)
+			    .Play(new SequenceEnded(point_4393a283_4cfe_4bb1_960a_d3cd8f542b53_After));
+		} else {
+			Debug.Log("Play Sequence: null sequence");
+		__this__.point_c10e3d8f_fa3d_4590_9fb0_52b5b46e5efc_In(sender,null);
+		}
+		}
 		}
 		}
 		}
@@ -307,6 +427,18 @@ namespace AlvoDor.Generated {
 		} else { Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager."); }
 		__this__.point_b012561d_483e_4b73_b726_04db6c4e2b85_In(sender,null);
 		__this__.point_c13b21e6_3ac6_4e9b_a181_61496cae4cd5_In(sender,null);
+		localVar_ArticlesRead++;
+		var __value__ = localVar_ArticlesRead;
+		if (__value__ == 3)
+		{
+		if ((object)sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles != null) {
+			((ISequence)sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles)
+			    .Play(new SequenceEnded(point_4393a283_4cfe_4bb1_960a_d3cd8f542b53_After));
+		} else {
+			Debug.Log("Play Sequence: null sequence");
+		__this__.point_c10e3d8f_fa3d_4590_9fb0_52b5b46e5efc_In(sender,null);
+		}
+		}
 		}
 		}
 		}
@@ -329,6 +461,18 @@ namespace AlvoDor.Generated {
 		} else { Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager."); }
 		__this__.point_b012561d_483e_4b73_b726_04db6c4e2b85_In(sender,null);
 		__this__.point_c13b21e6_3ac6_4e9b_a181_61496cae4cd5_In(sender,null);
+		localVar_ArticlesRead++;
+		var __value__ = localVar_ArticlesRead;
+		if (__value__ == 3)
+		{
+		if ((object)sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles != null) {
+			((ISequence)sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles)
+			    .Play(new SequenceEnded(point_4393a283_4cfe_4bb1_960a_d3cd8f542b53_After));
+		} else {
+			Debug.Log("Play Sequence: null sequence");
+		__this__.point_c10e3d8f_fa3d_4590_9fb0_52b5b46e5efc_In(sender,null);
+		}
+		}
 		}
 		}
 		//End Event Methods
@@ -345,6 +489,18 @@ namespace AlvoDor.Generated {
 		} else { Debug.LogWarning("Failed to return from subroutine. Can\'t obtain the interface manager."); }
 		__this__.point_b012561d_483e_4b73_b726_04db6c4e2b85_In(sender,null);
 		__this__.point_c13b21e6_3ac6_4e9b_a181_61496cae4cd5_In(sender,null);
+		localVar_ArticlesRead++;
+		var __value__ = localVar_ArticlesRead;
+		if (__value__ == 3)
+		{
+		if ((object)sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles != null) {
+			((ISequence)sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles)
+			    .Play(new SequenceEnded(point_4393a283_4cfe_4bb1_960a_d3cd8f542b53_After));
+		} else {
+			Debug.Log("Play Sequence: null sequence");
+		__this__.point_c10e3d8f_fa3d_4590_9fb0_52b5b46e5efc_In(sender,null);
+		}
+		}
 		}
 		//End Event Methods
 		
@@ -410,6 +566,33 @@ namespace AlvoDor.Generated {
 		{
 			localVar_AskedAboutMontFroi = true;
 		__this__.point_fcdef962_b54f_403f_ab1a_7aadd2a0121a_In(sender,null);
+		localVar_LibrarianTopics++;
+		localVar_PotentialTopics--;
+		var __value__ = localVar_PotentialTopics;
+		if (__value__ > 0)
+		{
+		__this__.point_a5a60c44_02e6_4e8c_a2e2_9c4d2601a4ad_In(sender,null);
+		}
+		if (__value__ == 0)
+		{
+		if ((object)pu != null) {
+			((ISequence)pu)
+			    .Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
+		} else {
+			Debug.Log("Play Sequence: null sequence");
+		if ((object)px != null) {
+			((ISequence)px)
+			    .Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
+		} else {
+			Debug.Log("Play Sequence: null sequence");
+		var __topics__ = localVar_LibrarianTopics;
+		if (__topics__ >= 4)
+		{
+		localVar_LibrarianTopicsExhausted = true;
+		}
+		}
+		}
+		}
 		}
 		}
 		}
@@ -424,6 +607,33 @@ namespace AlvoDor.Generated {
 		{
 			localVar_AskedAboutMontFroi = true;
 		__this__.point_fcdef962_b54f_403f_ab1a_7aadd2a0121a_In(sender,null);
+		localVar_LibrarianTopics++;
+		localVar_PotentialTopics--;
+		var __value__ = localVar_PotentialTopics;
+		if (__value__ > 0)
+		{
+		__this__.point_a5a60c44_02e6_4e8c_a2e2_9c4d2601a4ad_In(sender,null);
+		}
+		if (__value__ == 0)
+		{
+		if ((object)pu != null) {
+			((ISequence)pu)
+			    .Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
+		} else {
+			Debug.Log("Play Sequence: null sequence");
+		if ((object)px != null) {
+			((ISequence)px)
+			    .Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
+		} else {
+			Debug.Log("Play Sequence: null sequence");
+		var __topics__ = localVar_LibrarianTopics;
+		if (__topics__ >= 4)
+		{
+		localVar_LibrarianTopicsExhausted = true;
+		}
+		}
+		}
+		}
 		}
 		}
 		//End Event Methods

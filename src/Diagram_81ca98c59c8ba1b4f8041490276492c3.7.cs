@@ -68,6 +68,38 @@ namespace AlvoDor.Generated
 						// point adds 1. Keep this order in every copy of the chain.
 						diagram.point_27709cab_0aca_46f5_85d5_f6a4dfdbfe15_In(sender, null);
 						diagram.point_1b10f69b_8a4f_4a98_ad25_ca0a71262b59_In(sender, null);
+						// Code for the 'Evaluate Expression' instruction.
+						#region Instruction #7 - Evaluate Expression
+						#pragma warning disable 162
+						localVar_ArticlesRead = (localVar_ArticlesRead + 1);
+						#pragma warning restore 162
+
+						#endregion
+						// Code for the 'Case' instruction.
+						#region Instruction #72 - Case
+						int articlesRead = localVar_ArticlesRead;
+
+						// The test is exact equality, so Hint Unlock 2 fires only when the count
+						// steps from 2 to 3. Increments to 4 or more skip it. Only the FirstTime
+						// path increments, so a reread through Otherwise never adds to the count.
+						if (articlesRead == 3)
+							{
+							// Code for the 'Play Sequence' instruction.
+							#region Instruction #73 - Play Sequence: Hint Unlock 2
+							if (sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles != null)
+								{
+								sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles.Play(new SequenceEnded(point_4393a283_4cfe_4bb1_960a_d3cd8f542b53_After));
+								}
+							else
+								{
+								UnityEngine.Debug.Log("Play Sequence: null sequence");
+								diagram.point_c10e3d8f_fa3d_4590_9fb0_52b5b46e5efc_In(sender, null);
+								}
+
+							#endregion
+							}
+
+						#endregion
 						}
 
 					#endregion
@@ -134,6 +166,35 @@ namespace AlvoDor.Generated
 				#endregion
 				diagram.point_27709cab_0aca_46f5_85d5_f6a4dfdbfe15_In(sender, null);
 				diagram.point_1b10f69b_8a4f_4a98_ad25_ca0a71262b59_In(sender, null);
+				// Code for the 'Evaluate Expression' instruction.
+				#region Instruction #35 - Evaluate Expression
+				#pragma warning disable 162
+				localVar_ArticlesRead = (localVar_ArticlesRead + 1);
+				#pragma warning restore 162
+
+				#endregion
+				// Code for the 'Case' instruction.
+				#region Instruction #71 - Case
+				int articlesRead = localVar_ArticlesRead;
+
+				if (articlesRead == 3)
+					{
+					// Code for the 'Play Sequence' instruction.
+					#region Instruction #75 - Play Sequence: Hint Unlock 2
+					if (sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles != null)
+						{
+						sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles.Play(new SequenceEnded(point_4393a283_4cfe_4bb1_960a_d3cd8f542b53_After));
+						}
+					else
+						{
+						UnityEngine.Debug.Log("Play Sequence: null sequence");
+						diagram.point_c10e3d8f_fa3d_4590_9fb0_52b5b46e5efc_In(sender, null);
+						}
+
+					#endregion
+					}
+
+				#endregion
 				}
 
 			#endregion
@@ -169,6 +230,35 @@ namespace AlvoDor.Generated
 			#endregion
 			diagram.point_27709cab_0aca_46f5_85d5_f6a4dfdbfe15_In(sender, null);
 			diagram.point_1b10f69b_8a4f_4a98_ad25_ca0a71262b59_In(sender, null);
+			// Code for the 'Evaluate Expression' instruction.
+			#region Instruction #33 - Evaluate Expression
+			#pragma warning disable 162
+			localVar_ArticlesRead = (localVar_ArticlesRead + 1);
+			#pragma warning restore 162
+
+			#endregion
+			// Code for the 'Case' instruction.
+			#region Instruction #74 - Case
+			int articlesRead = localVar_ArticlesRead;
+
+			if (articlesRead == 3)
+				{
+				// Code for the 'Play Sequence' instruction.
+				#region Instruction #76 - Play Sequence: Hint Unlock 2
+				if (sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles != null)
+					{
+					sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles.Play(new SequenceEnded(point_4393a283_4cfe_4bb1_960a_d3cd8f542b53_After));
+					}
+				else
+					{
+					UnityEngine.Debug.Log("Play Sequence: null sequence");
+					diagram.point_c10e3d8f_fa3d_4590_9fb0_52b5b46e5efc_In(sender, null);
+					}
+
+				#endregion
+				}
+
+			#endregion
 			}
 
 		/// <summary>
@@ -228,6 +318,86 @@ namespace AlvoDor.Generated
 				// The coffee sequence is missing, so the topic is counted at once. The steps from
 				// here down must match the coffee sequence's After handler.
 				diagram.point_25a0d7e2_f933_4c0f_b46d_357db306cfa2_In(sender, null);
+				// Code for the 'Evaluate Expression' instruction.
+				#region Instruction #90 - Evaluate Expression
+				#pragma warning disable 162
+				localVar_LibrarianTopics = (localVar_LibrarianTopics + 1);
+				#pragma warning restore 162
+
+				#endregion
+				// Code for the 'Evaluate Expression' instruction.
+				#region Instruction #91 - Evaluate Expression
+				#pragma warning disable 162
+				localVar_PotentialTopics = (localVar_PotentialTopics - 1);
+				#pragma warning restore 162
+
+				#endregion
+				// Code for the 'Case' instruction.
+				#region Instruction #119 - Case
+				int potentialTopics = localVar_PotentialTopics;
+
+				// Both tests read the count after it has been decremented. Example:
+				// PotentialTopics 2 becomes 1 and takes the direct-topic branch, while 1 becomes 0
+				// and takes the closing sequence. If the value was already 0 or lower, it drops
+				// below zero, matches neither test, and nothing further runs.
+				if (potentialTopics > 0)
+					{
+					// Code for the 'Branch' instruction.
+					#region Instruction #121 - Branch: direct topic
+					diagram.point_a5a60c44_02e6_4e8c_a2e2_9c4d2601a4ad_In(sender, null);
+					#endregion
+					}
+
+				if (potentialTopics == 0)
+					{
+					// Code for the 'Play Sequence' instruction.
+					#region Instruction #117 - Play Sequence
+					if (pu != null)
+						{
+						pu.Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
+						}
+					else
+						{
+						UnityEngine.Debug.Log("Play Sequence: null sequence");
+						// Code for the 'Play Sequence' instruction.
+						#region Instruction #120 - Play Sequence: Librarian topics exhausted
+						if (px != null)
+							{
+							px.Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
+							}
+						else
+							{
+							UnityEngine.Debug.Log("Play Sequence: null sequence");
+							// Code for the 'Case' instruction.
+							#region Instruction #116 - Case
+							int librarianTopics = localVar_LibrarianTopics;
+
+							// LibrarianTopicsExhausted is set on this path only when both pu and
+							// px are null. When either one plays, nothing more happens in this
+							// method and the next step is left to that sequence's SequenceEnded
+							// handler. The test is >= 4, so a count of four or more sets the flag,
+							// and a count of three or less leaves it unchanged.
+							if (librarianTopics >= 4)
+								{
+								// Code for the 'Evaluate Expression' instruction.
+								#region Instruction #118 - Evaluate Expression
+								#pragma warning disable 162
+								localVar_LibrarianTopicsExhausted = true;
+								#pragma warning restore 162
+
+								#endregion
+								}
+
+							#endregion
+							}
+
+						#endregion
+						}
+
+					#endregion
+					}
+
+				#endregion
 				}
 
 			#endregion
@@ -249,6 +419,80 @@ namespace AlvoDor.Generated
 			// coffee topic has ended. The null path in the coffee Branch point performs the same
 			// steps inline.
 			diagram.point_25a0d7e2_f933_4c0f_b46d_357db306cfa2_In(sender, null);
+			// Code for the 'Evaluate Expression' instruction.
+			#region Instruction #92 - Evaluate Expression
+			#pragma warning disable 162
+			localVar_LibrarianTopics = (localVar_LibrarianTopics + 1);
+			#pragma warning restore 162
+
+			#endregion
+			// Code for the 'Evaluate Expression' instruction.
+			#region Instruction #93 - Evaluate Expression
+			#pragma warning disable 162
+			localVar_PotentialTopics = (localVar_PotentialTopics - 1);
+			#pragma warning restore 162
+
+			#endregion
+			// Code for the 'Case' instruction.
+			#region Instruction #122 - Case
+			int potentialTopics = localVar_PotentialTopics;
+
+			// This branches on the decremented count, the same way as in the coffee Branch point.
+			if (potentialTopics > 0)
+				{
+				// Code for the 'Branch' instruction.
+				#region Instruction #124 - Branch: direct topic
+				diagram.point_a5a60c44_02e6_4e8c_a2e2_9c4d2601a4ad_In(sender, null);
+				#endregion
+				}
+
+			// Reaching exactly 0 plays pu, with px as the fallback. Negative values take neither
+			// branch.
+			if (potentialTopics == 0)
+				{
+				// Code for the 'Play Sequence' instruction.
+				#region Instruction #123 - Play Sequence
+				if (pu != null)
+					{
+					pu.Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
+					}
+				else
+					{
+					UnityEngine.Debug.Log("Play Sequence: null sequence");
+					// Code for the 'Play Sequence' instruction.
+					#region Instruction #125 - Play Sequence: Librarian topics exhausted
+					if (px != null)
+						{
+						px.Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
+						}
+					else
+						{
+						UnityEngine.Debug.Log("Play Sequence: null sequence");
+						// Code for the 'Case' instruction.
+						#region Instruction #126 - Case
+						int librarianTopics = localVar_LibrarianTopics;
+
+						if (librarianTopics >= 4)
+							{
+							// Code for the 'Evaluate Expression' instruction.
+							#region Instruction #127 - Evaluate Expression
+							#pragma warning disable 162
+							localVar_LibrarianTopicsExhausted = true;
+							#pragma warning restore 162
+
+							#endregion
+							}
+
+						#endregion
+						}
+
+					#endregion
+					}
+
+				#endregion
+				}
+
+			#endregion
 			}
 
 		/// <summary>
@@ -336,6 +580,40 @@ namespace AlvoDor.Generated
 						// The reset point is entered with "ArticleCounter" before the increment
 						// point adds 1, as in the CarolineArticle2 chain.
 						diagram.point_95927313_8eec_4fa5_a1b0_71f3098b5419_In(sender, null);
+						diagram.point_773d6e63_c347_4f14_9285_e9dc861827eb_In(sender, null);
+						// Code for the 'Evaluate Expression' instruction.
+						#region Instruction #119 - Evaluate Expression
+						#pragma warning disable 162
+						localVar_ArticlesRead = (localVar_ArticlesRead + 1);
+						#pragma warning restore 162
+
+						#endregion
+						// Code for the 'Case' instruction.
+						#region Instruction #194 - Case
+						int articlesRead = localVar_ArticlesRead;
+
+						// This is the same localVar_ArticlesRead field that the CarolineArticle2
+						// branch increments. The threshold of 3 therefore counts reads across both
+						// branches and any other writer of this field, not reads of this article
+						// alone.
+						if (articlesRead == 3)
+							{
+							// Code for the 'Play Sequence' instruction.
+							#region Instruction #195 - Play Sequence: Hint Unlock 2
+							if (sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles != null)
+								{
+								sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles.Play(new SequenceEnded(point_4393a283_4cfe_4bb1_960a_d3cd8f542b53_After));
+								}
+							else
+								{
+								UnityEngine.Debug.Log("Play Sequence: null sequence");
+								diagram.point_c10e3d8f_fa3d_4590_9fb0_52b5b46e5efc_In(sender, null);
+								}
+
+							#endregion
+							}
+
+						#endregion
 						}
 
 					#endregion
@@ -399,6 +677,36 @@ namespace AlvoDor.Generated
 
 				#endregion
 				diagram.point_95927313_8eec_4fa5_a1b0_71f3098b5419_In(sender, null);
+				diagram.point_773d6e63_c347_4f14_9285_e9dc861827eb_In(sender, null);
+				// Code for the 'Evaluate Expression' instruction.
+				#region Instruction #191 - Evaluate Expression
+				#pragma warning disable 162
+				localVar_ArticlesRead = (localVar_ArticlesRead + 1);
+				#pragma warning restore 162
+
+				#endregion
+				// Code for the 'Case' instruction.
+				#region Instruction #196 - Case
+				int articlesRead = localVar_ArticlesRead;
+
+				if (articlesRead == 3)
+					{
+					// Code for the 'Play Sequence' instruction.
+					#region Instruction #197 - Play Sequence: Hint Unlock 2
+					if (sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles != null)
+						{
+						sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles.Play(new SequenceEnded(point_4393a283_4cfe_4bb1_960a_d3cd8f542b53_After));
+						}
+					else
+						{
+						UnityEngine.Debug.Log("Play Sequence: null sequence");
+						diagram.point_c10e3d8f_fa3d_4590_9fb0_52b5b46e5efc_In(sender, null);
+						}
+
+					#endregion
+					}
+
+				#endregion
 				}
 
 			#endregion
@@ -432,6 +740,36 @@ namespace AlvoDor.Generated
 
 			#endregion
 			diagram.point_95927313_8eec_4fa5_a1b0_71f3098b5419_In(sender, null);
+			diagram.point_773d6e63_c347_4f14_9285_e9dc861827eb_In(sender, null);
+			// Code for the 'Evaluate Expression' instruction.
+			#region Instruction #189 - Evaluate Expression
+			#pragma warning disable 162
+			localVar_ArticlesRead = (localVar_ArticlesRead + 1);
+			#pragma warning restore 162
+
+			#endregion
+			// Code for the 'Case' instruction.
+			#region Instruction #198 - Case
+			int articlesRead = localVar_ArticlesRead;
+
+			if (articlesRead == 3)
+				{
+				// Code for the 'Play Sequence' instruction.
+				#region Instruction #199 - Play Sequence: Hint Unlock 2
+				if (sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles != null)
+					{
+					sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_ReadAllThreeArticles.Play(new SequenceEnded(point_4393a283_4cfe_4bb1_960a_d3cd8f542b53_After));
+					}
+				else
+					{
+					UnityEngine.Debug.Log("Play Sequence: null sequence");
+					diagram.point_c10e3d8f_fa3d_4590_9fb0_52b5b46e5efc_In(sender, null);
+					}
+
+				#endregion
+				}
+
+			#endregion
 			}
 
 		/// <summary>
@@ -518,6 +856,79 @@ namespace AlvoDor.Generated
 					// The Catacombs topic is missing, so the hint page is unlocked and the topic
 					// is counted inline. The lantern flag is set after this nested block.
 					diagram.point_dd51e4cf_b058_4083_9833_4b29e8e312b4_In(sender, null);
+					// Code for the 'Evaluate Expression' instruction.
+					#region Instruction #137 - Evaluate Expression
+					#pragma warning disable 162
+					localVar_LibrarianTopics = (localVar_LibrarianTopics + 1);
+					#pragma warning restore 162
+
+					#endregion
+					// Code for the 'Evaluate Expression' instruction.
+					#region Instruction #138 - Evaluate Expression
+					#pragma warning disable 162
+					localVar_PotentialTopics = (localVar_PotentialTopics - 1);
+					#pragma warning restore 162
+
+					#endregion
+					// Code for the 'Case' instruction.
+					#region Instruction #166 - Case
+					int potentialTopics = localVar_PotentialTopics;
+
+					// In the Catacombs fallback, the direct-topic branch and the closing sequence
+					// are chosen on the decremented count, as for coffee.
+					if (potentialTopics > 0)
+						{
+						// Code for the 'Branch' instruction.
+						#region Instruction #168 - Branch: direct topic
+						diagram.point_a5a60c44_02e6_4e8c_a2e2_9c4d2601a4ad_In(sender, null);
+						#endregion
+						}
+
+					if (potentialTopics == 0)
+						{
+						// Code for the 'Play Sequence' instruction.
+						#region Instruction #164 - Play Sequence
+						if (pu != null)
+							{
+							pu.Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
+							}
+						else
+							{
+							UnityEngine.Debug.Log("Play Sequence: null sequence");
+							// Code for the 'Play Sequence' instruction.
+							#region Instruction #167 - Play Sequence: Librarian topics exhausted
+							if (px != null)
+								{
+								px.Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
+								}
+							else
+								{
+								UnityEngine.Debug.Log("Play Sequence: null sequence");
+								// Code for the 'Case' instruction.
+								#region Instruction #163 - Case
+								int librarianTopics = localVar_LibrarianTopics;
+
+								if (librarianTopics >= 4)
+									{
+									// Code for the 'Evaluate Expression' instruction.
+									#region Instruction #165 - Evaluate Expression
+									#pragma warning disable 162
+									localVar_LibrarianTopicsExhausted = true;
+									#pragma warning restore 162
+
+									#endregion
+									}
+
+								#endregion
+								}
+
+							#endregion
+							}
+
+						#endregion
+						}
+
+					#endregion
 					}
 
 				#endregion
@@ -558,6 +969,79 @@ namespace AlvoDor.Generated
 				// The hint-unlock sequence is missing, so the topic is counted here instead of in
 				// point_30555cef_..._After.
 				diagram.point_dd51e4cf_b058_4083_9833_4b29e8e312b4_In(sender, null);
+				// Code for the 'Evaluate Expression' instruction.
+				#region Instruction #139 - Evaluate Expression
+				#pragma warning disable 162
+				localVar_LibrarianTopics = (localVar_LibrarianTopics + 1);
+				#pragma warning restore 162
+
+				#endregion
+				// Code for the 'Evaluate Expression' instruction.
+				#region Instruction #140 - Evaluate Expression
+				#pragma warning disable 162
+				localVar_PotentialTopics = (localVar_PotentialTopics - 1);
+				#pragma warning restore 162
+
+				#endregion
+				// Code for the 'Case' instruction.
+				#region Instruction #169 - Case
+				int potentialTopics = localVar_PotentialTopics;
+
+				// This uses the same positive-versus-zero split on the decremented count. A
+				// negative count runs neither branch.
+				if (potentialTopics > 0)
+					{
+					// Code for the 'Branch' instruction.
+					#region Instruction #171 - Branch: direct topic
+					diagram.point_a5a60c44_02e6_4e8c_a2e2_9c4d2601a4ad_In(sender, null);
+					#endregion
+					}
+
+				if (potentialTopics == 0)
+					{
+					// Code for the 'Play Sequence' instruction.
+					#region Instruction #170 - Play Sequence
+					if (pu != null)
+						{
+						pu.Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
+						}
+					else
+						{
+						UnityEngine.Debug.Log("Play Sequence: null sequence");
+						// Code for the 'Play Sequence' instruction.
+						#region Instruction #172 - Play Sequence: Librarian topics exhausted
+						if (px != null)
+							{
+							px.Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
+							}
+						else
+							{
+							UnityEngine.Debug.Log("Play Sequence: null sequence");
+							// Code for the 'Case' instruction.
+							#region Instruction #173 - Case
+							int librarianTopics = localVar_LibrarianTopics;
+
+							if (librarianTopics >= 4)
+								{
+								// Code for the 'Evaluate Expression' instruction.
+								#region Instruction #174 - Evaluate Expression
+								#pragma warning disable 162
+								localVar_LibrarianTopicsExhausted = true;
+								#pragma warning restore 162
+
+								#endregion
+								}
+
+							#endregion
+							}
+
+						#endregion
+						}
+
+					#endregion
+					}
+
+				#endregion
 				}
 
 			#endregion
@@ -583,6 +1067,81 @@ namespace AlvoDor.Generated
 			// This counts the Catacombs topic once its hint page has been added. Every counting
 			// path enters the reset point first.
 			diagram.point_dd51e4cf_b058_4083_9833_4b29e8e312b4_In(sender, null);
+			// Code for the 'Evaluate Expression' instruction.
+			#region Instruction #141 - Evaluate Expression
+			#pragma warning disable 162
+			localVar_LibrarianTopics = (localVar_LibrarianTopics + 1);
+			#pragma warning restore 162
+
+			#endregion
+			// Code for the 'Evaluate Expression' instruction.
+			#region Instruction #142 - Evaluate Expression
+			#pragma warning disable 162
+			localVar_PotentialTopics = (localVar_PotentialTopics - 1);
+			#pragma warning restore 162
+
+			#endregion
+			// Code for the 'Case' instruction.
+			#region Instruction #175 - Case
+			int potentialTopics = localVar_PotentialTopics;
+
+			// The last link of the Catacombs chain applies the same counting and the same
+			// positive-versus-zero split.
+			if (potentialTopics > 0)
+				{
+				// Code for the 'Branch' instruction.
+				#region Instruction #177 - Branch: direct topic
+				diagram.point_a5a60c44_02e6_4e8c_a2e2_9c4d2601a4ad_In(sender, null);
+				#endregion
+				}
+
+			// pu plays first. px is tried only if pu is null, and the flag check runs only if both
+			// are null.
+			if (potentialTopics == 0)
+				{
+				// Code for the 'Play Sequence' instruction.
+				#region Instruction #178 - Play Sequence
+				if (pu != null)
+					{
+					pu.Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
+					}
+				else
+					{
+					UnityEngine.Debug.Log("Play Sequence: null sequence");
+					// Code for the 'Play Sequence' instruction.
+					#region Instruction #179 - Play Sequence: Librarian topics exhausted
+					if (px != null)
+						{
+						px.Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
+						}
+					else
+						{
+						UnityEngine.Debug.Log("Play Sequence: null sequence");
+						// Code for the 'Case' instruction.
+						#region Instruction #180 - Case
+						int librarianTopics = localVar_LibrarianTopics;
+
+						if (librarianTopics >= 4)
+							{
+							// Code for the 'Evaluate Expression' instruction.
+							#region Instruction #181 - Evaluate Expression
+							#pragma warning disable 162
+							localVar_LibrarianTopicsExhausted = true;
+							#pragma warning restore 162
+
+							#endregion
+							}
+
+						#endregion
+						}
+
+					#endregion
+					}
+
+				#endregion
+				}
+
+			#endregion
 			}
 
 		/// <summary>
