@@ -65,9 +65,32 @@ namespace AlvoDor.Generated
                     {
                         _dia.point_4acef87c_88d2_4b21_8d89_88c86b981062_In(sender, null);
                     }
-                    // This repeats the body of point_b6140f09…_After; the Dexter text check runs
-                    // through the "DexterTextCheck" proxy, as in the Otherwise branch of First Hello.
+                    // This and the Dexter text check repeat the body of point_b6140f09…_After. A
+                    // change made there has to be made here too, and in the Otherwise branch of
+                    // First Hello, or the three paths will drift apart.
                     _dia.point_b71b2625_2d95_417a_9143_200b2c2d7187_In(sender, null);
+                    // The text alert fires only when all three hold: no Dexter text received yet,
+                    // the place never visited, and the client already discussed. With
+                    // TalkedAboutClient false, nothing here happens at all, including the phone
+                    // flag.
+                    if (!_GlobalVariables_.Manhattan_General_ReceivedDexterText && !_GlobalVariables_.Manhattan_General_VisitedFISTOnce && _GlobalVariables_.Manhattan_RectorAntiques_TalkedAboutClient)
+                    {
+                        // The flag is set before the buzz plays, so Dexter can be called even if
+                        // the buzz sequence is missing or never reports that it ended.
+                        _GlobalVariables_.Phone_CanCallDexter = true;
+                        if (sceneVar_Global_CellphoneTextBuzz != null)
+                        {
+                            ((Melnoro.Sequence.ISequence)sceneVar_Global_CellphoneTextBuzz).Play(new Melnoro.Sequence.SequenceEnded(point_9a6d9c3d_2eae_4544_a889_889769bf54e4_After));
+                        }
+                        else
+                        {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            // Same fallback as the other null checks: with no buzz sequence, its
+                            // end point is called directly, so the text handling after the buzz
+                            // still runs.
+                            _dia.point_c99dfb55_4c51_4d72_b175_31befb84f7cb_In(sender, null);
+                        }
+                    }
                 }
             }
         }
@@ -92,6 +115,19 @@ namespace AlvoDor.Generated
         {
             Diagram_0493d30b1b489774f9b340d836e17b57 _dia = this;
             _dia.point_b71b2625_2d95_417a_9143_200b2c2d7187_In(sender, null);
+            if (!_GlobalVariables_.Manhattan_General_ReceivedDexterText && !_GlobalVariables_.Manhattan_General_VisitedFISTOnce && _GlobalVariables_.Manhattan_RectorAntiques_TalkedAboutClient)
+            {
+                _GlobalVariables_.Phone_CanCallDexter = true;
+                if (sceneVar_Global_CellphoneTextBuzz != null)
+                {
+                    ((Melnoro.Sequence.ISequence)sceneVar_Global_CellphoneTextBuzz).Play(new Melnoro.Sequence.SequenceEnded(point_9a6d9c3d_2eae_4544_a889_889769bf54e4_After));
+                }
+                else
+                {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    _dia.point_c99dfb55_4c51_4d72_b175_31befb84f7cb_In(sender, null);
+                }
+            }
         }
         
         #endregion
@@ -227,6 +263,21 @@ namespace AlvoDor.Generated
                         _dia.point_4acef87c_88d2_4b21_8d89_88c86b981062_In(sender, null);
                     }
                     _dia.point_b71b2625_2d95_417a_9143_200b2c2d7187_In(sender, null);
+                    // The same three-part Dexter text condition as in the entry point and
+                    // point_b6140f09…_After.
+                    if (!_GlobalVariables_.Manhattan_General_ReceivedDexterText && !_GlobalVariables_.Manhattan_General_VisitedFISTOnce && _GlobalVariables_.Manhattan_RectorAntiques_TalkedAboutClient)
+                    {
+                        _GlobalVariables_.Phone_CanCallDexter = true;
+                        if (sceneVar_Global_CellphoneTextBuzz != null)
+                        {
+                            ((Melnoro.Sequence.ISequence)sceneVar_Global_CellphoneTextBuzz).Play(new Melnoro.Sequence.SequenceEnded(point_9a6d9c3d_2eae_4544_a889_889769bf54e4_After));
+                        }
+                        else
+                        {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            _dia.point_c99dfb55_4c51_4d72_b175_31befb84f7cb_In(sender, null);
+                        }
+                    }
                 }
             }
         }

@@ -17,8 +17,139 @@ namespace AlvoDor.Generated
 			var self = this;
 			flow_61c6a9b1_04a3_456b_a356_9d020b49c4f8_.In(false);
 
-			// The letter look runs once, through the "LetterDesk" proxy (point_9f3f9b10), the
-			// same work the wheel's Look and Operate run.
+			{
+				if (_GlobalVariables_.Manhattan_InCh3)
+				{
+					if (_GlobalVariables_.Manhattan_General_ReadBiancaMarkhamLetter)
+					{
+						if (sceneVar_Manhattan_MalachisOffice_TalkMalachi_Ch3DeskInset_BarozziLetter_Look_LetterOpened != null)
+							sceneVar_Manhattan_MalachisOffice_TalkMalachi_Ch3DeskInset_BarozziLetter_Look_LetterOpened.Play();
+						else
+							UnityEngine.Debug.Log("Play Sequence: " + "null sequence");
+					}
+					else
+					{
+						// The flag is set before any sequence plays, and whether or not the
+						// sequences exist. A second examine therefore always takes the
+						// already-read branch above, even if this one logged a null sequence.
+						_GlobalVariables_.Manhattan_General_ReadBiancaMarkhamLetter = true;
+						if (sceneVar_Manhattan_MalachisOffice_Desk_LetterCh3_Open != null)
+						{
+							// The continuation is handed to the callback bound here, so this
+							// method does not itself run the unopened look, hint-book updates or
+							// map unlock when the Open sequence exists. Only the SFX still plays
+							// straight away, without waiting for the Open sequence to finish.
+							sceneVar_Manhattan_MalachisOffice_Desk_LetterCh3_Open.Play(new SequenceEnded(point_20e6ecff_bca2_4179_adf2_b86117793a0e_After));
+
+							if (sceneVar_Manhattan_MalachisOffice_LetterOpenSFX != null)
+								sceneVar_Manhattan_MalachisOffice_LetterOpenSFX.Play();
+							else
+								UnityEngine.Debug.Log("Play Sequence: " + "null sequence");
+						}
+						else
+						{
+							UnityEngine.Debug.Log("Play Sequence: " + "null sequence");
+
+							if (sceneVar_Manhattan_MalachisOffice_LetterOpenSFX != null)
+								sceneVar_Manhattan_MalachisOffice_LetterOpenSFX.Play();
+							else
+								UnityEngine.Debug.Log("Play Sequence: " + "null sequence");
+
+							// This fallback runs only when the Open sequence is missing. Each step
+							// below either plays with a callback bound or, when its sequence is
+							// null, logs and moves straight to the next step. The chain therefore
+							// always reaches its end by one of the two routes.
+							if (sceneVar_Manhattan_MalachisOffice_TalkMalachi_Ch3DeskInset_BarozziLetter_Look_LetterUnopened != null)
+							{
+								sceneVar_Manhattan_MalachisOffice_TalkMalachi_Ch3DeskInset_BarozziLetter_Look_LetterUnopened.Play(new SequenceEnded(point_2232048b_b14c_4890_9106_e5018877ea2b_After));
+							}
+							else
+							{
+								UnityEngine.Debug.Log("Play Sequence: " + "null sequence");
+
+								// Searchability is granted here only on the route where the
+								// unopened look sequence is also missing. When that sequence
+								// exists, this is left to its callback.
+								_GlobalVariables_.Phone_SMarkhamIsSearchable = true;
+
+								// The order is: remove the Gretchen check-in page, add the
+								// learn-more page, add the meet-Markham page, then run the final
+								// step directly. Each later step here is reached only if the
+								// earlier sequence is null.
+								if (sceneVar_HintBook_RemovePage_Manhattan_Business_Ch3CheckInGretchen != null)
+								{
+									sceneVar_HintBook_RemovePage_Manhattan_Business_Ch3CheckInGretchen.Play(new SequenceEnded(point_fd9790b9_4279_454b_8dcc_853c923d57d7_After));
+								}
+								else
+								{
+									UnityEngine.Debug.Log("Play Sequence: " + "null sequence");
+
+									if (sceneVar_HintBook_AddPage_Manhattan_SenatorMarkham_LearnMore != null )
+									{
+										sceneVar_HintBook_AddPage_Manhattan_SenatorMarkham_LearnMore.Play(new SequenceEnded(point_b3ace5f5_b905_4c19_9c52_46c56f5702b6_After));
+									}
+									else
+									{
+										UnityEngine.Debug.Log("Play Sequence: " + "null sequence");
+
+										if (sceneVar_HintBook_AddPage_Manhattan_SenatorMarkham_MeetMarkham != null)
+										{
+											sceneVar_HintBook_AddPage_Manhattan_SenatorMarkham_MeetMarkham.Play(new SequenceEnded(point_2d01c42d_51cf_4bc7_9714_26757b28d3a0_After));
+										}
+                                        else
+                                        {
+											UnityEngine.Debug.Log("Play Sequence: " + "null sequence");
+											// This is the end of the all-null chain. It is the
+											// only place this method calls that point directly.
+											self.point_263c067c_ac04_42e3_8b0e_b3c62694ab28_In(sender, null);
+										}
+									}
+								}
+
+								// This is checked right after the hint-book chain has been
+								// started, not after its sequences end. Bethesda may therefore
+								// unlock while a hint-book sequence is still playing.
+								if (_GlobalVariables_.Manhattan_RectorAntiquesExterior_SawRallyPosterFirst)
+								{
+									_GlobalVariables_.Manhattan_Map_Bethesda_Available = true;
+									self.point_47a90321_913b_49f3_910b_800962c49839_In(sender, null);
+								}
+							}
+						}
+					}
+				}
+				else if (localVar_BarozziLetterRead)
+				{
+					if (sceneVar_Manhattan_MalachisOffice_TalkMalachi_DeskInset_Ch1_BarozziLetter_Look_AfterReadingLetter != null)
+						sceneVar_Manhattan_MalachisOffice_TalkMalachi_DeskInset_Ch1_BarozziLetter_Look_AfterReadingLetter.Play();
+					else
+						UnityEngine.Debug.Log("Play Sequence: " + "null sequence");
+				}
+				else
+				{
+					// The chapter-1 read state lives in a local variable, unlike the chapter-3
+					// global flag. It is set before playing so that repeat examines take the
+					// after-reading branch.
+					localVar_BarozziLetterRead = true;
+
+					if (sceneVar_Manhattan_MalachisOffice_TalkMalachi_Ch1DeskInset_BarozziLetter_Look != null )
+					{
+						// Play is called without a callback, so the following point runs at once
+						// rather than after the look sequence ends. Both branches call it, so a
+						// missing sequence does not skip it.
+						sceneVar_Manhattan_MalachisOffice_TalkMalachi_Ch1DeskInset_BarozziLetter_Look.Play();
+						self.point_5e0c0938_4ada_463f_97f5_b851fdf1bc9c_In(sender, null);
+					}
+					else
+					{
+						UnityEngine.Debug.Log("Play Sequence: " + "null sequence");
+						self.point_5e0c0938_4ada_463f_97f5_b851fdf1bc9c_In(sender, null);
+					}
+				}
+			}
+
+			// This always runs, whatever branch was taken above. It reports the "LetterDesk"
+			// interaction to the flow, even when only a null sequence was logged.
 			self.point_0f95db86_c45d_44f3_ab09_a8f8a26e1c33_In(flow_61c6a9b1_04a3_456b_a356_9d020b49c4f8_, null);
 		}
 
@@ -432,7 +563,21 @@ namespace AlvoDor.Generated
 		{
 			var self = this;
 
-			// The letter-read gate runs once, through the "LetterInteraction" proxy (point_4a3d9359).
+			// "Letter read" means the global flag in chapter 3 and the local flag in every other
+			// chapter. The matching point runs only when the flag for the current chapter is set.
+			if (_GlobalVariables_.Manhattan_InCh3)
+			{
+				if (_GlobalVariables_.Manhattan_General_ReadBiancaMarkhamLetter)
+				{
+					self.point_5880b0c0_719f_46c5_b930_8f16bd0f88b0_In(sender, null);
+				}
+			}
+			else if (localVar_BarozziLetterRead)
+			{
+				self.point_5880b0c0_719f_46c5_b930_8f16bd0f88b0_In(sender, null);
+			}
+
+			// These two calls always run, whether or not the letter has been read.
 			self.point_0abfa81b_1a63_4548_9927_87b86bcf6a46_In(sender, null);
 			self.point_bb3fde91_215d_4895_9fdc_406c7543eaad_In(sender, null);
 		}
