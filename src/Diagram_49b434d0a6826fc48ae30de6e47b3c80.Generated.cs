@@ -376,17 +376,47 @@ namespace AlvoDor.Generated
         {
             var context = this;
             flow_c1257ff1_b5cd_45c0_a681_983a9b5325c7_.In(false, 0, false);
-            // Chapter 3 topics: the congresswoman topic (one of two), the read-letter topic and the
-            // rifle topic are added once, by the "GretchenCh3Topics" proxy's handlers.
+            // Chapter 3 topics. Knowing about the congresswoman picks one of two alternative
+            // topics, so exactly one is added.
             if (_GlobalVariables_.Manhattan_InCh3)
             {
+                if (_GlobalVariables_.Manhattan_General_AwareOfCongresswomanSmythe)
+                {
+                    context.point_0f6434a4_e119_4732_9c21_3330dd39d70c_In(sender, null);
+                }
+                else
+                {
+                    context.point_4b66bb81_0dcb_449a_9389_7b792997c293_In(sender, null);
+                }
+                // The topic for the read letter is added whenever the letter was read.
+                if (_GlobalVariables_.Manhattan_General_ReadBiancaMarkhamLetter)
+                {
+                    context.point_c23ad739_4703_46ad_b189_d78e51e2ce96_In(sender, null);
+                }
+                // A second topic also needs the letter, and additionally the solved rifle
+                // analysis.
+                if (_GlobalVariables_.Manhattan_General_ReadBiancaMarkhamLetter)
+                {
+                    if (_GlobalVariables_.Analysis_WinchesterRifle_IsSolved)
+                    {
+                        context.point_b562b5f7_3ef9_426b_9363_27176de61049_In(sender, null);
+                    }
+                }
+                // The chapter 3 topic group is registered after its single topics.
                 context.point_cbf6ae05_dcb3_4a92_964f_97b454584106_In(sender, null);
             }
-            // Chapter 6 gets its own topic set, added once by the "GretchenCh6Topics" proxy's
-            // handlers (the Markham office topic only while that map location is available). The
-            // goodbye topic added in the else branch is not added in chapter 6.
+            // Chapter 6 gets its own topic set, with the Markham office topic only while that map
+            // location is available. The goodbye topic added in the else branch is not added in
+            // chapter 6.
             if (_GlobalVariables_.Manhattan_InCh6)
             {
+                if (_GlobalVariables_.WashingtonDC_Map_MarkhamOffice_Available)
+                {
+                    context.point_3efb76d5_03b4_4d41_93ed_6f4dde0147fc_In(sender, null);
+                }
+                context.point_a174b28c_b7e3_4c71_b73f_956370dc99ac_In(sender, null);
+                context.point_e2f28287_91a2_4af7_b652_6cb95fef3682_In(sender, null);
+                context.point_22f5c721_5d64_47dd_a5e8_aba27d5850bb_In(sender, null);
                 context.point_b443a42a_4202_4283_97cb_4f415d8e4710_In(sender, null);
             }
             else
