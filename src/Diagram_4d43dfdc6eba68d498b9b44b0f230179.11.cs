@@ -456,13 +456,22 @@ namespace AlvoDor.Generated
 			}
 		}
 		/// <summary>
-		/// point_cee36cb9 starts the speech cycle through the MarkhamSpeechLoop proxy (point_29d02eec),
-		/// which also handles a missing cycle.
+		/// point_cee36cb9 runs before the speech cycle begins. When the cycle is missing,
+		/// point_e8187215, which normally runs in the cycle's callback, is called directly.
 		/// </summary>
 		public void point_75eca2f2_e7b8_4d99_9db9_3f54d0b426bb_Out([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
 			Diagram_4d43dfdc6eba68d498b9b44b0f230179 @as = this;
 			@as.point_cee36cb9_552b_4304_9fb8_237a8c62fef1_In(sender, null);
+			if (sceneVar_Manhattan_BethesdaPlaza_MarkhamSpeechCycle != null)
+			{
+				((ISequence)sceneVar_Manhattan_BethesdaPlaza_MarkhamSpeechCycle).Play(point_29d02eec_5f4d_466e_b7da_280f97436536_After);
+			}
+			else
+			{
+				Debug.Log("Play Sequence: null sequence");
+				@as.point_e8187215_bf51_48d5_9adb_1664301185db_In(sender, null);
+			}
 		}
 		#endregion
 	}

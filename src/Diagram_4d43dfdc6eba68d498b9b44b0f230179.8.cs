@@ -343,6 +343,126 @@ namespace AlvoDor.Generated
                 {
                     _graph.point_e951d549_ea3d_4d50_a8b4_9f8f01ecad79_In(sender, null);
                     _graph.point_df31ae8c_d47f_4ae1_a9fd_6507997f24d0_In(sender, null);
+                    if (this.sceneVar_Global_SwitchToMainCam != null)
+                    {
+                        this.sceneVar_Global_SwitchToMainCam.Play((Melnoro.Sequence.SequenceEnded)null);
+                        if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart != null)
+                        {
+                            this.sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart.Play((Melnoro.Sequence.SequenceEnded)null);
+                            if (this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null)
+                            {
+                                this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl.Play((Melnoro.Sequence.SequenceEnded)null);
+                                if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null)
+                                {
+                                    this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop.Play((Melnoro.Sequence.SequenceEnded)null);
+                                }
+                                else
+                                {
+                                    Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                                if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null)
+                                {
+                                    this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop.Play((Melnoro.Sequence.SequenceEnded)null);
+                                }
+                                else
+                                {
+                                    Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            if (this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null)
+                            {
+                                this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl.Play((Melnoro.Sequence.SequenceEnded)null);
+                                if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null)
+                                {
+                                    this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop.Play((Melnoro.Sequence.SequenceEnded)null);
+                                }
+                                else
+                                {
+                                    Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                                if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null)
+                                {
+                                    this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop.Play((Melnoro.Sequence.SequenceEnded)null);
+                                }
+                                else
+                                {
+                                    Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                    }
+                    else
+                    {
+                        Debug.Log("Play Sequence: null sequence");
+                        if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart != null)
+                        {
+                            this.sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart.Play((Melnoro.Sequence.SequenceEnded)null);
+                            if (this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null)
+                            {
+                                this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl.Play((Melnoro.Sequence.SequenceEnded)null);
+                                if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null)
+                                {
+                                    this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop.Play((Melnoro.Sequence.SequenceEnded)null);
+                                }
+                                else
+                                {
+                                    Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                                if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null)
+                                {
+                                    this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop.Play((Melnoro.Sequence.SequenceEnded)null);
+                                }
+                                else
+                                {
+                                    Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            if (this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null)
+                            {
+                                this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl.Play((Melnoro.Sequence.SequenceEnded)null);
+                                if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null)
+                                {
+                                    this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop.Play((Melnoro.Sequence.SequenceEnded)null);
+                                }
+                                else
+                                {
+                                    Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                                if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null)
+                                {
+                                    this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop.Play((Melnoro.Sequence.SequenceEnded)null);
+                                }
+                                else
+                                {
+                                    Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                    }
                 }
                 // This check reads the local copy taken after the increment, so the same value
                 // decides both the wrap-up and the menu re-entry.
@@ -368,6 +488,129 @@ namespace AlvoDor.Generated
                 // on every call that reaches a count of 3, not only the first.
                 _graph.point_e951d549_ea3d_4d50_a8b4_9f8f01ecad79_In(sender, null);
                 _graph.point_df31ae8c_d47f_4ae1_a9fd_6507997f24d0_In(sender, null);
+                // The four closing sequences start one after another with no end callback. A
+                // missing one is logged and the chain moves on to the next, so each later sequence
+                // still plays.
+                if (this.sceneVar_Global_SwitchToMainCam != null)
+                {
+                    this.sceneVar_Global_SwitchToMainCam.Play((Melnoro.Sequence.SequenceEnded)null);
+                    if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart != null)
+                    {
+                        this.sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart.Play((Melnoro.Sequence.SequenceEnded)null);
+                        if (this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null)
+                        {
+                            this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl.Play((Melnoro.Sequence.SequenceEnded)null);
+                            if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null)
+                            {
+                                this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop.Play((Melnoro.Sequence.SequenceEnded)null);
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null)
+                            {
+                                this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop.Play((Melnoro.Sequence.SequenceEnded)null);
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                    else
+                    {
+                        Debug.Log("Play Sequence: null sequence");
+                        if (this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null)
+                        {
+                            this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl.Play((Melnoro.Sequence.SequenceEnded)null);
+                            if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null)
+                            {
+                                this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop.Play((Melnoro.Sequence.SequenceEnded)null);
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null)
+                            {
+                                this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop.Play((Melnoro.Sequence.SequenceEnded)null);
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    Debug.Log("Play Sequence: null sequence");
+                    if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart != null)
+                    {
+                        this.sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart.Play((Melnoro.Sequence.SequenceEnded)null);
+                        if (this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null)
+                        {
+                            this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl.Play((Melnoro.Sequence.SequenceEnded)null);
+                            if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null)
+                            {
+                                this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop.Play((Melnoro.Sequence.SequenceEnded)null);
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null)
+                            {
+                                this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop.Play((Melnoro.Sequence.SequenceEnded)null);
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                    else
+                    {
+                        Debug.Log("Play Sequence: null sequence");
+                        if (this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null)
+                        {
+                            this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl.Play((Melnoro.Sequence.SequenceEnded)null);
+                            if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null)
+                            {
+                                this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop.Play((Melnoro.Sequence.SequenceEnded)null);
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null)
+                            {
+                                this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop.Play((Melnoro.Sequence.SequenceEnded)null);
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                }
             }
             // Below three topics the topic menu opens again. At exactly three it does not, so the
             // talk closes after the third topic instead of offering a fourth.

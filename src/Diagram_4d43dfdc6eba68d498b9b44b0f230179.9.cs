@@ -37,6 +37,129 @@ namespace AlvoDor.Generated
                     // These two points run before any closing sequence starts, in this order.
                     diagram.point_e951d549_ea3d_4d50_a8b4_9f8f01ecad79_In(sender, null);
                     diagram.point_df31ae8c_d47f_4ae1_a9fd_6507997f24d0_In(sender, null);
+                    // The four closing sequences are checked one by one. A missing one is logged
+                    // and skipped, and the others still play, always in this order: main camera,
+                    // dance start, Malachi done, look-at stop.
+                    if ((sceneVar_Global_SwitchToMainCam != null))
+                    {
+                        ((ISequence)(sceneVar_Global_SwitchToMainCam)).Play(null);
+                        if ((sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart != null))
+                        {
+                            ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart)).Play(null);
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl)).Play(null);
+                                if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                                {
+                                    ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                                }
+                                else
+                                {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                                {
+                                    ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                                }
+                                else
+                                {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                        else
+                        {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl)).Play(null);
+                                if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                                {
+                                    ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                                }
+                                else
+                                {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                                {
+                                    ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                                }
+                                else
+                                {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                    }
+                    else
+                    {
+                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                        if ((sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart != null))
+                        {
+                            ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart)).Play(null);
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl)).Play(null);
+                                if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                                {
+                                    ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                                }
+                                else
+                                {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                                {
+                                    ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                                }
+                                else
+                                {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                        else
+                        {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl)).Play(null);
+                                if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                                {
+                                    ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                                }
+                                else
+                                {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                                {
+                                    ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                                }
+                                else
+                                {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                    }
                 }
                 // Below three topics the menu comes back. At three, the closing above replaces it,
                 // so the menu never shows along with the closing.
@@ -63,6 +186,128 @@ namespace AlvoDor.Generated
             {
                 diagram.point_e951d549_ea3d_4d50_a8b4_9f8f01ecad79_In(sender, null);
                 diagram.point_df31ae8c_d47f_4ae1_a9fd_6507997f24d0_In(sender, null);
+                // Each closing sequence is independent. A null one logs and is skipped without
+                // stopping the ones after it.
+                if ((sceneVar_Global_SwitchToMainCam != null))
+                {
+                    ((ISequence)(sceneVar_Global_SwitchToMainCam)).Play(null);
+                    if ((sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart != null))
+                    {
+                        ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart)).Play(null);
+                        if ((sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null))
+                        {
+                            ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl)).Play(null);
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                        else
+                        {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                    else
+                    {
+                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                        if ((sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null))
+                        {
+                            ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl)).Play(null);
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                        else
+                        {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    if ((sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart != null))
+                    {
+                        ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart)).Play(null);
+                        if ((sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null))
+                        {
+                            ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl)).Play(null);
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                        else
+                        {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                    else
+                    {
+                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                        if ((sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null))
+                        {
+                            ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl)).Play(null);
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                        else
+                        {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                }
             }
             // Fewer than three topics so far, so the topic menu is shown again.
             if ((newVar < 3))
@@ -151,6 +396,128 @@ namespace AlvoDor.Generated
                     // These two points run first, before the closing sequences start.
                     diagram.point_e951d549_ea3d_4d50_a8b4_9f8f01ecad79_In(sender, null);
                     diagram.point_df31ae8c_d47f_4ae1_a9fd_6507997f24d0_In(sender, null);
+                    // Missing closing sequences are logged and skipped one at a time. The rest
+                    // still play in the same fixed order.
+                    if ((sceneVar_Global_SwitchToMainCam != null))
+                    {
+                        ((ISequence)(sceneVar_Global_SwitchToMainCam)).Play(null);
+                        if ((sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart != null))
+                        {
+                            ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart)).Play(null);
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl)).Play(null);
+                                if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                                {
+                                    ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                                }
+                                else
+                                {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                                {
+                                    ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                                }
+                                else
+                                {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                        else
+                        {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl)).Play(null);
+                                if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                                {
+                                    ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                                }
+                                else
+                                {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                                {
+                                    ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                                }
+                                else
+                                {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                    }
+                    else
+                    {
+                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                        if ((sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart != null))
+                        {
+                            ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart)).Play(null);
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl)).Play(null);
+                                if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                                {
+                                    ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                                }
+                                else
+                                {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                                {
+                                    ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                                }
+                                else
+                                {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                        else
+                        {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl)).Play(null);
+                                if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                                {
+                                    ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                                }
+                                else
+                                {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                                {
+                                    ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                                }
+                                else
+                                {
+                                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                                }
+                            }
+                        }
+                    }
                 }
                 // Under three topics, the menu comes back for the next choice.
                 if ((newVar < 3))
@@ -176,6 +543,128 @@ namespace AlvoDor.Generated
             {
                 diagram.point_e951d549_ea3d_4d50_a8b4_9f8f01ecad79_In(sender, null);
                 diagram.point_df31ae8c_d47f_4ae1_a9fd_6507997f24d0_In(sender, null);
+                // Each closing sequence is started without waiting, and a null one is logged and
+                // skipped.
+                if ((sceneVar_Global_SwitchToMainCam != null))
+                {
+                    ((ISequence)(sceneVar_Global_SwitchToMainCam)).Play(null);
+                    if ((sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart != null))
+                    {
+                        ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart)).Play(null);
+                        if ((sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null))
+                        {
+                            ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl)).Play(null);
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                        else
+                        {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                    else
+                    {
+                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                        if ((sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null))
+                        {
+                            ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl)).Play(null);
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                        else
+                        {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    if ((sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart != null))
+                    {
+                        ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_DanceStart)).Play(null);
+                        if ((sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null))
+                        {
+                            ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl)).Play(null);
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                        else
+                        {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                    else
+                    {
+                        UnityEngine.Debug.Log("Play Sequence: null sequence");
+                        if ((sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl != null))
+                        {
+                            ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl)).Play(null);
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                        else
+                        {
+                            UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            if ((sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop != null))
+                            {
+                                ((ISequence)(sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop)).Play(null);
+                            }
+                            else
+                            {
+                                UnityEngine.Debug.Log("Play Sequence: null sequence");
+                            }
+                        }
+                    }
+                }
             }
             // Fewer than three topics so far, so the topic menu is offered again.
             if ((newVar < 3))
