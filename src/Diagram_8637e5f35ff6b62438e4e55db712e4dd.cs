@@ -323,6 +323,7 @@ namespace AlvoDor.Generated
             flow_07672a1f_d80f_4a8d_ac4d_5874ef28a899_.Triggered += point_709886ba_c62d_4f28_bda3_b36d00312799_In;
             flow_fc87dca4_8cd4_4564_9049_d8a53846bb21_.Triggered += point_356493de_9440_4609_a27b_5f664522e789_In;
             flow_cc83b81d_ac91_41fb_a4ed_4c2035e8fea6_.Out += point_7001b505_a1c2_42f9_9201_4db6fd38fa80_In;
+            flow_0df2cf1b_8669_42e6_bbb3_3c98cf14e726_.Triggered += point_7001b505_a1c2_42f9_9201_4db6fd38fa80_In;
             flow_88a507e6_cc47_4ad2_b151_01286025a071_.Triggered += point_5f9a5f37_6b9e_4174_bf45_d8d385edb4bc_In;
             flow_b4d00ecd_6cb7_4266_b3a0_272ae99f33b7_.Triggered += point_cfef883d_6dab_46ae_a718_c4c0b1bec368_In;
             flow_6de0f1e5_da5b_4833_b905_432b3353dc78_.Triggered += point_e2e47c51_f3f6_4a7b_8ea0_2bd97dd9dcf5_In;
@@ -1497,6 +1498,7 @@ namespace AlvoDor.Generated
             if (flow_92ed887a_beea_420a_bd7d_bb2b36cbb30d_.Out)
             {
                 that.point_fce3be91_b5ec_4de7_9f1f_92857fc03caa_In(flow_92ed887a_beea_420a_bd7d_bb2b36cbb30d_, null);
+                that.point_7001b505_a1c2_42f9_9201_4db6fd38fa80_In(flow_92ed887a_beea_420a_bd7d_bb2b36cbb30d_, null);
             }
         }
 
@@ -1587,6 +1589,8 @@ namespace AlvoDor.Generated
                     Debug.Log("Play Sequence: null sequence");
                     /// Wire:
                     that.point_c052b885_6493_4318_9251_9933ebe1a9a4_In(sender, null);
+                    /// Wire:
+                    that.point_7001b505_a1c2_42f9_9201_4db6fd38fa80_In(sender, null);
                 }
             }
             /// Plug:
@@ -1612,6 +1616,8 @@ namespace AlvoDor.Generated
             var that = this;
             /// Wire:
             that.point_c052b885_6493_4318_9251_9933ebe1a9a4_In(sender, null);
+            /// Wire:
+            that.point_7001b505_a1c2_42f9_9201_4db6fd38fa80_In(sender, null);
         }
 
         /// <summary>
@@ -2175,6 +2181,7 @@ namespace AlvoDor.Generated
             /// Switch
             if (localVar_GretchenTopicsExplored < 3)
             {
+                that.point_7001b505_a1c2_42f9_9201_4db6fd38fa80_In(sender, null);
                 that.point_c33c9286_04bf_4429_8bed_7173e64dc6b7_In(sender, null);
             }
         }
