@@ -451,6 +451,18 @@ namespace AlvoDor.Generated {
       flow_9303c025_ede5_4b93_9a2a_dc2a68e08a63_.In(1);
       if (flow_9303c025_ede5_4b93_9a2a_dc2a68e08a63_.Out) {
         diagram.point_1c3a2147_2269_4bcc_9839_ab6f4de7a62f_In(flow_9303c025_ede5_4b93_9a2a_dc2a68e08a63_, null);
+      if (sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicGoodbye != null) {
+        (sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicGoodbye as ISequence).Play(point_247c02b2_67aa_46ba_8404_84288f9d2af3_After);
+      } else {
+        Debug.Log ("Play Sequence: null sequence");
+      // The leave sequence plays inline only when the goodbye sequence is null. Otherwise it is
+      // left to point_247c02b2..._After.
+      if (sceneVar_Manhattan_MalachiApartment_DavidLeavesConversation != null) {
+        (sceneVar_Manhattan_MalachiApartment_DavidLeavesConversation as ISequence).Play();
+      } else {
+        Debug.Log ("Play Sequence: null sequence");
+      }
+      }
       }
     }
 

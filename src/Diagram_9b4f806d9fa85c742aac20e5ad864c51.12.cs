@@ -78,6 +78,18 @@ namespace AlvoDor.Generated {
         public void point_edc85767_11bb_4a85_8c3c_b502ceaf650e_In([In()] object sender, [In()] System.EventArgs args) {
             Diagram_9b4f806d9fa85c742aac20e5ad864c51 @as = this;
             flow_edc85767_11bb_4a85_8c3c_b502ceaf650e_.In(false);
+            // if _GlobalVariables_.Manhattan_InCh6 ->  
+            if (_GlobalVariables_.Manhattan_InCh6) {
+                // if NOT _GlobalVariables_.Ch6_DuringPanicAttack && _GlobalVariables_.Manhattan_Map_AirportAvailable ->  
+                if ((!_GlobalVariables_.Ch6_DuringPanicAttack 
+                            && _GlobalVariables_.Manhattan_Map_AirportAvailable)) {
+                    // if NOT _GlobalVariables_.WashingtonDC_Map_SeenOnce && NOT localVar_PackedForChapter6 -> In 
+                    if ((!_GlobalVariables_.WashingtonDC_Map_SeenOnce 
+                                && !localVar_PackedForChapter6)) {
+                        @as.point_b2061be5_dfae_4bb5_9c7b_6a20ddf8e182_In(sender, null);
+                    }
+                }
+            }
             // if NOT _GlobalVariables_.Ch6_DuringPanicAttack ->  
             if (!_GlobalVariables_.Ch6_DuringPanicAttack) {
                 @as.point_e966690d_35a1_4af2_84e2_d9203a026098_In(sender, null);

@@ -330,9 +330,11 @@ public partial class Diagram_9b4f806d9fa85c742aac20e5ad864c51 : Context
     // This is the second game-over block whose Retry goes to its own auto-load block, mirroring
     // the pair wired above.
     flow_aa89d942_3692_4699_980f_e5b644972902_.Retry += point_6d1de299_e720_4bd8_a039_ff4f87df9286_In;
-    // The climb-balcony hover reaches this setter through the ClimbSequence proxy (left above).
+    // This point is also subscribed from the climb-balcony hover two lines below. Either source
+    // reaches the same setter.
     flow_b6b38913_bc02_404e_aca2_5e3dac58862f_.Out += point_3386694e_c83c_4a9d_b365_d58d71abaae7_Set;
     flow_56c43a0d_d4b1_4ef3_8f88_5bc0bb5095bd_.Triggered += point_1177dbb8_d393_4c67_bc73_65a4bd9a1657_In;
+    flow_7ca10307_8e22_4dcb_8c9a_1be48c6a5051_.Out += point_3386694e_c83c_4a9d_b365_d58d71abaae7_Set;
     // A subroutine call's After event continues here once the called subroutine finishes.
     flow_c92fdc83_c503_4ca7_be95_ae630958eea5_.After += point_86ad82d8_eb82_4137_9e8e_d19954c93735_In;
     flow_892ee2c0_d5da_4965_a928_ed7be3c17b25_.Triggered += point_08544654_ab6f_4c47_8a82_e757e085d8f9_In;

@@ -191,19 +191,105 @@ namespace AlvoDor.Generated
             if (flow_15a136a9_759a_479c_9805_943543710b4c_.FirstTime)
             {
                 // All four branches below differ only in which of the backpack sequence and lc
-                // were present. After those, the StartPillsArgument proxy runs the music,
-                // point_626ed611 and the conversation.
+                // were present. After those, the music, point_626ed611, conversation and argument
+                // steps are identical.
                 if ((object)sceneVar_Manhattan_MalachiApartment_Backpack_Show != null)
                 {
                     ((ISequence)sceneVar_Manhattan_MalachiApartment_Backpack_Show).Play(null);
                     if ((object)lc != null)
                     {
                         ((ISequence)lc).Play(null);
+                        if ((object)sceneVar_Manhattan_MalachiApartment_SwitchToElectricMusic != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_SwitchToElectricMusic).Play(null);
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                        }
+                        // Called whether or not li exists, and before li is started.
+                        currentDiagram.point_626ed611_9207_4929_8a20_3623bee3fe98_In(sender, null);
+                        // If li exists, the rest of the conversation is handed to
+                        // point_840a76e5_After. The marker assignment and the pills chain in the
+                        // else branch then run only when li is missing.
+                        if ((object)li != null) ((ISequence)li).Play(point_840a76e5_ea63_4b0b_84cb_8c5f23bcbb4e_After);
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            // The walk-to marker is assigned before lh is started, so it is
+                            // already in place when that sequence runs.
+                            _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavidKitchen";
+                            // If lh exists, the pills chain continues from point_6a5e7ff6_After
+                            // instead of the inline fallback below.
+                            if ((object)lh != null) ((ISequence)lh).Play(point_6a5e7ff6_bdd8_483a_adc0_3cb2ef774cac_After);
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                                if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime).Play(point_af15db01_ce34_4c9a_8a31_a85049b32a38_After);
+                                else
+                                {
+                                    Debug.Log("Play Sequence: null sequence");
+                                    if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part2 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part2).Play(point_c0c9a9b6_0f69_4217_8ab7_1e3a47e7c901_After);
+                                    else
+                                    {
+                                        Debug.Log("Play Sequence: null sequence");
+                                        if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part3 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part3).Play(point_0ef9eb40_b56b_4d60_8728_a67525307833_After);
+                                        else
+                                        {
+                                            Debug.Log("Play Sequence: null sequence");
+                                            if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part4 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part4).Play(point_5e6db457_9b8f_4314_91f6_88d9d9113900_After);
+                                            else
+                                            {
+                                                Debug.Log("Play Sequence: null sequence");
+                                                currentDiagram.point_83723634_332a_4a89_9ac4_8a00edf0ce6d_In(sender, null);
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        // Runs as soon as the calls above return, whichever of li, lh or the pills
+                        // parts were started. It does not wait for their After callbacks.
                         currentDiagram.point_014a8485_f456_42aa_aec7_9b6e4273b29e_In(sender, null);
                     }
                     else
                     {
                         Debug.Log("Play Sequence: null sequence");
+                        if ((object)sceneVar_Manhattan_MalachiApartment_SwitchToElectricMusic != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_SwitchToElectricMusic).Play(null);
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                        }
+                        currentDiagram.point_626ed611_9207_4929_8a20_3623bee3fe98_In(sender, null);
+                        if ((object)li != null) ((ISequence)li).Play(point_840a76e5_ea63_4b0b_84cb_8c5f23bcbb4e_After);
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavidKitchen";
+                            if ((object)lh != null) ((ISequence)lh).Play(point_6a5e7ff6_bdd8_483a_adc0_3cb2ef774cac_After);
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                                if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime).Play(point_af15db01_ce34_4c9a_8a31_a85049b32a38_After);
+                                else
+                                {
+                                    Debug.Log("Play Sequence: null sequence");
+                                    if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part2 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part2).Play(point_c0c9a9b6_0f69_4217_8ab7_1e3a47e7c901_After);
+                                    else
+                                    {
+                                        Debug.Log("Play Sequence: null sequence");
+                                        if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part3 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part3).Play(point_0ef9eb40_b56b_4d60_8728_a67525307833_After);
+                                        else
+                                        {
+                                            Debug.Log("Play Sequence: null sequence");
+                                            if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part4 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part4).Play(point_5e6db457_9b8f_4314_91f6_88d9d9113900_After);
+                                            else
+                                            {
+                                                Debug.Log("Play Sequence: null sequence");
+                                                currentDiagram.point_83723634_332a_4a89_9ac4_8a00edf0ce6d_In(sender, null);
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
                         currentDiagram.point_014a8485_f456_42aa_aec7_9b6e4273b29e_In(sender, null);
                     }
                 }
@@ -215,11 +301,87 @@ namespace AlvoDor.Generated
                     if ((object)lc != null)
                     {
                         ((ISequence)lc).Play(null);
+                        if ((object)sceneVar_Manhattan_MalachiApartment_SwitchToElectricMusic != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_SwitchToElectricMusic).Play(null);
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                        }
+                        currentDiagram.point_626ed611_9207_4929_8a20_3623bee3fe98_In(sender, null);
+                        if ((object)li != null) ((ISequence)li).Play(point_840a76e5_ea63_4b0b_84cb_8c5f23bcbb4e_After);
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavidKitchen";
+                            if ((object)lh != null) ((ISequence)lh).Play(point_6a5e7ff6_bdd8_483a_adc0_3cb2ef774cac_After);
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                                if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime).Play(point_af15db01_ce34_4c9a_8a31_a85049b32a38_After);
+                                else
+                                {
+                                    Debug.Log("Play Sequence: null sequence");
+                                    if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part2 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part2).Play(point_c0c9a9b6_0f69_4217_8ab7_1e3a47e7c901_After);
+                                    else
+                                    {
+                                        Debug.Log("Play Sequence: null sequence");
+                                        if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part3 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part3).Play(point_0ef9eb40_b56b_4d60_8728_a67525307833_After);
+                                        else
+                                        {
+                                            Debug.Log("Play Sequence: null sequence");
+                                            if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part4 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part4).Play(point_5e6db457_9b8f_4314_91f6_88d9d9113900_After);
+                                            else
+                                            {
+                                                Debug.Log("Play Sequence: null sequence");
+                                                currentDiagram.point_83723634_332a_4a89_9ac4_8a00edf0ce6d_In(sender, null);
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
                         currentDiagram.point_014a8485_f456_42aa_aec7_9b6e4273b29e_In(sender, null);
                     }
                     else
                     {
                         Debug.Log("Play Sequence: null sequence");
+                        if ((object)sceneVar_Manhattan_MalachiApartment_SwitchToElectricMusic != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_SwitchToElectricMusic).Play(null);
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                        }
+                        currentDiagram.point_626ed611_9207_4929_8a20_3623bee3fe98_In(sender, null);
+                        if ((object)li != null) ((ISequence)li).Play(point_840a76e5_ea63_4b0b_84cb_8c5f23bcbb4e_After);
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavidKitchen";
+                            if ((object)lh != null) ((ISequence)lh).Play(point_6a5e7ff6_bdd8_483a_adc0_3cb2ef774cac_After);
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                                if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime).Play(point_af15db01_ce34_4c9a_8a31_a85049b32a38_After);
+                                else
+                                {
+                                    Debug.Log("Play Sequence: null sequence");
+                                    if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part2 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part2).Play(point_c0c9a9b6_0f69_4217_8ab7_1e3a47e7c901_After);
+                                    else
+                                    {
+                                        Debug.Log("Play Sequence: null sequence");
+                                        if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part3 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part3).Play(point_0ef9eb40_b56b_4d60_8728_a67525307833_After);
+                                        else
+                                        {
+                                            Debug.Log("Play Sequence: null sequence");
+                                            if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part4 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part4).Play(point_5e6db457_9b8f_4314_91f6_88d9d9113900_After);
+                                            else
+                                            {
+                                                Debug.Log("Play Sequence: null sequence");
+                                                currentDiagram.point_83723634_332a_4a89_9ac4_8a00edf0ce6d_In(sender, null);
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
                         currentDiagram.point_014a8485_f456_42aa_aec7_9b6e4273b29e_In(sender, null);
                     }
                 }

@@ -386,6 +386,22 @@ namespace AlvoDor.Generated
             self.point_c8b25d62_ff86_491b_9f66_8fe7c10e230f_In(flow_3621be21_875b_4a69_81dd_eeb327dd36b6_, null);
             self.point_b1384607_2110_41f4_a1d8_020c5454c3c9_In(flow_3621be21_875b_4a69_81dd_eeb327dd36b6_, null);
             self.point_ea1dfc07_db2d_4511_bb17_ae9e7316cbb1_In(flow_3621be21_875b_4a69_81dd_eeb327dd36b6_, null);
+            // The six item flows below run only during the Ch3 panic attack, in the order coffee
+            // table, jumprope 1, jumprope 2, hook, jumpropes, then jumpropes-and-hook. At any
+            // other time only the single flow in the else branch runs.
+            if (_GlobalVariables_.Ch3_DuringPanicAttack)
+            {
+                self.point_626c88e5_b646_4bef_9ff0_cf02ebd12351_In(sender, null);
+                self.point_177c9cf1_0d4f_48f3_8f69_6bb60410f638_In(sender, null);
+                self.point_20819710_67d4_4f34_87c9_773124b66d58_In(sender, null);
+                self.point_3140a819_e7ea_4696_8664_a12dd6e7eb15_In(sender, null);
+                self.point_73380db8_4dd2_4f28_927e_4d3c08bb67b8_In(sender, null);
+                self.point_7666636f_d6ee_455b_b6db_1f7a35546c6c_In(sender, null);
+            }
+            else
+            {
+                self.point_bc0bd221_5fd9_4d12_bc4a_1183671a6b90_In(sender, null);
+            }
         }
         public void point_b1384607_2110_41f4_a1d8_020c5454c3c9_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
