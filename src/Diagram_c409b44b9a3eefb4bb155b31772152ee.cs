@@ -2250,7 +2250,7 @@ namespace AlvoDor.Generated
 			}
 			else if (_GlobalVariables_.Manhattan_InCh3)
 			{
-				// Talk is proposed once, by the "GuardCh3Talk" proxy's handler (point_c38d92bf).
+				point_c38d92bf_217c_4c82_b1f5_4f58f17b8beb_In(sender, null);
 				point_be5b3781_bf79_4117_9317_75236e9d5cd2_In(sender, null);
 			}
 			else
