@@ -65,7 +65,47 @@ namespace AlvoDor.Generated
                 context.point_59d1f599_34a5_4cf6_8a4d_52dc4ed7bb2a_In(flow_9394005b_f583_45b0_9c0c_b9828eb18cbc_, null);
                 // 0->4 Open(9c384f2d_0ce7_4cdb_9914_f947c7044df2)
                 context.point_9c384f2d_0ce7_4cdb_9914_f947c7044df2_In(flow_9394005b_f583_45b0_9c0c_b9828eb18cbc_, null);
-                // The count and the hint page at 2 run once, in the "KidPhotoCounter" proxy's handler (point_608997ba).
+                // 0->7 Output(Variable.Out)
+                localVar_KidPhotosSeen += 1;
+
+
+                // 0->5 Switch(8183ef70_c1fe_44ef_89a6_e96d6e78e65c)
+                {
+                    // The counter is copied once here, so the comparison below sees the value just
+                    // after this increment. The daughter-photo state at 431 does the same with the
+                    // same counter.
+                    var _localVar_KidPhotosSeen_Value = localVar_KidPhotosSeen;
+
+                    // The hint page plays only when the count is exactly 2. Son and daughter
+                    // photos share localVar_KidPhotosSeen, so whichever of the two is seen second
+                    // triggers it. A third increment would skip the page, so equality works here
+                    // only while each photo adds at most once.
+                    if (_localVar_KidPhotosSeen_Value == 2)
+                    {
+                        // -> 1 (576aa850_1a9b_49fc_8233_08c5ab0e1549)
+                        
+                        {
+                            // SEQ
+                            {
+                                // When the hint sequence is missing, the code goes straight to
+                                // Close. Close runs either after the page plays or at once, never
+                                // twice from this branch.
+                                if (sceneVar_HintBook_AddPage_Dossier_Reichart_DataPoint_Children != null)
+                                {
+                                    // Close must not run until the hint sequence has finished. The
+                                    // After callback at 125 calls it only when playback ends.
+                                    sceneVar_HintBook_AddPage_Dossier_Reichart_DataPoint_Children.Play((SequenceEnded)point_e9d9846f_288c_4290_9e9e_de03d2395100_After);
+                                }
+                                else
+                                {
+                                    Debug.Log("Play Sequence: null sequence");
+                                    context.point_92b6a70f_1317_4118_b7ed_e7aa4b198f3f_In(sender, null);
+                                }
+                            }
+                        }
+            
+                    }
+                }
 
             
             }
@@ -439,7 +479,42 @@ namespace AlvoDor.Generated
                 context.point_1d45acb8_959a_4615_8b6d_18fa020657bb_In(flow_cb9e3fe3_f4a1_4e1c_87f1_5bd9e5a50000_, null);
                 // 0->9 Open(41eee728_e50c_40bd_b82b_aafe870c0baf)
                 context.point_41eee728_e50c_40bd_b82b_aafe870c0baf_In(flow_cb9e3fe3_f4a1_4e1c_87f1_5bd9e5a50000_, null);
-                // The count and the hint page at 2 run once, in the "KidPhotoCounter" proxy's handler (point_608997ba).
+                // 0->6 Output(Variable.Out)
+                localVar_KidPhotosSeen += 1;
+
+
+                // 0->7 Switch(8183ef70_c1fe_44ef_89a6_e96d6e78e65c)
+                {
+                    var _localVar_KidPhotosSeen_Value = localVar_KidPhotosSeen;
+
+                    // This is a copy of the son-photo switch. Both paths play the same hint
+                    // sequence and end at the same Close, so the page is added once, by the second
+                    // distinct kid photo.
+                    if (_localVar_KidPhotosSeen_Value == 2)
+                    {
+                        // -> 1 (576aa850_1a9b_49fc_8233_08c5ab0e1549)
+                        
+                        {
+                            // SEQ
+                            {
+                                if (sceneVar_HintBook_AddPage_Dossier_Reichart_DataPoint_Children != null)
+                                {
+                                    // This uses the same callback as the son-photo path, so both
+                                    // kid photos close the same gate when the hint page ends.
+                                    sceneVar_HintBook_AddPage_Dossier_Reichart_DataPoint_Children.Play((SequenceEnded)point_e9d9846f_288c_4290_9e9e_de03d2395100_After);
+                                }
+                                else
+                                {
+                                    Debug.Log("Play Sequence: null sequence");
+                                    // This has the same fallback as 85. Without it, the Close gate
+                                    // would stay shut whenever the hint sequence asset is absent.
+                                    context.point_92b6a70f_1317_4118_b7ed_e7aa4b198f3f_In(sender, null);
+                                }
+                            }
+                        }
+            
+                    }
+                }
 
             
             }
