@@ -243,6 +243,7 @@ namespace AlvoDor.Generated
 			// C# multicast delegates invoke them in subscription order: this handler first, then
 			// the points-adding handler, then the left proxy handler. Moving one of these lines
 			// changes that order.
+			flow_adc7e4ea_2d35_4690_982c_145f512bb316_.Triggered += point_131077a7_6a62_4bd6_9141_3c46af0e6372_In;
 			// This is the second subscriber on the same proxy Out. It runs after the In handler
 			// above has returned.
 			flow_e028de4a_28e3_414b_9aa0_535b89a6dddc_.Out += point_3c4b9560_0168_4bc1_9ad7_388015ee09b9_Set;

@@ -15,6 +15,16 @@ namespace AlvoDor.Generated
 			// The flow is entered before any sequence plays, so it sees the scene state as it was
 			// when this point fired.
 			flow_c30b57a3_e1ad_468c_a9e5_00a2a66f75a0_.In(false);
+			_GlobalVariables_.IsMapButtonEnabled = false;
+			// When the walking-disable sequence exists, only the hint-page removal starts here and
+			// the rest of the chain resumes in point_58b74776_After once that sequence ends.
+			// Without it, every remaining sequence is started in place instead: hint page, crate,
+			// dj, then dc. If dc is missing, point_a3459598_Wait is called directly so the chain
+			// still reaches the point that dc's completion would have reached.
+			if(sceneVar_General_Walking_Disable != null) { sceneVar_General_Walking_Disable.Play(point_58b74776_be18_40ec_9fc8_23f3933a4c4d_After); if (sceneVar_HintBook_RemovePage_Cairo_Safety_Fight != null) { sceneVar_HintBook_RemovePage_Cairo_Safety_Fight.Play(); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); } } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if(sceneVar_HintBook_RemovePage_Cairo_Safety_Fight != null) { sceneVar_HintBook_RemovePage_Cairo_Safety_Fight.Play(); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); } if(sceneVar_Cairo_AlleyWay_Crate_MovedNearVent != null) { sceneVar_Cairo_AlleyWay_Crate_MovedNearVent.Play(); if (dj != null) { dj.Play(); if (dc != null) { dc.Play(point_a265c79f_827d_4663_9eb0_410153e3305a_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); diagram.point_a3459598_2f40_49b9_83e1_ba1f36e74241_Wait(sender, null); } } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (dc != null) { dc.Play(point_a265c79f_827d_4663_9eb0_410153e3305a_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); diagram.point_a3459598_2f40_49b9_83e1_ba1f36e74241_Wait(sender, null); } } } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (dj != null) { dj.Play(); if (dc != null) { dc.Play(point_a265c79f_827d_4663_9eb0_410153e3305a_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); diagram.point_a3459598_2f40_49b9_83e1_ba1f36e74241_Wait(sender, null); } } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); if (dc != null) { dc.Play(point_a265c79f_827d_4663_9eb0_410153e3305a_After); } else { UnityEngine.Debug.Log("Play Sequence: null sequence"); diagram.point_a3459598_2f40_49b9_83e1_ba1f36e74241_Wait(sender, null); } } } }
+			// The map button is cleared a second time after the sequences are started, so it is
+			// false before the two follow-up points run, whichever branch was taken above.
+			_GlobalVariables_.IsMapButtonEnabled = false;
 			diagram.point_28cdceb3_3038_400c_b960_bcf6ee4ddc34_In(sender, null);
 			diagram.point_8e8e54b1_7086_4b4d_b04f_83832cfe5cc5_In(sender, null);
 		}
