@@ -37,6 +37,28 @@ namespace AlvoDor.Generated
                         // With no miss sequence there is no callback to wait for, so the win steps
                         // that the callback would run are run inline here instead.
                         point_60794e84_9dc1_4a63_b60f_073175b63eed_In(sender, null);
+                        if (sceneVar_Cairo_AmmonsBar_TalkMalachiHasim_DartsGame_MalachiWins_FirstTime != null)
+                        {
+                            // WonDartsOnce is not set here. The completion callback passed to Play
+                            // sets it when the sequence finishes.
+                            sceneVar_Cairo_AmmonsBar_TalkMalachiHasim_DartsGame_MalachiWins_FirstTime.Play(point_739a4f76_e1dd_41ad_af99_0944d900699b_After);
+                            // The win flow is entered right after Play returns, not after the
+                            // sequence ends.
+                            point_03da53a3_1fa0_4d99_9d1c_4f39b03d938d_In(sender, null);
+                            localVar_IsPlayingDartsWithHasim = false;
+                            localVar_CurrentLocation = "Door";
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            point_03da53a3_1fa0_4d99_9d1c_4f39b03d938d_In(sender, null);
+                            localVar_IsPlayingDartsWithHasim = false;
+                            localVar_CurrentLocation = "Door";
+                            // With no win sequence there is no callback, so WonDartsOnce is set
+                            // directly. This keeps the flag correct when the sequence asset is
+                            // missing.
+                            if(!localVar_WonDartsOnce){localVar_WonDartsOnce = true;}
+                        }
                     }
                 }
                 else{
@@ -51,6 +73,22 @@ namespace AlvoDor.Generated
                         // As on the other branch, the missing sequence is covered by running the
                         // after-callback steps inline.
                         point_60794e84_9dc1_4a63_b60f_073175b63eed_In(sender, null);
+                        if (sceneVar_Cairo_AmmonsBar_TalkMalachiHasim_DartsGame_MalachiWins_FirstTime != null)
+                        {
+                            sceneVar_Cairo_AmmonsBar_TalkMalachiHasim_DartsGame_MalachiWins_FirstTime.Play(point_739a4f76_e1dd_41ad_af99_0944d900699b_After);
+                            point_03da53a3_1fa0_4d99_9d1c_4f39b03d938d_In(sender, null);
+                            localVar_IsPlayingDartsWithHasim = false;
+                            localVar_CurrentLocation = "Door";
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            point_03da53a3_1fa0_4d99_9d1c_4f39b03d938d_In(sender, null);
+                            localVar_IsPlayingDartsWithHasim = false;
+                            localVar_CurrentLocation = "Door";
+                            // Set directly because no completion callback will run on this path.
+                            if(!localVar_WonDartsOnce){localVar_WonDartsOnce = true;}
+                        }
                     }
 
                 }
@@ -68,6 +106,45 @@ namespace AlvoDor.Generated
                         // With no throw sequence, the loss steps from the callback are run inline
                         // here.
                         point_2bb80f5d_5336_402f_bafe_db738f39d30e_In(sender, null);
+                        if (sceneVar_Cairo_AmmonsBar_TalkMalachiHasim_DartsGame_HasimWins != null)
+                        {
+                            // Played without a callback, so every step below runs right after Play
+                            // returns.
+                            sceneVar_Cairo_AmmonsBar_TalkMalachiHasim_DartsGame_HasimWins.Play();
+                            point_37115109_2598_48a2_a7e9_db230928a310_In(sender, null);
+                            localVar_IsPlayingDartsWithHasim = false;
+                            // This global stays set after the scene ends. It is the only place in
+                            // this file that marks the darts game as lost.
+                            _GlobalVariables_.Cairo_AmmonsBar_LostAtDarts = true;
+                            // The location becomes "Door" whether dt is present or not. Only the
+                            // Play call depends on it.
+                            if(sceneVar_Cairo_AmmonsBar_DartsHasimHide_2 != null)
+                            {sceneVar_Cairo_AmmonsBar_DartsHasimHide_2.Play();
+                                localVar_CurrentLocation = "Door";
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                                localVar_CurrentLocation = "Door";
+                            }
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            point_37115109_2598_48a2_a7e9_db230928a310_In(sender, null);
+                            localVar_IsPlayingDartsWithHasim = false;
+                            _GlobalVariables_.Cairo_AmmonsBar_LostAtDarts = true;
+                            if(sceneVar_Cairo_AmmonsBar_DartsHasimHide_2 != null)
+                            {
+                                sceneVar_Cairo_AmmonsBar_DartsHasimHide_2.Play();
+                                localVar_CurrentLocation = "Door";
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                                localVar_CurrentLocation = "Door";
+                            }
+                        }
                     }
                 }
         }
@@ -169,6 +246,25 @@ namespace AlvoDor.Generated
         public void point_c72604df_45cc_41c0_adf2_33c8e19a5964_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
         {
             point_60794e84_9dc1_4a63_b60f_073175b63eed_In(sender, null);
+            if (sceneVar_Cairo_AmmonsBar_TalkMalachiHasim_DartsGame_MalachiWins_FirstTime != null)
+            {
+                // Same win steps as the inline copies above. WonDartsOnce is left to the callback
+                // here.
+                sceneVar_Cairo_AmmonsBar_TalkMalachiHasim_DartsGame_MalachiWins_FirstTime.Play(point_739a4f76_e1dd_41ad_af99_0944d900699b_After);
+                point_03da53a3_1fa0_4d99_9d1c_4f39b03d938d_In(sender, null);
+                localVar_IsPlayingDartsWithHasim = false;
+                localVar_CurrentLocation = "Door";
+            }
+            else
+            {
+                Debug.Log("Play Sequence: null sequence");
+                point_03da53a3_1fa0_4d99_9d1c_4f39b03d938d_In(sender, null);
+                localVar_IsPlayingDartsWithHasim = false;
+                localVar_CurrentLocation = "Door";
+                // Set here only because no callback will fire on this path.
+                if(!localVar_WonDartsOnce)
+                        {localVar_WonDartsOnce = true;}
+            }
         }
         public void point_739a4f76_e1dd_41ad_af99_0944d900699b_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
         {
@@ -191,11 +287,59 @@ namespace AlvoDor.Generated
         {
             // Same win steps as the first-time miss callback.
             point_60794e84_9dc1_4a63_b60f_073175b63eed_In(sender, null);
+            if (sceneVar_Cairo_AmmonsBar_TalkMalachiHasim_DartsGame_MalachiWins_FirstTime != null)
+            {
+                sceneVar_Cairo_AmmonsBar_TalkMalachiHasim_DartsGame_MalachiWins_FirstTime.Play(point_739a4f76_e1dd_41ad_af99_0944d900699b_After);
+                point_03da53a3_1fa0_4d99_9d1c_4f39b03d938d_In(sender, null);
+                localVar_IsPlayingDartsWithHasim = false;
+                localVar_CurrentLocation = "Door";
+            }
+            else
+            {
+                Debug.Log("Play Sequence: null sequence");
+                point_03da53a3_1fa0_4d99_9d1c_4f39b03d938d_In(sender, null);
+                localVar_IsPlayingDartsWithHasim = false;
+                localVar_CurrentLocation = "Door";
+                if(!localVar_WonDartsOnce){localVar_WonDartsOnce = true;}
+            }
         }
         public void point_f0c98616_7496_470f_a6f4_d8a629a4e3b2_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
         {
             // Same loss steps as the inline copy in the throw handler.
             point_2bb80f5d_5336_402f_bafe_db738f39d30e_In(sender, null);
+            if (sceneVar_Cairo_AmmonsBar_TalkMalachiHasim_DartsGame_HasimWins != null)
+            {
+                sceneVar_Cairo_AmmonsBar_TalkMalachiHasim_DartsGame_HasimWins.Play();
+                point_37115109_2598_48a2_a7e9_db230928a310_In(sender, null);
+                localVar_IsPlayingDartsWithHasim = false;
+                _GlobalVariables_.Cairo_AmmonsBar_LostAtDarts = true;
+                if(sceneVar_Cairo_AmmonsBar_DartsHasimHide_2 != null)
+                {sceneVar_Cairo_AmmonsBar_DartsHasimHide_2.Play();
+                    localVar_CurrentLocation = "Door";
+                }
+                else
+                {
+                    Debug.Log("Play Sequence: null sequence");
+                    localVar_CurrentLocation = "Door";
+                }
+            }
+            else
+            {
+                Debug.Log("Play Sequence: null sequence");
+                point_37115109_2598_48a2_a7e9_db230928a310_In(sender, null);
+                localVar_IsPlayingDartsWithHasim = false;
+                _GlobalVariables_.Cairo_AmmonsBar_LostAtDarts = true;
+                if(sceneVar_Cairo_AmmonsBar_DartsHasimHide_2 != null)
+                {
+                    sceneVar_Cairo_AmmonsBar_DartsHasimHide_2.Play();
+                    localVar_CurrentLocation = "Door";
+                }
+                else
+                {
+                    Debug.Log("Play Sequence: null sequence");
+                    localVar_CurrentLocation = "Door";
+                }
+            }
         }
         public void point_2bb80f5d_5336_402f_bafe_db738f39d30e_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
         {

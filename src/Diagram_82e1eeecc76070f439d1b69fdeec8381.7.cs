@@ -61,6 +61,7 @@ namespace AlvoDor.Generated
             // point_662c5f69, so the two are only ever added as a pair.
             if (!localVar_HasimFired) {
                 this.point_53ca6cb9_2347_4b40_b140_712fbe03263c_In(sender, null);
+                this.point_662c5f69_f4e8_4e5c_b83e_828016709d05_In(sender, null);
             }
         }
         
@@ -490,6 +491,7 @@ namespace AlvoDor.Generated
             this.point_c4525b20_0e0c_4882_9005_1e6154aff9f7_In(this.flow_7e29a52f_0a65_4269_8da1_bc57eb95d4a8_, null);
             this.point_3a0f67b7_ade9_4612_a8a9_29b803080ca5_In(this.flow_7e29a52f_0a65_4269_8da1_bc57eb95d4a8_, null);
             this.point_78e0c4b2_15d6_46e4_bd54_c2a7752b3809_In(this.flow_7e29a52f_0a65_4269_8da1_bc57eb95d4a8_, null);
+            this.point_42d6018e_1726_449a_8c72_b79fd947f355_In(this.flow_7e29a52f_0a65_4269_8da1_bc57eb95d4a8_, null);
         }
         
         public void point_3a0f67b7_ade9_4612_a8a9_29b803080ca5_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
@@ -590,6 +592,7 @@ namespace AlvoDor.Generated
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 this.point_0dd71e00_2428_4aea_94a7_5bc2be4f24c8_In(sender, null);
+                this.point_b9bbf667_055f_49c2_b95d_4b06274b7152_In(sender, null);
             }
         }
     }

@@ -13,6 +13,7 @@ namespace AlvoDor.Generated {
     
     Diagram_82e1eeecc76070f439d1b69fdeec8381 diagram_82e1eeecc76070f439d1b69fdeec8381 = this;
     diagram_82e1eeecc76070f439d1b69fdeec8381.point_0dd71e00_2428_4aea_94a7_5bc2be4f24c8_In(sender, null);
+    diagram_82e1eeecc76070f439d1b69fdeec8381.point_b9bbf667_055f_49c2_b95d_4b06274b7152_In(sender, null);
   }
   
   public void point_0dd71e00_2428_4aea_94a7_5bc2be4f24c8_In([In] object sender, [In] System.EventArgs args) {
@@ -262,6 +263,7 @@ namespace AlvoDor.Generated {
     } else {
       UnityEngine.Debug.Log((object) "Play Sequence: null sequence");
       localVar_HasimFired = true;
+      diagram_82e1eeecc76070f439d1b69fdeec8381.point_b9bbf667_055f_49c2_b95d_4b06274b7152_In(sender, null);
       // Rebuild first, then send the reset. This matches the order in the After handler and in the
       // hire path.
       diagram_82e1eeecc76070f439d1b69fdeec8381.point_27bb2fc6_65f1_4ad8_8d3b_8cb1d7b06c64_In(sender, null);
@@ -270,6 +272,7 @@ namespace AlvoDor.Generated {
   
   public void point_6eb77d80_6161_493e_8c62_33deb92de9a4_After([In] object sender, [In] System.EventArgs args) {
     Diagram_82e1eeecc76070f439d1b69fdeec8381 diagram_82e1eeecc76070f439d1b69fdeec8381 = this;
+    diagram_82e1eeecc76070f439d1b69fdeec8381.point_b9bbf667_055f_49c2_b95d_4b06274b7152_In(sender, null);
     diagram_82e1eeecc76070f439d1b69fdeec8381.point_27bb2fc6_65f1_4ad8_8d3b_8cb1d7b06c64_In(sender, null);
   }
   
@@ -325,6 +328,7 @@ namespace AlvoDor.Generated {
       // This branch repeats the After handler step for step. Keep the two in sync if either one
       // changes.
       _GlobalVariables_.Cairo_MasriOffice_HasimJoining = true;
+      diagram_82e1eeecc76070f439d1b69fdeec8381.point_b9bbf667_055f_49c2_b95d_4b06274b7152_In(sender, null);
       diagram_82e1eeecc76070f439d1b69fdeec8381.point_27bb2fc6_65f1_4ad8_8d3b_8cb1d7b06c64_In(sender, null);
       if ((object)sceneVar_HintBook_RemovePage_Cairo_Masri_HireSecurity != null) {
         sceneVar_HintBook_RemovePage_Cairo_Masri_HireSecurity.Play(null);
@@ -337,6 +341,7 @@ namespace AlvoDor.Generated {
   public void point_53aa1338_3ace_4ccf_8df5_fe10b0bdc625_After([In] object sender, [In] System.EventArgs args) {
     Diagram_82e1eeecc76070f439d1b69fdeec8381 diagram_82e1eeecc76070f439d1b69fdeec8381 = this;
     _GlobalVariables_.Cairo_MasriOffice_HasimJoining = true;
+    diagram_82e1eeecc76070f439d1b69fdeec8381.point_b9bbf667_055f_49c2_b95d_4b06274b7152_In(sender, null);
     diagram_82e1eeecc76070f439d1b69fdeec8381.point_27bb2fc6_65f1_4ad8_8d3b_8cb1d7b06c64_In(sender, null);
     if ((object)sceneVar_HintBook_RemovePage_Cairo_Masri_HireSecurity != null) {
       sceneVar_HintBook_RemovePage_Cairo_Masri_HireSecurity.Play(null);
