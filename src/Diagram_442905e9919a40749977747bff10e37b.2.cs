@@ -244,6 +244,7 @@ namespace AlvoDor.Generated {
                                 // Topic 7e054969 has two subscribers: the Clear point here and a
                                 // left proxy point further down. The multicast order means the
                                 // clear runs first, and moving either line changes that.
+                                flow_7e054969_0da6_42d9_9372_eea63484d166_.Triggered += point_e386d135_6b83_4018_9280_a77228018c5a_In;
                                 // As with the pair above, a topic trigger and a right proxy's Out
                                 // converge on one Clear handler.
                                 flow_e6b72d72_e0de_49ed_8047_b96542f5578f_.Triggered += point_1b2f2849_6e89_41fa_a2a8_a0145bee4b75_In;

@@ -68,6 +68,7 @@ namespace AlvoDor.Generated {
                         // state they read already sees David as awake.
                         localVar_DavidAwake = true;
                         context.point_0598d109_659f_4a4f_80b8_91f537365c95_In(sender, null);
+                        context.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
                     }
                 }
             }
@@ -104,6 +105,7 @@ namespace AlvoDor.Generated {
                     }
                     localVar_DavidAwake = true;
                     context.point_0598d109_659f_4a4f_80b8_91f537365c95_In(sender, null);
+                    context.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
                 }
             }
         }
@@ -133,6 +135,7 @@ namespace AlvoDor.Generated {
                 }
                 localVar_DavidAwake = true;
                 context.point_0598d109_659f_4a4f_80b8_91f537365c95_In(sender, null);
+                context.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
             }
         }
 
@@ -144,6 +147,7 @@ namespace AlvoDor.Generated {
             var context = this;
             localVar_DavidAwake = true;
             context.point_0598d109_659f_4a4f_80b8_91f537365c95_In(sender, null);
+            context.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
         }
 
         /// <summary>

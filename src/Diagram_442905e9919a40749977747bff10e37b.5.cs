@@ -149,6 +149,10 @@ namespace AlvoDor.Generated {
                 // With no hanger sequence to play, the same state changes as the After callback
                 // run here at once. Keep this block and the callback in step, or lights-on play
                 // will differ depending on whether the sequence is present.
+                this._GlobalVariables_.Hotspots_Cairo_HostelRoom_BunkBeds_Interaction_Index = 0;
+                this._GlobalVariables_.Hotspots_Cairo_HostelRoom_DavidBackpack_Interaction_Index = 0;
+                this._GlobalVariables_.Hotspots_Cairo_HostelRoom_DavidBed_Interaction_Index = 0;
+                this._GlobalVariables_.Hotspots_Cairo_HostelRoom_EyeOfRa_Interaction_Index = 0;
                 // Same order as in the After callback: labels first, then the hint-book page
                 // removal.
                 point_83dd3734_61af_49ed_935c_702a32e1980b_In( sender, null ) ;
@@ -165,6 +169,10 @@ namespace AlvoDor.Generated {
             // Uses delegate to store the final command
             // Neighbouring command Evaluate block at 'Use Item on Light'
             localVar_LightsOn = true;
+            this._GlobalVariables_.Hotspots_Cairo_HostelRoom_BunkBeds_Interaction_Index = 0;
+            this._GlobalVariables_.Hotspots_Cairo_HostelRoom_DavidBackpack_Interaction_Index = 0;
+            this._GlobalVariables_.Hotspots_Cairo_HostelRoom_DavidBed_Interaction_Index = 0;
+            this._GlobalVariables_.Hotspots_Cairo_HostelRoom_EyeOfRa_Interaction_Index = 0;
             // The labels change before the hint-book check, so both happen in the same pass once
             // the light is on.
             point_83dd3734_61af_49ed_935c_702a32e1980b_In( sender, null ) ;

@@ -48,6 +48,7 @@ namespace AlvoDor.Generated
 			// Tested on the raw comparison, not the converted copy, so exactly one of the two
 			// branches runs for a given count.
 			if(!tmpFlowOpVar1) {
+			by.point_1b2f2849_6e89_41fa_a2a8_a0145bee4b75_In(sender, null);
 			by.point_433b1b82_5674_423a_8134_bfe2eea76504_In(sender, null);
 			}
 			}
@@ -78,6 +79,7 @@ namespace AlvoDor.Generated
 			}
 			}
 			if(!tmpFlowOpVar3) {
+			by.point_1b2f2849_6e89_41fa_a2a8_a0145bee4b75_In(sender, null);
 			by.point_433b1b82_5674_423a_8134_bfe2eea76504_In(sender, null);
 			}
 		}

@@ -19,12 +19,14 @@ namespace AlvoDor.Generated
             }
             UnityEngine.Debug.Log("Play Sequence: null sequence");
             // Same order as in After: e386d135 first, then the conversation reset.
+            diagram.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
             diagram.point_846e1b80_b9fc_4261_99b3_a7d8d0d272fc_In(sender, null);
         }
 
         public void point_724da347_9190_4cca_93cd_a1ef614e5045_After([System.Runtime.InteropServices.In] global::System.Object sender, [System.Runtime.InteropServices.In] global::System.EventArgs args)
         {
             var diagram = this;
+            diagram.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
             diagram.point_846e1b80_b9fc_4261_99b3_a7d8d0d272fc_In(sender, null);
         }
 

@@ -485,6 +485,7 @@ namespace AlvoDor.Generated
 				if (GDC_ExpressionVariable4 == 2) 
 				{
 					ctx.point_b9cc7c74_f1fc_42c5_b652_ed46c1d520e6_In(sender, null);
+					ctx.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
 				}
 				if (GDC_ExpressionVariable4 < 2) 
 				{
@@ -505,6 +506,7 @@ namespace AlvoDor.Generated
 			if (GDC_ExpressionVariable4 == 2) 
 			{
 				ctx.point_b9cc7c74_f1fc_42c5_b652_ed46c1d520e6_In(sender, null);
+				ctx.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
 			}
 			if (GDC_ExpressionVariable4 < 2) 
 			{
@@ -541,10 +543,12 @@ namespace AlvoDor.Generated
 				if (GDC_ExpressionVariable4 == 2) 
 				{
 					ctx.point_da7eea13_e951_47b1_aa2e_272841f4674b_In(sender, null);
+					ctx.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
 				}
 				if (GDC_ExpressionVariable4 < 2) 
 				{
 					ctx.point_8f675179_5c5d_4e99_8ab5_bca64866de31_In(sender, null);
+					ctx.point_1b2f2849_6e89_41fa_a2a8_a0145bee4b75_In(sender, null);
 				}
 			}
 		}
@@ -559,10 +563,12 @@ namespace AlvoDor.Generated
 			if (GDC_ExpressionVariable4 == 2) 
 			{
 				ctx.point_da7eea13_e951_47b1_aa2e_272841f4674b_In(sender, null);
+				ctx.point_e386d135_6b83_4018_9280_a77228018c5a_In(sender, null);
 			}
 			if (GDC_ExpressionVariable4 < 2) 
 			{
 				ctx.point_8f675179_5c5d_4e99_8ab5_bca64866de31_In(sender, null);
+				ctx.point_1b2f2849_6e89_41fa_a2a8_a0145bee4b75_In(sender, null);
 			}
 		}
 		
