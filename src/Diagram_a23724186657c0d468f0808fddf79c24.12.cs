@@ -563,6 +563,7 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 // The two follow-up points run in this order, both when the cutscene finishes and
                 // when it is missing. After that, the flow is sent the reset name.
+                context.point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In(sender, null);
                 context.point_ae3cfdec_a7a6_4db4_8d79_49fd8a603ada_In(sender, null);
             }
         }
@@ -571,6 +572,7 @@ namespace AlvoDor.Generated
         {
             Diagram_a23724186657c0d468f0808fddf79c24 context = this;
             // Keep this order in step with the null-sequence branch in the In handler above.
+            context.point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In(sender, null);
             context.point_ae3cfdec_a7a6_4db4_8d79_49fd8a603ada_In(sender, null);
         }
 

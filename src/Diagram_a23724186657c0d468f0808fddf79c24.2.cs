@@ -291,6 +291,7 @@ namespace AlvoDor.Generated {
 			// This topic's Triggered is subscribed twice, here and a couple of lines down, with
 			// two different points. They run in subscription order: first this one, then the one
 			// below.
+			flow_c83e9f2a_6de0_4114_8ec8_b1932f18f03a_.Triggered += point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In;
 			// A second source into the same point as the line above: the right proxy's Out.
 			flow_bbf219ac_084a_41d3_8e4e_54141cd65ebc_.Out += point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In;
 			// Second handler on the same topic. It runs after the one two lines up.

@@ -253,6 +253,7 @@ namespace AlvoDor.Generated
                             // These two calls finish the chain. They match the end of
                             // point_8ea20427_..._After and must stay in step with it.
                             diagram_a23724186657c0d468f0808fddf79c24.point_d4967dbc_754d_4306_80a7_1bfe4929b315_In(sender, null);
+                            diagram_a23724186657c0d468f0808fddf79c24.point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In(sender, null);
                         }
                     }
                 }
@@ -285,6 +286,7 @@ namespace AlvoDor.Generated
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             localVar_DavidAwake = true;
                             diagram_a23724186657c0d468f0808fddf79c24.point_d4967dbc_754d_4306_80a7_1bfe4929b315_In(sender, null);
+                            diagram_a23724186657c0d468f0808fddf79c24.point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In(sender, null);
                         }
                     }
                 }
@@ -312,6 +314,7 @@ namespace AlvoDor.Generated
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     localVar_DavidAwake = true;
                     diagram_a23724186657c0d468f0808fddf79c24.point_d4967dbc_754d_4306_80a7_1bfe4929b315_In(sender, null);
+                    diagram_a23724186657c0d468f0808fddf79c24.point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In(sender, null);
                 }
             }
         }
@@ -330,6 +333,7 @@ namespace AlvoDor.Generated
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 localVar_DavidAwake = true;
                 diagram_a23724186657c0d468f0808fddf79c24.point_d4967dbc_754d_4306_80a7_1bfe4929b315_In(sender, null);
+                diagram_a23724186657c0d468f0808fddf79c24.point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In(sender, null);
             }
         }
         public void point_8ea20427_2bdc_48da_941e_aa3f3ab74383_After(object sender, System.EventArgs args)
@@ -340,6 +344,7 @@ namespace AlvoDor.Generated
             // they read already sees David as awake.
             localVar_DavidAwake = true;
             diagram_a23724186657c0d468f0808fddf79c24.point_d4967dbc_754d_4306_80a7_1bfe4929b315_In(sender, null);
+            diagram_a23724186657c0d468f0808fddf79c24.point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In(sender, null);
         }
         public void point_d4967dbc_754d_4306_80a7_1bfe4929b315_In(object sender, System.EventArgs args)
         {

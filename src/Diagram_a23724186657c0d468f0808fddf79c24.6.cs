@@ -228,6 +228,24 @@ namespace  AlvoDor.Generated
     public void point_f3a0c76c_1ebb_4998_8310_d12db71b00eb_Set([In] object sender, [In] EventArgs args) {
     Diagram_a23724186657c0d468f0808fddf79c24 ctx = this;
       _GlobalVariables_.Ch2Pt3_Started = true;
+       if (null != fc) 
+      {
+         fc.Play(point_12829aa4_d437_4431_a4a1_e99053688ec1_After);
+      }
+      else 
+      {
+        Debug.Log("Play Sequence: null sequence");
+          if (null != fd) 
+      {
+         fd.Play((SequenceEnded)null);
+         ctx.point_a37e2663_8667_419d_9926_1889444a1c61_Wait(sender, null);
+      }
+      else 
+      {
+        Debug.Log("Play Sequence: null sequence");
+          ctx.point_a37e2663_8667_419d_9926_1889444a1c61_Wait(sender, null);
+      }
+      }
       // This runs right after the fc/fd chain has only been started, not finished, so the day-two
       // flow is entered while those sequences may still be playing; Ch2Pt3_Started is already true
       // by then, which makes the exit point pick the day street.

@@ -76,6 +76,7 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context {
 				self.point_22059220_9098_4505_af8e_025684f31092_In(sender, null);
 			}
 			else {
+				self.point_112d0e87_07bb_42b9_b309_91a79c46e0ab_In(sender, null);
 				self.point_a465b773_361c_400e_b7c5_9323fae93411_In(sender, null);
 			}
 		}

@@ -474,6 +474,8 @@ namespace AlvoDor.Generated
 					{
 						// FlowCondition : In
 						meT.point_62fcd638_3429_469f_958d_fb36ab54c77d_In(sender, null);
+						// FlowCondition : In
+						meT.point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In(sender, null);
 						break;
 					}
 				}
@@ -482,6 +484,8 @@ namespace AlvoDor.Generated
 				{
 					// FlowCondition : In
 					meT.point_9f43a829_8fed_4b81_adeb_8f978321ea37_In(sender, null);
+					// FlowCondition : In
+					meT.point_2699d3a1_3658_46c6_b5af_640943e9b6e1_In(sender, null);
 				}
 			}
 		}
@@ -500,6 +504,8 @@ namespace AlvoDor.Generated
 				{
 					// FlowCondition : In
 					meT.point_62fcd638_3429_469f_958d_fb36ab54c77d_In(sender, null);
+					// FlowCondition : In
+					meT.point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In(sender, null);
 					break;
 				}
 			}
@@ -508,6 +514,8 @@ namespace AlvoDor.Generated
 			{
 				// FlowCondition : In
 				meT.point_9f43a829_8fed_4b81_adeb_8f978321ea37_In(sender, null);
+				// FlowCondition : In
+				meT.point_2699d3a1_3658_46c6_b5af_640943e9b6e1_In(sender, null);
 			}
 		}
 		
@@ -724,6 +732,8 @@ namespace AlvoDor.Generated
 				if (switch1 < 2)
 				{
 					// FlowCondition : In
+					meT.point_2699d3a1_3658_46c6_b5af_640943e9b6e1_In(sender, null);
+					// FlowCondition : In
 					meT.point_713a601f_b09a_4ffc_9291_563f41d7c222_In(sender, null);
 				}
 			}
@@ -793,6 +803,8 @@ namespace AlvoDor.Generated
 			// Value: < 2
 			if (switch1 < 2)
 			{
+				// FlowCondition : In
+				meT.point_2699d3a1_3658_46c6_b5af_640943e9b6e1_In(sender, null);
 				// FlowCondition : In
 				meT.point_713a601f_b09a_4ffc_9291_563f41d7c222_In(sender, null);
 			}

@@ -159,6 +159,7 @@ namespace AlvoDor.Generated
                 {
                     // Topics are opened before the conversation is reset, and this order is kept
                     // everywhere in this script.
+                    _this.point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In(sender, null);
                     _this.point_bc231fa5_b642_4c3b_8f96_870dc15f6141_In(sender, null);
                 }
                 if (t0 < 2)
@@ -178,6 +179,7 @@ namespace AlvoDor.Generated
             t0 = localVar_HimselfCounter;
             if (t0 == 2)
             {
+                _this.point_e01de74b_a5fd_4785_933d_aa4f3ddeae8f_In(sender, null);
                 _this.point_bc231fa5_b642_4c3b_8f96_870dc15f6141_In(sender, null);
             }
             if (t0 < 2)
