@@ -924,9 +924,14 @@ namespace AlvoDor.Generated
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 							#region Visitor 'DataFlow_Node_2e1f82f669ef94449b05dc33adeb39b0' of type 'ExecutionContextPoint'
 
-							// When Part2 is null, the reset runs inline instead of from
-							// point_6c41e712_..._After.
+							// When Part2 is null, these two steps run inline instead of from
+							// point_6c41e712_..._After. They keep the same order.
 							point_1e4cf137_f15d_43b5_9404_9708f6410aaa_In(sender, null);
+							#endregion
+
+							#region Visitor 'DataFlow_Node_b8e5658d87d73e47bd56923423d2c30d' of type 'ExecutionContextPoint'
+
+							point_3d51e331_1c58_4df9_9a9f_e798d74a0b4a_In(sender, null);
 							#endregion
 						} // if Sequence != null 
 						#endregion
@@ -946,6 +951,8 @@ namespace AlvoDor.Generated
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 
 							point_1e4cf137_f15d_43b5_9404_9708f6410aaa_In(sender, null);
+
+							point_3d51e331_1c58_4df9_9a9f_e798d74a0b4a_In(sender, null);
 						} // if Sequence != null 
 					} // if Sequence != null 
 					#endregion
@@ -985,6 +992,11 @@ namespace AlvoDor.Generated
 
 							point_1e4cf137_f15d_43b5_9404_9708f6410aaa_In(sender, null);
 							#endregion
+
+							#region Visitor 'DataFlow_Node_d710f90b3ca18e4dbd82e2da01e37096' of type 'ExecutionContextPoint'
+
+							point_3d51e331_1c58_4df9_9a9f_e798d74a0b4a_In(sender, null);
+							#endregion
 						} // if Sequence != null 
 						#endregion
 					}
@@ -1005,6 +1017,11 @@ namespace AlvoDor.Generated
 							#region Visitor 'DataFlow_Node_378e4e4cfbdd1a4eba3b61f0d08a8ed2' of type 'ExecutionContextPoint'
 
 							point_1e4cf137_f15d_43b5_9404_9708f6410aaa_In(sender, null);
+							#endregion
+
+							#region Visitor 'DataFlow_Node_afa6c17994345f4e9442b520a7241263' of type 'ExecutionContextPoint'
+
+							point_3d51e331_1c58_4df9_9a9f_e798d74a0b4a_In(sender, null);
 							#endregion
 						} // if Sequence != null 
 						#endregion

@@ -29,6 +29,7 @@ namespace AlvoDor.Generated
 					// synchronously. That keeps the conversation from stalling on a null scene.
 					Debug.Log("Play Sequence: null sequence");
 					self.point_1e4cf137_f15d_43b5_9404_9708f6410aaa_In(sender, null);
+					self.point_3d51e331_1c58_4df9_9a9f_e798d74a0b4a_In(sender, null);
 				}
 			}
 			else
@@ -42,6 +43,7 @@ namespace AlvoDor.Generated
 				{
 					Debug.Log("Play Sequence: null sequence");
 					self.point_1e4cf137_f15d_43b5_9404_9708f6410aaa_In(sender, null);
+					self.point_3d51e331_1c58_4df9_9a9f_e798d74a0b4a_In(sender, null);
 				}
 			}
 		}
@@ -50,6 +52,7 @@ namespace AlvoDor.Generated
 		{
 			var self = this;
 			self.point_1e4cf137_f15d_43b5_9404_9708f6410aaa_In(sender, null);
+			self.point_3d51e331_1c58_4df9_9a9f_e798d74a0b4a_In(sender, null);
 		}
 
 		public void point_1e4cf137_f15d_43b5_9404_9708f6410aaa_In([In] object sender, [In] EventArgs args)
@@ -89,6 +92,7 @@ namespace AlvoDor.Generated
 				{
 					Debug.Log("Play Sequence: null sequence");
 					self.point_1e4cf137_f15d_43b5_9404_9708f6410aaa_In(sender, null);
+					self.point_3d51e331_1c58_4df9_9a9f_e798d74a0b4a_In(sender, null);
 				}
 			}
 			else
@@ -102,6 +106,7 @@ namespace AlvoDor.Generated
 				{
 					Debug.Log("Play Sequence: null sequence");
 					self.point_1e4cf137_f15d_43b5_9404_9708f6410aaa_In(sender, null);
+					self.point_3d51e331_1c58_4df9_9a9f_e798d74a0b4a_In(sender, null);
 				}
 			}
 		}
@@ -110,6 +115,7 @@ namespace AlvoDor.Generated
 		{
 			var self = this;
 			self.point_1e4cf137_f15d_43b5_9404_9708f6410aaa_In(sender, null);
+			self.point_3d51e331_1c58_4df9_9a9f_e798d74a0b4a_In(sender, null);
 		}
 
 		/// <summary>
@@ -128,7 +134,21 @@ namespace AlvoDor.Generated
 					{
 						if (_GlobalVariables_.Zurich_BuffetRoom_AlessandraAnalyzed)
 						{
-							// SpillWine's right proxy sets the marker and plays adi.
+							// The marker is set before adi is played, so it is in place whether
+							// adi exists or is null.
+							_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiWineSpill";
+							if (adi != null)
+							{
+								((Melnoro.Sequence.ISequence)adi).Play(new Melnoro.Sequence.SequenceEnded(point_abe22be5_6f11_4d89_940e_df736fcf8ed8_After));
+							}
+							else
+							{
+								Debug.Log("Play Sequence: null sequence");
+								self.point_e0f1765e_b3e2_42eb_8e0a_8ed27cfc10c3_In(sender, null);
+							}
+
+							// SpillWine is triggered right after adi is started, not from adi's
+							// end callback. It runs whether adi is null or not.
 							self.point_ed3bf946_ab96_424a_bb07_4983b2ead57e_In(sender, null);
 						}
 						else
@@ -324,6 +344,60 @@ namespace AlvoDor.Generated
 			{
 				Debug.Log("Play Sequence: null sequence");
 				self.point_7bb0c08c_c664_4641_ba9d_0ce17bbc0ae1_In(sender, null);
+				// The counter is bumped only after point_7bb0c08c has run, and it is read into a
+				// local once so that exactly one of the three checks below fires. For example, a
+				// stored 2 becomes 3 and only the equal-to-3 branch runs; a stored 3 becomes 4 and
+				// only the goodbye branch runs.
+				localVar_AlessandraTopics++;
+				int topicCount = localVar_AlessandraTopics;
+				// Above three topics the talk closes with a chain: goodbye, then ado, then adl if
+				// Malachi holds wine. Each link that is null is skipped, and the chain falls
+				// through to the next one straight away.
+				if (topicCount > 3)
+				{
+					if (sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye != null)
+					{
+						((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye).Play(new Melnoro.Sequence.SequenceEnded(point_42eaa5fe_14b1_48fa_9d04_bbea0bd76a9a_After));
+					}
+					else
+					{
+						Debug.Log("Play Sequence: null sequence");
+						if (ado != null)
+						{
+							((Melnoro.Sequence.ISequence)ado).Play(new Melnoro.Sequence.SequenceEnded(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After));
+						}
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							if (localVar_MalachiHoldingWine)
+							{
+								if (adl != null)
+								{
+									((Melnoro.Sequence.ISequence)adl).Play(null);
+								}
+								else
+								{
+									Debug.Log("Play Sequence: null sequence");
+								}
+							}
+						}
+					}
+				}
+
+				// This is the separate ==3 case. On the first arrival it hands off through
+				// FirstTime. On later arrivals it takes the Otherwise branch and marks the topics
+				// exhausted.
+				if (topicCount == 3)
+				{
+					self.point_564926fb_cf17_4cf7_bfd8_34bb105e7e36_In(sender, null);
+				}
+
+				// With fewer than three topics discussed, the conversation continues through
+				// point_8d7bd7ee with no closing scene.
+				if (topicCount < 3)
+				{
+					self.point_8d7bd7ee_069a_4781_9cca_dfe2b52455a6_In(sender, null);
+				}
 			}
 		}
 
@@ -331,6 +405,51 @@ namespace AlvoDor.Generated
 		{
 			var self = this;
 			self.point_7bb0c08c_c664_4641_ba9d_0ce17bbc0ae1_In(sender, null);
+			// This mirrors the null-sequence path in point_65e010a3_..._In. The counter must be
+			// incremented exactly once per finished topic, either here or there, never in both.
+			// Any change to the thresholds has to be made in every copy.
+			localVar_AlessandraTopics++;
+			int topicCount = localVar_AlessandraTopics;
+			if (topicCount > 3)
+			{
+				if (sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye != null)
+				{
+					((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye).Play(new Melnoro.Sequence.SequenceEnded(point_42eaa5fe_14b1_48fa_9d04_bbea0bd76a9a_After));
+				}
+				else
+				{
+					Debug.Log("Play Sequence: null sequence");
+					if (ado != null)
+					{
+						((Melnoro.Sequence.ISequence)ado).Play(new Melnoro.Sequence.SequenceEnded(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After));
+					}
+					else
+					{
+						Debug.Log("Play Sequence: null sequence");
+						if (localVar_MalachiHoldingWine)
+						{
+							if (adl != null)
+							{
+								((Melnoro.Sequence.ISequence)adl).Play(null);
+							}
+							else
+							{
+								Debug.Log("Play Sequence: null sequence");
+							}
+						}
+					}
+				}
+			}
+
+			if (topicCount == 3)
+			{
+				self.point_564926fb_cf17_4cf7_bfd8_34bb105e7e36_In(sender, null);
+			}
+
+			if (topicCount < 3)
+			{
+				self.point_8d7bd7ee_069a_4781_9cca_dfe2b52455a6_In(sender, null);
+			}
 		}
 
 		/// <summary>
@@ -396,6 +515,7 @@ namespace AlvoDor.Generated
 				// The flag is set before the topic list is rebuilt. The rebuild and any later call
 				// to point_e339ce38 then see the exhausted state.
 				localVar_AlessandraTopicsExhausted = true;
+				self.point_3d51e331_1c58_4df9_9a9f_e798d74a0b4a_In(sender, null);
 				self.point_b9f62b49_0f86_4ca1_b7b0_2470392e362b_In(sender, null);
 				self.point_10e7b7e9_dc13_4ce5_9e03_df52237aff20_In(sender, null);
 			}
@@ -464,6 +584,48 @@ namespace AlvoDor.Generated
 					Debug.Log("Play Sequence: null sequence");
 					self.point_a863f534_9ee2_4971_a84e_61cf554a3655_In(sender, null);
 					self.point_db05f3e6_b8c2_4c9e_9453_5e82978db760_In(sender, null);
+					localVar_AlessandraTopics++;
+					int topicCount = localVar_AlessandraTopics;
+					if (topicCount > 3)
+					{
+						if (sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye != null)
+						{
+							((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye).Play(new Melnoro.Sequence.SequenceEnded(point_42eaa5fe_14b1_48fa_9d04_bbea0bd76a9a_After));
+						}
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							if (ado != null)
+							{
+								((Melnoro.Sequence.ISequence)ado).Play(new Melnoro.Sequence.SequenceEnded(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After));
+							}
+							else
+							{
+								Debug.Log("Play Sequence: null sequence");
+								if (localVar_MalachiHoldingWine)
+								{
+									if (adl != null)
+									{
+										((Melnoro.Sequence.ISequence)adl).Play(null);
+									}
+									else
+									{
+										Debug.Log("Play Sequence: null sequence");
+									}
+								}
+							}
+						}
+					}
+
+					if (topicCount == 3)
+					{
+						self.point_564926fb_cf17_4cf7_bfd8_34bb105e7e36_In(sender, null);
+					}
+
+					if (topicCount < 3)
+					{
+						self.point_8d7bd7ee_069a_4781_9cca_dfe2b52455a6_In(sender, null);
+					}
 				}
 			}
 		}
@@ -493,6 +655,48 @@ namespace AlvoDor.Generated
 				Debug.Log("Play Sequence: null sequence");
 				self.point_a863f534_9ee2_4971_a84e_61cf554a3655_In(sender, null);
 				self.point_db05f3e6_b8c2_4c9e_9453_5e82978db760_In(sender, null);
+				localVar_AlessandraTopics++;
+				int topicCount = localVar_AlessandraTopics;
+				if (topicCount > 3)
+				{
+					if (sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye != null)
+					{
+						((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye).Play(new Melnoro.Sequence.SequenceEnded(point_42eaa5fe_14b1_48fa_9d04_bbea0bd76a9a_After));
+					}
+					else
+					{
+						Debug.Log("Play Sequence: null sequence");
+						if (ado != null)
+						{
+							((Melnoro.Sequence.ISequence)ado).Play(new Melnoro.Sequence.SequenceEnded(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After));
+						}
+						else
+						{
+							Debug.Log("Play Sequence: null sequence");
+							if (localVar_MalachiHoldingWine)
+							{
+								if (adl != null)
+								{
+									((Melnoro.Sequence.ISequence)adl).Play(null);
+								}
+								else
+								{
+									Debug.Log("Play Sequence: null sequence");
+								}
+							}
+						}
+					}
+				}
+
+				if (topicCount == 3)
+				{
+					self.point_564926fb_cf17_4cf7_bfd8_34bb105e7e36_In(sender, null);
+				}
+
+				if (topicCount < 3)
+				{
+					self.point_8d7bd7ee_069a_4781_9cca_dfe2b52455a6_In(sender, null);
+				}
 			}
 		}
 	}

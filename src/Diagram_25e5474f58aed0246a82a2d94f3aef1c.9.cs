@@ -19,6 +19,45 @@ namespace AlvoDor.Generated {
 			var self = this;
 			self.point_a863f534_9ee2_4971_a84e_61cf554a3655_In(sender, null);
 			self.point_db05f3e6_b8c2_4c9e_9453_5e82978db760_In(sender, null);
+			// The count is read only after the increment. Starting from 2, this makes it 3 and
+			// takes the "== 3" branch. Starting from 3, it makes it 4 and starts the goodbye
+			// chain.
+			localVar_AlessandraTopics++;
+			var data = localVar_AlessandraTopics;
+			// From 4 topics on, the talk closes. Each sequence in the chain hands off to the next
+			// through its completion callback. When a sequence is null, the next one is tried
+			// right away so the chain never stalls.
+			if ((data > 3)) {
+				if ((sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye != null)) {
+					((ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye).Play(point_42eaa5fe_14b1_48fa_9d04_bbea0bd76a9a_After);
+				} else {
+					Debug.Log("Play Sequence: null sequence");
+					if ((ado != null)) {
+						((ISequence)ado).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
+					} else {
+						Debug.Log("Play Sequence: null sequence");
+						// The adl sequence plays only if Malachi still holds the wine. It gets no
+						// callback, so nothing follows it in this chain.
+						if (localVar_MalachiHoldingWine) {
+							if ((adl != null)) {
+								((ISequence)adl).Play(null);
+							} else {
+								Debug.Log("Play Sequence: null sequence");
+							}
+						}
+					}
+				}
+			}
+				
+			// The three checks are exclusive by value, so exactly one branch runs per increment.
+			// All three read the same captured count.
+			if ((data == 3)) {
+				self.point_564926fb_cf17_4cf7_bfd8_34bb105e7e36_In(sender, null);
+			}
+				
+			if ((data < 3)) {
+				self.point_8d7bd7ee_069a_4781_9cca_dfe2b52455a6_In(sender, null);
+			}
 		}
 		
 		/// <summary>
@@ -59,6 +98,35 @@ namespace AlvoDor.Generated {
 				// This inline branch must stay identical to the _After method below. Otherwise a
 				// missing sequence would change how topics are counted.
 				self.point_b8028a17_80c9_4353_bccd_9b8eb5a1b530_In(sender, null);
+				localVar_AlessandraTopics++;
+				var data = localVar_AlessandraTopics;
+				if ((data > 3)) {
+					if ((sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye != null)) {
+						((ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye).Play(point_42eaa5fe_14b1_48fa_9d04_bbea0bd76a9a_After);
+					} else {
+						Debug.Log("Play Sequence: null sequence");
+						if ((ado != null)) {
+							((ISequence)ado).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
+						} else {
+							Debug.Log("Play Sequence: null sequence");
+							if (localVar_MalachiHoldingWine) {
+								if ((adl != null)) {
+									((ISequence)adl).Play(null);
+								} else {
+									Debug.Log("Play Sequence: null sequence");
+								}
+							}
+						}
+					}
+				}
+					
+				if ((data == 3)) {
+					self.point_564926fb_cf17_4cf7_bfd8_34bb105e7e36_In(sender, null);
+				}
+					
+				if ((data < 3)) {
+					self.point_8d7bd7ee_069a_4781_9cca_dfe2b52455a6_In(sender, null);
+				}
 			}
 		}
 		
@@ -71,6 +139,35 @@ namespace AlvoDor.Generated {
 					[In] EventArgs args) {
 			var self = this;
 			self.point_b8028a17_80c9_4353_bccd_9b8eb5a1b530_In(sender, null);
+			localVar_AlessandraTopics++;
+			var data = localVar_AlessandraTopics;
+			if ((data > 3)) {
+				if ((sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye != null)) {
+					((ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye).Play(point_42eaa5fe_14b1_48fa_9d04_bbea0bd76a9a_After);
+				} else {
+					Debug.Log("Play Sequence: null sequence");
+					if ((ado != null)) {
+						((ISequence)ado).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
+					} else {
+						Debug.Log("Play Sequence: null sequence");
+						if (localVar_MalachiHoldingWine) {
+							if ((adl != null)) {
+								((ISequence)adl).Play(null);
+							} else {
+								Debug.Log("Play Sequence: null sequence");
+							}
+						}
+					}
+				}
+			}
+				
+			if ((data == 3)) {
+				self.point_564926fb_cf17_4cf7_bfd8_34bb105e7e36_In(sender, null);
+			}
+				
+			if ((data < 3)) {
+				self.point_8d7bd7ee_069a_4781_9cca_dfe2b52455a6_In(sender, null);
+			}
 		}
 		
 		public void point_b8028a17_80c9_4353_bccd_9b8eb5a1b530_In(
@@ -92,6 +189,35 @@ namespace AlvoDor.Generated {
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 				self.point_6ad9d9a5_a25f_4694_8e2f_a64ac6d223a9_In(sender, null);
+				localVar_AlessandraTopics++;
+				var data = localVar_AlessandraTopics;
+				if ((data > 3)) {
+					if ((sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye != null)) {
+						((ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye).Play(point_42eaa5fe_14b1_48fa_9d04_bbea0bd76a9a_After);
+					} else {
+						Debug.Log("Play Sequence: null sequence");
+						if ((ado != null)) {
+							((ISequence)ado).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
+						} else {
+							Debug.Log("Play Sequence: null sequence");
+							if (localVar_MalachiHoldingWine) {
+								if ((adl != null)) {
+									((ISequence)adl).Play(null);
+								} else {
+									Debug.Log("Play Sequence: null sequence");
+								}
+							}
+						}
+					}
+				}
+					
+				if ((data == 3)) {
+					self.point_564926fb_cf17_4cf7_bfd8_34bb105e7e36_In(sender, null);
+				}
+					
+				if ((data < 3)) {
+					self.point_8d7bd7ee_069a_4781_9cca_dfe2b52455a6_In(sender, null);
+				}
 			}
 		}
 		
@@ -100,6 +226,35 @@ namespace AlvoDor.Generated {
 					[In] EventArgs args) {
 			var self = this;
 			self.point_6ad9d9a5_a25f_4694_8e2f_a64ac6d223a9_In(sender, null);
+			localVar_AlessandraTopics++;
+			var data = localVar_AlessandraTopics;
+			if ((data > 3)) {
+				if ((sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye != null)) {
+					((ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye).Play(point_42eaa5fe_14b1_48fa_9d04_bbea0bd76a9a_After);
+				} else {
+					Debug.Log("Play Sequence: null sequence");
+					if ((ado != null)) {
+						((ISequence)ado).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
+					} else {
+						Debug.Log("Play Sequence: null sequence");
+						if (localVar_MalachiHoldingWine) {
+							if ((adl != null)) {
+								((ISequence)adl).Play(null);
+							} else {
+								Debug.Log("Play Sequence: null sequence");
+							}
+						}
+					}
+				}
+			}
+				
+			if ((data == 3)) {
+				self.point_564926fb_cf17_4cf7_bfd8_34bb105e7e36_In(sender, null);
+			}
+				
+			if ((data < 3)) {
+				self.point_8d7bd7ee_069a_4781_9cca_dfe2b52455a6_In(sender, null);
+			}
 		}
 		
 		public void point_6ad9d9a5_a25f_4694_8e2f_a64ac6d223a9_In(
@@ -244,6 +399,7 @@ namespace AlvoDor.Generated {
 				// The flag is set before the following calls run, so anything they trigger already
 				// sees the talk as exhausted.
 				localVar_AlessandraTopicsExhausted = true;
+				self.point_3d51e331_1c58_4df9_9a9f_e798d74a0b4a_In(sender, null);
 				self.point_b9f62b49_0f86_4ca1_b7b0_2470392e362b_In(sender, null);
 				self.point_10e7b7e9_dc13_4ce5_9e03_df52237aff20_In(sender, null);
 			}
@@ -350,6 +506,7 @@ namespace AlvoDor.Generated {
 				
 			if ((data == InventoryItemStatus.Unknown)) {
 				self.point_25124e93_56f5_4f48_b653_b96df595de05_In(sender, null);
+				self.point_6e9c8889_5388_4056_92c7_ca3d20d21701_Wait(sender, null);
 			}
 		}
 		

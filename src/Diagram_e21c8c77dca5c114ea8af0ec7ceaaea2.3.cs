@@ -463,9 +463,10 @@ namespace AlvoDor.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    // The AstronomyPoint proxy runs the follow-up, which reads its FirstTime
+                    // Both follow-up nodes are called in order. The second reads its FirstTime
                     // flag, so it still triggers only once however many times the chain runs.
                     context.point_709d5947_40db_4ecb_8f1a_404afb17f925_In(sender, null);
+                    context.point_938f4a32_f77b_461b_bdf7_cbd93684bd19_In(sender, null);
                 }
 
             }
@@ -487,6 +488,7 @@ namespace AlvoDor.Generated
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 context.point_709d5947_40db_4ecb_8f1a_404afb17f925_In(sender, null);
+                context.point_938f4a32_f77b_461b_bdf7_cbd93684bd19_In(sender, null);
             }
 
         }
@@ -499,6 +501,7 @@ namespace AlvoDor.Generated
         {
             var context = this;
             context.point_709d5947_40db_4ecb_8f1a_404afb17f925_In(sender, null);
+            context.point_938f4a32_f77b_461b_bdf7_cbd93684bd19_In(sender, null);
         }
         
         public void point_709d5947_40db_4ecb_8f1a_404afb17f925_In([In] System.Object sender, [In] EventArgs args)

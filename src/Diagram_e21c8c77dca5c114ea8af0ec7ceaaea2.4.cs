@@ -219,6 +219,7 @@ namespace AlvoDor.Generated
             {
                 Debug.Log("Play Sequence: null sequence");
                 diagram.point_98fa75b6_6742_48c1_a354_ad148048390f_In(sender, null);
+				diagram.point_9834b72b_3476_4e7d_a2e6_b0091e3c44a1_In(sender, null);
             }
 			// This call follows Play directly rather than running from the After handler. So it
 			// does not wait for the removal sequence's completion callback, and it runs before the
@@ -246,6 +247,7 @@ namespace AlvoDor.Generated
 			
 			diagram.point_a18e855e_b850_4aac_8df4_f91ffc6aa8f9_In(flow_4571a1b3_275e_4dea_bc40_278b5759ca33_, null);
 			diagram.point_7857b0a8_a101_4103_9689_40566aa5cc0e_In(flow_4571a1b3_275e_4dea_bc40_278b5759ca33_, null);
+			diagram.point_9834b72b_3476_4e7d_a2e6_b0091e3c44a1_In(flow_4571a1b3_275e_4dea_bc40_278b5759ca33_, null);
         }
 		
 		
@@ -321,6 +323,7 @@ namespace AlvoDor.Generated
         {
             var diagram = this;
 			diagram.point_98fa75b6_6742_48c1_a354_ad148048390f_In(sender, null);
+			diagram.point_9834b72b_3476_4e7d_a2e6_b0091e3c44a1_In(sender, null);
         }
 		
 		

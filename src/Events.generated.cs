@@ -395,9 +395,10 @@ var vars = this;
         else
         {
             UnityEngine.Debug.Log("Play Sequence: null sequence");
-            // This call stands in for the Astronomy page's end callback. It must match
-            // point_ee51b3a4 so the result is the same whether or not that page exists.
+            // These two calls stand in for sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Astronomy_2's end callback. They must match point_ee51b3a4 so
+            // the result is the same whether or not sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Astronomy_2 exists.
             point_16c57951_aad0_4b35_8a3b_68d020044c96_In(sender, null);
+        point_938f4a32_f77b_461b_bdf7_cbd93684bd19_In(sender, null);
         }
     }
     }
@@ -413,6 +414,7 @@ var vars = this;
         {
             UnityEngine.Debug.Log("Play Sequence: null sequence");
         point_16c57951_aad0_4b35_8a3b_68d020044c96_In(sender, null);
+        point_938f4a32_f77b_461b_bdf7_cbd93684bd19_In(sender, null);
     }
     }
     public void point_ee51b3a4_1016_41be_8bb9_f4d88f9bd96f_After(object sender, EventArgs args)
@@ -420,6 +422,7 @@ var vars = this;
 var vars = this;
 
 point_16c57951_aad0_4b35_8a3b_68d020044c96_In(sender, null);
+        point_938f4a32_f77b_461b_bdf7_cbd93684bd19_In(sender, null);
     }
     public void point_16c57951_aad0_4b35_8a3b_68d020044c96_In(object sender, EventArgs args)
     {
