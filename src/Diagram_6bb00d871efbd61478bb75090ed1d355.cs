@@ -931,6 +931,7 @@ namespace AlvoDor.Generated
                 Debug.Log("Play Sequence: null sequence");
                 diagram.point_ed7861cf_dc94_4133_84fd_aa1f8935def7_In(sender, null);
                 diagram.point_6a7ba60a_32de_4004_b7dc_f6845e20ad3a_In(sender, null);
+                diagram.point_e9c425c3_ce02_4f33_b59b_d97491b1195c_In(sender, null);
             }
         }
 
@@ -939,6 +940,7 @@ namespace AlvoDor.Generated
             Diagram_6bb00d871efbd61478bb75090ed1d355 diagram = this;
             diagram.point_ed7861cf_dc94_4133_84fd_aa1f8935def7_In(sender, null);
             diagram.point_6a7ba60a_32de_4004_b7dc_f6845e20ad3a_In(sender, null);
+            diagram.point_e9c425c3_ce02_4f33_b59b_d97491b1195c_In(sender, null);
         }
 
         public void point_ed7861cf_dc94_4133_84fd_aa1f8935def7_In(object sender, System.EventArgs args)
@@ -955,6 +957,22 @@ namespace AlvoDor.Generated
             if (flow_6a7ba60a_32de_4004_b7dc_f6845e20ad3a_.Out)
             {
                 diagram.point_43c3d968_b403_429b_8bf9_f396b6e43d08_In(flow_6a7ba60a_32de_4004_b7dc_f6845e20ad3a_, null);
+                // The achievement needs all four flowers to be held or placed. For example, with
+                // three of them Available_Interactive and the roses still Inactive, nothing
+                // unlocks.
+                if (_GlobalVariables_.Ch5_Jasmine.Status == InventoryItemStatus.Placed_interactive || _GlobalVariables_.Ch5_Jasmine.Status == InventoryItemStatus.Available_Interactive)
+                {
+                    if (_GlobalVariables_.Ch5_Peonies.Status == InventoryItemStatus.Placed_interactive || _GlobalVariables_.Ch5_Peonies.Status == InventoryItemStatus.Available_Interactive)
+                    {
+                        if (_GlobalVariables_.Ch5_Hydrangeas.Status == InventoryItemStatus.Placed_interactive || _GlobalVariables_.Ch5_Hydrangeas.Status == InventoryItemStatus.Available_Interactive)
+                        {
+                            if (_GlobalVariables_.Ch5_Roses.Status == InventoryItemStatus.Placed_interactive || _GlobalVariables_.Ch5_Roses.Status == InventoryItemStatus.Available_Interactive)
+                            {
+                                diagram.point_544becae_33aa_457f_bb70_da6dd1c645cc_In(sender, null);
+                            }
+                        }
+                    }
+                }
             }
         }
 
@@ -1034,6 +1052,7 @@ namespace AlvoDor.Generated
             flow_30cb85bd_f242_4b6c_ba3e_da4f2a507dfc_.In(_GlobalVariables_.Ch5_Hydrangeas);
             diagram.point_1f5737d6_c13a_4b1f_a59b_687a089ba03c_In(flow_30cb85bd_f242_4b6c_ba3e_da4f2a507dfc_, null);
             diagram.point_420ab16c_8696_433c_a17a_2fdb57082a5f_In(flow_30cb85bd_f242_4b6c_ba3e_da4f2a507dfc_, null);
+            diagram.point_e9c425c3_ce02_4f33_b59b_d97491b1195c_In(flow_30cb85bd_f242_4b6c_ba3e_da4f2a507dfc_, null);
         }
 
         public void point_420ab16c_8696_433c_a17a_2fdb57082a5f_In(object sender, System.EventArgs args)
@@ -1097,6 +1116,19 @@ namespace AlvoDor.Generated
             if (flow_18fbd265_66cc_4e08_8807_ff0a2880c275_.Out)
             {
                 diagram.point_44a00901_13ae_48a9_9c9d_d408d03764a0_In(flow_18fbd265_66cc_4e08_8807_ff0a2880c275_, null);
+                if (_GlobalVariables_.Ch5_Jasmine.Status == InventoryItemStatus.Placed_interactive || _GlobalVariables_.Ch5_Jasmine.Status == InventoryItemStatus.Available_Interactive)
+                {
+                    if (_GlobalVariables_.Ch5_Peonies.Status == InventoryItemStatus.Placed_interactive || _GlobalVariables_.Ch5_Peonies.Status == InventoryItemStatus.Available_Interactive)
+                    {
+                        if (_GlobalVariables_.Ch5_Hydrangeas.Status == InventoryItemStatus.Placed_interactive || _GlobalVariables_.Ch5_Hydrangeas.Status == InventoryItemStatus.Available_Interactive)
+                        {
+                            if (_GlobalVariables_.Ch5_Roses.Status == InventoryItemStatus.Placed_interactive || _GlobalVariables_.Ch5_Roses.Status == InventoryItemStatus.Available_Interactive)
+                            {
+                                diagram.point_544becae_33aa_457f_bb70_da6dd1c645cc_In(sender, null);
+                            }
+                        }
+                    }
+                }
             }
         }
 
@@ -1149,6 +1181,7 @@ namespace AlvoDor.Generated
             flow_5960e6dc_b638_430e_8f62_03689de0e9d2_.In(_GlobalVariables_.Ch5_Peonies);
             diagram.point_8f135737_100d_48b7_b50b_976325a6a212_In(flow_5960e6dc_b638_430e_8f62_03689de0e9d2_, null);
             diagram.point_f2f11dbe_2108_4110_b168_2bb3262600bb_In(flow_5960e6dc_b638_430e_8f62_03689de0e9d2_, null);
+            diagram.point_e9c425c3_ce02_4f33_b59b_d97491b1195c_In(flow_5960e6dc_b638_430e_8f62_03689de0e9d2_, null);
         }
 
         public void point_f2f11dbe_2108_4110_b168_2bb3262600bb_In(object sender, System.EventArgs args)
@@ -1211,6 +1244,19 @@ namespace AlvoDor.Generated
             if (flow_c78dcc74_29f9_42b7_a974_9930ed85fa64_.Out)
             {
                 diagram.point_cde8d31e_5ed3_4cfa_af3e_fc7325b3ec13_In(flow_c78dcc74_29f9_42b7_a974_9930ed85fa64_, null);
+                if (_GlobalVariables_.Ch5_Jasmine.Status == InventoryItemStatus.Placed_interactive || _GlobalVariables_.Ch5_Jasmine.Status == InventoryItemStatus.Available_Interactive)
+                {
+                    if (_GlobalVariables_.Ch5_Peonies.Status == InventoryItemStatus.Placed_interactive || _GlobalVariables_.Ch5_Peonies.Status == InventoryItemStatus.Available_Interactive)
+                    {
+                        if (_GlobalVariables_.Ch5_Hydrangeas.Status == InventoryItemStatus.Placed_interactive || _GlobalVariables_.Ch5_Hydrangeas.Status == InventoryItemStatus.Available_Interactive)
+                        {
+                            if (_GlobalVariables_.Ch5_Roses.Status == InventoryItemStatus.Placed_interactive || _GlobalVariables_.Ch5_Roses.Status == InventoryItemStatus.Available_Interactive)
+                            {
+                                diagram.point_544becae_33aa_457f_bb70_da6dd1c645cc_In(sender, null);
+                            }
+                        }
+                    }
+                }
             }
         }
 
@@ -1298,7 +1344,10 @@ namespace AlvoDor.Generated
         public void point_a21f04d2_2f00_4999_bca6_2dbf28dbc7db_In(object sender, System.EventArgs args)
         {
             Diagram_6bb00d871efbd61478bb75090ed1d355 diagram = this;
+            // For the roses, the MakeBouquet check runs before the proxy and the points. The other
+            // flowers run it last, which changes only the order of side effects.
             flow_a21f04d2_2f00_4999_bca6_2dbf28dbc7db_.In(_GlobalVariables_.Ch5_Roses);
+            diagram.point_e9c425c3_ce02_4f33_b59b_d97491b1195c_In(flow_a21f04d2_2f00_4999_bca6_2dbf28dbc7db_, null);
             diagram.point_98b678c3_e532_4146_a76a_47c29fa2b01a_In(flow_a21f04d2_2f00_4999_bca6_2dbf28dbc7db_, null);
             diagram.point_760da15e_5349_418a_8082_f2b5bb591827_In(flow_a21f04d2_2f00_4999_bca6_2dbf28dbc7db_, null);
         }
@@ -1325,6 +1374,19 @@ namespace AlvoDor.Generated
             if (flow_4cd5cfbb_343b_4187_9d9d_86b124524c85_.Out)
             {
                 diagram.point_dd2ddf10_83c1_474e_b778_26f1e0b9a23b_In(flow_4cd5cfbb_343b_4187_9d9d_86b124524c85_, null);
+                if (_GlobalVariables_.Ch5_Jasmine.Status == InventoryItemStatus.Placed_interactive || _GlobalVariables_.Ch5_Jasmine.Status == InventoryItemStatus.Available_Interactive)
+                {
+                    if (_GlobalVariables_.Ch5_Peonies.Status == InventoryItemStatus.Placed_interactive || _GlobalVariables_.Ch5_Peonies.Status == InventoryItemStatus.Available_Interactive)
+                    {
+                        if (_GlobalVariables_.Ch5_Hydrangeas.Status == InventoryItemStatus.Placed_interactive || _GlobalVariables_.Ch5_Hydrangeas.Status == InventoryItemStatus.Available_Interactive)
+                        {
+                            if (_GlobalVariables_.Ch5_Roses.Status == InventoryItemStatus.Placed_interactive || _GlobalVariables_.Ch5_Roses.Status == InventoryItemStatus.Available_Interactive)
+                            {
+                                diagram.point_544becae_33aa_457f_bb70_da6dd1c645cc_In(sender, null);
+                            }
+                        }
+                    }
+                }
             }
         }
 
@@ -1881,6 +1943,40 @@ namespace AlvoDor.Generated
                 // waiting for that chain.
                 if (_GlobalVariables_.Zurich_FormalGarden_TimeForRendezvous)
                 {
+                    if (sceneVar_Zurich_FormalGarden_MalachiHides_StartSouth != null)
+                    {
+                        sceneVar_Zurich_FormalGarden_MalachiHides_StartSouth.Play(point_7ec34d6b_4e04_4860_83f9_3f58ab68cf29_After);
+                    }
+                    else
+                    {
+                        Debug.Log("Play Sequence: null sequence");
+                        if (sceneVar_Zurich_FormalGarden_TalkMalachiAlessandraGustav_RendezvousScene_AlessandraEnters != null)
+                        {
+                            sceneVar_Zurich_FormalGarden_TalkMalachiAlessandraGustav_RendezvousScene_AlessandraEnters.Play();
+                            if (sceneVar_Zurich_FormalGarden_TalkMalachiAlessandraGustav_RendezvousScene_GustavEnters != null)
+                            {
+                                sceneVar_Zurich_FormalGarden_TalkMalachiAlessandraGustav_RendezvousScene_GustavEnters.Play(point_75cdd70c_1a8c_434e_b35d_df659e3c74f2_After);
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                                diagram.point_9a235820_684a_4077_b8ca_0380b9b6203a_Wait(sender, null);
+                            }
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            if (sceneVar_Zurich_FormalGarden_TalkMalachiAlessandraGustav_RendezvousScene_GustavEnters != null)
+                            {
+                                sceneVar_Zurich_FormalGarden_TalkMalachiAlessandraGustav_RendezvousScene_GustavEnters.Play(point_75cdd70c_1a8c_434e_b35d_df659e3c74f2_After);
+                            }
+                            else
+                            {
+                                Debug.Log("Play Sequence: null sequence");
+                                diagram.point_9a235820_684a_4077_b8ca_0380b9b6203a_Wait(sender, null);
+                            }
+                        }
+                    }
                     diagram.point_e8d9ed48_1d34_493f_b4cb_8ee412f4ca72_In(sender, null);
                 }
             }
@@ -1900,6 +1996,40 @@ namespace AlvoDor.Generated
             }
             if (_GlobalVariables_.Zurich_FormalGarden_TimeForRendezvous)
             {
+                if (sceneVar_Zurich_FormalGarden_MalachiHides_StartSouth != null)
+                {
+                    sceneVar_Zurich_FormalGarden_MalachiHides_StartSouth.Play(point_7ec34d6b_4e04_4860_83f9_3f58ab68cf29_After);
+                }
+                else
+                {
+                    Debug.Log("Play Sequence: null sequence");
+                    if (sceneVar_Zurich_FormalGarden_TalkMalachiAlessandraGustav_RendezvousScene_AlessandraEnters != null)
+                    {
+                        sceneVar_Zurich_FormalGarden_TalkMalachiAlessandraGustav_RendezvousScene_AlessandraEnters.Play();
+                        if (sceneVar_Zurich_FormalGarden_TalkMalachiAlessandraGustav_RendezvousScene_GustavEnters != null)
+                        {
+                            sceneVar_Zurich_FormalGarden_TalkMalachiAlessandraGustav_RendezvousScene_GustavEnters.Play(point_75cdd70c_1a8c_434e_b35d_df659e3c74f2_After);
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            diagram.point_9a235820_684a_4077_b8ca_0380b9b6203a_Wait(sender, null);
+                        }
+                    }
+                    else
+                    {
+                        Debug.Log("Play Sequence: null sequence");
+                        if (sceneVar_Zurich_FormalGarden_TalkMalachiAlessandraGustav_RendezvousScene_GustavEnters != null)
+                        {
+                            sceneVar_Zurich_FormalGarden_TalkMalachiAlessandraGustav_RendezvousScene_GustavEnters.Play(point_75cdd70c_1a8c_434e_b35d_df659e3c74f2_After);
+                        }
+                        else
+                        {
+                            Debug.Log("Play Sequence: null sequence");
+                            diagram.point_9a235820_684a_4077_b8ca_0380b9b6203a_Wait(sender, null);
+                        }
+                    }
+                }
                 diagram.point_e8d9ed48_1d34_493f_b4cb_8ee412f4ca72_In(sender, null);
             }
         }

@@ -191,6 +191,10 @@ namespace AlvoDor.Generated {
             // Triggered. The handler has to cope with being entered from either path, in any
             // order.
             flow_15377a89_97b4_4b00_8bd4_0c8ac334267d_.Out += new EventHandler(point_b6109da5_1d40_47ea_ba41_229a5a774efd_In);
+            // Topic 5604cfc6 has two Triggered subscribers, this one and a later one. A multicast
+            // event calls them in subscription order, so this In runs before the one added later.
+            // Reordering these lines changes that sequence.
+            flow_5604cfc6_c04c_41c3_bd09_933a00250741_.Triggered += new EventHandler(point_b6109da5_1d40_47ea_ba41_229a5a774efd_In);
             flow_10a8961c_71bb_4d48_8d33_010137a41c4f_.Triggered += new EventHandler(point_83170fc6_e1da_49b1_a892_58dec876573f_In);
             flow_cfabc746_e0f3_495e_8dd7_9891002d64ee_.Triggered += new EventHandler(point_af64a878_a9a6_497c_9a8d_07aedb1432fd_In);
             // This wait node's Triggered also has two subscribers: this In and the DecrementInt
@@ -222,7 +226,7 @@ namespace AlvoDor.Generated {
             // Use-item proposals here end in a _Set handler, not an _In one, so they write a value
             // instead of starting a flow.
             flow_2733c6cf_01e1_471d_aac4_2ad859552981_.Triggered += new EventHandler(point_b430cf1a_9805_48ab_b184_e24949d7adae_Set);
-            // Topic 5604cfc6 rebuilds the topic list through the ResetKarlConversation proxy.
+            // Second subscriber on topic 5604cfc6. It runs after the handler added above.
             flow_5604cfc6_c04c_41c3_bd09_933a00250741_.Triggered += new EventHandler(point_1342d00a_0947_4934_86f3_35739a68163f_In);
             flow_8779974b_acd8_458a_b0f1_9b60df1eab8d_.Triggered += new EventHandler(point_d8c33a64_23f5_4c08_8420_4947df713b92_Set);
             flow_e1dcce68_2c0a_45d4_bc30_d181efe492b7_.Triggered += new EventHandler(point_886001c2_0f05_4538_bb77_cfb93d8c7ae1_In);

@@ -156,12 +156,45 @@ namespace AlvoDor.Generated
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 diag.point_cfb1c2c7_ba01_465e_a1ad_75b5bd65da73_In(sender, null);
+                // This fallback repeats the body of the After handler, so the counter still drops
+                // and the conversation still advances when the cutscene is missing. Both copies
+                // must be changed together.
+                localVar_KarlTopics --;
+                var tmpVar_0 = localVar_KarlTopics;
+                if(tmpVar_0 > 0)
+                {
+                    diag.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+                    diag.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+                }
+                if(tmpVar_0 == 0)
+                {
+                    diag.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+                }
             }
         }
         public void point_83170fc6_e1da_49b1_a892_58dec876573f_After([In] object sender, [In] EventArgs args)
         {
             var diag = this;
             diag.point_cfb1c2c7_ba01_465e_a1ad_75b5bd65da73_In(sender, null);
+            // Every topic completion decrements the counter, and tmpVar_0 then picks the branch:
+            // above zero rebuilds the topic list and resets the conversation, exactly zero ends it
+            // through the wait. Example: three topics counted, after the third completion the
+            // count is 0 and only the wait runs.
+            localVar_KarlTopics --;
+            // The count is read once into tmpVar_0, so the two tests below see the same value even
+            // if the calls inside the first branch change localVar_KarlTopics again.
+            var tmpVar_0 = localVar_KarlTopics;
+            if(tmpVar_0 > 0)
+            {
+                diag.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+                diag.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+            }
+            // A negative count matches neither test, so the conversation neither rebuilds nor
+            // ends; each decrement must be matched by an earlier increment.
+            if(tmpVar_0 == 0)
+            {
+                diag.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+            }
         }
         public void point_cfb1c2c7_ba01_465e_a1ad_75b5bd65da73_In([In] object sender, [In] EventArgs args)
         {
@@ -452,6 +485,17 @@ namespace AlvoDor.Generated
                             // rebuild sees it and does not start the first-time wait again.
                             localVar_AskedAbout3Gongs = true;
                             diag.point_472435fa_e2bc_40d9_b462_b22c15c4e3fd_In(sender, null);
+                            localVar_KarlTopics --;
+                            var tmpVar_0 = localVar_KarlTopics;
+                            if(tmpVar_0 > 0)
+                            {
+                                diag.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+                                diag.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+                            }
+                            if(tmpVar_0 == 0)
+                            {
+                                diag.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+                            }
                         }
                     }
                 }
@@ -475,6 +519,17 @@ namespace AlvoDor.Generated
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         localVar_AskedAbout3Gongs = true;
                         diag.point_472435fa_e2bc_40d9_b462_b22c15c4e3fd_In(sender, null);
+                        localVar_KarlTopics --;
+                        var tmpVar_0 = localVar_KarlTopics;
+                        if(tmpVar_0 > 0)
+                        {
+                            diag.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+                            diag.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+                        }
+                        if(tmpVar_0 == 0)
+                        {
+                            diag.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+                        }
                     }
                 }
             }
@@ -503,6 +558,17 @@ namespace AlvoDor.Generated
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     localVar_AskedAbout3Gongs = true;
                     diag.point_472435fa_e2bc_40d9_b462_b22c15c4e3fd_In(sender, null);
+                    localVar_KarlTopics --;
+                    var tmpVar_0 = localVar_KarlTopics;
+                    if(tmpVar_0 > 0)
+                    {
+                        diag.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+                        diag.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+                    }
+                    if(tmpVar_0 == 0)
+                    {
+                        diag.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+                    }
                 }
             }
         }
@@ -523,6 +589,17 @@ namespace AlvoDor.Generated
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 localVar_AskedAbout3Gongs = true;
                 diag.point_472435fa_e2bc_40d9_b462_b22c15c4e3fd_In(sender, null);
+                localVar_KarlTopics --;
+                var tmpVar_0 = localVar_KarlTopics;
+                if(tmpVar_0 > 0)
+                {
+                    diag.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+                    diag.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+                }
+                if(tmpVar_0 == 0)
+                {
+                    diag.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+                }
             }
         }
         /// <summary>
@@ -534,6 +611,17 @@ namespace AlvoDor.Generated
             var diag = this;
             localVar_AskedAbout3Gongs = true;
             diag.point_472435fa_e2bc_40d9_b462_b22c15c4e3fd_In(sender, null);
+            localVar_KarlTopics --;
+            var tmpVar_0 = localVar_KarlTopics;
+            if(tmpVar_0 > 0)
+            {
+                diag.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+                diag.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+            }
+            if(tmpVar_0 == 0)
+            {
+                diag.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+            }
         }
         public void point_472435fa_e2bc_40d9_b462_b22c15c4e3fd_In([In] object sender, [In] EventArgs args)
         {
@@ -556,6 +644,17 @@ namespace AlvoDor.Generated
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 localVar_AskedAbout3Gongs = true;
                 diag.point_472435fa_e2bc_40d9_b462_b22c15c4e3fd_In(sender, null);
+                localVar_KarlTopics --;
+                var tmpVar_0 = localVar_KarlTopics;
+                if(tmpVar_0 > 0)
+                {
+                    diag.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+                    diag.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+                }
+                if(tmpVar_0 == 0)
+                {
+                    diag.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+                }
             }
         }
     }

@@ -23,6 +23,23 @@ namespace AlvoDor.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				by.point_4b8a8bc6_8725_429a_a59f_b7e896de09bc_In(sender, null);
+				//  parent.-
+				localVar_KarlTopics--;
+				// The counter is read once into a temp after the decrement, so both tests see the
+				// same value. Exactly one outcome runs: re-offer the menu when above zero, or wait
+				// when it reaches zero. Below zero, neither runs.
+				var __temp_localVar_KarlTopics_2042564194 = localVar_KarlTopics;
+				//  [parent.KarlTopics] > 0
+				if (__temp_localVar_KarlTopics_2042564194 > 0)
+				{
+					by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+					by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+				}
+				//  [parent.KarlTopics] == 0
+				if (__temp_localVar_KarlTopics_2042564194 == 0)
+				{
+					by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+				}
 			}
 		}
 		/// <summary>
@@ -34,6 +51,20 @@ namespace AlvoDor.Generated
 		{
 			Diagram_b8d8a8f65830898488f4a3f0ae23f513 by = this;
 			by.point_4b8a8bc6_8725_429a_a59f_b7e896de09bc_In(sender, null);
+			//  parent.-
+			localVar_KarlTopics--;
+			var __temp_localVar_KarlTopics_2042564194 = localVar_KarlTopics;
+			//  [parent.KarlTopics] > 0
+			if (__temp_localVar_KarlTopics_2042564194 > 0)
+			{
+				by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+				by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+			}
+			//  [parent.KarlTopics] == 0
+			if (__temp_localVar_KarlTopics_2042564194 == 0)
+			{
+				by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+			}
 		}
 		public void point_4b8a8bc6_8725_429a_a59f_b7e896de09bc_In([In] object sender, [In] EventArgs args)
 		{
@@ -54,6 +85,22 @@ namespace AlvoDor.Generated
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					by.point_e393c3ab_0827_483f_947b_6573a524aa0d_In(sender, null);
+					//  parent.-
+					localVar_KarlTopics--;
+					// When the "after" scene is missing, it is handled exactly like its end
+					// callback point_0e3e96a4_After, so the topic is still spent once.
+					var __temp_localVar_KarlTopics_2042564197 = localVar_KarlTopics;
+					//  [parent.KarlTopics] > 0
+					if (__temp_localVar_KarlTopics_2042564197 > 0)
+					{
+						by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+						by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+					}
+					//  [parent.KarlTopics] == 0
+					if (__temp_localVar_KarlTopics_2042564197 == 0)
+					{
+						by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+					}
 				}
 			}
 			else
@@ -66,6 +113,20 @@ namespace AlvoDor.Generated
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					by.point_e393c3ab_0827_483f_947b_6573a524aa0d_In(sender, null);
+					//  parent.-
+					localVar_KarlTopics--;
+					var __temp_localVar_KarlTopics_2042564198 = localVar_KarlTopics;
+					//  [parent.KarlTopics] > 0
+					if (__temp_localVar_KarlTopics_2042564198 > 0)
+					{
+						by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+						by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+					}
+					//  [parent.KarlTopics] == 0
+					if (__temp_localVar_KarlTopics_2042564198 == 0)
+					{
+						by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+					}
 				}
 			}
 		}
@@ -77,6 +138,20 @@ namespace AlvoDor.Generated
 		{
 			Diagram_b8d8a8f65830898488f4a3f0ae23f513 by = this;
 			by.point_e393c3ab_0827_483f_947b_6573a524aa0d_In(sender, null);
+			//  parent.-
+			localVar_KarlTopics--;
+			var __temp_localVar_KarlTopics_2042564197 = localVar_KarlTopics;
+			//  [parent.KarlTopics] > 0
+			if (__temp_localVar_KarlTopics_2042564197 > 0)
+			{
+				by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+				by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+			}
+			//  [parent.KarlTopics] == 0
+			if (__temp_localVar_KarlTopics_2042564197 == 0)
+			{
+				by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+			}
 		}
 		public void point_e393c3ab_0827_483f_947b_6573a524aa0d_In([In] object sender, [In] EventArgs args)
 		{
@@ -86,6 +161,20 @@ namespace AlvoDor.Generated
 		{
 			Diagram_b8d8a8f65830898488f4a3f0ae23f513 by = this;
 			by.point_e393c3ab_0827_483f_947b_6573a524aa0d_In(sender, null);
+			//  parent.-
+			localVar_KarlTopics--;
+			var __temp_localVar_KarlTopics_2042564197 = localVar_KarlTopics;
+			//  [parent.KarlTopics] > 0
+			if (__temp_localVar_KarlTopics_2042564197 > 0)
+			{
+				by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+				by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+			}
+			//  [parent.KarlTopics] == 0
+			if (__temp_localVar_KarlTopics_2042564197 == 0)
+			{
+				by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+			}
 		}
 		public void point_f9284dcb_666f_4aaf_a891_3b6d6571a8d5_In([In] object sender, [In] EventArgs args)
 		{
@@ -173,6 +262,20 @@ namespace AlvoDor.Generated
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 							by.point_6e61f563_9eb9_4ed6_8ab4_305b7d2eedd7_In(sender, null);
 							by.point_6456ca67_4b09_4f16_8acf_04ff9007cf7f_In(sender, null);
+							//  parent.-
+							localVar_KarlTopics--;
+							var __temp_localVar_KarlTopics_2042564204 = localVar_KarlTopics;
+							//  [parent.KarlTopics] > 0
+							if (__temp_localVar_KarlTopics_2042564204 > 0)
+							{
+								by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+								by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+							}
+							//  [parent.KarlTopics] == 0
+							if (__temp_localVar_KarlTopics_2042564204 == 0)
+							{
+								by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+							}
 						}
 					}
 				}
@@ -195,6 +298,20 @@ namespace AlvoDor.Generated
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						by.point_6e61f563_9eb9_4ed6_8ab4_305b7d2eedd7_In(sender, null);
 						by.point_6456ca67_4b09_4f16_8acf_04ff9007cf7f_In(sender, null);
+						//  parent.-
+						localVar_KarlTopics--;
+						var __temp_localVar_KarlTopics_2042564206 = localVar_KarlTopics;
+						//  [parent.KarlTopics] > 0
+						if (__temp_localVar_KarlTopics_2042564206 > 0)
+						{
+							by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+							by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+						}
+						//  [parent.KarlTopics] == 0
+						if (__temp_localVar_KarlTopics_2042564206 == 0)
+						{
+							by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+						}
 					}
 				}
 			}
@@ -221,6 +338,20 @@ namespace AlvoDor.Generated
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					by.point_6e61f563_9eb9_4ed6_8ab4_305b7d2eedd7_In(sender, null);
 					by.point_6456ca67_4b09_4f16_8acf_04ff9007cf7f_In(sender, null);
+					//  parent.-
+					localVar_KarlTopics--;
+					var __temp_localVar_KarlTopics_2042564209 = localVar_KarlTopics;
+					//  [parent.KarlTopics] > 0
+					if (__temp_localVar_KarlTopics_2042564209 > 0)
+					{
+						by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+						by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+					}
+					//  [parent.KarlTopics] == 0
+					if (__temp_localVar_KarlTopics_2042564209 == 0)
+					{
+						by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+					}
 				}
 			}
 		}
@@ -240,6 +371,20 @@ namespace AlvoDor.Generated
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				by.point_6e61f563_9eb9_4ed6_8ab4_305b7d2eedd7_In(sender, null);
 				by.point_6456ca67_4b09_4f16_8acf_04ff9007cf7f_In(sender, null);
+				//  parent.-
+				localVar_KarlTopics--;
+				var __temp_localVar_KarlTopics_2042564209 = localVar_KarlTopics;
+				//  [parent.KarlTopics] > 0
+				if (__temp_localVar_KarlTopics_2042564209 > 0)
+				{
+					by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+					by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+				}
+				//  [parent.KarlTopics] == 0
+				if (__temp_localVar_KarlTopics_2042564209 == 0)
+				{
+					by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+				}
 			}
 		}
 		/// <summary>
@@ -251,6 +396,20 @@ namespace AlvoDor.Generated
 			Diagram_b8d8a8f65830898488f4a3f0ae23f513 by = this;
 			by.point_6e61f563_9eb9_4ed6_8ab4_305b7d2eedd7_In(sender, null);
 			by.point_6456ca67_4b09_4f16_8acf_04ff9007cf7f_In(sender, null);
+			//  parent.-
+			localVar_KarlTopics--;
+			var __temp_localVar_KarlTopics_2042564209 = localVar_KarlTopics;
+			//  [parent.KarlTopics] > 0
+			if (__temp_localVar_KarlTopics_2042564209 > 0)
+			{
+				by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+				by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+			}
+			//  [parent.KarlTopics] == 0
+			if (__temp_localVar_KarlTopics_2042564209 == 0)
+			{
+				by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+			}
 		}
 		/// <summary>
 		/// Both topic counter steps, here and in point_4b8a8bc6 and point_e393c3ab, pass the same
@@ -279,6 +438,20 @@ namespace AlvoDor.Generated
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				by.point_6e61f563_9eb9_4ed6_8ab4_305b7d2eedd7_In(sender, null);
 				by.point_6456ca67_4b09_4f16_8acf_04ff9007cf7f_In(sender, null);
+				//  parent.-
+				localVar_KarlTopics--;
+				var __temp_localVar_KarlTopics_2042564211 = localVar_KarlTopics;
+				//  [parent.KarlTopics] > 0
+				if (__temp_localVar_KarlTopics_2042564211 > 0)
+				{
+					by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+					by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+				}
+				//  [parent.KarlTopics] == 0
+				if (__temp_localVar_KarlTopics_2042564211 == 0)
+				{
+					by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+				}
 			}
 		}
 		public void point_d17dc6e7_535e_491e_8698_4173a5a94321_In([In] object sender, [In] EventArgs args)
@@ -402,6 +575,42 @@ namespace AlvoDor.Generated
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						by.point_b720f4a8_96a4_4841_b698_334eaee7c9ba_In(sender, null);
 						by.point_0e3bbd25_96ec_4786_bec7_332378ba0f31_In(sender, null);
+						//  parent.+
+						localVar_AlessandraSubtopics++;
+						// Each pass through here counts one Alessandra sub-question. At 3 the
+						// subtopic is marked exhausted and spends one Karl topic. Below 3, the
+						// sub-question path at b3fb7656 runs instead. The two tests are exclusive,
+						// so exactly one branch runs.
+						var __temp_localVar_AlessandraSubtopics_1784293245 = localVar_AlessandraSubtopics;
+						//  [parent.AlessandraSubtopics] >= 3
+						if (__temp_localVar_AlessandraSubtopics_1784293245 >= 3)
+						{
+							//  parent = true
+							localVar_AlessandraSubtopicsExhausted = true;
+							//  parent.-
+							localVar_KarlTopics--;
+							// A whole Alessandra subtopic costs one Karl topic, not one per
+							// sub-question. The menu-or-finish choice happens before
+							// point_3832161c runs.
+							var __temp_localVar_KarlTopics_3095475727 = localVar_KarlTopics;
+							//  [parent.KarlTopics] > 0
+							if (__temp_localVar_KarlTopics_3095475727 > 0)
+							{
+								by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+								by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+							}
+							//  [parent.KarlTopics] == 0
+							if (__temp_localVar_KarlTopics_3095475727 == 0)
+							{
+								by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+							}
+							by.point_3832161c_ae00_4418_a494_0f8b6b836726_In(sender, null);
+						}
+						//  [parent.AlessandraSubtopics] < 3
+						if (__temp_localVar_AlessandraSubtopics_1784293245 < 3)
+						{
+							by.point_b3fb7656_bd65_403f_a7ad_e180b10f1c1e_In(sender, null);
+						}
 					}
 				}
 			}
@@ -433,6 +642,38 @@ namespace AlvoDor.Generated
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					by.point_b720f4a8_96a4_4841_b698_334eaee7c9ba_In(sender, null);
 					by.point_0e3bbd25_96ec_4786_bec7_332378ba0f31_In(sender, null);
+					//  parent.+
+					localVar_AlessandraSubtopics++;
+					// Same threshold as the direct path. The third completed sub-question,
+					// whichever one it is, sets the exhausted flag and decrements KarlTopics once.
+					// The first two only re-offer the sub-question path.
+					var __temp_localVar_AlessandraSubtopics_1784293246 = localVar_AlessandraSubtopics;
+					//  [parent.AlessandraSubtopics] >= 3
+					if (__temp_localVar_AlessandraSubtopics_1784293246 >= 3)
+					{
+						//  parent = true
+						localVar_AlessandraSubtopicsExhausted = true;
+						//  parent.-
+						localVar_KarlTopics--;
+						var __temp_localVar_KarlTopics_3095475728 = localVar_KarlTopics;
+						//  [parent.KarlTopics] > 0
+						if (__temp_localVar_KarlTopics_3095475728 > 0)
+						{
+							by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+							by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+						}
+						//  [parent.KarlTopics] == 0
+						if (__temp_localVar_KarlTopics_3095475728 == 0)
+						{
+							by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+						}
+						by.point_3832161c_ae00_4418_a494_0f8b6b836726_In(sender, null);
+					}
+					//  [parent.AlessandraSubtopics] < 3
+					if (__temp_localVar_AlessandraSubtopics_1784293246 < 3)
+					{
+						by.point_b3fb7656_bd65_403f_a7ad_e180b10f1c1e_In(sender, null);
+					}
 				}
 			}
 		}

@@ -26,6 +26,44 @@ namespace AlvoDor.Generated {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				@this.point_b720f4a8_96a4_4841_b698_334eaee7c9ba_In(sender, null);
 				@this.point_0e3bbd25_96ec_4786_bec7_332378ba0f31_In(sender, null);
+				// Increment before reading, so the third subtopic used gives a count of 3.
+				// Starting from 2, for example, the count becomes 3 and the exhaustion branch
+				// runs.
+				this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
+				int subtopicCount = this.localVar_AlessandraSubtopics;
+				// Every call at 3 or more runs this block again. A fourth subtopic would set the
+				// flag again and take another topic off KarlTopics.
+				if ((subtopicCount >= 3))
+				{
+					this.localVar_AlessandraSubtopicsExhausted = true;
+					// KarlTopics counts down one per exhausted topic. With 2 left it drops to 1
+					// and the "more topics" branch runs. With 1 left it drops to 0 and the wait
+					// runs.
+					this.localVar_KarlTopics = (this.localVar_KarlTopics - 1);
+					int remainingTopics = this.localVar_KarlTopics;
+					// Below zero, neither this branch nor the wait runs, and only the Karl counter
+					// update follows.
+					if ((remainingTopics > 0))
+					{
+						@this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+						@this.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+					}
+					
+					if ((remainingTopics == 0))
+					{
+						@this.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+					}
+					
+					// The Karl topic counter step runs after both branches, whatever KarlTopics
+					// now holds.
+					@this.point_3832161c_ae00_4418_a494_0f8b6b836726_In(sender, null);
+				}
+				// The same captured count is tested here, so exactly one of this branch and the
+				// one above runs.
+				if ((subtopicCount < 3))
+				{
+					@this.point_b3fb7656_bd65_403f_a7ad_e180b10f1c1e_In(sender, null);
+				}
 			}
 		}
 		
@@ -36,6 +74,32 @@ namespace AlvoDor.Generated {
 		public void point_8177e732_ceeb_4388_95c7_796dc7256555_After([In] object sender, [In] System.EventArgs args) {
 			Diagram_b8d8a8f65830898488f4a3f0ae23f513 @this = this;
 			@this.point_0e3bbd25_96ec_4786_bec7_332378ba0f31_In(sender, null);
+			this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
+			int subtopicCount = this.localVar_AlessandraSubtopics;
+			// This must stay in step with every other copy of the subtopic-count logic in this
+			// class. All of them share the threshold of 3 and the KarlTopics decrement.
+			if ((subtopicCount >= 3))
+			{
+				this.localVar_AlessandraSubtopicsExhausted = true;
+				this.localVar_KarlTopics = (this.localVar_KarlTopics - 1);
+				int remainingTopics = this.localVar_KarlTopics;
+				if ((remainingTopics > 0))
+				{
+					@this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+					@this.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+				}
+				
+				if ((remainingTopics == 0))
+				{
+					@this.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+				}
+				
+				@this.point_3832161c_ae00_4418_a494_0f8b6b836726_In(sender, null);
+			}
+			if ((subtopicCount < 3))
+			{
+				@this.point_b3fb7656_bd65_403f_a7ad_e180b10f1c1e_In(sender, null);
+			}
 		}
 		
 		public void point_3832161c_ae00_4418_a494_0f8b6b836726_In([In] object sender, [In] System.EventArgs args) {
@@ -197,6 +261,30 @@ namespace AlvoDor.Generated {
 						// increment, as in the page's end callback.
 						@this.point_925c253b_3d17_4ad7_820b_6d9d9e2f1893_In(sender, null);
 						@this.point_06831290_b60c_4cf7_acc0_6d3d35583705_In(sender, null);
+						this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
+						int subtopicCount = this.localVar_AlessandraSubtopics;
+						if ((subtopicCount >= 3))
+						{
+							this.localVar_AlessandraSubtopicsExhausted = true;
+							this.localVar_KarlTopics = (this.localVar_KarlTopics - 1);
+							int remainingTopics = this.localVar_KarlTopics;
+							if ((remainingTopics > 0))
+							{
+								@this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+								@this.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+							}
+							
+							if ((remainingTopics == 0))
+							{
+								@this.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+							}
+							
+							@this.point_3832161c_ae00_4418_a494_0f8b6b836726_In(sender, null);
+						}
+						if ((subtopicCount < 3))
+						{
+							@this.point_b3fb7656_bd65_403f_a7ad_e180b10f1c1e_In(sender, null);
+						}
 					}
 					
 				}
@@ -222,6 +310,30 @@ namespace AlvoDor.Generated {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						@this.point_925c253b_3d17_4ad7_820b_6d9d9e2f1893_In(sender, null);
 						@this.point_06831290_b60c_4cf7_acc0_6d3d35583705_In(sender, null);
+						this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
+						int subtopicCount = this.localVar_AlessandraSubtopics;
+						if ((subtopicCount >= 3))
+						{
+							this.localVar_AlessandraSubtopicsExhausted = true;
+							this.localVar_KarlTopics = (this.localVar_KarlTopics - 1);
+							int remainingTopics = this.localVar_KarlTopics;
+							if ((remainingTopics > 0))
+							{
+								@this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+								@this.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+							}
+							
+							if ((remainingTopics == 0))
+							{
+								@this.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+							}
+							
+							@this.point_3832161c_ae00_4418_a494_0f8b6b836726_In(sender, null);
+						}
+						if ((subtopicCount < 3))
+						{
+							@this.point_b3fb7656_bd65_403f_a7ad_e180b10f1c1e_In(sender, null);
+						}
 					}
 					
 				}
@@ -244,6 +356,30 @@ namespace AlvoDor.Generated {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				@this.point_925c253b_3d17_4ad7_820b_6d9d9e2f1893_In(sender, null);
 				@this.point_06831290_b60c_4cf7_acc0_6d3d35583705_In(sender, null);
+				this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
+				int subtopicCount = this.localVar_AlessandraSubtopics;
+				if ((subtopicCount >= 3))
+				{
+					this.localVar_AlessandraSubtopicsExhausted = true;
+					this.localVar_KarlTopics = (this.localVar_KarlTopics - 1);
+					int remainingTopics = this.localVar_KarlTopics;
+					if ((remainingTopics > 0))
+					{
+						@this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+						@this.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+					}
+					
+					if ((remainingTopics == 0))
+					{
+						@this.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+					}
+					
+					@this.point_3832161c_ae00_4418_a494_0f8b6b836726_In(sender, null);
+				}
+				if ((subtopicCount < 3))
+				{
+					@this.point_b3fb7656_bd65_403f_a7ad_e180b10f1c1e_In(sender, null);
+				}
 			}
 			
 		}
@@ -256,6 +392,30 @@ namespace AlvoDor.Generated {
 			Diagram_b8d8a8f65830898488f4a3f0ae23f513 @this = this;
 			@this.point_925c253b_3d17_4ad7_820b_6d9d9e2f1893_In(sender, null);
 			@this.point_06831290_b60c_4cf7_acc0_6d3d35583705_In(sender, null);
+			this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
+			int subtopicCount = this.localVar_AlessandraSubtopics;
+			if ((subtopicCount >= 3))
+			{
+				this.localVar_AlessandraSubtopicsExhausted = true;
+				this.localVar_KarlTopics = (this.localVar_KarlTopics - 1);
+				int remainingTopics = this.localVar_KarlTopics;
+				if ((remainingTopics > 0))
+				{
+					@this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+					@this.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+				}
+				
+				if ((remainingTopics == 0))
+				{
+					@this.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+				}
+				
+				@this.point_3832161c_ae00_4418_a494_0f8b6b836726_In(sender, null);
+			}
+			if ((subtopicCount < 3))
+			{
+				@this.point_b3fb7656_bd65_403f_a7ad_e180b10f1c1e_In(sender, null);
+			}
 		}
 		
 		public void point_925c253b_3d17_4ad7_820b_6d9d9e2f1893_In([In] object sender, [In] System.EventArgs args) {
@@ -283,6 +443,30 @@ namespace AlvoDor.Generated {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				@this.point_925c253b_3d17_4ad7_820b_6d9d9e2f1893_In(sender, null);
 				@this.point_06831290_b60c_4cf7_acc0_6d3d35583705_In(sender, null);
+				this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
+				int subtopicCount = this.localVar_AlessandraSubtopics;
+				if ((subtopicCount >= 3))
+				{
+					this.localVar_AlessandraSubtopicsExhausted = true;
+					this.localVar_KarlTopics = (this.localVar_KarlTopics - 1);
+					int remainingTopics = this.localVar_KarlTopics;
+					if ((remainingTopics > 0))
+					{
+						@this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+						@this.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+					}
+					
+					if ((remainingTopics == 0))
+					{
+						@this.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+					}
+					
+					@this.point_3832161c_ae00_4418_a494_0f8b6b836726_In(sender, null);
+				}
+				if ((subtopicCount < 3))
+				{
+					@this.point_b3fb7656_bd65_403f_a7ad_e180b10f1c1e_In(sender, null);
+				}
 			}
 			
 		}
@@ -354,6 +538,30 @@ namespace AlvoDor.Generated {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// The counter update comes before the increment here too.
 					@this.point_5b2008e9_fda8_4def_a67d_cc90cc0daf36_In(sender, null);
+					this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
+					int subtopicCount = this.localVar_AlessandraSubtopics;
+					if ((subtopicCount >= 3))
+					{
+						this.localVar_AlessandraSubtopicsExhausted = true;
+						this.localVar_KarlTopics = (this.localVar_KarlTopics - 1);
+						int remainingTopics = this.localVar_KarlTopics;
+						if ((remainingTopics > 0))
+						{
+							@this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+							@this.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+						}
+						
+						if ((remainingTopics == 0))
+						{
+							@this.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+						}
+						
+						@this.point_3832161c_ae00_4418_a494_0f8b6b836726_In(sender, null);
+					}
+					if ((subtopicCount < 3))
+					{
+						@this.point_b3fb7656_bd65_403f_a7ad_e180b10f1c1e_In(sender, null);
+					}
 				}
 				
 			}
@@ -367,6 +575,30 @@ namespace AlvoDor.Generated {
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					@this.point_5b2008e9_fda8_4def_a67d_cc90cc0daf36_In(sender, null);
+					this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
+					int subtopicCount = this.localVar_AlessandraSubtopics;
+					if ((subtopicCount >= 3))
+					{
+						this.localVar_AlessandraSubtopicsExhausted = true;
+						this.localVar_KarlTopics = (this.localVar_KarlTopics - 1);
+						int remainingTopics = this.localVar_KarlTopics;
+						if ((remainingTopics > 0))
+						{
+							@this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+							@this.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+						}
+						
+						if ((remainingTopics == 0))
+						{
+							@this.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+						}
+						
+						@this.point_3832161c_ae00_4418_a494_0f8b6b836726_In(sender, null);
+					}
+					if ((subtopicCount < 3))
+					{
+						@this.point_b3fb7656_bd65_403f_a7ad_e180b10f1c1e_In(sender, null);
+					}
 				}
 				
 			}
@@ -379,6 +611,30 @@ namespace AlvoDor.Generated {
 		public void point_90196e28_d764_473b_8965_1a6e35d5a921_After([In] object sender, [In] System.EventArgs args) {
 			Diagram_b8d8a8f65830898488f4a3f0ae23f513 @this = this;
 			@this.point_5b2008e9_fda8_4def_a67d_cc90cc0daf36_In(sender, null);
+			this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
+			int subtopicCount = this.localVar_AlessandraSubtopics;
+			if ((subtopicCount >= 3))
+			{
+				this.localVar_AlessandraSubtopicsExhausted = true;
+				this.localVar_KarlTopics = (this.localVar_KarlTopics - 1);
+				int remainingTopics = this.localVar_KarlTopics;
+				if ((remainingTopics > 0))
+				{
+					@this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+					@this.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+				}
+				
+				if ((remainingTopics == 0))
+				{
+					@this.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+				}
+				
+				@this.point_3832161c_ae00_4418_a494_0f8b6b836726_In(sender, null);
+			}
+			if ((subtopicCount < 3))
+			{
+				@this.point_b3fb7656_bd65_403f_a7ad_e180b10f1c1e_In(sender, null);
+			}
 		}
 		
 		public void point_5b2008e9_fda8_4def_a67d_cc90cc0daf36_In([In] object sender, [In] System.EventArgs args) {
@@ -391,6 +647,30 @@ namespace AlvoDor.Generated {
 		public void point_77e3e559_f0a8_4cb9_8b1a_6f3fca81c8df_After([In] object sender, [In] System.EventArgs args) {
 			Diagram_b8d8a8f65830898488f4a3f0ae23f513 @this = this;
 			@this.point_5b2008e9_fda8_4def_a67d_cc90cc0daf36_In(sender, null);
+			this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
+			int subtopicCount = this.localVar_AlessandraSubtopics;
+			if ((subtopicCount >= 3))
+			{
+				this.localVar_AlessandraSubtopicsExhausted = true;
+				this.localVar_KarlTopics = (this.localVar_KarlTopics - 1);
+				int remainingTopics = this.localVar_KarlTopics;
+				if ((remainingTopics > 0))
+				{
+					@this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+					@this.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+				}
+				
+				if ((remainingTopics == 0))
+				{
+					@this.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+				}
+				
+				@this.point_3832161c_ae00_4418_a494_0f8b6b836726_In(sender, null);
+			}
+			if ((subtopicCount < 3))
+			{
+				@this.point_b3fb7656_bd65_403f_a7ad_e180b10f1c1e_In(sender, null);
+			}
 		}
 	}
 }

@@ -40,6 +40,24 @@ public partial class Diagram_b8d8a8f65830898488f4a3f0ae23f513 : Context {
                         } else {
                             Debug.Log("Play Sequence: null sequence");
                         }
+                        // Each Helene path passes through this decrement once. If one path ran it
+                        // twice, a topic would be used up without being spoken. For example, 3
+                        // remaining would drop to 1 instead of 2.
+                        localVar_KarlTopics -= 1;
+                        // The value is snapshotted after the decrement, so both checks below see
+                        // the same number.
+                        int switchValue0 = localVar_KarlTopics;
+                        // While topics remain, the two follow-up points run. A value below zero
+                        // matches neither branch, so no follow-up runs at all.
+                        if (switchValue0 > 0) {
+                            by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+                            by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+                        }
+                        // Only an exact hit on zero reaches the Wait point. A counter that is
+                        // already negative will never reach it.
+                        if (switchValue0 == 0) {
+                            by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+                        }
                         by.point_75f720ba_f22f_4cab_8f1b_9cb71927ce96_In(sender, null);
                     }
                 }
@@ -62,6 +80,16 @@ public partial class Diagram_b8d8a8f65830898488f4a3f0ae23f513 : Context {
                         sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_LearnMore.Play(null);
                     } else {
                         Debug.Log("Play Sequence: null sequence");
+                    }
+                    // Decrement the remaining Karl topics once for this topic.
+                    localVar_KarlTopics -= 1;
+                    int switchValue1 = localVar_KarlTopics;
+                    if (switchValue1 > 0) {
+                        by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+                        by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+                    }
+                    if (switchValue1 == 0) {
+                        by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
                     }
                     by.point_75f720ba_f22f_4cab_8f1b_9cb71927ce96_In(sender, null);
                 }
@@ -86,6 +114,17 @@ public partial class Diagram_b8d8a8f65830898488f4a3f0ae23f513 : Context {
                 } else {
                     Debug.Log("Play Sequence: null sequence");
                 }
+                // This decrement belongs to the same single-pass bookkeeping as the other Helene
+                // paths.
+                localVar_KarlTopics -= 1;
+                int switchValue2 = localVar_KarlTopics;
+                if (switchValue2 > 0) {
+                    by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+                    by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+                }
+                if (switchValue2 == 0) {
+                    by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+                }
                 by.point_75f720ba_f22f_4cab_8f1b_9cb71927ce96_In(sender, null);
             }
     }
@@ -101,6 +140,17 @@ public partial class Diagram_b8d8a8f65830898488f4a3f0ae23f513 : Context {
                 sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_LearnMore.Play(null);
             } else {
                 Debug.Log("Play Sequence: null sequence");
+            }
+            // For example, if KarlTopics was 1 it becomes 0, so the follow-ups are skipped and the
+            // Wait point fires.
+            localVar_KarlTopics -= 1;
+            int switchValue3 = localVar_KarlTopics;
+            if (switchValue3 > 0) {
+                by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+                by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+            }
+            if (switchValue3 == 0) {
+                by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
             }
             by.point_75f720ba_f22f_4cab_8f1b_9cb71927ce96_In(sender, null);
     }
@@ -125,6 +175,15 @@ public partial class Diagram_b8d8a8f65830898488f4a3f0ae23f513 : Context {
                     sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_LearnMore.Play(null);
                 } else {
                     Debug.Log("Play Sequence: null sequence");
+                }
+                localVar_KarlTopics -= 1;
+                int switchValue4 = localVar_KarlTopics;
+                if (switchValue4 > 0) {
+                    by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+                    by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+                }
+                if (switchValue4 == 0) {
+                    by.point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
                 }
                 by.point_75f720ba_f22f_4cab_8f1b_9cb71927ce96_In(sender, null);
             }
@@ -217,10 +276,12 @@ public partial class Diagram_b8d8a8f65830898488f4a3f0ae23f513 : Context {
     //point point_57e88b31_d97d_4d90_8c8c_f025e3bc3f78
     public void point_57e88b31_d97d_4d90_8c8c_f025e3bc3f78_In([In] object sender, [In] EventArgs args) {
         Diagram_b8d8a8f65830898488f4a3f0ae23f513 by = this;
-        // The two proxies below are entered in this order, each with this flow node as sender.
+        // The four points below are called in this order, each with this flow node as sender.
         flow_57e88b31_d97d_4d90_8c8c_f025e3bc3f78_.In(agn, false);
         by.point_d6fe0683_f940_413a_9e93_d7a7b89d72bf_In(flow_57e88b31_d97d_4d90_8c8c_f025e3bc3f78_, null);
         by.point_69fd77d3_c163_45fd_8624_03e28dbb4135_In(flow_57e88b31_d97d_4d90_8c8c_f025e3bc3f78_, null);
+        by.point_999373ba_083c_491c_8509_786e62a1a002_In(flow_57e88b31_d97d_4d90_8c8c_f025e3bc3f78_, null);
+        by.point_76f59021_b1c4_470b_8857_cf44dae5f28a_In(flow_57e88b31_d97d_4d90_8c8c_f025e3bc3f78_, null);
     }
     //point point_d6fe0683_f940_413a_9e93_d7a7b89d72bf
     public void point_d6fe0683_f940_413a_9e93_d7a7b89d72bf_In([In] object sender, [In] EventArgs args) {
@@ -387,6 +448,7 @@ public partial class Diagram_b8d8a8f65830898488f4a3f0ae23f513 : Context {
             localVar_KarlTopics -= 1;
             int switchValue5 = localVar_KarlTopics;
             if (switchValue5 > 0) {
+                by.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
                 by.point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
             }
             if (switchValue5 == 0) {

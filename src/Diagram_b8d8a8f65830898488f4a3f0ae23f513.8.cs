@@ -48,6 +48,24 @@ namespace AlvoDor.Generated
                 if (value >= 3)
                 {
                     localVar_AlessandraSubtopicsExhausted = true;
+                    // localVar_KarlTopics goes up once per topic in point_2096de30 (first visit
+                    // only) and down here. The value after the decrement decides whether to go
+                    // back to the topic menu or to wait.
+                    localVar_KarlTopics--;
+                    int decVal = localVar_KarlTopics;
+                    // While Karl topics remain, both follow-up points run, in this order, before
+                    // the shared exit below.
+                    if (decVal > 0)
+                    {
+                        point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
+                        point_45c1aaca_4941_44d3_adc9_1e6a156515ed_In(sender, null);
+                    }
+                    // At exactly zero the wait path runs instead. A negative count reaches neither
+                    // branch and falls straight through to the shared exit.
+                    if (decVal == 0)
+                    {
+                        point_d5eafa0b_997e_4d33_bc82_74624eefcb50_Wait(sender, null);
+                    }
                     // Runs on every exhausted call, whatever the remaining topic count is.
                     point_3832161c_ae00_4418_a494_0f8b6b836726_In(sender, null);
                 }

@@ -202,6 +202,7 @@ public void point_8a7c401a_8df9_47aa_8a73_ae87501f5038_In([In] object sender, [I
         }
         else {
             Debug.Log("Play Sequence: null sequence");
+		    @this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
 		    @this.point_a9f5461e_18d2_48fc_8f1d_e3659eef178b_In(sender, null);
         }
 	}
@@ -227,6 +228,7 @@ public void point_8a7c401a_8df9_47aa_8a73_ae87501f5038_In([In] object sender, [I
                     Debug.Log("Play Sequence: null sequence");
 		            // Both endings call the same pair of points in the same order as the sequence
 		            // callbacks do, so the state is identical whichever sequences are present.
+		            @this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
 		            @this.point_a9f5461e_18d2_48fc_8f1d_e3659eef178b_In(sender, null);
                 }
             }
@@ -238,6 +240,7 @@ public void point_8a7c401a_8df9_47aa_8a73_ae87501f5038_In([In] object sender, [I
 public void point_604b1ca6_47d3_4e5d_b4fc_6a9700c8d194_After([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
+	@this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
 	@this.point_a9f5461e_18d2_48fc_8f1d_e3659eef178b_In(sender, null);
 	return;
 }
@@ -266,6 +269,7 @@ public void point_6b73b6b0_d062_4494_8d4e_a88bb3c6a629_After([In] object sender,
         }
         else {
             Debug.Log("Play Sequence: null sequence");
+		    @this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
 		    @this.point_a9f5461e_18d2_48fc_8f1d_e3659eef178b_In(sender, null);
         }
     }
@@ -280,6 +284,7 @@ public void point_e934e110_5a30_4b86_ad5f_77a81f52c326_After([In] object sender,
     }
     else {
         Debug.Log("Play Sequence: null sequence");
+		@this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
 		@this.point_a9f5461e_18d2_48fc_8f1d_e3659eef178b_In(sender, null);
     }
 	return;
@@ -288,6 +293,7 @@ public void point_e934e110_5a30_4b86_ad5f_77a81f52c326_After([In] object sender,
 public void point_d17c837b_6ae5_4732_b01a_a6f8fb488959_After([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
+	@this.point_b6109da5_1d40_47ea_ba41_229a5a774efd_In(sender, null);
 	@this.point_a9f5461e_18d2_48fc_8f1d_e3659eef178b_In(sender, null);
 	return;
 }
@@ -348,9 +354,11 @@ public void point_0fa5c60f_61d0_4913_b59b_170e608c9d4c_In([In] object sender, [I
 public void point_176d0b34_9ee3_4b36_8ee6_f9cf10dd21c4_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	// After this flow, the CloseupEnabler proxy runs the chain of close-up steps.
+	// After this flow, the enabler target is handled, and then the chain of close-up steps
+	// starting below runs.
 	flow_176d0b34_9ee3_4b36_8ee6_f9cf10dd21c4_/*@7211*/.In(true);
 	@this.point_0f3213e8_5acf_4c59_b289_c32f320cd744_In(flow_176d0b34_9ee3_4b36_8ee6_f9cf10dd21c4_, null);
+	@this.point_7fcac0bc_b4ba_4b45_8801_3125cca57d18_In(flow_176d0b34_9ee3_4b36_8ee6_f9cf10dd21c4_, null);
 	return;
 }
 
