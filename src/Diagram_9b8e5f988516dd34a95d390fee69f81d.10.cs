@@ -317,12 +317,79 @@ namespace AlvoDor.Generated {
       else {
         UnityEngine.Debug.Log("Play Sequence: null sequence");
         self.point_3b81cb0a_b76c_41c9_b685_e350315dfd16_In(sender, null);
+        // Counted only after the topic-counter flow has fired, so that flow runs before the count
+        // changes. On the null-sequence path the increment happens at once; otherwise it waits for
+        // the sequence's completion callback.
+        localVar_DavidTopics = (localVar_DavidTopics + 1);
+        int temp_0 = localVar_DavidTopics;
+        // Topics are counted per call, so asking the same topic twice counts twice. Example: a
+        // count of 3 becomes 4, which triggers the goodbye and the stairs camera and skips the
+        // return to the topic menu.
+        if ((temp_0 >= 4)) {
+          localVar_DavidTopicsExhausted = true;
+          if ((sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye != null)) {
+            // Played with no completion callback, so the camera switch below starts straight away
+            // without waiting for the goodbye to finish.
+            sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye.Play(null);
+            // The camera switch is tried whether or not the goodbye sequence exists, so a missing
+            // goodbye still moves to the stairs camera.
+            if ((sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam != null)) {
+              sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+            }
+            else {
+              UnityEngine.Debug.Log("Play Sequence: null sequence");
+            }
+          }
+          else {
+            UnityEngine.Debug.Log("Play Sequence: null sequence");
+            if ((sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam != null)) {
+              sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+            }
+            else {
+              UnityEngine.Debug.Log("Play Sequence: null sequence");
+            }
+          }
+        }
+        // Reads the snapshot in temp_0, not the field, so exactly one of the two branches runs for
+        // a given count.
+        if ((temp_0 < 4)) {
+          self.point_c0f0ca6e_5fe0_466b_b8ad_e4274e937052_In(sender, null);
+        }
       }
     }
     
     public void point_84fd4f36_53f3_40fe_972c_3c6ad5336550_After([In()] object sender, [In()] System.EventArgs args) {
       Diagram_9b8e5f988516dd34a95d390fee69f81d self = this;
       self.point_3b81cb0a_b76c_41c9_b685_e350315dfd16_In(sender, null);
+      // Same counting rule as the null-sequence branch of the matching _In method. The two copies
+      // must change together, or the count will differ depending on whether the sequence is
+      // present.
+      localVar_DavidTopics = (localVar_DavidTopics + 1);
+      int temp_0 = localVar_DavidTopics;
+      if ((temp_0 >= 4)) {
+        localVar_DavidTopicsExhausted = true;
+        if ((sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye != null)) {
+          sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye.Play(null);
+          if ((sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam != null)) {
+            sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+          }
+          else {
+            UnityEngine.Debug.Log("Play Sequence: null sequence");
+          }
+        }
+        else {
+          UnityEngine.Debug.Log("Play Sequence: null sequence");
+          if ((sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam != null)) {
+            sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+          }
+          else {
+            UnityEngine.Debug.Log("Play Sequence: null sequence");
+          }
+        }
+      }
+      if ((temp_0 < 4)) {
+        self.point_c0f0ca6e_5fe0_466b_b8ad_e4274e937052_In(sender, null);
+      }
     }
     
     public void point_3b81cb0a_b76c_41c9_b685_e350315dfd16_In([In()] object sender, [In()] System.EventArgs args) {
@@ -344,12 +411,68 @@ namespace AlvoDor.Generated {
       else {
         UnityEngine.Debug.Log("Play Sequence: null sequence");
         self.point_e2b9636e_f39c_4456_b096_5ae0ae4b1873_In(sender, null);
+        // Same counting as the panic attacks topic. Both topics share localVar_DavidTopics, so any
+        // mix of four completed topics ends the talk.
+        localVar_DavidTopics = (localVar_DavidTopics + 1);
+        int temp_0 = localVar_DavidTopics;
+        if ((temp_0 >= 4)) {
+          localVar_DavidTopicsExhausted = true;
+          if ((sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye != null)) {
+            sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye.Play(null);
+            if ((sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam != null)) {
+              sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+            }
+            else {
+              UnityEngine.Debug.Log("Play Sequence: null sequence");
+            }
+          }
+          else {
+            UnityEngine.Debug.Log("Play Sequence: null sequence");
+            if ((sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam != null)) {
+              sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+            }
+            else {
+              UnityEngine.Debug.Log("Play Sequence: null sequence");
+            }
+          }
+        }
+        if ((temp_0 < 4)) {
+          self.point_c0f0ca6e_5fe0_466b_b8ad_e4274e937052_In(sender, null);
+        }
       }
     }
     
     public void point_7c9d2e37_a2cf_4d61_9315_76392289d748_After([In()] object sender, [In()] System.EventArgs args) {
       Diagram_9b8e5f988516dd34a95d390fee69f81d self = this;
       self.point_e2b9636e_f39c_4456_b096_5ae0ae4b1873_In(sender, null);
+      // Mirror of the null-sequence branch in point_7c9d2e37_a2cf_4d61_9315_76392289d748_In. Keep
+      // the threshold of 4 identical in all four places.
+      localVar_DavidTopics = (localVar_DavidTopics + 1);
+      int temp_0 = localVar_DavidTopics;
+      if ((temp_0 >= 4)) {
+        localVar_DavidTopicsExhausted = true;
+        if ((sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye != null)) {
+          sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye.Play(null);
+          if ((sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam != null)) {
+            sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+          }
+          else {
+            UnityEngine.Debug.Log("Play Sequence: null sequence");
+          }
+        }
+        else {
+          UnityEngine.Debug.Log("Play Sequence: null sequence");
+          if ((sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam != null)) {
+            sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+          }
+          else {
+            UnityEngine.Debug.Log("Play Sequence: null sequence");
+          }
+        }
+      }
+      if ((temp_0 < 4)) {
+        self.point_c0f0ca6e_5fe0_466b_b8ad_e4274e937052_In(sender, null);
+      }
     }
     
     public void point_e2b9636e_f39c_4456_b096_5ae0ae4b1873_In([In()] object sender, [In()] System.EventArgs args) {

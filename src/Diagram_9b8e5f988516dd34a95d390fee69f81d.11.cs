@@ -74,6 +74,186 @@ namespace AlvoDor.Generated
                   // stands after this call returns. Swapping the two would change which dossier is
                   // chosen if this call touches the flag.
                   context.point_34a4b52a_0e88_4a44_89ac_c5d13b3649db_In(sender, null);
+
+                  // True adds the HeleneBernadotte dossier pages, false adds the
+                  // AlessandraLorraine ones. Exactly one dossier chain runs per first entry.
+                  if( _GlobalVariables_.Zurich_FoyerAndStairs_SeenVision )
+                  {
+                    // Pages are added in a fixed order: abstract, three sections, then data
+                    // points. The first present page takes over the chain through its callback.
+                    if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Abstract != null )
+                    {
+                      // Any present page from here on means the solvable flag below is not set by
+                      // this method.
+                      sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Abstract.Play(point_8dd95984_d28b_425c_afc2_4464b85cf23a_After);
+                    }
+                    else
+                    {
+                      Debug.Log("Play Sequence: null sequence");
+
+                      if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section1 != null )
+                      {
+                        sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section1.Play(point_89cf61d9_4967_4dd7_bec1_a115f92d2769_After);
+                      }
+                      else
+                      {
+                        Debug.Log("Play Sequence: null sequence");
+
+                        if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section2 != null )
+                        {
+                          sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section2.Play(point_58fca1d7_185b_46e1_81e7_2ec427222620_After);
+                        }
+                        else
+                        {
+                          Debug.Log("Play Sequence: null sequence");
+
+                          if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section3 != null )
+                          {
+                            sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section3.Play(point_4bc620cd_d1b7_4dde_b211_da6482812b34_After);
+                          }
+                          else
+                          {
+                            Debug.Log("Play Sequence: null sequence");
+
+                            // Set before the data-point pages, so it is already true even if a
+                            // data-point sequence exists and pauses the chain. It is reached only
+                            // when the abstract and all three sections were missing.
+                            _GlobalVariables_.Analysis_HeleneBernadotte_IsSolvable = true;
+
+                            // Data points run Wealthy, Bloodlines, Sister, then the analyse page.
+                            if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Wealthy != null )
+                            {
+                              sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Wealthy.Play(point_f5303d9b_ea4c_4192_9143_2f094c895ffb_After);
+                            }
+                            else
+                            {
+                              Debug.Log("Play Sequence: null sequence");
+
+                              if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Bloodlines != null )
+                              {
+                                sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Bloodlines.Play(point_7e2bef4e_4cac_4fb4_9189_7428444e78fe_After);
+                              }
+                              else
+                              {
+                                Debug.Log("Play Sequence: null sequence");
+
+                                if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Sister != null )
+                                {
+                                  sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Sister.Play(point_025daa3f_a584_4f8f_88f2_02313d12f75e_After);
+                                }
+                                else
+                                {
+                                  Debug.Log("Play Sequence: null sequence");
+
+                                  // Last page in this dossier before control moves on.
+                                  if ( sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_AnalyzeHelene != null )
+                                  {
+                                    sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_AnalyzeHelene.Play(point_9d42a25b_709a_4b04_99c6_57422a8410ef_After);
+                                  }
+                                  else
+                                  {
+                                    Debug.Log("Play Sequence: null sequence");
+
+                                    // Reached inline only when every HeleneBernadotte page
+                                    // sequence above was missing.
+                                    context.point_d715ee6e_c696_4671_bee2_ff76da915317_In(sender, null);
+                                  }
+                                }
+                              }
+                            }
+                          }
+                        }
+                      }
+                    }
+                  }
+                  else
+                  {
+                    // Pages are added in a fixed order: abstract, three sections, then data points
+                    // Married, Bloodlines, Wealthy, Husband. This is not the same order as the
+                    // Helene chain.
+                    if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Abstract != null )
+                    {
+                      sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Abstract.Play(point_f66b500e_cbb8_407c_89a5_be7b01824a50_After);
+                    }
+                    else
+                    {
+                      Debug.Log("Play Sequence: null sequence");
+
+                      if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section1 != null )
+                      {
+                        sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section1.Play(point_f34844a4_4964_4300_805c_5e8658302e42_After);
+                      }
+                      else
+                      {
+                        Debug.Log("Play Sequence: null sequence");
+
+                        if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section2 != null )
+                        {
+                          sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section2.Play(point_ba645e59_ceb1_4620_81c7_b0c278543eaf_After);
+                        }
+                        else
+                        {
+                          Debug.Log("Play Sequence: null sequence");
+
+                          if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section3 != null )
+                          {
+                            sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section3.Play(point_c4392f2b_3540_4dc3_a455_e8dc923a20f9_After);
+                          }
+                          else
+                          {
+                            Debug.Log("Play Sequence: null sequence");
+
+                            // Unlike the Helene chain, the solvable flag here comes after all data
+                            // points, not before them.
+                            if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Married != null )
+                            {
+                              sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Married.Play(point_364b08f7_11b4_41f5_98b2_b16a37bf6441_After);
+                            }
+                            else
+                            {
+                              Debug.Log("Play Sequence: null sequence");
+
+                              if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Bloodlines != null )
+                              {
+                                sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Bloodlines.Play(point_a7a986b3_b896_4b44_877e_5f07b2551aea_After);
+                              }
+                              else
+                              {
+                                Debug.Log("Play Sequence: null sequence");
+
+                                if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Wealthy != null )
+                                {
+                                  sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Wealthy.Play(point_c3ecf149_667f_46d9_8deb_dd4876041724_After);
+                                }
+                                else
+                                {
+                                  Debug.Log("Play Sequence: null sequence");
+
+                                  if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Husband != null )
+                                  {
+                                    sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Husband.Play(point_e3f5b23c_8019_471f_aaed_6bc862a1182f_After);
+                                  }
+                                  else
+                                  {
+                                    Debug.Log("Play Sequence: null sequence");
+
+                                    // Set only when every AlessandraLorraine page sequence above
+                                    // was missing. If any of them exists, this method never sets
+                                    // it and the flag is left to the callback path.
+                                    _GlobalVariables_.Analysis_AlessandraLorraine_IsSolvable = true;
+
+                                    // Hand-off for the Alessandra chain. It is a different target
+                                    // from the Helene chain's final call.
+                                    context.point_75263019_3110_4c8f_826f_5d8c9e3fdf89_In(sender, null);
+                                  }
+                                }
+                              }
+                            }
+                          }
+                        }
+                      }
+                    }
+                  }
                 }
               }
               else
@@ -92,6 +272,171 @@ namespace AlvoDor.Generated
 
                   // Same hand-off as in the other copies, again before the vision flag is read.
                   context.point_34a4b52a_0e88_4a44_89ac_c5d13b3649db_In(sender, null);
+
+                  // Same dossier choice as the other copies of this branch.
+                  if( _GlobalVariables_.Zurich_FoyerAndStairs_SeenVision )
+                  {
+                    if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Abstract != null )
+                    {
+                      sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Abstract.Play(point_8dd95984_d28b_425c_afc2_4464b85cf23a_After);
+                    }
+                    else
+                    {
+                      Debug.Log("Play Sequence: null sequence");
+
+                      if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section1 != null )
+                      {
+                        sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section1.Play(point_89cf61d9_4967_4dd7_bec1_a115f92d2769_After);
+                      }
+                      else
+                      {
+                        Debug.Log("Play Sequence: null sequence");
+
+                        if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section2 != null )
+                        {
+                          sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section2.Play(point_58fca1d7_185b_46e1_81e7_2ec427222620_After);
+                        }
+                        else
+                        {
+                          Debug.Log("Play Sequence: null sequence");
+
+                          if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section3 != null )
+                          {
+                            sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section3.Play(point_4bc620cd_d1b7_4dde_b211_da6482812b34_After);
+                          }
+                          else
+                          {
+                            Debug.Log("Play Sequence: null sequence");
+
+                            // Same placement as in the other copies: set before the Helene data
+                            // points.
+                            _GlobalVariables_.Analysis_HeleneBernadotte_IsSolvable = true;
+
+                            if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Wealthy != null )
+                            {
+                              sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Wealthy.Play(point_f5303d9b_ea4c_4192_9143_2f094c895ffb_After);
+                            }
+                            else
+                            {
+                              Debug.Log("Play Sequence: null sequence");
+
+                              if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Bloodlines != null )
+                              {
+                                sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Bloodlines.Play(point_7e2bef4e_4cac_4fb4_9189_7428444e78fe_After);
+                              }
+                              else
+                              {
+                                Debug.Log("Play Sequence: null sequence");
+
+                                if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Sister != null )
+                                {
+                                  sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Sister.Play(point_025daa3f_a584_4f8f_88f2_02313d12f75e_After);
+                                }
+                                else
+                                {
+                                  Debug.Log("Play Sequence: null sequence");
+
+                                  if ( sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_AnalyzeHelene != null )
+                                  {
+                                    sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_AnalyzeHelene.Play(point_9d42a25b_709a_4b04_99c6_57422a8410ef_After);
+                                  }
+                                  else
+                                  {
+                                    Debug.Log("Play Sequence: null sequence");
+
+                                    // Final step of the Helene chain in this copy.
+                                    context.point_d715ee6e_c696_4671_bee2_ff76da915317_In(sender, null);
+                                  }
+                                }
+                              }
+                            }
+                          }
+                        }
+                      }
+                    }
+                  }
+                  else
+                  {
+                    // Alessandra chain, identical to the other copies.
+                    if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Abstract != null )
+                    {
+                      sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Abstract.Play(point_f66b500e_cbb8_407c_89a5_be7b01824a50_After);
+                    }
+                    else
+                    {
+                      Debug.Log("Play Sequence: null sequence");
+
+                      if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section1 != null )
+                      {
+                        sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section1.Play(point_f34844a4_4964_4300_805c_5e8658302e42_After);
+                      }
+                      else
+                      {
+                        Debug.Log("Play Sequence: null sequence");
+
+                        if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section2 != null )
+                        {
+                          sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section2.Play(point_ba645e59_ceb1_4620_81c7_b0c278543eaf_After);
+                        }
+                        else
+                        {
+                          Debug.Log("Play Sequence: null sequence");
+
+                          if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section3 != null )
+                          {
+                            sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section3.Play(point_c4392f2b_3540_4dc3_a455_e8dc923a20f9_After);
+                          }
+                          else
+                          {
+                            Debug.Log("Play Sequence: null sequence");
+
+                            if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Married != null )
+                            {
+                              sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Married.Play(point_364b08f7_11b4_41f5_98b2_b16a37bf6441_After);
+                            }
+                            else
+                            {
+                              Debug.Log("Play Sequence: null sequence");
+
+                              if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Bloodlines != null )
+                              {
+                                sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Bloodlines.Play(point_a7a986b3_b896_4b44_877e_5f07b2551aea_After);
+                              }
+                              else
+                              {
+                                Debug.Log("Play Sequence: null sequence");
+
+                                if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Wealthy != null )
+                                {
+                                  sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Wealthy.Play(point_c3ecf149_667f_46d9_8deb_dd4876041724_After);
+                                }
+                                else
+                                {
+                                  Debug.Log("Play Sequence: null sequence");
+
+                                  if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Husband != null )
+                                  {
+                                    sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Husband.Play(point_e3f5b23c_8019_471f_aaed_6bc862a1182f_After);
+                                  }
+                                  else
+                                  {
+                                    Debug.Log("Play Sequence: null sequence");
+
+                                    // Set only after every Alessandra page was missing, as in the
+                                    // other copies.
+                                    _GlobalVariables_.Analysis_AlessandraLorraine_IsSolvable = true;
+
+                                    // Final step of the Alessandra chain in this copy.
+                                    context.point_75263019_3110_4c8f_826f_5d8c9e3fdf89_In(sender, null);
+                                  }
+                                }
+                              }
+                            }
+                          }
+                        }
+                      }
+                    }
+                  }
                 }
               }
             }
@@ -126,6 +471,169 @@ namespace AlvoDor.Generated
 
                   // Called before the vision flag is read, as in every copy.
                   context.point_34a4b52a_0e88_4a44_89ac_c5d13b3649db_In(sender, null);
+
+                  // Dossier choice by vision flag, same as above.
+                  if( _GlobalVariables_.Zurich_FoyerAndStairs_SeenVision )
+                  {
+                    if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Abstract != null )
+                    {
+                      sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Abstract.Play(point_8dd95984_d28b_425c_afc2_4464b85cf23a_After);
+                    }
+                    else
+                    {
+                      Debug.Log("Play Sequence: null sequence");
+
+                      if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section1 != null )
+                      {
+                        sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section1.Play(point_89cf61d9_4967_4dd7_bec1_a115f92d2769_After);
+                      }
+                      else
+                      {
+                        Debug.Log("Play Sequence: null sequence");
+
+                        if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section2 != null )
+                        {
+                          sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section2.Play(point_58fca1d7_185b_46e1_81e7_2ec427222620_After);
+                        }
+                        else
+                        {
+                          Debug.Log("Play Sequence: null sequence");
+
+                          if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section3 != null )
+                          {
+                            sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section3.Play(point_4bc620cd_d1b7_4dde_b211_da6482812b34_After);
+                          }
+                          else
+                          {
+                            Debug.Log("Play Sequence: null sequence");
+
+                            // Helene solvable flag, set before the data points as in every copy.
+                            _GlobalVariables_.Analysis_HeleneBernadotte_IsSolvable = true;
+
+                            if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Wealthy != null )
+                            {
+                              sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Wealthy.Play(point_f5303d9b_ea4c_4192_9143_2f094c895ffb_After);
+                            }
+                            else
+                            {
+                              Debug.Log("Play Sequence: null sequence");
+
+                              if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Bloodlines != null )
+                              {
+                                sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Bloodlines.Play(point_7e2bef4e_4cac_4fb4_9189_7428444e78fe_After);
+                              }
+                              else
+                              {
+                                Debug.Log("Play Sequence: null sequence");
+
+                                if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Sister != null )
+                                {
+                                  sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Sister.Play(point_025daa3f_a584_4f8f_88f2_02313d12f75e_After);
+                                }
+                                else
+                                {
+                                  Debug.Log("Play Sequence: null sequence");
+
+                                  if ( sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_AnalyzeHelene != null )
+                                  {
+                                    sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_AnalyzeHelene.Play(point_9d42a25b_709a_4b04_99c6_57422a8410ef_After);
+                                  }
+                                  else
+                                  {
+                                    Debug.Log("Play Sequence: null sequence");
+
+                                    // End of the Helene chain in this copy.
+                                    context.point_d715ee6e_c696_4671_bee2_ff76da915317_In(sender, null);
+                                  }
+                                }
+                              }
+                            }
+                          }
+                        }
+                      }
+                    }
+                  }
+                  else
+                  {
+                    if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Abstract != null )
+                    {
+                      sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Abstract.Play(point_f66b500e_cbb8_407c_89a5_be7b01824a50_After);
+                    }
+                    else
+                    {
+                      Debug.Log("Play Sequence: null sequence");
+
+                      if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section1 != null )
+                      {
+                        sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section1.Play(point_f34844a4_4964_4300_805c_5e8658302e42_After);
+                      }
+                      else
+                      {
+                        Debug.Log("Play Sequence: null sequence");
+
+                        if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section2 != null )
+                        {
+                          sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section2.Play(point_ba645e59_ceb1_4620_81c7_b0c278543eaf_After);
+                        }
+                        else
+                        {
+                          Debug.Log("Play Sequence: null sequence");
+
+                          if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section3 != null )
+                          {
+                            sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section3.Play(point_c4392f2b_3540_4dc3_a455_e8dc923a20f9_After);
+                          }
+                          else
+                          {
+                            Debug.Log("Play Sequence: null sequence");
+
+                            if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Married != null )
+                            {
+                              sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Married.Play(point_364b08f7_11b4_41f5_98b2_b16a37bf6441_After);
+                            }
+                            else
+                            {
+                              Debug.Log("Play Sequence: null sequence");
+
+                              if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Bloodlines != null )
+                              {
+                                sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Bloodlines.Play(point_a7a986b3_b896_4b44_877e_5f07b2551aea_After);
+                              }
+                              else
+                              {
+                                Debug.Log("Play Sequence: null sequence");
+
+                                if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Wealthy != null )
+                                {
+                                  sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Wealthy.Play(point_c3ecf149_667f_46d9_8deb_dd4876041724_After);
+                                }
+                                else
+                                {
+                                  Debug.Log("Play Sequence: null sequence");
+
+                                  if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Husband != null )
+                                  {
+                                    sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Husband.Play(point_e3f5b23c_8019_471f_aaed_6bc862a1182f_After);
+                                  }
+                                  else
+                                  {
+                                    Debug.Log("Play Sequence: null sequence");
+
+                                    // Alessandra solvable flag, set only when all Alessandra pages
+                                    // were missing.
+                                    _GlobalVariables_.Analysis_AlessandraLorraine_IsSolvable = true;
+
+                                    // End of the Alessandra chain in this copy.
+                                    context.point_75263019_3110_4c8f_826f_5d8c9e3fdf89_In(sender, null);
+                                  }
+                                }
+                              }
+                            }
+                          }
+                        }
+                      }
+                    }
+                  }
                 }
               }
               else
@@ -144,6 +652,167 @@ namespace AlvoDor.Generated
 
                   // Same hand-off before the vision branch.
                   context.point_34a4b52a_0e88_4a44_89ac_c5d13b3649db_In(sender, null);
+
+                  if( _GlobalVariables_.Zurich_FoyerAndStairs_SeenVision )
+                  {
+                    if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Abstract != null )
+                    {
+                      sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Abstract.Play(point_8dd95984_d28b_425c_afc2_4464b85cf23a_After);
+                    }
+                    else
+                    {
+                      Debug.Log("Play Sequence: null sequence");
+
+                      if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section1 != null )
+                      {
+                        sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section1.Play(point_89cf61d9_4967_4dd7_bec1_a115f92d2769_After);
+                      }
+                      else
+                      {
+                        Debug.Log("Play Sequence: null sequence");
+
+                        if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section2 != null )
+                        {
+                          sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section2.Play(point_58fca1d7_185b_46e1_81e7_2ec427222620_After);
+                        }
+                        else
+                        {
+                          Debug.Log("Play Sequence: null sequence");
+
+                          if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section3 != null )
+                          {
+                            sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_Section3.Play(point_4bc620cd_d1b7_4dde_b211_da6482812b34_After);
+                          }
+                          else
+                          {
+                            Debug.Log("Play Sequence: null sequence");
+
+                            // Same early placement of the Helene flag.
+                            _GlobalVariables_.Analysis_HeleneBernadotte_IsSolvable = true;
+
+                            if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Wealthy != null )
+                            {
+                              sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Wealthy.Play(point_f5303d9b_ea4c_4192_9143_2f094c895ffb_After);
+                            }
+                            else
+                            {
+                              Debug.Log("Play Sequence: null sequence");
+
+                              if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Bloodlines != null )
+                              {
+                                sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Bloodlines.Play(point_7e2bef4e_4cac_4fb4_9189_7428444e78fe_After);
+                              }
+                              else
+                              {
+                                Debug.Log("Play Sequence: null sequence");
+
+                                if ( sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Sister != null )
+                                {
+                                  sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Sister.Play(point_025daa3f_a584_4f8f_88f2_02313d12f75e_After);
+                                }
+                                else
+                                {
+                                  Debug.Log("Play Sequence: null sequence");
+
+                                  if ( sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_AnalyzeHelene != null )
+                                  {
+                                    sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_AnalyzeHelene.Play(point_9d42a25b_709a_4b04_99c6_57422a8410ef_After);
+                                  }
+                                  else
+                                  {
+                                    Debug.Log("Play Sequence: null sequence");
+
+                                    // End of the Helene chain in the last copy.
+                                    context.point_d715ee6e_c696_4671_bee2_ff76da915317_In(sender, null);
+                                  }
+                                }
+                              }
+                            }
+                          }
+                        }
+                      }
+                    }
+                  }
+                  else
+                  {
+                    if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Abstract != null )
+                    {
+                      sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Abstract.Play(point_f66b500e_cbb8_407c_89a5_be7b01824a50_After);
+                    }
+                    else
+                    {
+                      Debug.Log("Play Sequence: null sequence");
+
+                      if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section1 != null )
+                      {
+                        sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section1.Play(point_f34844a4_4964_4300_805c_5e8658302e42_After);
+                      }
+                      else
+                      {
+                        Debug.Log("Play Sequence: null sequence");
+
+                        if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section2 != null )
+                        {
+                          sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section2.Play(point_ba645e59_ceb1_4620_81c7_b0c278543eaf_After);
+                        }
+                        else
+                        {
+                          Debug.Log("Play Sequence: null sequence");
+
+                          if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section3 != null )
+                          {
+                            sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_Section3.Play(point_c4392f2b_3540_4dc3_a455_e8dc923a20f9_After);
+                          }
+                          else
+                          {
+                            Debug.Log("Play Sequence: null sequence");
+
+                            if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Married != null )
+                            {
+                              sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Married.Play(point_364b08f7_11b4_41f5_98b2_b16a37bf6441_After);
+                            }
+                            else
+                            {
+                              Debug.Log("Play Sequence: null sequence");
+
+                              if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Bloodlines != null )
+                              {
+                                sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Bloodlines.Play(point_a7a986b3_b896_4b44_877e_5f07b2551aea_After);
+                              }
+                              else
+                              {
+                                Debug.Log("Play Sequence: null sequence");
+
+                                if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Wealthy != null )
+                                {
+                                  sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Wealthy.Play(point_c3ecf149_667f_46d9_8deb_dd4876041724_After);
+                                }
+                                else
+                                {
+                                  Debug.Log("Play Sequence: null sequence");
+
+                                  if ( sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Husband != null )
+                                  {
+                                    sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Husband.Play(point_e3f5b23c_8019_471f_aaed_6bc862a1182f_After);
+                                  }
+                                  else
+                                  {
+                                    Debug.Log("Play Sequence: null sequence");
+
+                                    // Same late placement of the Alessandra flag.
+                                    _GlobalVariables_.Analysis_AlessandraLorraine_IsSolvable = true;
+
+                                    // End of the Alessandra chain in the last copy.
+                                    context.point_75263019_3110_4c8f_826f_5d8c9e3fdf89_In(sender, null);
+                                  }
+                                }
+                              }
+                            }
+                          }
+                        }
+                      }
+                    }
+                  }
                 }
               }
             }

@@ -25,6 +25,58 @@ sceneVar_Zurich_Stairs_TalkMalachiDavid_TopicNotTellingMe.Play(new global::Melno
 UnityEngine.Debug.Log("Play Sequence: null sequence");
 // @DavidTopicCounter
 self.point_7f9c604d_452a_4fc6_b627_57dcda152a2f_In(sender, null);
+// The topic counter is raised here only when "Tell Us!" is missing; when it plays, its end
+// callback raises the counter instead, so a single response never counts twice.
+localVar_DavidTopics++;
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+int davidTopics=// @DavidTopics
+localVar_DavidTopics;
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+if(davidTopics>=4) {{
+// Four topics close the conversation: the flag is set before the goodbye plays. With a count of 3
+// going in, this is the fourth increment and the "Another question?" prompt is skipped.
+localVar_DavidTopicsExhausted=true;
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_c3978a7b-9253-4fe5-8a47-0c16d99875a2","All topics? Goodbye!"] (local_FoyerAndStairs_DavidGeneralGoodbye) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye.Play(null);
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_3c4dac7b-8c63-46bb-aa77-b3e407f9cba7","FoyerAndStairs: SwitchToStairsCam"] (local_FoyerAndStairs_SwitchToStairsCam) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+} else
+{
+// The stairs camera switch is nested under the goodbye, yet it is also repeated in the outer else
+// branch, so the camera changes whether or not the goodbye sequence exists.
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+}
+} else
+{
+// Without the goodbye sequence the camera switch still runs, so the scene never stays stuck on the
+// conversation camera.
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_3c4dac7b-8c63-46bb-aa77-b3e407f9cba7","FoyerAndStairs: SwitchToStairsCam"] (local_FoyerAndStairs_SwitchToStairsCam) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+} else
+{
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+}
+// @ProcessExit_d6e3bd37-f4f6-4b89-9873-1b4d30045c49
+}
+}
+}
+
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+if(davidTopics<4) {{
+// @Ask 'Another question?'_c0f0ca6e-5fe0-466b-b8ad-e4274e937052
+self.point_c0f0ca6e_5fe0_466b_b8ad_e4274e937052_In(sender, null);
+}
+}
 }
 }
 }
@@ -42,6 +94,54 @@ public void point_3aa77a87_d94b_4042_b011_104978274027_After([global::System.Run
 global::AlvoDor.Generated.Diagram_9b8e5f988516dd34a95d390fee69f81d self=this;
 // @DavidTopicCounter
 self.point_7f9c604d_452a_4fc6_b627_57dcda152a2f_In(sender, null);
+// Reached only as the end callback of "Tell Us!", after the sequence has finished, so the goodbye
+// check runs once the dialogue is over.
+localVar_DavidTopics++;
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+int davidTopics=// @DavidTopics
+localVar_DavidTopics;
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+if(davidTopics>=4) {{
+// The flag is set at four or more topics. Any later increment (5, 6, …) sets it again and replays
+// the goodbye and camera switch, since nothing here checks whether it was already set.
+localVar_DavidTopicsExhausted=true;
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_c3978a7b-9253-4fe5-8a47-0c16d99875a2","All topics? Goodbye!"] (local_FoyerAndStairs_DavidGeneralGoodbye) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye.Play(null);
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_3c4dac7b-8c63-46bb-aa77-b3e407f9cba7","FoyerAndStairs: SwitchToStairsCam"] (local_FoyerAndStairs_SwitchToStairsCam) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+} else
+{
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+}
+} else
+{
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_3c4dac7b-8c63-46bb-aa77-b3e407f9cba7","FoyerAndStairs: SwitchToStairsCam"] (local_FoyerAndStairs_SwitchToStairsCam) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+} else
+{
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+}
+// @ProcessExit_d6e3bd37-f4f6-4b89-9873-1b4d30045c49
+}
+}
+}
+
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+if(davidTopics<4) {{
+// @Ask 'Another question?'_c0f0ca6e-5fe0-466b-b8ad-e4274e937052
+self.point_c0f0ca6e_5fe0_466b_b8ad_e4274e937052_In(sender, null);
+}
+}
 }
 // @DavidTopicCounter
 public void point_7f9c604d_452a_4fc6_b627_57dcda152a2f_In([global::System.Runtime.InteropServices.InAttribute()] object sender, [global::System.Runtime.InteropServices.InAttribute()] global::System.EventArgs args)
@@ -106,6 +206,51 @@ sceneVar_Zurich_Stairs_TalkMalachiDavid_TopicNotTellingMe.Play(new global::Melno
 UnityEngine.Debug.Log("Play Sequence: null sequence");
 // @DavidTopicCounter
 self.point_7f9c604d_452a_4fc6_b627_57dcda152a2f_In(sender, null);
+// Inline copy of the end-of-"Tell Us!" counting, used only when that sequence is missing.
+localVar_DavidTopics++;
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+int davidTopics=// @DavidTopics
+localVar_DavidTopics;
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+if(davidTopics>=4) {{
+localVar_DavidTopicsExhausted=true;
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_c3978a7b-9253-4fe5-8a47-0c16d99875a2","All topics? Goodbye!"] (local_FoyerAndStairs_DavidGeneralGoodbye) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye.Play(null);
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_3c4dac7b-8c63-46bb-aa77-b3e407f9cba7","FoyerAndStairs: SwitchToStairsCam"] (local_FoyerAndStairs_SwitchToStairsCam) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+} else
+{
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+}
+} else
+{
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_3c4dac7b-8c63-46bb-aa77-b3e407f9cba7","FoyerAndStairs: SwitchToStairsCam"] (local_FoyerAndStairs_SwitchToStairsCam) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+} else
+{
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+}
+// @ProcessExit_d6e3bd37-f4f6-4b89-9873-1b4d30045c49
+}
+}
+}
+
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+if(davidTopics<4) {{
+// @Ask 'Another question?'_c0f0ca6e-5fe0-466b-b8ad-e4274e937052
+self.point_c0f0ca6e_5fe0_466b_b8ad_e4274e937052_In(sender, null);
+}
+}
 }
 }
 }
@@ -142,6 +287,50 @@ sceneVar_Zurich_Stairs_TalkMalachiDavid_TopicNotTellingMe.Play(new global::Melno
 UnityEngine.Debug.Log("Play Sequence: null sequence");
 // @DavidTopicCounter
 self.point_7f9c604d_452a_4fc6_b627_57dcda152a2f_In(sender, null);
+localVar_DavidTopics++;
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+int davidTopics=// @DavidTopics
+localVar_DavidTopics;
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+if(davidTopics>=4) {{
+localVar_DavidTopicsExhausted=true;
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_c3978a7b-9253-4fe5-8a47-0c16d99875a2","All topics? Goodbye!"] (local_FoyerAndStairs_DavidGeneralGoodbye) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye.Play(null);
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_3c4dac7b-8c63-46bb-aa77-b3e407f9cba7","FoyerAndStairs: SwitchToStairsCam"] (local_FoyerAndStairs_SwitchToStairsCam) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+} else
+{
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+}
+} else
+{
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_3c4dac7b-8c63-46bb-aa77-b3e407f9cba7","FoyerAndStairs: SwitchToStairsCam"] (local_FoyerAndStairs_SwitchToStairsCam) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+} else
+{
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+}
+// @ProcessExit_d6e3bd37-f4f6-4b89-9873-1b4d30045c49
+}
+}
+}
+
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+if(davidTopics<4) {{
+// @Ask 'Another question?'_c0f0ca6e-5fe0-466b-b8ad-e4274e937052
+self.point_c0f0ca6e_5fe0_466b_b8ad_e4274e937052_In(sender, null);
+}
+}
 }
 }
 }
@@ -269,6 +458,52 @@ UnityEngine.Debug.Log("Play Sequence: null sequence");
 self.point_f090aa6f_c9e6_482f_8699_2a04c728c9f2_In(sender, null);
 // @DavidTopicCounter
 self.point_78551158_6e5c_4290_bd36_ef3c4665bab0_In(sender, null);
+// Unlike the other topics, this joke bumps the topic counter directly and does not pass through
+// the response trigger.
+localVar_DavidTopics++;
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+int davidTopics=// @DavidTopics
+localVar_DavidTopics;
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+if(davidTopics>=4) {{
+localVar_DavidTopicsExhausted=true;
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_c3978a7b-9253-4fe5-8a47-0c16d99875a2","All topics? Goodbye!"] (local_FoyerAndStairs_DavidGeneralGoodbye) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye.Play(null);
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_3c4dac7b-8c63-46bb-aa77-b3e407f9cba7","FoyerAndStairs: SwitchToStairsCam"] (local_FoyerAndStairs_SwitchToStairsCam) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+} else
+{
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+}
+} else
+{
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_3c4dac7b-8c63-46bb-aa77-b3e407f9cba7","FoyerAndStairs: SwitchToStairsCam"] (local_FoyerAndStairs_SwitchToStairsCam) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+} else
+{
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+}
+// @ProcessExit_d6e3bd37-f4f6-4b89-9873-1b4d30045c49
+}
+}
+}
+
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+if(davidTopics<4) {{
+// @Ask 'Another question?'_c0f0ca6e-5fe0-466b-b8ad-e4274e937052
+self.point_c0f0ca6e_5fe0_466b_b8ad_e4274e937052_In(sender, null);
+}
+}
 }
 }
 // @Talk '-'
@@ -278,6 +513,52 @@ public void point_91c07f7c_b514_4d80_88e1_32d9e0f1e956_After([global::System.Run
 global::AlvoDor.Generated.Diagram_9b8e5f988516dd34a95d390fee69f81d self=this;
 // @DavidTopicCounter
 self.point_78551158_6e5c_4290_bd36_ef3c4665bab0_In(sender, null);
+// Runs once the fifth-time joke ends, so the topic count and the goodbye check come after the joke
+// has played.
+localVar_DavidTopics++;
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+int davidTopics=// @DavidTopics
+localVar_DavidTopics;
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+if(davidTopics>=4) {{
+localVar_DavidTopicsExhausted=true;
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_c3978a7b-9253-4fe5-8a47-0c16d99875a2","All topics? Goodbye!"] (local_FoyerAndStairs_DavidGeneralGoodbye) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_David_GeneralGoodbye.Play(null);
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_3c4dac7b-8c63-46bb-aa77-b3e407f9cba7","FoyerAndStairs: SwitchToStairsCam"] (local_FoyerAndStairs_SwitchToStairsCam) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+} else
+{
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+}
+} else
+{
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+// #line hidden
+if(sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam!=null){
+// # Sequence set
+// SubSequence ["SubSequence","Sequence_3c4dac7b-8c63-46bb-aa77-b3e407f9cba7","FoyerAndStairs: SwitchToStairsCam"] (local_FoyerAndStairs_SwitchToStairsCam) before seqdata-compiled.cs
+sceneVar_Zurich_FoyerAndStairs_SwitchToStairsCam.Play(null);
+} else
+{
+UnityEngine.Debug.Log("Play Sequence: null sequence");
+}
+// @ProcessExit_d6e3bd37-f4f6-4b89-9873-1b4d30045c49
+}
+}
+}
+
+// @If_5e24a23f-1a0f-42fd-9047-3f754d531089
+if(davidTopics<4) {{
+// @Ask 'Another question?'_c0f0ca6e-5fe0-466b-b8ad-e4274e937052
+self.point_c0f0ca6e_5fe0_466b_b8ad_e4274e937052_In(sender, null);
+}
+}
 }
 // @DavidTopicCounter
 public void point_78551158_6e5c_4290_bd36_ef3c4665bab0_In([global::System.Runtime.InteropServices.InAttribute()] object sender, [global::System.Runtime.InteropServices.InAttribute()] global::System.EventArgs args)

@@ -218,6 +218,7 @@ namespace AlvoDor.Generated {
 					// Without the sequence the reset and rebuild run at once, in the same order as
 					// the After callback.
 					this.point_3f9388de_8e03_4f44_ab22_ae096fbbe7c8_In(sender, null);
+					this.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
 				}
 			}
 			if (flow_bbebe346_be92_4ba0_882f_5cb847474dbf_.Otherwise) {
@@ -227,6 +228,7 @@ namespace AlvoDor.Generated {
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 					this.point_3f9388de_8e03_4f44_ab22_ae096fbbe7c8_In(sender, null);
+					this.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
 				}
 			}
 		}
@@ -234,6 +236,7 @@ namespace AlvoDor.Generated {
 		public void point_583e12bb_fb4c_44db_bfe9_ed083348d0f5_After([In] object sender, [In] EventArgs args) {
 
 			this.point_3f9388de_8e03_4f44_ab22_ae096fbbe7c8_In(sender, null);
+			this.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
 		}
 
 		public void point_3f9388de_8e03_4f44_ab22_ae096fbbe7c8_In(
@@ -289,6 +292,7 @@ namespace AlvoDor.Generated {
 		public void point_020d78c5_af09_4093_8a8a_8e9ff569358e_After([In] object sender, [In] EventArgs args) {
 
 			this.point_3f9388de_8e03_4f44_ab22_ae096fbbe7c8_In(sender, null);
+			this.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
 		}
 
 		public void point_b6185bd6_2329_4f10_aa32_bca8f7be5071_In(
@@ -369,6 +373,7 @@ namespace AlvoDor.Generated {
 				// Helene in place of Woman in the Library.
 				_GlobalVariables_.Zurich_General_HeleneNameKnown = true;
 				this.point_47fa33d4_4b8b_40ef_b7a3_776cda9d826d_In(sender, null);
+				this.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
 			}
 		}
 
@@ -380,6 +385,7 @@ namespace AlvoDor.Generated {
 
 			_GlobalVariables_.Zurich_General_HeleneNameKnown = true;
 			this.point_47fa33d4_4b8b_40ef_b7a3_776cda9d826d_In(sender, null);
+			this.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
 		}
 
 		public void point_71828212_e47c_467b_91e5_2d5ec02a577e_In(
@@ -424,12 +430,37 @@ namespace AlvoDor.Generated {
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 				this.point_4c50612e_8455_4aff_b790_f75a3b3d7f57_In(sender, null);
+				localVar_GustavTopics++;
+				int topics = localVar_GustavTopics;
+				// The counter is read once into a local so both branches test the same value; at 4
+				// or more the conversation waits instead of being rebuilt, so with the counter at
+				// 3 this fourth topic ends the loop.
+				if (topics >= 4) {
+					this.point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait(sender, null);
+				}
+				// Below 4 the topic list is rebuilt first and then the reset flow runs; the two
+				// branches are exclusive because they test the same copied value.
+				if (topics < 4) {
+					this.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
+					this.point_9fadf0ec_28b7_4b65_abc2_48b8cd22d1ba_In(sender, null);
+				}
 			}
 		}
 
 		public void point_e92f88ee_d549_485a_bef3_1b143f2898c5_After([In] object sender, [In] EventArgs args) {
 
 			this.point_4c50612e_8455_4aff_b790_f75a3b3d7f57_In(sender, null);
+			// Each completed Alessandra topic adds one to the counter, and the same steps run on
+			// the null-sequence path so a missing cutscene still advances the conversation.
+			localVar_GustavTopics++;
+			int topics = localVar_GustavTopics;
+			if (topics >= 4) {
+				this.point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait(sender, null);
+			}
+			if (topics < 4) {
+				this.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
+				this.point_9fadf0ec_28b7_4b65_abc2_48b8cd22d1ba_In(sender, null);
+			}
 		}
 
 		public void point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait([In] object sender, [In] EventArgs args) {

@@ -41,6 +41,25 @@ namespace AlvoDor.Generated
                     // Keep this order the same as in the two `_After` copies.
                     _GlobalVariables_.Zurich_FoyerAndStairs_TalkedToGustavAboutPolitics = true;
                     __THIS.point_cfc41137_262e_4be1_9948_32a613f8237d_In(sender, null);
+                    // Each finished topic adds exactly one to `localVar_GustavTopics`. For
+                    // example, if it was 3, it becomes 4 and the end path is taken.
+                    this.localVar_GustavTopics++;
+                    // The count is copied once so both tests below see the same number and exactly
+                    // one of the two branches runs.
+                    int threshold_value = this.localVar_GustavTopics;
+                    // At 4 or more covered topics, the conversation moves to the wait point
+                    // instead of returning to the menu.
+                    if (threshold_value >= 4)
+                    {
+                        __THIS.point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait(sender, null);
+                    }
+                    // Below 4 topics, `point_172a7b11` runs before `point_9fadf0ec`. This pair
+                    // appears in the same order wherever the menu is re-entered.
+                    if (threshold_value < 4)
+                    {
+                        __THIS.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
+                        __THIS.point_9fadf0ec_28b7_4b65_abc2_48b8cd22d1ba_In(sender, null);
+                    }
                 }
             }
         }
@@ -64,6 +83,17 @@ namespace AlvoDor.Generated
                 __THIS.point_56a46b61_f95a_4891_bc45_e1a2d3562810_In(sender, null);
                 _GlobalVariables_.Zurich_FoyerAndStairs_TalkedToGustavAboutPolitics = true;
                 __THIS.point_cfc41137_262e_4be1_9948_32a613f8237d_In(sender, null);
+                this.localVar_GustavTopics++;
+                int threshold_value = this.localVar_GustavTopics;
+                if (threshold_value >= 4)
+                {
+                    __THIS.point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait(sender, null);
+                }
+                if (threshold_value < 4)
+                {
+                    __THIS.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
+                    __THIS.point_9fadf0ec_28b7_4b65_abc2_48b8cd22d1ba_In(sender, null);
+                }
             }
         }
 
@@ -79,6 +109,17 @@ namespace AlvoDor.Generated
             __THIS.point_56a46b61_f95a_4891_bc45_e1a2d3562810_In(sender, null);
             _GlobalVariables_.Zurich_FoyerAndStairs_TalkedToGustavAboutPolitics = true;
             __THIS.point_cfc41137_262e_4be1_9948_32a613f8237d_In(sender, null);
+            this.localVar_GustavTopics++;
+            int threshold_value = this.localVar_GustavTopics;
+            if (threshold_value >= 4)
+            {
+                __THIS.point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait(sender, null);
+            }
+            if (threshold_value < 4)
+            {
+                __THIS.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
+                __THIS.point_9fadf0ec_28b7_4b65_abc2_48b8cd22d1ba_In(sender, null);
+            }
         }
 
         /// <summary>
@@ -128,6 +169,17 @@ namespace AlvoDor.Generated
             flow_0b5a1df3_3402_451b_a7bd_6bc12520e459_.In(1);
             if (flow_0b5a1df3_3402_451b_a7bd_6bc12520e459_.Out)
             {
+                // The sister page plays asynchronously. Its end callback
+                // `point_f1bd9c75_..._After` continues that path.
+                if (sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Sister != null)
+                {
+                    sceneVar_HintBook_AddPage_Dossier_AlessandraLorraine_DataPoint_Sister.Play(new Melnoro.Sequence.SequenceEnded(this.point_f1bd9c75_c2b9_4256_b157_54ad2122bf33_After));
+                }
+                else
+                {
+                    UnityEngine.Debug.Log("Play Sequence: null sequence");
+                    __THIS.point_71828212_e47c_467b_91e5_2d5ec02a577e_In(sender, null);
+                }
                 // This call runs right after the page starts, not after it ends, and it passes the
                 // flow node itself as the sender.
                 __THIS.point_346aa135_10b6_4739_a95c_d8fbee4e11d0_In(flow_0b5a1df3_3402_451b_a7bd_6bc12520e459_, null);
@@ -316,6 +368,19 @@ namespace AlvoDor.Generated
                         // before the topic count goes up.
                         _GlobalVariables_.Zurich_FoyerAndStairs_TalkedToGustavAboutHelene = true;
                         __THIS.point_2005f765_7565_4a80_b8b5_900b503fcb4c_In(sender, null);
+                        this.localVar_GustavTopics++;
+                        int threshold_value0 = this.localVar_GustavTopics;
+                        // The same test against 4 as for the other topics decides between ending
+                        // and returning to the main menu.
+                        if (threshold_value0 >= 4)
+                        {
+                            __THIS.point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait(sender, null);
+                        }
+                        if (threshold_value0 < 4)
+                        {
+                            __THIS.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
+                            __THIS.point_9fadf0ec_28b7_4b65_abc2_48b8cd22d1ba_In(sender, null);
+                        }
                     }
                     // This tests the captured subtopic value, not the live field, so it cannot
                     // overlap the branch above.
@@ -352,6 +417,17 @@ namespace AlvoDor.Generated
                 {
                     _GlobalVariables_.Zurich_FoyerAndStairs_TalkedToGustavAboutHelene = true;
                     __THIS.point_2005f765_7565_4a80_b8b5_900b503fcb4c_In(sender, null);
+                    this.localVar_GustavTopics++;
+                    int threshold_value0 = this.localVar_GustavTopics;
+                    if (threshold_value0 >= 4)
+                    {
+                        __THIS.point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait(sender, null);
+                    }
+                    if (threshold_value0 < 4)
+                    {
+                        __THIS.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
+                        __THIS.point_9fadf0ec_28b7_4b65_abc2_48b8cd22d1ba_In(sender, null);
+                    }
                 }
                 if (threshold_value < 2)
                 {
@@ -376,6 +452,17 @@ namespace AlvoDor.Generated
             {
                 _GlobalVariables_.Zurich_FoyerAndStairs_TalkedToGustavAboutHelene = true;
                 __THIS.point_2005f765_7565_4a80_b8b5_900b503fcb4c_In(sender, null);
+                this.localVar_GustavTopics++;
+                int threshold_value0 = this.localVar_GustavTopics;
+                if (threshold_value0 >= 4)
+                {
+                    __THIS.point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait(sender, null);
+                }
+                if (threshold_value0 < 4)
+                {
+                    __THIS.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
+                    __THIS.point_9fadf0ec_28b7_4b65_abc2_48b8cd22d1ba_In(sender, null);
+                }
             }
             if (threshold_value < 2)
             {
@@ -421,7 +508,10 @@ namespace AlvoDor.Generated
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     // The name-known flag is set only after the hint page step, whether the page
                     // played or was missing.
+                    _GlobalVariables_.Zurich_General_HeleneNameKnown = true;
+                    // `point_172a7b11` runs here, but `point_9fadf0ec` does not. `point_b5a9bb9c`
                     // runs instead.
+                    __THIS.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
                     __THIS.point_b5a9bb9c_0e67_493d_9f4b_d2bd0c066867_In(sender, null);
                 }
             }
@@ -443,6 +533,7 @@ namespace AlvoDor.Generated
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 _GlobalVariables_.Zurich_General_HeleneNameKnown = true;
+                __THIS.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
                 __THIS.point_b5a9bb9c_0e67_493d_9f4b_d2bd0c066867_In(sender, null);
             }
         }
@@ -457,6 +548,7 @@ namespace AlvoDor.Generated
 
             //'Sequence' started.
             _GlobalVariables_.Zurich_General_HeleneNameKnown = true;
+            __THIS.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
             __THIS.point_b5a9bb9c_0e67_493d_9f4b_d2bd0c066867_In(sender, null);
         }
 
@@ -487,6 +579,17 @@ namespace AlvoDor.Generated
                 {
                     _GlobalVariables_.Zurich_FoyerAndStairs_TalkedToGustavAboutHelene = true;
                     __THIS.point_2005f765_7565_4a80_b8b5_900b503fcb4c_In(sender, null);
+                    this.localVar_GustavTopics++;
+                    int threshold_value0 = this.localVar_GustavTopics;
+                    if (threshold_value0 >= 4)
+                    {
+                        __THIS.point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait(sender, null);
+                    }
+                    if (threshold_value0 < 4)
+                    {
+                        __THIS.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
+                        __THIS.point_9fadf0ec_28b7_4b65_abc2_48b8cd22d1ba_In(sender, null);
+                    }
                 }
                 if (threshold_value < 2)
                 {
@@ -510,6 +613,17 @@ namespace AlvoDor.Generated
             {
                 _GlobalVariables_.Zurich_FoyerAndStairs_TalkedToGustavAboutHelene = true;
                 __THIS.point_2005f765_7565_4a80_b8b5_900b503fcb4c_In(sender, null);
+                this.localVar_GustavTopics++;
+                int threshold_value0 = this.localVar_GustavTopics;
+                if (threshold_value0 >= 4)
+                {
+                    __THIS.point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait(sender, null);
+                }
+                if (threshold_value0 < 4)
+                {
+                    __THIS.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
+                    __THIS.point_9fadf0ec_28b7_4b65_abc2_48b8cd22d1ba_In(sender, null);
+                }
             }
             if (threshold_value < 2)
             {
@@ -602,6 +716,19 @@ namespace AlvoDor.Generated
                     // flag above.
                     localVar_AskedGustavAboutGongs = true;
                     __THIS.point_4769078c_df24_4916_a849_17e1b14bd32b_In(sender, null);
+                    // This adds one to the shared topic count. For example, a value of 3 becomes 4
+                    // and leads to the wait point.
+                    this.localVar_GustavTopics++;
+                    int threshold_value = this.localVar_GustavTopics;
+                    if (threshold_value >= 4)
+                    {
+                        __THIS.point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait(sender, null);
+                    }
+                    if (threshold_value < 4)
+                    {
+                        __THIS.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
+                        __THIS.point_9fadf0ec_28b7_4b65_abc2_48b8cd22d1ba_In(sender, null);
+                    }
                 }
             }
         }
@@ -624,6 +751,17 @@ namespace AlvoDor.Generated
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 localVar_AskedGustavAboutGongs = true;
                 __THIS.point_4769078c_df24_4916_a849_17e1b14bd32b_In(sender, null);
+                this.localVar_GustavTopics++;
+                int threshold_value = this.localVar_GustavTopics;
+                if (threshold_value >= 4)
+                {
+                    __THIS.point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait(sender, null);
+                }
+                if (threshold_value < 4)
+                {
+                    __THIS.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
+                    __THIS.point_9fadf0ec_28b7_4b65_abc2_48b8cd22d1ba_In(sender, null);
+                }
             }
         }
 

@@ -16,6 +16,22 @@ namespace AlvoDor.Generated
             // trigger already sees that gongs were asked about.
             localVar_AskedGustavAboutGongs = true;
             self.point_4769078c_df24_4916_a849_17e1b14bd32b_In(sender, null);
+            // The topic count goes up once per topic. At 4 or more (for example the fourth topic,
+            // 3 -> 4) the conversation goes to the wait point; below 4 it reopens the topic
+            // choices.
+            localVar_GustavTopics += 1;
+            int topicCount = localVar_GustavTopics;
+            // The checks use >= 4 and < 4, not == 4, so a count that is already past 4 still ends
+            // the conversation rather than reopening the topics.
+            if (topicCount >= 4)
+            self.point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait(sender, null);
+            // Both checks read the same local copy, so exactly one of the two branches runs for
+            // any count.
+            if (topicCount < 4)
+            {
+                self.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
+                self.point_9fadf0ec_28b7_4b65_abc2_48b8cd22d1ba_In(sender, null);
+            }
         }
         
         public void point_4769078c_df24_4916_a849_17e1b14bd32b_In([In] object sender, [In] EventArgs args)
@@ -69,6 +85,7 @@ namespace AlvoDor.Generated
             self.point_371973e5_6f69_4c7e_9d5a_e05c355f9a05_Wait(sender, null);
             if (topicCount < 4)
             {
+                self.point_172a7b11_0421_44ef_be13_5b5f185379dc_In(sender, null);
                 self.point_9fadf0ec_28b7_4b65_abc2_48b8cd22d1ba_In(sender, null);
             }
         }
@@ -285,6 +302,10 @@ namespace AlvoDor.Generated
             self.point_783d1cdd_3540_4dbe_93a1_2082cdef8c09_In(flow_541d4b49_dd7d_48a0_8603_a7ad21eb8b1e_, null);
             if (_GlobalVariables_.Zurich_FoyerAndStairs_HeleneAnalyzed)
             self.point_f0b814e2_beda_4c51_9a27_bf2c5b58fba8_In(sender, null);
+            self.point_c40d5aa3_4b63_414f_8deb_2ec9e83b90a4_In(flow_541d4b49_dd7d_48a0_8603_a7ad21eb8b1e_, null);
+            self.point_03c9f30d_07a1_43f5_b450_09959e9b4aff_In(flow_541d4b49_dd7d_48a0_8603_a7ad21eb8b1e_, null);
+            self.point_e00eaca9_9295_41ee_91a3_0919604f8ae8_In(flow_541d4b49_dd7d_48a0_8603_a7ad21eb8b1e_, null);
+            self.point_f4befc6b_a59a_4a2d_babf_523cec83b93d_In(flow_541d4b49_dd7d_48a0_8603_a7ad21eb8b1e_, null);
         }
         
         public void point_6b973d96_1f3b_47d9_b211_0a568403c342_In([In] object sender, [In] EventArgs args)
@@ -456,6 +477,15 @@ namespace AlvoDor.Generated
                 // The return-glove flow runs before the glove topic sequence on both paths,
                 // whether sceneVar_Global_AutoWalkOnly_Ref8 played or was missing.
                 self.point_ce9cc32a_4fbe_41d7_ab1c_eff473c03f9a_In(sender, null);
+                if (sceneVar_Zurich_Stairs_TalkMalachiHelene_TopicGlove != null)
+                sceneVar_Zurich_Stairs_TalkMalachiHelene_TopicGlove.Play(point_8d8f31f1_3e05_482c_a184_0ade167c2b49_After);
+                else
+                {
+                    Debug.Log("Play Sequence: null sequence");
+                    // If the glove topic sequence is missing, the code goes straight to the
+                    // follow-up that its completion handler would otherwise call.
+                    self.point_7c64d0a3_c24f_420b_9dbc_066bbab4c0de_In(sender, null);
+                }
             }
         }
         
@@ -463,6 +493,13 @@ namespace AlvoDor.Generated
         {
             Diagram_9b8e5f988516dd34a95d390fee69f81d self = this;
             self.point_ce9cc32a_4fbe_41d7_ab1c_eff473c03f9a_In(sender, null);
+            if (sceneVar_Zurich_Stairs_TalkMalachiHelene_TopicGlove != null)
+            sceneVar_Zurich_Stairs_TalkMalachiHelene_TopicGlove.Play(point_8d8f31f1_3e05_482c_a184_0ade167c2b49_After);
+            else
+            {
+                Debug.Log("Play Sequence: null sequence");
+                self.point_7c64d0a3_c24f_420b_9dbc_066bbab4c0de_In(sender, null);
+            }
         }
         
         public void point_ce9cc32a_4fbe_41d7_ab1c_eff473c03f9a_In([In] object sender, [In] EventArgs args)

@@ -152,6 +152,7 @@ namespace AlvoDor.Generated
                         // The conversation reset has to run before the topic list is rebuilt, so
                         // the Helene topics start from a cleared state.
                         point_90d99a5b_40ad_424d_83cc_0f40e947d1d1_In(sender, null);
+                        point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
                     }
                 }
             }
@@ -173,6 +174,7 @@ namespace AlvoDor.Generated
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         point_90d99a5b_40ad_424d_83cc_0f40e947d1d1_In(sender, null);
+                        point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
                     }
                 }
             }
@@ -193,6 +195,7 @@ namespace AlvoDor.Generated
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 point_90d99a5b_40ad_424d_83cc_0f40e947d1d1_In(sender, null);
+                point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
             }
         }
         
@@ -204,6 +207,7 @@ namespace AlvoDor.Generated
             // This is the shared tail of the first-time path. The reset comes first and the topic
             // setup second, matching the order in the fallback branches.
             point_90d99a5b_40ad_424d_83cc_0f40e947d1d1_In(sender, null);
+            point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
         }
         
         /// <summary>
@@ -283,6 +287,7 @@ namespace AlvoDor.Generated
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 point_90d99a5b_40ad_424d_83cc_0f40e947d1d1_In(sender, null);
+                point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
             }
         }
         
@@ -294,6 +299,7 @@ namespace AlvoDor.Generated
             // The repeat-visit tail also resets the conversation before the topic setup, so topics
             // are rebuilt on every talk.
             point_90d99a5b_40ad_424d_83cc_0f40e947d1d1_In(sender, null);
+            point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
         }
         
         /// <summary>

@@ -49,6 +49,7 @@ namespace AlvoDor.Generated
 					// the data point as obtained.
 					localVar_HeleneDataPointObtained = true;
 					activeContext.point_dde9f6a5_d204_4438_90dc_e31c613f5372_In(sender, null);
+					activeContext.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
 					activeContext.point_908b2c49_0195_4b97_95dd_86fd9ecb165b_In(sender, null);
 				}
 			}
@@ -72,6 +73,7 @@ namespace AlvoDor.Generated
 				// and then make the same three calls in the same order.
 				localVar_HeleneDataPointObtained = true;
 				activeContext.point_dde9f6a5_d204_4438_90dc_e31c613f5372_In(sender, null);
+				activeContext.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
 				activeContext.point_908b2c49_0195_4b97_95dd_86fd9ecb165b_In(sender, null);
 			}
 		}
@@ -84,6 +86,7 @@ namespace AlvoDor.Generated
 			Diagram_9b8e5f988516dd34a95d390fee69f81d activeContext = this;
 			localVar_HeleneDataPointObtained = true;
 			activeContext.point_dde9f6a5_d204_4438_90dc_e31c613f5372_In(sender, null);
+			activeContext.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
 			activeContext.point_908b2c49_0195_4b97_95dd_86fd9ecb165b_In(sender, null);
 		}
 
@@ -169,6 +172,7 @@ namespace AlvoDor.Generated
 				switch (selectedCase)
 				{
 					case 3:
+						activeContext.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
 						activeContext.point_76688bda_d96f_4ddf_bf48_3fcff5fd0019_In(sender, null);
 						break;
 				}
@@ -193,6 +197,7 @@ namespace AlvoDor.Generated
 			switch (selectedCase)
 			{
 				case 3:
+					activeContext.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
 					activeContext.point_76688bda_d96f_4ddf_bf48_3fcff5fd0019_In(sender, null);
 					break;
 			}
@@ -331,6 +336,7 @@ namespace AlvoDor.Generated
 					switch (selectedCase)
 					{
 						case 3:
+							activeContext.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
 							activeContext.point_76688bda_d96f_4ddf_bf48_3fcff5fd0019_In(sender, null);
 							break;
 					}
@@ -354,6 +360,7 @@ namespace AlvoDor.Generated
 					switch (selectedCase)
 					{
 						case 3:
+							activeContext.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
 							activeContext.point_76688bda_d96f_4ddf_bf48_3fcff5fd0019_In(sender, null);
 							break;
 					}
@@ -377,6 +384,7 @@ namespace AlvoDor.Generated
 			switch (selectedCase)
 			{
 				case 3:
+					activeContext.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
 					activeContext.point_76688bda_d96f_4ddf_bf48_3fcff5fd0019_In(sender, null);
 					break;
 			}
@@ -398,6 +406,7 @@ namespace AlvoDor.Generated
 			switch (selectedCase)
 			{
 				case 3:
+					activeContext.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
 					activeContext.point_76688bda_d96f_4ddf_bf48_3fcff5fd0019_In(sender, null);
 					break;
 			}

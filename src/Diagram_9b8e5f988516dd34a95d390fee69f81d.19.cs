@@ -30,6 +30,7 @@ namespace AlvoDor.Generated {
                     this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
                     int v_switch = this.localVar_AlessandraSubtopics;
                     if ((v_switch == 3)) {
+                        _this.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
                         _this.point_76688bda_d96f_4ddf_bf48_3fcff5fd0019_In(sender, null);
                     }
                     if ((v_switch < 3)) {
@@ -66,6 +67,7 @@ namespace AlvoDor.Generated {
                 this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
                 int v_switch = this.localVar_AlessandraSubtopics;
                 if ((v_switch == 3)) {
+                    _this.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
                     _this.point_76688bda_d96f_4ddf_bf48_3fcff5fd0019_In(sender, null);
                 }
                 if ((v_switch < 3)) {
@@ -91,6 +93,7 @@ namespace AlvoDor.Generated {
             this.localVar_AlessandraSubtopics = (this.localVar_AlessandraSubtopics + 1);
             int v_switch = this.localVar_AlessandraSubtopics;
             if ((v_switch == 3)) {
+                _this.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
                 _this.point_76688bda_d96f_4ddf_bf48_3fcff5fd0019_In(sender, null);
             }
             if ((v_switch < 3)) {
@@ -229,6 +232,7 @@ namespace AlvoDor.Generated {
                 this.localVar_ApologizedToHelene = true;
                 // The order matters: the 25496d95 point runs before the conversation reset in
                 // point_2e818aaa_..._In.
+                _this.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
                 _this.point_2e818aaa_00a1_4c58_bcf0_c25daf288d19_In(sender, null);
             }
         }
@@ -240,6 +244,7 @@ namespace AlvoDor.Generated {
         public void point_4a66495e_910b_4d88_b530_3f45f368678d_After([In] System.Object sender, [In] System.EventArgs args) {
             Diagram_9b8e5f988516dd34a95d390fee69f81d _this = this;
             this.localVar_ApologizedToHelene = true;
+            _this.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
             _this.point_2e818aaa_00a1_4c58_bcf0_c25daf288d19_In(sender, null);
         }
         

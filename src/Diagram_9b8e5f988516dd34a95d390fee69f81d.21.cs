@@ -36,6 +36,625 @@ public partial class Diagram_9b8e5f988516dd34a95d390fee69f81d : Context
         {
             // $Cs[32,17]-[37,34] Play Sequence
 
+            if (sceneVar_Zurich_Stairs_TalkMalachiDavidHelene_AfterTouchScene_VideoPlaybackStart != null)
+            {
+                // Sequence $Cs[32,17]-[37,34]
+                sceneVar_Zurich_Stairs_TalkMalachiDavidHelene_AfterTouchScene_VideoPlaybackStart.Play(new SequenceEnded(point_150df74f_d221_4b7e_a17a_8ec129cc8406_After));
+                // Quantum Proxy $QP[38,23]-[38,33] malachiTouch
+                thy.point_ff22c7d1_64a6_4076_9e58_f7edfa3a2150_In(sender, null);
+            }
+            else
+            {
+                // $Cs[32,17]-[37,34] Play Sequence
+                Debug.Log("Play Sequence: null sequence");
+                // Quantum Proxy $QP[38,23]-[38,33] malachiTouch
+                thy.point_ff22c7d1_64a6_4076_9e58_f7edfa3a2150_In(sender, null);
+                // Each step in this chain follows one rule. A sequence played with a SequenceEnded
+                // handler ends the chain here, and that handler is the only place the later steps
+                // can continue. A sequence played with null, or a missing sequence, falls straight
+                // through to the next step. The nesting repeats every combination of present and
+                // missing sequences so the step order stays the same.
+                if (sceneVar_Zurich_Stairs_TalkMalachiDavidHelene_AfterTouchScene_VideoPlaybackStop != null)
+                {
+                    // Sequence $Cs[32,17]-[37,34]
+                    sceneVar_Zurich_Stairs_TalkMalachiDavidHelene_AfterTouchScene_VideoPlaybackStop.Play(null);
+                    // Code['None',[39,23]-[39,53]]
+                    _GlobalVariables_.Zurich_FoyerAndStairs_SeenVision = true;
+                    // The vision flag is set only on this path, where the start video was missing.
+                    // It is set before sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4 and sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 play. The copy in the else branch below sets it
+                    // even when the stop video is also missing.
+                    if (sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4 != null)
+                    {
+                        // Sequence $Cs[40,23]-[40,53]
+                        sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4.Play(null);
+                        // sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 is played with no end handler, so the glove dismount check below
+                        // runs right after Play returns, without waiting for sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 to finish.
+                        if (sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 != null)
+                        {
+                            // Sequence $Cs[41,23]-[41,46]
+                            sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2.Play(null);
+                            // The steps always run in this order: dismount, sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2, remove the
+                            // TouchHelene hint page, add the VisitRoom hint page, remove the
+                            // MakeAmends hint page, sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3, then malachiRemount. The first sequence
+                            // that is present and played stops the inline walk.
+                            if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null)
+                            {
+                                // Sequence $Cs[42,23]-[42,65]
+                                sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi.Play(new SequenceEnded(point_6294d302_234a_4372_8f1d_880f9842d7ae_After));
+                            }
+                            else
+                            {
+                                // $Cs[42,23]-[42,65] Play Sequence
+                                Debug.Log("Play Sequence: null sequence");
+                                // This is reached only when the dismount sequence is missing.
+                                if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null)
+                                {
+                                    // Sequence $Cs[43,23]-[43,58]
+                                    sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2.Play(new SequenceEnded(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After));
+                                }
+                                else
+                                {
+                                    // $Cs[43,23]-[43,58] Play Sequence
+                                    Debug.Log("Play Sequence: null sequence");
+                                    // The hint-book pages change only when every earlier handled
+                                    // sequence (dismount, sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2) is missing.
+                                    if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null)
+                                    {
+                                        // Sequence $Cs[44,23]-[44,71]
+                                        sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene.Play(new SequenceEnded(point_7f693572_df30_4ee4_9f15_1ffde66de51d_After));
+                                    }
+                                    else
+                                    {
+                                        // $Cs[44,23]-[44,71] Play Sequence
+                                        Debug.Log("Play Sequence: null sequence");
+                                        // The VisitRoom page is added only after the TouchHelene
+                                        // removal step has been skipped, so both pages never
+                                        // change inline in the same call.
+                                        if (sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom != null)
+                                        {
+                                            // Sequence $Cs[45,23]-[45,82]
+                                            sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom.Play(new SequenceEnded(point_7c0d0a58_df71_4d56_8508_0135c1f6aa7f_After));
+                                        }
+                                        else
+                                        {
+                                            // $Cs[45,23]-[45,82] Play Sequence
+                                            Debug.Log("Play Sequence: null sequence");
+                                            // The MakeAmends page removal is skipped inline
+                                            // whenever any earlier hint-book sequence was played.
+                                            if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends != null)
+                                            {
+                                                // Sequence $Cs[46,23]-[46,74]
+                                                sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends.Play(new SequenceEnded(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After));
+                                            }
+                                            else
+                                            {
+                                                // $Cs[46,23]-[46,74] Play Sequence
+                                                Debug.Log("Play Sequence: null sequence");
+                                                // malachiRemount is called directly only when every
+                                                // handled sequence in the chain is missing.
+                                                if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null)
+                                                {
+                                                    // Sequence $Cs[47,23]-[47,54]
+                                                    sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.Play(new SequenceEnded(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After));
+                                                }
+                                                else
+                                                {
+                                                    // $Cs[47,23]-[47,54] Play Sequence
+                                                    Debug.Log("Play Sequence: null sequence");
+                                                    // Quantum Proxy $QP[48,23]-[48,36] malachiRemount
+                                                    thy.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        else
+                        {
+                            // $Cs[41,23]-[41,46] Play Sequence
+                            Debug.Log("Play Sequence: null sequence");
+                            // This is the same step chain as above, reached when sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 is missing.
+                            if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null)
+                            {
+                                // Sequence $Cs[42,23]-[42,65]
+                                sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi.Play(new SequenceEnded(point_6294d302_234a_4372_8f1d_880f9842d7ae_After));
+                            }
+                            else
+                            {
+                                // $Cs[42,23]-[42,65] Play Sequence
+                                Debug.Log("Play Sequence: null sequence");
+                                if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null)
+                                {
+                                    // Sequence $Cs[43,23]-[43,58]
+                                    sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2.Play(new SequenceEnded(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After));
+                                }
+                                else
+                                {
+                                    // $Cs[43,23]-[43,58] Play Sequence
+                                    Debug.Log("Play Sequence: null sequence");
+                                    if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null)
+                                    {
+                                        // Sequence $Cs[44,23]-[44,71]
+                                        sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene.Play(new SequenceEnded(point_7f693572_df30_4ee4_9f15_1ffde66de51d_After));
+                                    }
+                                    else
+                                    {
+                                        // $Cs[44,23]-[44,71] Play Sequence
+                                        Debug.Log("Play Sequence: null sequence");
+                                        if (sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom != null)
+                                        {
+                                            // Sequence $Cs[45,23]-[45,82]
+                                            sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom.Play(new SequenceEnded(point_7c0d0a58_df71_4d56_8508_0135c1f6aa7f_After));
+                                        }
+                                        else
+                                        {
+                                            // $Cs[45,23]-[45,82] Play Sequence
+                                            Debug.Log("Play Sequence: null sequence");
+                                            if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends != null)
+                                            {
+                                                // Sequence $Cs[46,23]-[46,74]
+                                                sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends.Play(new SequenceEnded(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After));
+                                            }
+                                            else
+                                            {
+                                                // $Cs[46,23]-[46,74] Play Sequence
+                                                Debug.Log("Play Sequence: null sequence");
+                                                if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null)
+                                                {
+                                                    // Sequence $Cs[47,23]-[47,54]
+                                                    sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.Play(new SequenceEnded(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After));
+                                                }
+                                                else
+                                                {
+                                                    // $Cs[47,23]-[47,54] Play Sequence
+                                                    Debug.Log("Play Sequence: null sequence");
+                                                    // Quantum Proxy $QP[48,23]-[48,36] malachiRemount
+                                                    thy.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                    else
+                    {
+                        // $Cs[40,23]-[40,53] Play Sequence
+                        Debug.Log("Play Sequence: null sequence");
+                        // This is the same chain as above, reached when sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4 is missing. sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 still
+                        // runs if it is present.
+                        if (sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 != null)
+                        {
+                            // Sequence $Cs[41,23]-[41,46]
+                            sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2.Play(null);
+                            if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null)
+                            {
+                                // Sequence $Cs[42,23]-[42,65]
+                                sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi.Play(new SequenceEnded(point_6294d302_234a_4372_8f1d_880f9842d7ae_After));
+                            }
+                            else
+                            {
+                                // $Cs[42,23]-[42,65] Play Sequence
+                                Debug.Log("Play Sequence: null sequence");
+                                if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null)
+                                {
+                                    // Sequence $Cs[43,23]-[43,58]
+                                    sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2.Play(new SequenceEnded(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After));
+                                }
+                                else
+                                {
+                                    // $Cs[43,23]-[43,58] Play Sequence
+                                    Debug.Log("Play Sequence: null sequence");
+                                    if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null)
+                                    {
+                                        // Sequence $Cs[44,23]-[44,71]
+                                        sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene.Play(new SequenceEnded(point_7f693572_df30_4ee4_9f15_1ffde66de51d_After));
+                                    }
+                                    else
+                                    {
+                                        // $Cs[44,23]-[44,71] Play Sequence
+                                        Debug.Log("Play Sequence: null sequence");
+                                        if (sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom != null)
+                                        {
+                                            // Sequence $Cs[45,23]-[45,82]
+                                            sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom.Play(new SequenceEnded(point_7c0d0a58_df71_4d56_8508_0135c1f6aa7f_After));
+                                        }
+                                        else
+                                        {
+                                            // $Cs[45,23]-[45,82] Play Sequence
+                                            Debug.Log("Play Sequence: null sequence");
+                                            if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends != null)
+                                            {
+                                                // Sequence $Cs[46,23]-[46,74]
+                                                sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends.Play(new SequenceEnded(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After));
+                                            }
+                                            else
+                                            {
+                                                // $Cs[46,23]-[46,74] Play Sequence
+                                                Debug.Log("Play Sequence: null sequence");
+                                                if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null)
+                                                {
+                                                    // Sequence $Cs[47,23]-[47,54]
+                                                    sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.Play(new SequenceEnded(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After));
+                                                }
+                                                else
+                                                {
+                                                    // $Cs[47,23]-[47,54] Play Sequence
+                                                    Debug.Log("Play Sequence: null sequence");
+                                                    // Quantum Proxy $QP[48,23]-[48,36] malachiRemount
+                                                    thy.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        else
+                        {
+                            // $Cs[41,23]-[41,46] Play Sequence
+                            Debug.Log("Play Sequence: null sequence");
+                            // This is reached when both sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4 and sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 are missing.
+                            if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null)
+                            {
+                                // Sequence $Cs[42,23]-[42,65]
+                                sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi.Play(new SequenceEnded(point_6294d302_234a_4372_8f1d_880f9842d7ae_After));
+                            }
+                            else
+                            {
+                                // $Cs[42,23]-[42,65] Play Sequence
+                                Debug.Log("Play Sequence: null sequence");
+                                if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null)
+                                {
+                                    // Sequence $Cs[43,23]-[43,58]
+                                    sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2.Play(new SequenceEnded(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After));
+                                }
+                                else
+                                {
+                                    // $Cs[43,23]-[43,58] Play Sequence
+                                    Debug.Log("Play Sequence: null sequence");
+                                    if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null)
+                                    {
+                                        // Sequence $Cs[44,23]-[44,71]
+                                        sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene.Play(new SequenceEnded(point_7f693572_df30_4ee4_9f15_1ffde66de51d_After));
+                                    }
+                                    else
+                                    {
+                                        // $Cs[44,23]-[44,71] Play Sequence
+                                        Debug.Log("Play Sequence: null sequence");
+                                        if (sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom != null)
+                                        {
+                                            // Sequence $Cs[45,23]-[45,82]
+                                            sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom.Play(new SequenceEnded(point_7c0d0a58_df71_4d56_8508_0135c1f6aa7f_After));
+                                        }
+                                        else
+                                        {
+                                            // $Cs[45,23]-[45,82] Play Sequence
+                                            Debug.Log("Play Sequence: null sequence");
+                                            if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends != null)
+                                            {
+                                                // Sequence $Cs[46,23]-[46,74]
+                                                sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends.Play(new SequenceEnded(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After));
+                                            }
+                                            else
+                                            {
+                                                // $Cs[46,23]-[46,74] Play Sequence
+                                                Debug.Log("Play Sequence: null sequence");
+                                                if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null)
+                                                {
+                                                    // Sequence $Cs[47,23]-[47,54]
+                                                    sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.Play(new SequenceEnded(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After));
+                                                }
+                                                else
+                                                {
+                                                    // $Cs[47,23]-[47,54] Play Sequence
+                                                    Debug.Log("Play Sequence: null sequence");
+                                                    // Quantum Proxy $QP[48,23]-[48,36] malachiRemount
+                                                    thy.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    // $Cs[39,23]-[39,53] Play Sequence
+                    Debug.Log("Play Sequence: null sequence");
+                    // Code['None',[39,23]-[39,53]]
+                    _GlobalVariables_.Zurich_FoyerAndStairs_SeenVision = true;
+                    // This is the same chain as the stop-video branch. Here the stop video was
+                    // missing, but the vision flag was still set above.
+                    if (sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4 != null)
+                    {
+                        // Sequence $Cs[40,23]-[40,53]
+                        sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4.Play(null);
+                        // sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 plays with no end handler, the same as in the branch above.
+                        if (sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 != null)
+                        {
+                            // Sequence $Cs[41,23]-[41,46]
+                            sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2.Play(null);
+                            if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null)
+                            {
+                                // Sequence $Cs[42,23]-[42,65]
+                                sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi.Play(new SequenceEnded(point_6294d302_234a_4372_8f1d_880f9842d7ae_After));
+                            }
+                            else
+                            {
+                                // $Cs[42,23]-[42,65] Play Sequence
+                                Debug.Log("Play Sequence: null sequence");
+                                if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null)
+                                {
+                                    // Sequence $Cs[43,23]-[43,58]
+                                    sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2.Play(new SequenceEnded(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After));
+                                }
+                                else
+                                {
+                                    // $Cs[43,23]-[43,58] Play Sequence
+                                    Debug.Log("Play Sequence: null sequence");
+                                    if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null)
+                                    {
+                                        // Sequence $Cs[44,23]-[44,71]
+                                        sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene.Play(new SequenceEnded(point_7f693572_df30_4ee4_9f15_1ffde66de51d_After));
+                                    }
+                                    else
+                                    {
+                                        // $Cs[44,23]-[44,71] Play Sequence
+                                        Debug.Log("Play Sequence: null sequence");
+                                        if (sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom != null)
+                                        {
+                                            // Sequence $Cs[45,23]-[45,82]
+                                            sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom.Play(new SequenceEnded(point_7c0d0a58_df71_4d56_8508_0135c1f6aa7f_After));
+                                        }
+                                        else
+                                        {
+                                            // $Cs[45,23]-[45,82] Play Sequence
+                                            Debug.Log("Play Sequence: null sequence");
+                                            if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends != null)
+                                            {
+                                                // Sequence $Cs[46,23]-[46,74]
+                                                sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends.Play(new SequenceEnded(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After));
+                                            }
+                                            else
+                                            {
+                                                // $Cs[46,23]-[46,74] Play Sequence
+                                                Debug.Log("Play Sequence: null sequence");
+                                                if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null)
+                                                {
+                                                    // Sequence $Cs[47,23]-[47,54]
+                                                    sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.Play(new SequenceEnded(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After));
+                                                }
+                                                else
+                                                {
+                                                    // $Cs[47,23]-[47,54] Play Sequence
+                                                    Debug.Log("Play Sequence: null sequence");
+                                                    // Quantum Proxy $QP[48,23]-[48,36] malachiRemount
+                                                    thy.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        else
+                        {
+                            // $Cs[41,23]-[41,46] Play Sequence
+                            Debug.Log("Play Sequence: null sequence");
+                            // This is the same chain, reached when the stop video and sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 are
+                            // missing.
+                            if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null)
+                            {
+                                // Sequence $Cs[42,23]-[42,65]
+                                sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi.Play(new SequenceEnded(point_6294d302_234a_4372_8f1d_880f9842d7ae_After));
+                            }
+                            else
+                            {
+                                // $Cs[42,23]-[42,65] Play Sequence
+                                Debug.Log("Play Sequence: null sequence");
+                                if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null)
+                                {
+                                    // Sequence $Cs[43,23]-[43,58]
+                                    sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2.Play(new SequenceEnded(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After));
+                                }
+                                else
+                                {
+                                    // $Cs[43,23]-[43,58] Play Sequence
+                                    Debug.Log("Play Sequence: null sequence");
+                                    if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null)
+                                    {
+                                        // Sequence $Cs[44,23]-[44,71]
+                                        sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene.Play(new SequenceEnded(point_7f693572_df30_4ee4_9f15_1ffde66de51d_After));
+                                    }
+                                    else
+                                    {
+                                        // $Cs[44,23]-[44,71] Play Sequence
+                                        Debug.Log("Play Sequence: null sequence");
+                                        if (sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom != null)
+                                        {
+                                            // Sequence $Cs[45,23]-[45,82]
+                                            sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom.Play(new SequenceEnded(point_7c0d0a58_df71_4d56_8508_0135c1f6aa7f_After));
+                                        }
+                                        else
+                                        {
+                                            // $Cs[45,23]-[45,82] Play Sequence
+                                            Debug.Log("Play Sequence: null sequence");
+                                            if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends != null)
+                                            {
+                                                // Sequence $Cs[46,23]-[46,74]
+                                                sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends.Play(new SequenceEnded(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After));
+                                            }
+                                            else
+                                            {
+                                                // $Cs[46,23]-[46,74] Play Sequence
+                                                Debug.Log("Play Sequence: null sequence");
+                                                if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null)
+                                                {
+                                                    // Sequence $Cs[47,23]-[47,54]
+                                                    sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.Play(new SequenceEnded(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After));
+                                                }
+                                                else
+                                                {
+                                                    // $Cs[47,23]-[47,54] Play Sequence
+                                                    Debug.Log("Play Sequence: null sequence");
+                                                    // Quantum Proxy $QP[48,23]-[48,36] malachiRemount
+                                                    thy.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                    else
+                    {
+                        // $Cs[40,23]-[40,53] Play Sequence
+                        Debug.Log("Play Sequence: null sequence");
+                        // This is the same chain, reached when the stop video and sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4 are missing.
+                        if (sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 != null)
+                        {
+                            // Sequence $Cs[41,23]-[41,46]
+                            sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2.Play(null);
+                            if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null)
+                            {
+                                // Sequence $Cs[42,23]-[42,65]
+                                sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi.Play(new SequenceEnded(point_6294d302_234a_4372_8f1d_880f9842d7ae_After));
+                            }
+                            else
+                            {
+                                // $Cs[42,23]-[42,65] Play Sequence
+                                Debug.Log("Play Sequence: null sequence");
+                                if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null)
+                                {
+                                    // Sequence $Cs[43,23]-[43,58]
+                                    sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2.Play(new SequenceEnded(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After));
+                                }
+                                else
+                                {
+                                    // $Cs[43,23]-[43,58] Play Sequence
+                                    Debug.Log("Play Sequence: null sequence");
+                                    if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null)
+                                    {
+                                        // Sequence $Cs[44,23]-[44,71]
+                                        sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene.Play(new SequenceEnded(point_7f693572_df30_4ee4_9f15_1ffde66de51d_After));
+                                    }
+                                    else
+                                    {
+                                        // $Cs[44,23]-[44,71] Play Sequence
+                                        Debug.Log("Play Sequence: null sequence");
+                                        if (sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom != null)
+                                        {
+                                            // Sequence $Cs[45,23]-[45,82]
+                                            sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom.Play(new SequenceEnded(point_7c0d0a58_df71_4d56_8508_0135c1f6aa7f_After));
+                                        }
+                                        else
+                                        {
+                                            // $Cs[45,23]-[45,82] Play Sequence
+                                            Debug.Log("Play Sequence: null sequence");
+                                            if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends != null)
+                                            {
+                                                // Sequence $Cs[46,23]-[46,74]
+                                                sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends.Play(new SequenceEnded(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After));
+                                            }
+                                            else
+                                            {
+                                                // $Cs[46,23]-[46,74] Play Sequence
+                                                Debug.Log("Play Sequence: null sequence");
+                                                if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null)
+                                                {
+                                                    // Sequence $Cs[47,23]-[47,54]
+                                                    sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.Play(new SequenceEnded(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After));
+                                                }
+                                                else
+                                                {
+                                                    // $Cs[47,23]-[47,54] Play Sequence
+                                                    Debug.Log("Play Sequence: null sequence");
+                                                    // Quantum Proxy $QP[48,23]-[48,36] malachiRemount
+                                                    thy.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        else
+                        {
+                            // $Cs[41,23]-[41,46] Play Sequence
+                            Debug.Log("Play Sequence: null sequence");
+                            // This is reached when the stop video, sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4 and sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 are all missing.
+                            if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null)
+                            {
+                                // Sequence $Cs[42,23]-[42,65]
+                                sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi.Play(new SequenceEnded(point_6294d302_234a_4372_8f1d_880f9842d7ae_After));
+                            }
+                            else
+                            {
+                                // $Cs[42,23]-[42,65] Play Sequence
+                                Debug.Log("Play Sequence: null sequence");
+                                if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null)
+                                {
+                                    // Sequence $Cs[43,23]-[43,58]
+                                    sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2.Play(new SequenceEnded(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After));
+                                }
+                                else
+                                {
+                                    // $Cs[43,23]-[43,58] Play Sequence
+                                    Debug.Log("Play Sequence: null sequence");
+                                    if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null)
+                                    {
+                                        // Sequence $Cs[44,23]-[44,71]
+                                        sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene.Play(new SequenceEnded(point_7f693572_df30_4ee4_9f15_1ffde66de51d_After));
+                                    }
+                                    else
+                                    {
+                                        // $Cs[44,23]-[44,71] Play Sequence
+                                        Debug.Log("Play Sequence: null sequence");
+                                        if (sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom != null)
+                                        {
+                                            // Sequence $Cs[45,23]-[45,82]
+                                            sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom.Play(new SequenceEnded(point_7c0d0a58_df71_4d56_8508_0135c1f6aa7f_After));
+                                        }
+                                        else
+                                        {
+                                            // $Cs[45,23]-[45,82] Play Sequence
+                                            Debug.Log("Play Sequence: null sequence");
+                                            if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends != null)
+                                            {
+                                                // Sequence $Cs[46,23]-[46,74]
+                                                sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends.Play(new SequenceEnded(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After));
+                                            }
+                                            else
+                                            {
+                                                // $Cs[46,23]-[46,74] Play Sequence
+                                                Debug.Log("Play Sequence: null sequence");
+                                                if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null)
+                                                {
+                                                    // Sequence $Cs[47,23]-[47,54]
+                                                    sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.Play(new SequenceEnded(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After));
+                                                }
+                                                else
+                                                {
+                                                    // $Cs[47,23]-[47,54] Play Sequence
+                                                    Debug.Log("Play Sequence: null sequence");
+                                                    // Quantum Proxy $QP[48,23]-[48,36] malachiRemount
+                                                    thy.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
             // Quantum Proxy $QP[49,21]-[49,39] TouchHeleneVideo
             thy.point_b6cc5249_4c1f_480e_a19e_d95a5807344b_In(sender, null);
         }
@@ -124,6 +743,8 @@ public partial class Diagram_9b8e5f988516dd34a95d390fee69f81d : Context
         {
             // $Cs[77,17]-[80,17] Play Sequence
             Debug.Log("Play Sequence: null sequence");
+            // Quantum Proxy[79,23]-[79,42] HON
+            thy.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
             // Quantum Proxy[78,39]-[78,68] ResetHeleneConversation
             thy.point_8bbe06bb_9d4a_4908_861a_8b84740b7932_In(sender, null);
         }
@@ -135,6 +756,8 @@ public partial class Diagram_9b8e5f988516dd34a95d390fee69f81d : Context
         // This is the same order as the missing-sequence fallback in hereYouGo: HON first, then
         // the conversation reset.
         Diagram_9b8e5f988516dd34a95d390fee69f81d thy = this;
+        // Quantum Proxy[79,23]-[79,42] HON
+        thy.point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In(sender, null);
         // Quantum Proxy[78,39]-[78,68] ResetHeleneConversation
         thy.point_8bbe06bb_9d4a_4908_861a_8b84740b7932_In(sender, null);
     }

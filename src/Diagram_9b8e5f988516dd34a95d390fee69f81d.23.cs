@@ -18,6 +18,320 @@ namespace AlvoDor.Generated {
 		/// </summary>
 		public void point_300e1330_73d6_4410_a714_eb5ce540bf5e_After([In] object sender, [In] EventArgs args) {
 			var _ = this;
+			if (sceneVar_Zurich_Stairs_TalkMalachiDavidHelene_AfterTouchScene_VideoPlaybackStart != null) {
+				// The callback passed to Play runs when the sequence ends, not now. The ff22c7d1
+				// call below therefore runs while the video is still playing.
+				sceneVar_Zurich_Stairs_TalkMalachiDavidHelene_AfterTouchScene_VideoPlaybackStart.Play(new SequenceEnded(point_150df74f_d221_4b7e_a17a_8ec129cc8406_After));
+				_.point_ff22c7d1_64a6_4076_9e58_f7edfa3a2150_In(sender, null);
+			} else {
+				Debug.Log("Play Sequence: null sequence");
+				// The ff22c7d1 point is entered before any fallback step. This matches the order
+				// in the branch where the video is found.
+				_.point_ff22c7d1_64a6_4076_9e58_f7edfa3a2150_In(sender, null);
+				// Everything below this point is one flat chain copied into each null and non-null
+				// combination. Stop, sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4 and sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 are played without a callback, and each only adds
+				// a log line when missing. After those, exactly one of Dismount, sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2, TouchHelene
+				// removal, VisitRoom page, MakeAmends removal or sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 is played, and it gets its
+				// own end callback. Any later steps in the chain are left to that callback.
+				// Changing the order means editing all eight copies the same way.
+				if (sceneVar_Zurich_Stairs_TalkMalachiDavidHelene_AfterTouchScene_VideoPlaybackStop != null) {
+					sceneVar_Zurich_Stairs_TalkMalachiDavidHelene_AfterTouchScene_VideoPlaybackStop.Play();
+					// The vision flag is set in both the Stop-found and Stop-missing branches. A
+					// missing stop sequence never keeps the flag false. The door choice in the
+					// dd9fb927 point reads this flag.
+					_GlobalVariables_.Zurich_FoyerAndStairs_SeenVision = true;
+					if (sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4 != null) {
+						sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4.Play();
+						if (sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 != null) {
+							sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2.Play();
+							if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null) {
+								// This is the first step in the chain that takes a callback. Once
+								// it is found, none of the hint-book or sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 sequences are played
+								// from here.
+								sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi.Play(new SequenceEnded(point_6294d302_234a_4372_8f1d_880f9842d7ae_After));
+							} else {
+								Debug.Log("Play Sequence: null sequence");
+								if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null) {
+									sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2.Play(new SequenceEnded(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After));
+								} else {
+									Debug.Log("Play Sequence: null sequence");
+									if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null) {
+										sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene.Play(new SequenceEnded(point_7f693572_df30_4ee4_9f15_1ffde66de51d_After));
+									} else {
+										Debug.Log("Play Sequence: null sequence");
+										if (sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom != null) {
+											sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom.Play(new SequenceEnded(point_7c0d0a58_df71_4d56_8508_0135c1f6aa7f_After));
+										} else {
+											Debug.Log("Play Sequence: null sequence");
+											if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends != null) {
+												sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends.Play(new SequenceEnded(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After));
+											} else {
+												Debug.Log("Play Sequence: null sequence");
+												if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null) {
+													sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.Play(new SequenceEnded(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After));
+												} else {
+													Debug.Log("Play Sequence: null sequence");
+													// This point is reached only when every sequence
+													// from Dismount through sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 is missing. In that case
+													// the step normally reached through a callback is
+													// entered directly, so the flow still moves on.
+													_.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
+												}
+											}
+										}
+									}
+								}
+							}
+						} else {
+							Debug.Log("Play Sequence: null sequence");
+							if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null) {
+								sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi.Play(new SequenceEnded(point_6294d302_234a_4372_8f1d_880f9842d7ae_After));
+							} else {
+								Debug.Log("Play Sequence: null sequence");
+								if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null) {
+									sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2.Play(new SequenceEnded(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After));
+								} else {
+									Debug.Log("Play Sequence: null sequence");
+									if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null) {
+										sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene.Play(new SequenceEnded(point_7f693572_df30_4ee4_9f15_1ffde66de51d_After));
+									} else {
+										Debug.Log("Play Sequence: null sequence");
+										if (sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom != null) {
+											sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom.Play(new SequenceEnded(point_7c0d0a58_df71_4d56_8508_0135c1f6aa7f_After));
+										} else {
+											Debug.Log("Play Sequence: null sequence");
+											if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends != null) {
+												sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends.Play(new SequenceEnded(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After));
+											} else {
+												Debug.Log("Play Sequence: null sequence");
+												if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null) {
+													sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.Play(new SequenceEnded(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After));
+												} else {
+													Debug.Log("Play Sequence: null sequence");
+													_.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
+												}
+											}
+										}
+									}
+								}
+							}
+						}
+					} else {
+						Debug.Log("Play Sequence: null sequence");
+						if (sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 != null) {
+							sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2.Play();
+							if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null) {
+								sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi.Play(new SequenceEnded(point_6294d302_234a_4372_8f1d_880f9842d7ae_After));
+							} else {
+								Debug.Log("Play Sequence: null sequence");
+								if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null) {
+									sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2.Play(new SequenceEnded(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After));
+								} else {
+									Debug.Log("Play Sequence: null sequence");
+									if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null) {
+										sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene.Play(new SequenceEnded(point_7f693572_df30_4ee4_9f15_1ffde66de51d_After));
+									} else {
+										Debug.Log("Play Sequence: null sequence");
+										if (sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom != null) {
+											sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom.Play(new SequenceEnded(point_7c0d0a58_df71_4d56_8508_0135c1f6aa7f_After));
+										} else {
+											Debug.Log("Play Sequence: null sequence");
+											if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends != null) {
+												sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends.Play(new SequenceEnded(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After));
+											} else {
+												Debug.Log("Play Sequence: null sequence");
+												if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null) {
+													sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.Play(new SequenceEnded(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After));
+												} else {
+													Debug.Log("Play Sequence: null sequence");
+													_.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
+												}
+											}
+										}
+									}
+								}
+							}
+						} else {
+							Debug.Log("Play Sequence: null sequence");
+							if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null) {
+								sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi.Play(new SequenceEnded(point_6294d302_234a_4372_8f1d_880f9842d7ae_After));
+							} else {
+								Debug.Log("Play Sequence: null sequence");
+								if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null) {
+									sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2.Play(new SequenceEnded(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After));
+								} else {
+									Debug.Log("Play Sequence: null sequence");
+									if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null) {
+										sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene.Play(new SequenceEnded(point_7f693572_df30_4ee4_9f15_1ffde66de51d_After));
+									} else {
+										Debug.Log("Play Sequence: null sequence");
+										if (sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom != null) {
+											sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom.Play(new SequenceEnded(point_7c0d0a58_df71_4d56_8508_0135c1f6aa7f_After));
+										} else {
+											Debug.Log("Play Sequence: null sequence");
+											if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends != null) {
+												sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends.Play(new SequenceEnded(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After));
+											} else {
+												Debug.Log("Play Sequence: null sequence");
+												if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null) {
+													sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.Play(new SequenceEnded(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After));
+												} else {
+													Debug.Log("Play Sequence: null sequence");
+													_.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
+												}
+											}
+										}
+									}
+								}
+							}
+						}
+					}
+				} else {
+					Debug.Log("Play Sequence: null sequence");
+					// This is the same flag write as in the Stop-found branch, repeated so that a
+					// missing stop sequence gives the same state.
+					_GlobalVariables_.Zurich_FoyerAndStairs_SeenVision = true;
+					if (sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4 != null) {
+						sceneVar_Zurich_FoyerAndStairs_HideDavid_Ref4.Play();
+						if (sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 != null) {
+							sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2.Play();
+							if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null) {
+								sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi.Play(new SequenceEnded(point_6294d302_234a_4372_8f1d_880f9842d7ae_After));
+							} else {
+								Debug.Log("Play Sequence: null sequence");
+								if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null) {
+									sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2.Play(new SequenceEnded(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After));
+								} else {
+									Debug.Log("Play Sequence: null sequence");
+									if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null) {
+										sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene.Play(new SequenceEnded(point_7f693572_df30_4ee4_9f15_1ffde66de51d_After));
+									} else {
+										Debug.Log("Play Sequence: null sequence");
+										if (sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom != null) {
+											sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom.Play(new SequenceEnded(point_7c0d0a58_df71_4d56_8508_0135c1f6aa7f_After));
+										} else {
+											Debug.Log("Play Sequence: null sequence");
+											if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends != null) {
+												sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends.Play(new SequenceEnded(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After));
+											} else {
+												Debug.Log("Play Sequence: null sequence");
+												if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null) {
+													sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.Play(new SequenceEnded(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After));
+												} else {
+													Debug.Log("Play Sequence: null sequence");
+													_.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
+												}
+											}
+										}
+									}
+								}
+							}
+						} else {
+							Debug.Log("Play Sequence: null sequence");
+							if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null) {
+								sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi.Play(new SequenceEnded(point_6294d302_234a_4372_8f1d_880f9842d7ae_After));
+							} else {
+								Debug.Log("Play Sequence: null sequence");
+								if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null) {
+									sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2.Play(new SequenceEnded(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After));
+								} else {
+									Debug.Log("Play Sequence: null sequence");
+									if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null) {
+										sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene.Play(new SequenceEnded(point_7f693572_df30_4ee4_9f15_1ffde66de51d_After));
+									} else {
+										Debug.Log("Play Sequence: null sequence");
+										if (sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom != null) {
+											sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom.Play(new SequenceEnded(point_7c0d0a58_df71_4d56_8508_0135c1f6aa7f_After));
+										} else {
+											Debug.Log("Play Sequence: null sequence");
+											if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends != null) {
+												sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends.Play(new SequenceEnded(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After));
+											} else {
+												Debug.Log("Play Sequence: null sequence");
+												if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null) {
+													sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.Play(new SequenceEnded(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After));
+												} else {
+													Debug.Log("Play Sequence: null sequence");
+													_.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
+												}
+											}
+										}
+									}
+								}
+							}
+						}
+					} else {
+						Debug.Log("Play Sequence: null sequence");
+						if (sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2 != null) {
+							sceneVar_Zurich_FoyerAndStairs_TeleportHeleneOffscreen_Ref2.Play();
+							if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null) {
+								sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi.Play(new SequenceEnded(point_6294d302_234a_4372_8f1d_880f9842d7ae_After));
+							} else {
+								Debug.Log("Play Sequence: null sequence");
+								if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null) {
+									sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2.Play(new SequenceEnded(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After));
+								} else {
+									Debug.Log("Play Sequence: null sequence");
+									if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null) {
+										sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene.Play(new SequenceEnded(point_7f693572_df30_4ee4_9f15_1ffde66de51d_After));
+									} else {
+										Debug.Log("Play Sequence: null sequence");
+										if (sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom != null) {
+											sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom.Play(new SequenceEnded(point_7c0d0a58_df71_4d56_8508_0135c1f6aa7f_After));
+										} else {
+											Debug.Log("Play Sequence: null sequence");
+											if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends != null) {
+												sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends.Play(new SequenceEnded(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After));
+											} else {
+												Debug.Log("Play Sequence: null sequence");
+												if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null) {
+													sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.Play(new SequenceEnded(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After));
+												} else {
+													Debug.Log("Play Sequence: null sequence");
+													_.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
+												}
+											}
+										}
+									}
+								}
+							}
+						} else {
+							Debug.Log("Play Sequence: null sequence");
+							if (sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi != null) {
+								sceneVar_Zurich_FoyerAndStairs_Glove_DismountFromMalachi.Play(new SequenceEnded(point_6294d302_234a_4372_8f1d_880f9842d7ae_After));
+							} else {
+								Debug.Log("Play Sequence: null sequence");
+								if (sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2 != null) {
+									sceneVar_Zurich_FoyerAndStairs_Doors_Closed_Ref2.Play(new SequenceEnded(point_9b64904d_4ca9_4f15_8301_a4fc6d930b1b_After));
+								} else {
+									Debug.Log("Play Sequence: null sequence");
+									if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene != null) {
+										sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_TouchHelene.Play(new SequenceEnded(point_7f693572_df30_4ee4_9f15_1ffde66de51d_After));
+									} else {
+										Debug.Log("Play Sequence: null sequence");
+										if (sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom != null) {
+											sceneVar_HintBook_AddPage_Zurich_HeleneBernadotte_VisitRoom.Play(new SequenceEnded(point_7c0d0a58_df71_4d56_8508_0135c1f6aa7f_After));
+										} else {
+											Debug.Log("Play Sequence: null sequence");
+											if (sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends != null) {
+												sceneVar_HintBook_RemovePage_Zurich_HeleneBernadotte_MakeAmends.Play(new SequenceEnded(point_a5b4ce85_9484_41ec_85db_e8c2e543b98d_After));
+											} else {
+												Debug.Log("Play Sequence: null sequence");
+												if (sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3 != null) {
+													sceneVar_Zurich_FoyerAndStairs_PlayPartyAmbience_Ref3.Play(new SequenceEnded(point_c6a3dec1_0b0e_4d14_a7ec_f4721c8e41b4_After));
+												} else {
+													Debug.Log("Play Sequence: null sequence");
+													_.point_0b0e7405_5e05_446a_ac63_d50ae21695b5_In(sender, null);
+												}
+											}
+										}
+									}
+								}
+							}
+						}
+					}
+				}
+			}
 			// This runs on every path, after whatever was played above has only been started, not
 			// finished. The flow node gets "TouchHeleneVideo" without waiting for any sequence to
 			// end.
@@ -129,6 +443,7 @@ namespace AlvoDor.Generated {
 				// Wait is called synchronously, and 1a02bc69 is entered straight after it returns.
 				// Any waiting is therefore up to the Wait point itself, and this call does not
 				// block on it.
+				_.point_aa946ff0_ac30_429e_af72_179b33b98012_Wait(sender, null);
 				_.point_1a02bc69_e039_4903_aa98_437372cb8bed_In(sender, null);
 			} else {
 				_.point_944f58b5_f8f5_4e47_92a2_a7a677ae21a4_In(sender, null);

@@ -439,7 +439,7 @@ namespace AlvoDor.Generated
             flow_dc7d2759_d152_4491_88d2_e1f8c17adbba_.Triggered += point_84fd4f36_53f3_40fe_972c_3c6ad5336550_In;
             flow_bdaa282f_7ddd_4be5_b398_5606bfc73307_.Triggered += point_7c9d2e37_a2cf_4d61_9315_76392289d748_In;
             flow_29ddc7e4_7fe2_42cf_a8c6_d5a061e914f7_.Triggered += point_bb9dffb2_abb1_4d9e_9114_96a64d927db8_In;
-            // The load check is wired only on its False outcome.
+            // The load check is wired only on its False outcome, here and again at line 495.
             // Nothing in this diagram subscribes to a True outcome.
             flow_e2e0de56_ad5b_4e5e_a8e0_e6d6e3454ce0_.False += point_8671b613_f640_4153_8772_c24014fb3668_In;
             flow_bfa626ec_f54f_49c5_a106_d10e46748d27_.Triggered += point_2f2d9f21_3be2_4396_849e_bf06c6d68aa7_In;
@@ -480,6 +480,9 @@ namespace AlvoDor.Generated
             flow_e4a42238_5a76_4f4c_aafe_127a92f90137_.Out += point_f1bd9c75_c2b9_4256_b157_54ad2122bf33_In;
             flow_c32fdc1f_0339_4730_8849_f7837899d2bb_.Triggered += point_e92f88ee_d549_485a_bef3_1b143f2898c5_In;
             flow_2bfcc25f_ce6b_402c_93d7_aa5152b12c7f_.Out += point_172a7b11_0421_44ef_be13_5b5f185379dc_In;
+            // 172a7b11 In is also reached from proxy 2bfcc25f's Out on the line above. Either
+            // source clears the same topic node.
+            flow_6640bea8_2aa0_4145_8208_4651f63448d2_.Triggered += point_172a7b11_0421_44ef_be13_5b5f185379dc_In;
             flow_5f267308_e39f_4656_9a74_3ffb66ba2779_.Triggered += point_35d975d9_83d6_49f6_a069_517a644c0dad_In;
             flow_dc8554d7_eb7b_4cb5_a01c_a2b153578bdd_.Out += point_238bc2f6_58ab_46ff_a17a_3cb63f35b1ad_In;
             flow_03d3ebe6_2ec7_4b56_a578_3722ecaa3a3b_.Triggered += point_c58fb62e_9ce5_4b6e_bded_2b7738fee53e_In;
@@ -493,13 +496,21 @@ namespace AlvoDor.Generated
             flow_0a332089_9d1e_4734_b5e8_39f98ddef447_.Triggered += point_35d44c69_dc4e_49a9_9a48_d435fd2b87b4_In;
             flow_ecea7263_e746_4622_bc36_48eb872e8c67_.Triggered += point_d3962531_f477_4449_aaa0_a996df4661fe_In;
             flow_5da4ab11_1101_41b6_baa6_7ce9f014ab0a_.Out += point_558aa666_6221_47b0_aa7f_f65973b0e522_In;
+            // This Triggered event has a second handler at line 465, which increments the same
+            // counter that proxy 028b3801 increments at line 464. The counter therefore grows once
+            // per firing from each source.
             flow_4b439ff3_1df6_4dac_a8c1_767b62b46cb9_.Triggered += point_8b883ccb_ba2b_4296_8819_03935024c93d_In;
+            // This is the second handler on the same Triggered event as line 446. The clear runs
+            // first, then point 4fd862c8, because handlers fire in subscription order.
             flow_6640bea8_2aa0_4145_8208_4651f63448d2_.Triggered += point_4fd862c8_14d6_421e_bd4a_4bb0199e31e4_In;
             flow_fd6b9b19_86be_4f4f_803f_e6d11d9d9d13_.Triggered += point_b5b4629a_f102_42f0_b41e_42ddb7280cb7_In;
             flow_35fa2d5d_5084_4297_b4f2_4881af529265_.Triggered += point_f49dd489_a661_44b3_b560_b86c73260790_In;
             flow_78985f05_2431_4cd3_84dd_8849e7c82b8b_.Triggered += point_8a6aed97_9f4c_464a_a909_c865bb7ca796_In;
             flow_bd786f32_b1aa_42ba_b0de_9dbad08ac717_.Out += point_cc14d64c_7ea8_4b3a_977d_01d54280e79b_In;
+            // Both this proxy and wait 4b439ff3 increment point 1ec7e251. If the same subscription
+            // were added twice, each firing would count twice.
             flow_028b3801_0d6e_4f51_8731_df142779672e_.Out += point_1ec7e251_e2a9_4a9f_a76b_fa1108701089_IncrementInt;
+            flow_4b439ff3_1df6_4dac_a8c1_767b62b46cb9_.Triggered += point_1ec7e251_e2a9_4a9f_a76b_fa1108701089_IncrementInt;
             // Here a wait and, in the lines below, proposal nodes drive Set points rather than In
             // points. Each Set is reached from exactly one node in this wiring.
             flow_371973e5_6f69_4c7e_9d5a_e05c355f9a05_.Triggered += point_a6e0415b_2861_4461_9440_c95facebba9e_Set;
@@ -526,6 +537,9 @@ namespace AlvoDor.Generated
             flow_b324b91b_eec4_42d5_b7d6_acfe4d7cc83d_.Triggered += point_8267f677_3908_4d7a_80ee_b065f58f25a1_In;
             flow_05e67913_e9e1_4a27_aad2_3c90bdb586e4_.Triggered += point_6a10ae64_58a2_4d0b_9858_5c80b2adba56_In;
             flow_612bca84_9d15_4c89_bb1a_624976899594_.Triggered += point_f9755546_f40d_47d3_8e42_1b444ec02bea_In;
+            // This Triggered event also feeds point a815fd26 at line 494, and its first target is
+            // shared with proxy 20d26642 at line 489.
+            flow_3196c939_1390_43c7_8d5d_764b25c9830f_.Triggered += point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In;
             flow_20d26642_c2f4_44d4_9942_a6b62379869b_.Out += point_25496d95_52cc_44df_8dd9_cf2e969f2ded_In;
             // This is a topic-to-topic chain like line 451. b8c21a4b Triggered feeds the
             // FirstHello node 1b4b4bf7.
@@ -533,7 +547,12 @@ namespace AlvoDor.Generated
             flow_6f49b5e5_9908_4390_bc7e_75eba4f7f679_.Triggered += point_410f24eb_4fb0_47ae_bab1_edd5a358bc9f_In;
             flow_d40964a0_e79e_4b70_9c18_0deba51b586e_.Out += point_66f67884_105c_441e_81da_712811fc86a9_In;
             flow_1567920c_b409_4121_8d38_51834bb3921c_.Triggered += point_b7058120_b541_42e0_91d5_96a82dd1fafa_In;
+            // This is the second handler on 3196c939 Triggered, so it runs after the clear at line
+            // 488.
             flow_3196c939_1390_43c7_8d5d_764b25c9830f_.Triggered += point_a815fd26_fd5b_4e0d_b70c_6c7704a2f53b_In;
+            // This is the second False handler. It runs after point 8671b613 In, and it shares its
+            // target with proxy 1f74189d at line 496.
+            flow_e2e0de56_ad5b_4e5e_a8e0_e6d6e3454ce0_.False += point_2ff5cac1_f423_45be_89d7_baeed862f98f_In;
             flow_1f74189d_367a_45d5_b797_6b9b254390b7_.Out += point_2ff5cac1_f423_45be_89d7_baeed862f98f_In;
             flow_df55df4f_c7cc_4a6f_b1ee_f3b5661f772c_.Triggered += point_4a66495e_910b_4d88_b530_3f45f368678d_In;
             flow_e9214d88_78f0_48bb_a4b6_e36d2c384e3c_.Triggered += point_ae695e90_8618_450e_a8cf_4e0b8c9925f0_In;

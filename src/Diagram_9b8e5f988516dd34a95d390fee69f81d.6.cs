@@ -487,6 +487,7 @@ namespace AlvoDor.Generated
 				{
 					Debug.Log("Play Sequence: null sequence");
 					@this.point_8bc577fe_71b8_41fa_afb7_cb0b73c12b13_In(sender, null);
+					@this.point_2f72ac2e_2e5f_4ef0_be36_174b1b0a429c_In(sender, null);
 				}
 			}
 			if (flow_884640ba_640b_4193_9e68_6bd04e5f88a5_.Otherwise)
@@ -495,11 +496,13 @@ namespace AlvoDor.Generated
 				{
 					sceneVar_Zurich_FoyerAndStairs_TalkMalachiDavid_SecondTime.Play(null);
 					@this.point_8bc577fe_71b8_41fa_afb7_cb0b73c12b13_In(sender, null);
+					@this.point_2f72ac2e_2e5f_4ef0_be36_174b1b0a429c_In(sender, null);
 				}
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
 					@this.point_8bc577fe_71b8_41fa_afb7_cb0b73c12b13_In(sender, null);
+					@this.point_2f72ac2e_2e5f_4ef0_be36_174b1b0a429c_In(sender, null);
 				}
 			}
 		}

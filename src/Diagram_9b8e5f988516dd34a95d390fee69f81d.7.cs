@@ -64,6 +64,7 @@ namespace AlvoDor.Generated {
 
 			self.point_8bc577fe_71b8_41fa_afb7_cb0b73c12b13_In (sender, null);
 
+			self.point_2f72ac2e_2e5f_4ef0_be36_174b1b0a429c_In (sender, null);
 		}
 		/// <summary>
 		/// This fans out to several next steps in a fixed order. The bdaa282f step runs only while
