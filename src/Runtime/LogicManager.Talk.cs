@@ -181,14 +181,14 @@ namespace Melnoro.LogicManager
 			Debug.Log("Cutscene revealed: " + cutscene);
 		}
 
-		void SaveTalk(SaveGameWriter saver)
+		void SaveTalk(IContextSaver saver)
 		{
 			saver.Save(typeof(string[]), HellosKey, true, hellos.ToArray());
 			saver.Save(typeof(string[]), PickedTopicsKey, true, pickedTopics.ToArray());
 			saver.Save(typeof(int[]), CutscenesKey, true, revealedCutscenes.ToArray());
 		}
 
-		void LoadTalk(SaveGameReader loader)
+		void LoadTalk(IContextLoader loader)
 		{
 			Load(hellos, (string[])loader.Load(typeof(string[]), HellosKey, true, hellos.ToArray()));
 			Load(pickedTopics, (string[])loader.Load(typeof(string[]), PickedTopicsKey, true, pickedTopics.ToArray()));

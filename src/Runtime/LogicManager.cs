@@ -43,6 +43,9 @@ namespace Melnoro.LogicManager
 
 		public bool OverlayVisible { get; set; } = true;
 
+		/// <summary>The saved values of the whole game: what each scene left keeps until it is entered again.</summary>
+		readonly SaveGameStore saved = new SaveGameStore();
+
 		public LogicManager()
 		{
 			InterfaceManager = this;
@@ -54,24 +57,33 @@ namespace Melnoro.LogicManager
 
 		public void LoadScene(string name)
 		{
-			EnterScene(name, null);
+			EnterScene(name, false);
 		}
 
-		void EnterScene(string name, SaveGameReader loader)
+		/// <summary>
+		/// Enters a scene with the values it kept (a scene entered by its diagram's class name takes
+		/// its scene name). Unless a saved game is being loaded, the scene left keeps its values and
+		/// becomes the previous scene.
+		/// </summary>
+		void EnterScene(string name, bool fromSave)
 		{
 			Type type = Scenes.Find(name) ?? throw new ArgumentException("No scene named " + name);
+			name = Scenes.ByName.FirstOrDefault(entry => entry.Value == type).Key ?? name;
+			if (Diagram != null && !fromSave)
+			{
+				saved.Scope = SceneName;
+				Diagram.Save(saved);
+				GlobalVariables.PreviousScene = SceneName;
+			}
 			global::Sequence.StopAll();
 			UnityEngine.SceneManagement.SceneManager.LoadScene(name);
 			Debug.Log("Enter scene: " + name);
 			SceneName = name;
-			SceneLoadedFromSave = loader != null;
+			SceneLoadedFromSave = fromSave;
 			Diagram = (Context)Activator.CreateInstance(type);
 			Diagram.SetGlobalVariables(GlobalVariables);
-			if (loader != null)
-			{
-				loader.Scope = name;
-				Diagram.Load(loader);
-			}
+			saved.Scope = name;
+			Diagram.Load(saved);
 			SceneObject = new GameObject(type.Name);
 			StartScene();
 		}
@@ -116,6 +128,7 @@ namespace Melnoro.LogicManager
 			}
 		}
 
+		/// <summary>Starts the game again at its splash level as at its start: the global state and the saved values are reset, and no scene is left.</summary>
 		public void RestartGame()
 		{
 			Debug.Log("Restart game");
@@ -126,46 +139,47 @@ namespace Melnoro.LogicManager
 			ResetTalk();
 			ResetPhone();
 			GlobalDiagrams.Reset();
+			saved.Clear();
+			Diagram = null;
 			LoadScene(SplashLevel ?? Scenes.First);
 		}
 
 		public void SaveGame(string path)
 		{
+			saved.Scope = null;
+			saved.Save(typeof(string), SceneKey, true, SceneName);
+			saved.Save(typeof(int), ScoreKey, true, Score);
+			saved.Save(typeof(int), ChapterKey, true, Chapter);
+			saved.Save(typeof(bool), SaveEnabledKey, true, SaveEnabled);
+			saved.Save(typeof(bool), HintsUsedKey, true, HintsUsed);
+			saved.Save(typeof(List<string>), PhoneMessagesKey, true, phoneMessages);
+			GlobalVariables.Save(saved);
+			SaveTalk(saved);
+			saved.Scope = "GlobalDiagrams";
+			GlobalDiagrams.Save(saved);
+			saved.Scope = SceneName;
+			Diagram.Save(saved);
 			using (StreamWriter file = new StreamWriter(path))
-			{
-				SaveGameWriter saver = new SaveGameWriter(file);
-				saver.Save(typeof(string), SceneKey, true, SceneName);
-				saver.Save(typeof(int), ScoreKey, true, Score);
-				saver.Save(typeof(int), ChapterKey, true, Chapter);
-				saver.Save(typeof(bool), SaveEnabledKey, true, SaveEnabled);
-				saver.Save(typeof(bool), HintsUsedKey, true, HintsUsed);
-				saver.Save(typeof(List<string>), PhoneMessagesKey, true, phoneMessages);
-				GlobalVariables.Save(saver);
-				SaveTalk(saver);
-				saver.Scope = "GlobalDiagrams";
-				GlobalDiagrams.Save(saver);
-				saver.Scope = SceneName;
-				Diagram.Save(saver);
-			}
+				saved.Write(file);
 			Debug.Log("Game saved: " + path);
 		}
 
 		public void LoadGame(string path)
 		{
-			SaveGameReader loader;
 			using (StreamReader file = new StreamReader(path))
-				loader = new SaveGameReader(file);
-			GlobalVariables.Load(loader);
-			Score = (int)loader.Load(typeof(int), ScoreKey, true, Score);
-			Chapter = (int)loader.Load(typeof(int), ChapterKey, true, Chapter);
-			SaveEnabled = (bool)loader.Load(typeof(bool), SaveEnabledKey, true, SaveEnabled);
-			HintsUsed = (bool)loader.Load(typeof(bool), HintsUsedKey, true, HintsUsed);
-			phoneMessages = (List<string>)loader.Load(typeof(List<string>), PhoneMessagesKey, true, phoneMessages);
-			LoadTalk(loader);
-			loader.Scope = "GlobalDiagrams";
-			GlobalDiagrams.Load(loader);
+				saved.Read(file);
+			saved.Scope = null;
+			GlobalVariables.Load(saved);
+			Score = (int)saved.Load(typeof(int), ScoreKey, true, Score);
+			Chapter = (int)saved.Load(typeof(int), ChapterKey, true, Chapter);
+			SaveEnabled = (bool)saved.Load(typeof(bool), SaveEnabledKey, true, SaveEnabled);
+			HintsUsed = (bool)saved.Load(typeof(bool), HintsUsedKey, true, HintsUsed);
+			phoneMessages = (List<string>)saved.Load(typeof(List<string>), PhoneMessagesKey, true, phoneMessages);
+			LoadTalk(saved);
+			saved.Scope = "GlobalDiagrams";
+			GlobalDiagrams.Load(saved);
 			Debug.Log("Game loaded: " + path);
-			EnterScene((string)loader.Load(typeof(string), SceneKey, true, SceneName), loader);
+			EnterScene((string)saved.Load(typeof(string), SceneKey, true, SceneName), true);
 		}
 
 		/// <summary>A subroutine's graph has come to its end; each of its callers goes on, once.</summary>

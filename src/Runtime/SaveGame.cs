@@ -20,40 +20,20 @@ namespace AlvoDor
 		}
 	}
 
-	public class SaveGameWriter : IContextSaver
-	{
-		readonly TextWriter writer;
-
-		/// <summary>The scene whose values are being written.</summary>
-		public string Scope;
-
-		public SaveGameWriter(TextWriter writer)
-		{
-			this.writer = writer;
-		}
-
-		public void Save(Type type, string name, bool setGlobal, object value)
-		{
-			writer.WriteLine(SaveGame.Key(Scope, name, setGlobal) + "=" + JsonSerializer.Serialize(value, type, SaveGame.Options));
-		}
-	}
-
-	public class SaveGameReader : IContextLoader
+	/// <summary>
+	/// The saved values of the whole game, by key: each scene left keeps its own here until it is
+	/// entered again, and a save puts the global state here too. A save file holds all of it.
+	/// </summary>
+	public class SaveGameStore : IContextSaver, IContextLoader
 	{
 		readonly Dictionary<string, string> values = new Dictionary<string, string>();
 
-		/// <summary>The scene whose values are being read.</summary>
+		/// <summary>The scene whose values are being saved or loaded.</summary>
 		public string Scope;
 
-		public SaveGameReader(TextReader reader)
+		public void Save(Type type, string name, bool setGlobal, object value)
 		{
-			string line;
-			while ((line = reader.ReadLine()) != null)
-			{
-				int equals = line.IndexOf('=');
-				if (equals > 0)
-					values[line.Substring(0, equals)] = line.Substring(equals + 1);
-			}
+			values[SaveGame.Key(Scope, name, setGlobal)] = JsonSerializer.Serialize(value, type, SaveGame.Options);
 		}
 
 		public object Load(Type type, string name, bool setGlobal, object current)
@@ -61,6 +41,30 @@ namespace AlvoDor
 			if (!values.TryGetValue(SaveGame.Key(Scope, name, setGlobal), out string json))
 				return current;
 			return JsonSerializer.Deserialize(json, type, SaveGame.Options);
+		}
+
+		public void Clear()
+		{
+			values.Clear();
+		}
+
+		public void Write(TextWriter writer)
+		{
+			foreach (KeyValuePair<string, string> value in values)
+				writer.WriteLine(value.Key + "=" + value.Value);
+		}
+
+		/// <summary>Holds the values of a save file in place of those held.</summary>
+		public void Read(TextReader reader)
+		{
+			values.Clear();
+			string line;
+			while ((line = reader.ReadLine()) != null)
+			{
+				int equals = line.IndexOf('=');
+				if (equals > 0)
+					values[line.Substring(0, equals)] = line.Substring(equals + 1);
+			}
 		}
 	}
 }

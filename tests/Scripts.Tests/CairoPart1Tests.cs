@@ -75,6 +75,7 @@ namespace Scripts.Tests
 			Assert.True(game.Diagram.Get<bool>("ShownHostelCard"));
 			GameTests.Output(() => game.SaveGame(path));
 
+			game = new LogicManager();
 			Run(game, () => game.LoadScene("Cairo_Street"));
 			Assert.False(game.Diagram.Get<bool>("ShownHostelCard"));
 			Run(game, () => game.LoadGame(path));

@@ -134,6 +134,56 @@ namespace Scripts.Tests
 			Assert.True(game.GlobalVariables.DemoVersion);
 		}
 
+		/// <summary>The Manhattan map with the FIST offered in chapter 1, its address clicked: the first visit.</summary>
+		static LogicManager MapAfterTheFirstFISTVisit()
+		{
+			LogicManager game = new LogicManager();
+			game.GlobalVariables.Manhattan_InCh1 = true;
+			game.GlobalVariables.Manhattan_Map_FIST_Available = true;
+			Output(() => game.LoadScene("Manhattan_Map"));
+			Output(() => Assert.True(game.Click("FISTAddress_Interaction")));
+			Output(() => game.LoadScene("Manhattan_BethesdaPlaza"));
+			return game;
+		}
+
+		[Fact]
+		public void ASceneLeftKeepsItsValuesForTheNextVisit()
+		{
+			LogicManager game = MapAfterTheFirstFISTVisit();
+			Output(() => game.LoadScene("Manhattan_Map"));
+
+			Assert.True(game.Diagram.Get<bool>("VisitedFISTOnce"));
+			Assert.Equal(new[] { "FIST_Interaction" }, game.Clickables.Select(node => node.Target.name).Where(name => name.StartsWith("FIST")));
+		}
+
+		[Fact]
+		public void TheSceneEnteredHasTheSceneLeftAsPreviousScene()
+		{
+			LogicManager game = new LogicManager();
+			Output(() => game.LoadScene("Zurich_FoyerAndStairs"));
+			string log = Output(() => game.LoadScene("Zurich_BuffetRoom"));
+
+			Assert.Equal("Zurich_FoyerAndStairs", game.GlobalVariables.PreviousScene);
+			Assert.Contains("Play Sequence: Zurich_BuffetRoom_EnterfromFoyer", log);
+			Assert.Contains("Play Sequence: Zurich_BuffetRoom_DavidEnterFromFoyer", log);
+		}
+
+		[Fact]
+		public void ASavedGameBringsBackTheScenesLeftBeforeIt()
+		{
+			string path = Path.GetTempFileName();
+			LogicManager game = MapAfterTheFirstFISTVisit();
+			Output(() => game.SaveGame(path));
+
+			game = new LogicManager();
+			Output(() => game.LoadGame(path));
+			Assert.True(game.SceneLoadedFromSave);
+			Output(() => game.LoadScene("Manhattan_Map"));
+
+			Assert.False(game.SceneLoadedFromSave);
+			Assert.True(game.Diagram.Get<bool>("VisitedFISTOnce"));
+		}
+
 		[Fact]
 		public void GetAndSetOfAnUnknownNameOrTheWrongTypeReportIt()
 		{

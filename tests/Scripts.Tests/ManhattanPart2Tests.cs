@@ -193,7 +193,7 @@ namespace Scripts.Tests
 			game.Diagram.Set("CanLeave", true);
 			game.Diagram.Set("WalkerSubtopics", 2);
 			Output(() => game.SaveGame(path));
-			Output(() => game.LoadScene("Manhattan_FISTAmbleOffice"));
+			game = Enter("Manhattan_FISTAmbleOffice");
 			Assert.False(game.Diagram.Get<bool>("CanLeave"));
 			Output(() => game.LoadGame(path));
 			Assert.True(game.Diagram.Get<bool>("CanLeave"));

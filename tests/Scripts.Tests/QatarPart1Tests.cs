@@ -53,6 +53,7 @@ namespace Scripts.Tests
 			Assert.True(game.Diagram.Get<bool>("GateUnlocked"));
 			GameTests.Output(() => game.SaveGame(path));
 
+			game = new LogicManager();
 			Run(game, () => game.LoadScene("Qatar_OutsidePrisonCell"));
 			Assert.False(game.Diagram.Get<bool>("GateUnlocked"));
 			Run(game, () => game.LoadGame(path));

@@ -46,7 +46,7 @@ namespace Scripts.Tests
 		public void MazeNEReturnFromTheSolvedWheelPuzzleMovesToE13Once()
 		{
 			LogicManager game = new LogicManager();
-			game.GlobalVariables.PreviousScene = "Qatar_WheelPuzzle";
+			Run(game, () => game.LoadScene("Qatar_WheelPuzzle"));
 			game.GlobalVariables.Qatar_WheelPuzzleSolve = true;
 
 			string log = Run(game, () => game.LoadScene("Qatar_UndergroundMazeNE"));

@@ -71,6 +71,7 @@ namespace Scripts.Tests
 			Assert.True(game.Diagram.Get<bool>("MarkhamPresent"));
 			GameTests.Output(() => game.SaveGame(path));
 
+			game = new LogicManager();
 			Run(game, () => game.LoadScene("WashingtonDC_MarkhamsOffice"));
 			Assert.False(game.Diagram.Get<bool>("PasswordObtained"));
 			Run(game, () => game.LoadGame(path));
