@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -73,6 +74,7 @@ public static class Program
 					Console.WriteLine("  " + node.Target.name);
 				break;
 			case "click":
+				rest = ByWords(game.Clickables.Select(node => node.Target.name), rest);
 				if (!game.Click(rest))
 					Console.WriteLine("Nothing to click: " + rest);
 				break;
@@ -99,8 +101,7 @@ public static class Program
 				Console.WriteLine("Topics: " + string.Join(", ", game.Topics));
 				break;
 			case "topic":
-				// A topic's own spacing (two spaces, a trailing space) is lost when the line is split into words.
-				rest = game.Topics.FirstOrDefault(topic => string.Join(" ", topic.Split(' ', StringSplitOptions.RemoveEmptyEntries)) == rest) ?? rest;
+				rest = ByWords(game.Topics, rest);
 				if (!game.ChooseTopic(rest))
 					Console.WriteLine("Not on the menu: " + rest);
 				break;
@@ -153,6 +154,12 @@ public static class Program
 				Console.WriteLine(Help);
 				break;
 		}
+	}
+
+	/// <summary>The name that reads as these words: a name's own spacing (two spaces, a trailing space) is lost when the line is split into words.</summary>
+	static string ByWords(IEnumerable<string> names, string words)
+	{
+		return names.FirstOrDefault(name => string.Join(" ", name.Split(' ', StringSplitOptions.RemoveEmptyEntries)) == words) ?? words;
 	}
 
 	static Context Variables(LogicManager game, string which)

@@ -271,14 +271,14 @@ namespace AlvoDor.Generated
 
 		/// <summary>
 		/// The look-at-vent dialogue. It plays the air-out or air-in line depending on
-		/// localVar_VentFlowChanged, then offers the darts follow-ups only if
+		/// Cairo_Alleyway_VentFlowChanged, then offers the darts follow-ups only if
 		/// Cairo_AmmonsBar_PlayedDarts is set.
 		/// </summary>
 		public void point_206120d3_8c7d_4abd_b9ac_6e82f86a2d1d_In( [In] object sender, [In] EventArgs args )
 		{
 			Diagram_430768365afcda7429a4abebda0d3f2a _this = this;
 
-			if ( localVar_VentFlowChanged )
+			if ( _GlobalVariables_.Cairo_Alleyway_VentFlowChanged )
 			{
 				if ( null != sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Look_AirFlowsOut )
 				{
@@ -650,7 +650,7 @@ namespace AlvoDor.Generated
 		/// </summary>
 		public void point_b2d03e44_469e_4343_910f_d26e757b54e1_In( [In] object sender, [In] EventArgs args )
 		{
-			if ( localVar_VentFlowChanged )
+			if ( _GlobalVariables_.Cairo_Alleyway_VentFlowChanged )
 			{
 				if ( null != sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Operate_AirFlowsOUt )
 					sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Operate_AirFlowsOUt.Play( null );

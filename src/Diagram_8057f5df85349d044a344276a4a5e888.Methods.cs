@@ -35,10 +35,10 @@ namespace AlvoDor.Generated
 			return string.Join(" ", PuzzleBoxSection(PuzzleBoxSectionNumber(section)));
 		}
 
-		/// <summary>The piece in a slot (1 to 4) of a section.</summary>
+		/// <summary>The piece in a slot (1 to 4) of a section; "None", no piece, while the section is "None" as a deselect leaves it.</summary>
 		public string ManhattanPuzzleBoxGetPiece(string section, string slot)
 		{
-			return PuzzleBoxSection(PuzzleBoxSectionNumber(section))[PuzzleBoxSlotIndex(slot)];
+			return section == "None" ? "None" : PuzzleBoxSection(PuzzleBoxSectionNumber(section))[PuzzleBoxSlotIndex(slot)];
 		}
 
 		/// <summary>
@@ -60,10 +60,12 @@ namespace AlvoDor.Generated
 
 		/// <summary>
 		/// Whether the piece named as the diagram names it ("PuzzleboxPiece" + section + piece,
-		/// such as "PuzzleboxPiece21") sits in its own slot.
+		/// such as "PuzzleboxPiece21") sits in its own slot; no piece ("PuzzleboxPieceNoneNone") is not locked.
 		/// </summary>
 		public bool ManhattanPuzzleBoxCheckPieceLocked(string pieceName)
 		{
+			if (pieceName == PuzzleBoxPiecePrefix + "NoneNone")
+				return false;
 			string section = pieceName.Substring(PuzzleBoxPiecePrefix.Length, 1);
 			string piece = pieceName.Substring(PuzzleBoxPiecePrefix.Length + 1);
 			int index = Array.IndexOf(PuzzleBoxSection(PuzzleBoxSectionNumber(section)), piece);

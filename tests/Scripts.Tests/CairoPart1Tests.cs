@@ -48,6 +48,21 @@ namespace Scripts.Tests
 		}
 
 		[Fact]
+		public void AlleyWayVentAirFlowsOutOnceTheOiledDialWasTurnedTwice()
+		{
+			LogicManager game = new LogicManager();
+			game.GlobalVariables.Ch2_MotorOil.Status = InventoryItemStatus.InInventory;
+			Run(game, () => game.LoadScene("Cairo_AlleyWay"));
+			Run(game, () => { game.Click("Vent_OutIn_Interaction"); game.Use("Ch2_MotorOil"); });
+			Run(game, () => { game.Click("Vent_OutIn_Interaction"); game.Choose("Operate"); });
+			Run(game, () => { game.Click("Vent_OutIn_Interaction"); game.Choose("Operate"); });
+			string log = Run(game, () => { game.Click("Vent_Interaction"); game.Choose("Look"); });
+			Assert.Equal(1, Count(log, "Play Sequence: Cairo_Alleyway_TalkMalachi_VentControls_Look_AirFlowsOut"));
+			log = Run(game, () => { game.Click("Vent_Interaction"); game.Choose("Operate"); });
+			Assert.Equal(1, Count(log, "Play Sequence: Cairo_Alleyway_TalkMalachi_VentControls_Operate_AirFlowsOUt"));
+		}
+
+		[Fact]
 		public void AlleyWayFightStartsOnceAndTheDumpsterMoveRunsOnce()
 		{
 			LogicManager game = new LogicManager();

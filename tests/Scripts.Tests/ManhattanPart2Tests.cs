@@ -132,6 +132,25 @@ namespace Scripts.Tests
 		}
 
 		[Fact]
+		public void PuzzleBoxSlotClickedAsADeselectEndsSelectsNoPiece()
+		{
+			LogicManager game = Enter("Manhattan_FISTReichartOffice");
+			Output(() => game.Click("Slot21_Collision"));
+			PlayOut(game);
+			Output(() => game.Click("UnSelect_Interaction"));
+			Output(() => game.Step());
+			Output(() => game.Click("Slot21_Collision"));
+			string log = Output(() =>
+			{
+				while (game.Step())
+				{
+				}
+			});
+			Assert.Contains("PuzzleboxPieceNoneNone", log);
+			Assert.Contains("Return from subroutine: ItemSelect", log);
+		}
+
+		[Fact]
 		public void ReichartOfficeKidPhotosCountOnceEach()
 		{
 			LogicManager game = Enter("Manhattan_FISTReichartOffice");
