@@ -1,10 +1,11 @@
 namespace Melnoro.Gameplay
 {
 	/// <summary>
-	/// Where an item stands in the story. An item is Unavailable until it is added, InInventory
-	/// while the player holds it and Used once it is removed. The scripts call each of these states
-	/// by several names, so every name they use is kept, set to the state its callers mean.
-	/// Unlocked is a state that no node sets.
+	/// Where an item stands in the story. An item is Unavailable until it is added (an item lying in
+	/// the world, ready to take, is Unavailable too: nothing sets another state before the item is
+	/// handed over), InInventory while the player holds it and Used once it is removed. The scripts
+	/// call each of these states by several names, so every name they use is kept, set to the state
+	/// that its callers' add, remove and destroy gates mean. Unlocked is a state that no node sets.
 	/// </summary>
 	public enum InventoryItemStatus
 	{
@@ -14,10 +15,12 @@ namespace Melnoro.Gameplay
 		Unlocked,
 
 		ActiveInactive = Unavailable,
+		AquiredNotUsed = Unavailable,
 		Default = Unavailable,
 		DoesntExist = Unavailable,
+		Hidden = Unavailable,
 		Inactive = Unavailable,
-		InWorld = Unavailable,
+		Invalid = Unavailable,
 		Missing = Unavailable,
 		NONE = Unavailable,
 		None = Unavailable,
@@ -31,8 +34,9 @@ namespace Melnoro.Gameplay
 		NotFound = Unavailable,
 		NotHeld = Unavailable,
 		OnHand = Unavailable,
-		SeenButNotTaken = Unavailable,
+		Returned = Unavailable,
 		Touched = Unavailable,
+		Trashed = Unavailable,
 		Unknown = Unavailable,
 		Unobtained = Unavailable,
 		UNOWNED = Unavailable,
@@ -41,7 +45,6 @@ namespace Melnoro.Gameplay
 		ACTIVE = InInventory,
 		Active = InInventory,
 		Added = InInventory,
-		AquiredNotUsed = InInventory,
 		Available = InInventory,
 		Available_Interactive = InInventory,
 		Carried = InInventory,
@@ -60,7 +63,7 @@ namespace Melnoro.Gameplay
 		InGame = InInventory,
 		InInventory_Equipped = InInventory,
 		InPocket = InInventory,
-		Invalid = InInventory,
+		Invalidated = InInventory,
 		Inventoried = InInventory,
 		Inventory = InInventory,
 		Lost = InInventory,
@@ -94,12 +97,11 @@ namespace Melnoro.Gameplay
 		Gone = Used,
 		Grabbed = Used,
 		Grappled = Used,
-		Hidden = Used,
 		HOME = Used,
 		Incorrect = Used,
 		InPlayerHand = Used,
 		Inspected = Used,
-		Invalidated = Used,
+		InWorld = Used,
 		Known = Used,
 		Locked = Used,
 		LOOKED_AT = Used,
@@ -110,15 +112,14 @@ namespace Melnoro.Gameplay
 		Placed_interactive = Used,
 		REMOVED = Used,
 		Removed = Used,
-		Returned = Used,
 		Seen = Used,
+		SeenButNotTaken = Used,
 		SeenInactive = Used,
 		Showcase = Used,
 		Solvable = Used,
 		StarsStars = Used,
 		STATUS_ACTIVESPECIAL = Used,
 		StatusUsed = Used,
-		Trashed = Used,
 		Unique = Used,
 		WasTaken = Used,
 	}
