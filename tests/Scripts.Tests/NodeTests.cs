@@ -169,6 +169,28 @@ namespace Scripts.Tests
 		}
 
 		[Fact]
+		public void AnItemLyingInTheWorldIsTakenFromItsStartStateAndLeavesTheWorldOnlyOnceTaken()
+		{
+			LogicManager game = new LogicManager();
+			Assert.DoesNotContain("DestroyOil", Output(() => game.LoadScene("Cairo_Street")));
+			game.GlobalVariables.Cairo_General_NeedOil = true;
+			Do(game, "Oil_Interaction", "Hand");
+			Assert.Contains("Item added: Ch2_MotorOil", PlayOut(game));
+			Assert.Contains("Play Sequence: Cairo_Street_DestroyOil", Output(() => game.LoadScene("Cairo_Street")));
+
+			Output(() => game.LoadScene("Venice_BiancaBedroom"));
+			Assert.Contains("Item added: Ch1_Keycard", Do(game, "Keycard_Interaction", "Hand"));
+
+			game.GlobalVariables.General_Change.Status = InventoryItemStatus.InInventory;
+			Output(() => game.LoadScene("Manhattan_RectorAntiquesExterior"));
+			Output(() => Assert.True(game.Click("NewspaperMachineCloseup_Interaction") && game.Use("General_Change")));
+			Assert.Contains("Item added: Ch3_Newspaper", PlayOut(game));
+
+			Output(() => game.LoadScene("Paris_Bibliotheque"));
+			Assert.Contains("Play Sequence: Global_FadeIn", PlayOut(game));
+		}
+
+		[Fact]
 		public void AnObjectTheSceneDisablesCannotBeClicked()
 		{
 			LogicManager game = new LogicManager();
