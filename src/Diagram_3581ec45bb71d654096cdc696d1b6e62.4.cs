@@ -9,9 +9,6 @@ namespace AlvoDor.Generated
 	{
 		public override void Save(IContextSaver saver)
 		{
-			// Keys are written with setGlobal true, so they share the game-wide save namespace; a
-			// key like "JokesCounter" reused by another diagram would read and write the same
-			// slot.
 			saver.Save(typeof(bool), "BaristaTopicsExhausted", setGlobal: true, localVar_BaristaTopicsExhausted);
 			saver.Save(typeof(bool), "DavidTopicsExhausted", setGlobal: true, localVar_DavidTopicsExhausted);
 			saver.Save(typeof(int), "ArmyTopics", setGlobal: true, localVar_ArmyTopics);

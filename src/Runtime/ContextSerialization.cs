@@ -2,7 +2,7 @@ using System;
 
 namespace AlvoDor
 {
-	/// <summary>Takes each saved value of a diagram. A value saved with setGlobal false belongs to its scene alone.</summary>
+	/// <summary>Takes each saved value of a diagram. A value that a scene saves belongs to that scene alone.</summary>
 	public interface IContextSaver
 	{
 		void Save(Type type, string name, bool setGlobal, object value);

@@ -175,11 +175,12 @@ namespace Melnoro.LogicManager
 			SaveEnabled = (bool)saved.Load(typeof(bool), SaveEnabledKey, true, SaveEnabled);
 			HintsUsed = (bool)saved.Load(typeof(bool), HintsUsedKey, true, HintsUsed);
 			phoneMessages = (List<string>)saved.Load(typeof(List<string>), PhoneMessagesKey, true, phoneMessages);
+			string scene = (string)saved.Load(typeof(string), SceneKey, true, SceneName);
 			LoadTalk(saved);
 			saved.Scope = "GlobalDiagrams";
 			GlobalDiagrams.Load(saved);
 			Debug.Log("Game loaded: " + path);
-			EnterScene((string)saved.Load(typeof(string), SceneKey, true, SceneName), true);
+			EnterScene(scene, true);
 		}
 
 		/// <summary>A subroutine's graph has come to its end; each of its callers goes on, once.</summary>

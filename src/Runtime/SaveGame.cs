@@ -8,7 +8,7 @@ namespace AlvoDor
 {
 	/// <summary>
 	/// The save file: plain text, one value a line, as key=value with the value in JSON. A value
-	/// saved with setGlobal false is kept under its scene's name, "Scene.Name".
+	/// that a scene saves is kept under its scene's name, "Scene.Name", whatever its setGlobal.
 	/// </summary>
 	public static class SaveGame
 	{
@@ -16,7 +16,7 @@ namespace AlvoDor
 
 		internal static string Key(string scope, string name, bool setGlobal)
 		{
-			return setGlobal || scope == null ? name : scope + "." + name;
+			return scope == null ? name : scope + "." + name;
 		}
 	}
 

@@ -157,6 +157,19 @@ namespace Scripts.Tests
 		}
 
 		[Fact]
+		public void AValueOfOneSceneDoesNotReachAnotherThatSavesTheSameName()
+		{
+			LogicManager game = new LogicManager();
+			Output(() => game.LoadScene("Venice_BarozziAntiqueShop"));
+			game.Diagram.Set("BiancaTopicCounter", 3);
+			Output(() => game.LoadScene("Venice_CardoloHome"));
+
+			Assert.Equal(0, game.Diagram.Get<int>("BiancaTopicCounter"));
+			Output(() => game.LoadScene("Venice_BarozziAntiqueShop"));
+			Assert.Equal(3, game.Diagram.Get<int>("BiancaTopicCounter"));
+		}
+
+		[Fact]
 		public void TheSceneEnteredHasTheSceneLeftAsPreviousScene()
 		{
 			LogicManager game = new LogicManager();
