@@ -14,7 +14,7 @@ namespace AlvoDor
 	{
 		internal static readonly JsonSerializerOptions Options = new JsonSerializerOptions { Converters = { new JsonStringEnumConverter() } };
 
-		internal static string Key(string scope, string name, bool setGlobal)
+		internal static string Key(string scope, string name)
 		{
 			return scope == null ? name : scope + "." + name;
 		}
@@ -33,12 +33,12 @@ namespace AlvoDor
 
 		public void Save(Type type, string name, bool setGlobal, object value)
 		{
-			values[SaveGame.Key(Scope, name, setGlobal)] = JsonSerializer.Serialize(value, type, SaveGame.Options);
+			values[SaveGame.Key(Scope, name)] = JsonSerializer.Serialize(value, type, SaveGame.Options);
 		}
 
 		public object Load(Type type, string name, bool setGlobal, object current)
 		{
-			if (!values.TryGetValue(SaveGame.Key(Scope, name, setGlobal), out string json))
+			if (!values.TryGetValue(SaveGame.Key(Scope, name), out string json))
 				return current;
 			return JsonSerializer.Deserialize(json, type, SaveGame.Options);
 		}
