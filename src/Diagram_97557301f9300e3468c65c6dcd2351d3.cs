@@ -399,8 +399,7 @@ namespace AlvoDor.Generated
 			localVar_GabriellaFinished = (bool)false;
 			sceneVar_Venice_DogePlaza_TalkMalachiGabriella_Goodbye_BeforeExhaustingDialogue = FindSceneBehaviorObject<ISequence>("Venice_DogePlaza_TalkMalachiGabriella_Goodbye_BeforeExhaustingDialogue");
 			sceneVar_Global_SwitchToMainCam = FindSceneBehaviorObject<ISequence>("Global_SwitchToMainCam");
-			// This field is looked up under the same scene name as the TopicGoodbye field above.
-			sceneVar_Venice_DogePlaza_FinalGoodbye = FindSceneBehaviorObject<ISequence>("Venice_DogePlaza_TopicGoodbye");
+			sceneVar_Venice_DogePlaza_FinalGoodbye = FindSceneBehaviorObject<ISequence>("Venice_DogePlaza_FinalGoodbye");
 			sceneVar_HintBook_RemovePage_Venice_Bianca_InterviewGabriella = FindSceneBehaviorObject<ISequence>("HintBook_RemovePage_Venice_Bianca_InterviewGabriella");
 			sceneVar_Manhattan_MalachiTakeMedication = FindSceneBehaviorObject<ISequence>("Manhattan_MalachiTakeMedication");
 			sceneVar_Venice_DogePlaza_Set_BackgroundCharacters = FindSceneBehaviorObject<ISequence>("Venice_DogePlaza_Set_BackgroundCharacters");
