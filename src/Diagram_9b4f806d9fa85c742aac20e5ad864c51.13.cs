@@ -307,9 +307,9 @@ namespace AlvoDor.Generated
   
     /// <summary>
     /// In() must run before FirstTime and Otherwise are read, because both are read after it. The
-    /// two ifs are independent, and the flow object decides which one holds. No callback is given
-    /// to Play, so the scissors step below starts right after Play returns. It is not chained the
-    /// way the camera and knives sequences are.
+    /// two ifs are independent, and the flow object decides which one holds. The scissors step is
+    /// given to Play as its callback, so it starts after the sequence ends, chained the way the
+    /// camera and knives sequences are.
     /// </summary>
     public void point_37a7982e_6ba5_4288_bedc_752cff0bad9e_In([In]object sender, [In]System.EventArgs args)
     {
@@ -320,11 +320,13 @@ namespace AlvoDor.Generated
       {
         // Sequence (d8bd85c6-e218-428d-bcd5-9b8968353c16) DiagRef=261a3395-84a1-4324-b40f-9b56c3bf1df1
         if ( sceneVar_Manhattan_MalachiApartment_TalkMalachi_KitchenCloseup_KnifeBlock_Pickup_FirstTime != null)
-          sceneVar_Manhattan_MalachiApartment_TalkMalachi_KitchenCloseup_KnifeBlock_Pickup_FirstTime.Play();
+          sceneVar_Manhattan_MalachiApartment_TalkMalachi_KitchenCloseup_KnifeBlock_Pickup_FirstTime.Play(point_a45d27a2_3427_4042_b2a3_cf9aa99596cc_In);
         else
+        {
           Debug.Log("Play Sequence: null sequence");
-        // Edge
-        point_a45d27a2_3427_4042_b2a3_cf9aa99596cc_In(sender, null);
+          // Edge
+          point_a45d27a2_3427_4042_b2a3_cf9aa99596cc_In(sender, null);
+        }
       }
       // False
       if (flow_37a7982e_6ba5_4288_bedc_752cff0bad9e_.Otherwise)
