@@ -1354,23 +1354,6 @@ namespace AlvoDor.Generated
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                     }
                 }
-                this._GlobalVariables_.AutoWalkMarker = "EventMarker_FlowersZoomIn";
-                if (this.sceneVar_Global_AutoWalkOnly != null)
-                {
-                    this.sceneVar_Global_AutoWalkOnly.Play(point_281abf92_23b2_4051_bf58_b480846a52e8_After);
-                }
-                else
-                {
-                    UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if (this.sceneVar_Venice_CardoloHome_ZoomIntoFlowers != null)
-                    {
-                        this.sceneVar_Venice_CardoloHome_ZoomIntoFlowers.Play();
-                    }
-                    else
-                    {
-                        UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    }
-                }
             }
         }
         /// <summary>
