@@ -345,7 +345,7 @@ public partial class Diagram_ce44976146237df418926c796de33fd6 : Context {
         sceneVar_WashingtonDC_DominiquesApartment_BedRoom_TalkMalachiDominique_Scissors_Pickup_DontHaveKnife = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_BedRoom_TalkMalachiDominique_Scissors_Pickup_DontHaveKnife");
         sceneVar_Dresser_Interaction = FindSceneObject("Dresser_Interaction");
         sceneVar_WashingtonDC_DominiquesApartment_BedRoom_TalkMalachi_Dresser_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_BedRoom_TalkMalachi_Dresser_Look");
-        sceneVar_WashingtonDC_DominiquesApartment_BedRoom_TalkMalachi_Dresser_Operate = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_BedRoom_TalkMalachi_Nightstand_Operate");
+        sceneVar_WashingtonDC_DominiquesApartment_BedRoom_TalkMalachi_Dresser_Operate = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_BedRoom_TalkMalachi_Dresser_Operate");
         sceneVar_WashingtonDC_DominiquesApartment_BedRoom_TalkMalachi_Window_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_BedRoom_TalkMalachi_Window_Look");
         sceneVar_DominiqueFreyre = FindSceneObject("DominiqueFreyre");
         sceneVar_WashingtonDC_DominiquesApartment_BedRoom_TalkMalachi_Dominique_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_BedRoom_TalkMalachi_Dominique_Look");
