@@ -116,6 +116,23 @@ namespace Scripts.Tests
 		}
 
 		[Fact]
+		public void ApartmentKnifeBlockGivesTheScissorsOnlyOnceThePickupLinesEnd()
+		{
+			LogicManager game = new LogicManager();
+			Output(() => game.LoadScene("Manhattan_MalachiApartment"));
+			Output(() => game.PassTime(5));
+			Steps(game, 3);
+			game.GlobalVariables.Manhattan_InCh3 = true;
+			game.GlobalVariables.Manhattan_General_ScissorsNeeded = true;
+			Output(() => game.Click("KnifeBlock_Interaction"));
+			Assert.Contains("Play Sequence: Manhattan_MalachiApartment_TalkMalachi_KitchenCloseup_KnifeBlock_Pickup_FirstTime", Output(() => Assert.True(game.Choose("Hand"))));
+			Assert.False(game.Diagram.Get<bool>("ScissorsTaken"));
+
+			Steps(game, 1);
+			Assert.True(game.Diagram.Get<bool>("ScissorsTaken"));
+		}
+
+		[Fact]
 		public void BalanceIsNeverLostOnTheFirstClimbStep()
 		{
 			Diagram_9b4f806d9fa85c742aac20e5ad864c51 apartment = new Diagram_9b4f806d9fa85c742aac20e5ad864c51();

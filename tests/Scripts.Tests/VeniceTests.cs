@@ -56,6 +56,41 @@ namespace Scripts.Tests
 		}
 
 		[Fact]
+		public void CardoloHomeFlowersWhileStandingWalkAndZoomOnce()
+		{
+			LogicManager game = new LogicManager();
+			Output(() => game.LoadScene("Venice_CardoloHome"));
+			Output(() => game.PassTime(5));
+			PlayOut(game);
+			game.GlobalVariables.MalachiSitting = false;
+
+			Output(() => game.Click("FlowersMain_Interaction"));
+			string log = Output(() => Assert.True(game.Choose("Operate"))) + PlayOut(game);
+			Assert.Equal(1, Count(log, "Play Sequence: Global_AutoWalkOnly"));
+			Assert.Equal(1, Count(log, "Play Sequence: Venice_CardoloHome_ZoomIntoFlowers"));
+		}
+
+		[Fact]
+		public void DogePlazaThirdFinishedTopicEndsWithTheFinalGoodbye()
+		{
+			LogicManager game = new LogicManager();
+			Output(() => game.LoadScene("Venice_DogePlaza"));
+			PlayOut(game);
+			Output(() => game.Click("Gabriella Spira"));
+			Output(() => Assert.True(game.Choose("Talk")));
+			PlayOut(game);
+			Output(() => Assert.True(game.ChooseTopic("Bianca Cardolo")));
+			PlayOut(game);
+			game.Diagram.Set("BiancaSubtopics", 4);
+			game.Diagram.Set("GabriellaTopicCounter", 2);
+
+			string log = Output(() => Assert.True(game.ChooseTopic("Tell me about Bianca's family."))) + PlayOut(game);
+			Assert.Equal(1, Count(log, "Play Sequence: Venice_DogePlaza_FinalGoodbye"));
+			Assert.DoesNotContain("Venice_DogePlaza_TopicGoodbye", log);
+			Assert.True(game.Diagram.Get<bool>("GabriellaFinished"));
+		}
+
+		[Fact]
 		public void BarozziCountsATopicOnce()
 		{
 			LogicManager game = new LogicManager();
