@@ -476,12 +476,12 @@ namespace AlvoDor.Generated
         }
         
         /// <summary>
-        /// Set Global Variable: ParisCatacombsPuzzleComplete
+        /// Disables saving once the solve dialogue ends; it is enabled again on the way to the video scene.
         /// </summary>
         public void point_aee6e26b_1a22_4cc9_b986_a7fe3e9d85d8_In([In] object sender, [In] EventArgs args)
         {
             var @this = this;
-            // The global flag is written as false here, after the solve dialogue. Downstream steps
+            // Saving is disabled here, after the solve dialogue. Downstream steps
             // below run in the order shown, all sharing this node as sender.
             flow_aee6e26b_1a22_4cc9_b986_a7fe3e9d85d8_.In(false);
             @this.point_1a7333c7_372e_4dda_a70f_ee196cf3a6dc_In(flow_aee6e26b_1a22_4cc9_b986_a7fe3e9d85d8_, null);

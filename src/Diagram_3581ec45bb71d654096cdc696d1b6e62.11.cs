@@ -19,8 +19,8 @@ namespace AlvoDor.Generated
 			if (flow_84b64153_917b_497e_b348_7af748c32be2_.FirstTime) {
 
 				if (sceneVar_Paris_HotelLobby_TalkMalachiDavid_ToldDavidAboutCarolineAndMarkham != null) {
-					// The disclosure scene continues in its After handler, so the music and the
-					// hint-book steps below run here only when that scene is missing.
+					// The music starts with the disclosure scene, which continues in its After handler,
+					// so the hint-book steps below run here only when that scene is missing.
 					sceneVar_Paris_HotelLobby_TalkMalachiDavid_ToldDavidAboutCarolineAndMarkham.Play(self.point_99742237_c02e_487d_b160_0a93410595f0_After);
 					if (sceneVar_Qatar_UndergroundMazeNE_PlayElectricMusic != null) { sceneVar_Qatar_UndergroundMazeNE_PlayElectricMusic.Play (); } else { Debug.Log ("Play Sequence: null sequence"); }
 				} else {
