@@ -50,10 +50,10 @@ namespace AlvoDor.Generated
 			sceneVar_Paris_HotelLobby_TalkMalachi_Barista_Talk_NoNeed = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_Barista_Talk_NoNeed");
 			sceneVar_Paris_HotelLobby_TalkMalachiBarista_Greeting = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachiBarista_Greeting");
 			sceneVar_Paris_HotelLobby_TalkMalachiBarista_TopicTattoo = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachiBarista_TopicTattoo");
-			// This fetches the same name as sceneVar_Global_SwitchToMainCam, so rg and that field
+			// This fetches the same name as sceneVar_Global_SwitchToMainCam, so sceneVar_Global_SwitchToMainCam_2 and that field
 			// come from one lookup name. Several short fields below follow the same pattern and
 			// repeat names already fetched into longer fields.
-			rg = this.FindSceneBehaviorObject<ISequence>("Global_SwitchToMainCam");
+			sceneVar_Global_SwitchToMainCam_2 = this.FindSceneBehaviorObject<ISequence>("Global_SwitchToMainCam");
 			sceneVar_Paris_HotelLobby_TalkMalachiBarista_TopicCatacombs = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachiBarista_TopicCatacombs");
 			sceneVar_Paris_HotelLobby_TalkMalachiBarista_TopicStAmand = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachiBarista_TopicStAmand");
 			sceneVar_David = FindSceneObject("David");
@@ -136,9 +136,9 @@ namespace AlvoDor.Generated
 			sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicFamily_DavidNotPissed = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachiDavid_TopicFamily_DavidNotPissed");
 			sceneVar_Paris_HotelLobby_TalkMalachiDavid_TopicFamily_DavidPissed = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachiDavid_TopicFamily_DavidPissed");
 			sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister = this.FindSceneBehaviorObject<ISequence>("HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister");
-			// rh is looked up under the same name as
+			// sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister_2 is looked up under the same name as
 			// sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister just above.
-			rh = this.FindSceneBehaviorObject<ISequence>("HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister");
+			sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister_2 = this.FindSceneBehaviorObject<ISequence>("HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister");
 			sceneVar_HintBook_AddPage_Paris_CarolineAlfonse_ResearchCaroline = this.FindSceneBehaviorObject<ISequence>("HintBook_AddPage_Paris_CarolineAlfonse_ResearchCaroline");
 			sceneVar_HintBook_AddPage_Paris_CarolineAlfonse_InterviewAlfonses = this.FindSceneBehaviorObject<ISequence>("HintBook_AddPage_Paris_CarolineAlfonse_InterviewAlfonses");
 			sceneVar_HintBook_AddPage_Paris_Walker_AnalyzeDavid = this.FindSceneBehaviorObject<ISequence>("HintBook_AddPage_Paris_Walker_AnalyzeDavid");
@@ -147,17 +147,17 @@ namespace AlvoDor.Generated
 			sceneVar_HintBook_RemovePage_Paris_Walker_TellAboutMarkham = this.FindSceneBehaviorObject<ISequence>("HintBook_RemovePage_Paris_Walker_TellAboutMarkham");
 			sceneVar_HintBook_AddPage_Paris_MoebiusTheory_ReadFile = this.FindSceneBehaviorObject<ISequence>("HintBook_AddPage_Paris_MoebiusTheory_ReadFile");
 			sceneVar_HintBook_RemovePage_Paris_Catacombs_AskBarista = this.FindSceneBehaviorObject<ISequence>("HintBook_RemovePage_Paris_Catacombs_AskBarista");
-			// ri through rp repeat names already looked up into named fields:
+			// sceneVar_Paris_HotelLobby_TalkMalachi_EspressoStand_Operate_NoNeed_2 through sceneVar_Global_AutoWalkOnly_6 repeat names already looked up into named fields:
 			// EspressoStand_Operate_NoNeed, Global_AutoWalkOnly and Exit_Interaction.
-			ri = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_EspressoStand_Operate_NoNeed");
-			rj = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
-			rk = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
-			rl = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
+			sceneVar_Paris_HotelLobby_TalkMalachi_EspressoStand_Operate_NoNeed_2 = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_EspressoStand_Operate_NoNeed");
+			sceneVar_Global_AutoWalkOnly_2 = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
+			sceneVar_Global_AutoWalkOnly_3 = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
+			sceneVar_Global_AutoWalkOnly_4 = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
 			sceneVar_Manhattan_MalachiTakeMedication = this.FindSceneBehaviorObject<ISequence>("Manhattan_MalachiTakeMedication");
-			rm = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
-			rn = FindSceneObject("Exit_Interaction");
-			ro = FindSceneObject("Exit_Interaction");
-			rp = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
+			sceneVar_Global_AutoWalkOnly_5 = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
+			sceneVar_Exit_Interaction_2 = FindSceneObject("Exit_Interaction");
+			sceneVar_Exit_Interaction_3 = FindSceneObject("Exit_Interaction");
+			sceneVar_Global_AutoWalkOnly_6 = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
 			// The purchase count starts at zero each time the scene resets.
 			localVar_CoffeesPurchased = 0;
 			// These lookups use Qatar names even though this is the Paris lobby scene. If a name
@@ -179,14 +179,14 @@ namespace AlvoDor.Generated
 			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_NoShape = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_NoShape");
 			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cream_Look = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cream_Look");
 			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look");
-			// rq, rr and rs all look up the same Cutters_Look sequence. rt looks up
-			// FixingsCounter_Look, and ru looks up Trash_Look.
-			rq = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look");
-			rr = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look");
-			rs = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look");
-			rt = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounter_Look");
+			// sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look_2, sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look_3 and sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look_4 all look up the same Cutters_Look sequence. sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounter_Look_2 looks up
+			// FixingsCounter_Look, and sceneVar_Paris_HotelLobby_TalkMalachi_Trash_Look_2 looks up Trash_Look.
+			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look_2 = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look");
+			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look_3 = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look");
+			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look_4 = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look");
+			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounter_Look_2 = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounter_Look");
 			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Sugar_Look = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Sugar_Look");
-			ru = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_Trash_Look");
+			sceneVar_Paris_HotelLobby_TalkMalachi_Trash_Look_2 = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_Trash_Look");
 			// The coffee-making values start empty: no sugar, stirs or cream, and a cutter type of
 			// "None". The Coffee_Look sequences for TooMuchSugar, NotEnoughSugar, RightSugar,
 			// WrongCream, RightCream, RightShape, WrongShape and NoShape are all looked up in this
@@ -198,12 +198,12 @@ namespace AlvoDor.Generated
 			// spelling.
 			localVar_CoffeeCutterType = "None";
 			localVar_CoffeeCreamCounter = 0;
-			// rv and rw look up the RightCoffee and WrongCoffee trash sequences again, and rx
+			// sceneVar_Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_RightCoffee_2 and sceneVar_Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_WrongCoffee_2 look up the RightCoffee and WrongCoffee trash sequences again, and sceneVar_Global_SwitchToMainCam_3
 			// looks up Global_SwitchToMainCam again.
-			rv = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_RightCoffee");
+			sceneVar_Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_RightCoffee_2 = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_RightCoffee");
 			sceneVar_Paris_HotelLobby_FixingsCounterInset_Coffee_TrashUse = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_FixingsCounterInset_Coffee_TrashUse");
-			rw = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_WrongCoffee");
-			rx = this.FindSceneBehaviorObject<ISequence>("Global_SwitchToMainCam");
+			sceneVar_Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_WrongCoffee_2 = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_WrongCoffee");
+			sceneVar_Global_SwitchToMainCam_3 = this.FindSceneBehaviorObject<ISequence>("Global_SwitchToMainCam");
 			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_WrongCream = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_WrongCream");
 			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_TooMuchSugar = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_TooMuchSugar");
 			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_NotEnoughSugar = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_NotEnoughSugar");
@@ -223,10 +223,10 @@ namespace AlvoDor.Generated
 			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_LibrarianCoffee_Look = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_LibrarianCoffee_Look");
 			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_LibrarianCoffee_Operate = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_LibrarianCoffee_Operate");
 			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightCream = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightCream");
-			// ry and rz look up the NoShape and RightShape coffee sequences again.
-			ry = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_NoShape");
+			// sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_NoShape_2 and sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightShape_2 look up the NoShape and RightShape coffee sequences again.
+			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_NoShape_2 = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_NoShape");
 			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightTasteWrongShape = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightTasteWrongShape");
-			rz = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightShape");
+			sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightShape_2 = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightShape");
 			sceneVar_Paris_HotelLobby_FixingsCounterInset_Coffee_ResetPosition = this.FindSceneBehaviorObject<ISequence>("Paris_HotelLobby_FixingsCounterInset_Coffee_ResetPosition");
 		}
     }

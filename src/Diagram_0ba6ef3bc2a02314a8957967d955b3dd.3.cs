@@ -191,9 +191,9 @@ namespace AlvoDor.Generated
         public void point_78792a50_2b1b_4c75_aa1d_d2843f1cb520_In([In] object sender, [In] EventArgs args)
         {
             var @this = this;
-            // The type comparison waits for qc to end. When qc is missing, it runs inline with the
+            // The type comparison waits for sceneVar_Paris_Catacombs_SetBusy_2 to end. When sceneVar_Paris_Catacombs_SetBusy_2 is missing, it runs inline with the
             // same logic as the callback below.
-            if (qc != null) qc.Play(new SequenceEnded(point_78792a50_2b1b_4c75_aa1d_d2843f1cb520_After));
+            if (sceneVar_Paris_Catacombs_SetBusy_2 != null) sceneVar_Paris_Catacombs_SetBusy_2.Play(new SequenceEnded(point_78792a50_2b1b_4c75_aa1d_d2843f1cb520_After));
             else
             {
                 Debug.Log("Play Sequence: null sequence");
@@ -211,7 +211,7 @@ namespace AlvoDor.Generated
                     localVar_PuzzleItemSelected = false;
                     @this.point_038f876a_9ce5_487d_b998_6f2bb81476e2_Set(sender, null);
                 }
-                else if (qb != null) qb.Play(new SequenceEnded(point_00e34c4b_6fcb_4719_b1b4_ff2ecc80a4d2_After));
+                else if (sceneVar_Paris_Catacombs_SetUnbusy_2 != null) sceneVar_Paris_Catacombs_SetUnbusy_2.Play(new SequenceEnded(point_00e34c4b_6fcb_4719_b1b4_ff2ecc80a4d2_After));
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
@@ -239,7 +239,7 @@ namespace AlvoDor.Generated
                 localVar_PuzzleItemSelected = false;
                 @this.point_038f876a_9ce5_487d_b998_6f2bb81476e2_Set(sender, null);
             }
-            else if (qb != null) qb.Play(new SequenceEnded(point_00e34c4b_6fcb_4719_b1b4_ff2ecc80a4d2_After));
+            else if (sceneVar_Paris_Catacombs_SetUnbusy_2 != null) sceneVar_Paris_Catacombs_SetUnbusy_2.Play(new SequenceEnded(point_00e34c4b_6fcb_4719_b1b4_ff2ecc80a4d2_After));
             else
             {
                 Debug.Log("Play Sequence: null sequence");
@@ -319,7 +319,7 @@ namespace AlvoDor.Generated
                                 else
                                 {
                                     Debug.Log("Play Sequence: null sequence");
-                                    if (qb != null) qb.Play(new SequenceEnded(point_00e34c4b_6fcb_4719_b1b4_ff2ecc80a4d2_After));
+                                    if (sceneVar_Paris_Catacombs_SetUnbusy_2 != null) sceneVar_Paris_Catacombs_SetUnbusy_2.Play(new SequenceEnded(point_00e34c4b_6fcb_4719_b1b4_ff2ecc80a4d2_After));
                                     else
                                     {
                                         Debug.Log("Play Sequence: null sequence");
@@ -332,9 +332,9 @@ namespace AlvoDor.Generated
                                         	Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
                                         }
                                     }
-                                    // This runs right after qb.Play returns, not when qb ends,
+                                    // This runs right after sceneVar_Paris_Catacombs_SetUnbusy_2.Play returns, not when sceneVar_Paris_Catacombs_SetUnbusy_2 ends,
                                     // because Play only registers the end callback. So the
-                                    // completion steps start while qb is still playing. When qb is
+                                    // completion steps start while sceneVar_Paris_Catacombs_SetUnbusy_2 is still playing. When sceneVar_Paris_Catacombs_SetUnbusy_2 is
                                     // null, they start after the return from the "ItemSwap"
                                     // subroutine.
                                     @this.point_aee6e26b_1a22_4cc9_b986_a7fe3e9d85d8_In(sender, null);
@@ -352,7 +352,7 @@ namespace AlvoDor.Generated
                             else
                             {
                                 Debug.Log("Play Sequence: null sequence");
-                                if (qb != null) qb.Play(new SequenceEnded(point_00e34c4b_6fcb_4719_b1b4_ff2ecc80a4d2_After));
+                                if (sceneVar_Paris_Catacombs_SetUnbusy_2 != null) sceneVar_Paris_Catacombs_SetUnbusy_2.Play(new SequenceEnded(point_00e34c4b_6fcb_4719_b1b4_ff2ecc80a4d2_After));
                                 else
                                 {
                                     Debug.Log("Play Sequence: null sequence");
@@ -366,8 +366,8 @@ namespace AlvoDor.Generated
                                     }
                                 }
                                 // This has the same timing as the other fallback: the completion
-                                // steps start right after qb starts or the subroutine returns,
-                                // without waiting for qb.
+                                // steps start right after sceneVar_Paris_Catacombs_SetUnbusy_2 starts or the subroutine returns,
+                                // without waiting for sceneVar_Paris_Catacombs_SetUnbusy_2.
                                 @this.point_aee6e26b_1a22_4cc9_b986_a7fe3e9d85d8_In(sender, null);
                             }
                         }
@@ -377,7 +377,7 @@ namespace AlvoDor.Generated
                 {
                     // When the puzzle is not complete, the only step is to leave the swap
                     // interface. The completion steps do not run.
-                    if (qb != null) qb.Play(new SequenceEnded(point_00e34c4b_6fcb_4719_b1b4_ff2ecc80a4d2_After));
+                    if (sceneVar_Paris_Catacombs_SetUnbusy_2 != null) sceneVar_Paris_Catacombs_SetUnbusy_2.Play(new SequenceEnded(point_00e34c4b_6fcb_4719_b1b4_ff2ecc80a4d2_After));
                     else
                     {
                         Debug.Log("Play Sequence: null sequence");
@@ -411,7 +411,7 @@ namespace AlvoDor.Generated
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
-                    if (qb != null) qb.Play(new SequenceEnded(point_00e34c4b_6fcb_4719_b1b4_ff2ecc80a4d2_After));
+                    if (sceneVar_Paris_Catacombs_SetUnbusy_2 != null) sceneVar_Paris_Catacombs_SetUnbusy_2.Play(new SequenceEnded(point_00e34c4b_6fcb_4719_b1b4_ff2ecc80a4d2_After));
                     else
                     {
                         Debug.Log("Play Sequence: null sequence");
@@ -431,13 +431,13 @@ namespace AlvoDor.Generated
         
         public void point_460bdda8_7a09_472b_b4de_e38ba5fd40dc_After([In] object sender, [In] EventArgs args) {
             var @this = this;
-            // The solve dialogue follows the safe opening. Its end callback runs qb and the
+            // The solve dialogue follows the safe opening. Its end callback runs sceneVar_Paris_Catacombs_SetUnbusy_2 and the
             // completion steps.
             if (sceneVar_Paris_Catacombs_TalkMalachi_SkullPuzzle_Solve != null) sceneVar_Paris_Catacombs_TalkMalachi_SkullPuzzle_Solve.Play(new SequenceEnded(point_288791a2_c889_48f3_9585_ccad7094cc8e_After));
             else
             {
                 Debug.Log("Play Sequence: null sequence");
-                if (qb != null) qb.Play(new SequenceEnded(point_00e34c4b_6fcb_4719_b1b4_ff2ecc80a4d2_After));
+                if (sceneVar_Paris_Catacombs_SetUnbusy_2 != null) sceneVar_Paris_Catacombs_SetUnbusy_2.Play(new SequenceEnded(point_00e34c4b_6fcb_4719_b1b4_ff2ecc80a4d2_After));
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
@@ -456,7 +456,7 @@ namespace AlvoDor.Generated
         
         public void point_288791a2_c889_48f3_9585_ccad7094cc8e_After([In] object sender, [In] EventArgs args) {
             var @this = this;
-            if (qb != null) qb.Play(new SequenceEnded(point_00e34c4b_6fcb_4719_b1b4_ff2ecc80a4d2_After));
+            if (sceneVar_Paris_Catacombs_SetUnbusy_2 != null) sceneVar_Paris_Catacombs_SetUnbusy_2.Play(new SequenceEnded(point_00e34c4b_6fcb_4719_b1b4_ff2ecc80a4d2_After));
             else
             {
                 Debug.Log("Play Sequence: null sequence");
@@ -469,9 +469,9 @@ namespace AlvoDor.Generated
                 	Debug.LogWarning("Failed to return from subroutine. Can't obtain the interface manager.");
                 }
             }
-            // When the solve dialogue finishes, qb is started and the completion steps follow at
+            // When the solve dialogue finishes, sceneVar_Paris_Catacombs_SetUnbusy_2 is started and the completion steps follow at
             // once, without waiting for qb's end callback. The return to "ItemSwap" happens only
-            // from that callback, or inline when qb is null.
+            // from that callback, or inline when sceneVar_Paris_Catacombs_SetUnbusy_2 is null.
             @this.point_aee6e26b_1a22_4cc9_b986_a7fe3e9d85d8_In(sender, null);
         }
         
@@ -543,8 +543,8 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_98603964_14cc_4ae6_b017_13e8e630e201_In([In] object sender, [In] EventArgs args)
         {
-            // This is played with no callback, so nothing in this class follows qa.
-            if (qa != null) qa.Play(null);
+            // This is played with no callback, so nothing in this class follows sceneVar_Global_FadeIn_2.
+            if (sceneVar_Global_FadeIn_2 != null) sceneVar_Global_FadeIn_2.Play(null);
             else
             {
                 Debug.Log("Play Sequence: null sequence");
@@ -572,9 +572,9 @@ namespace AlvoDor.Generated
         public void point_dfd03518_f8d4_400c_a014_dc1ca70f5885_In([In] object sender, [In] EventArgs args)
         {
             var @this = this;
-            // The branch value comes from qi. Whatever the branch outcome, point_11a3317d is
+            // The branch value comes from sceneVar_SkullSlot1_Interaction_2. Whatever the branch outcome, point_11a3317d is
             // called next.
-            flow_dfd03518_f8d4_400c_a014_dc1ca70f5885_.In(qi);
+            flow_dfd03518_f8d4_400c_a014_dc1ca70f5885_.In(sceneVar_SkullSlot1_Interaction_2);
             @this.point_11a3317d_1057_4431_a00b_d0797add6c74_In(flow_dfd03518_f8d4_400c_a014_dc1ca70f5885_, null);
         }
 

@@ -47,19 +47,19 @@ namespace AlvoDor.Generated
         public void point_229f7bca_7be1_4e41_af9b_529314a1765e_Set([In] object sender, [In] EventArgs args)
         {
             // The flow fills _GlobalVariables_.EventArg1 from the prefix "GeoAnim_", the selected
-            // item type and the selected item. It must run before qg or qf play, since those
+            // item type and the selected item. It must run before sceneVar_Paris_Catacombs_Puzzle_UnselectSkull_2 or sceneVar_Paris_Catacombs_SetUnbusy_3 play, since those
             // sequences are started right after it.
             this.flow_229f7bca_7be1_4e41_af9b_529314a1765e_.Set("GeoAnim_", this.localVar_PuzzleSelectedItemType, this.localVar_PuzzleSelectedItem, ref _GlobalVariables_.EventArg1);
-            // Chain order is qg, then qf, then return from "ItemUnselect". Each missing sequence
+            // Chain order is sceneVar_Paris_Catacombs_Puzzle_UnselectSkull_2, then sceneVar_Paris_Catacombs_SetUnbusy_3, then return from "ItemUnselect". Each missing sequence
             // is logged and skipped, so the subroutine return is still reached even when both
             // sequences are null.
-            if ((object) this.qg != null)
-                this.qg.Play(new SequenceEnded(this.point_dee59be0_e9eb_4d75_97a9_c1cb06b3e8c6_After));
+            if ((object) this.sceneVar_Paris_Catacombs_Puzzle_UnselectSkull_2 != null)
+                this.sceneVar_Paris_Catacombs_Puzzle_UnselectSkull_2.Play(new SequenceEnded(this.point_dee59be0_e9eb_4d75_97a9_c1cb06b3e8c6_After));
             else
             {
                 Debug.Log((object) "Play Sequence: null sequence");
-                if ((object) this.qf != null)
-                    this.qf.Play(new SequenceEnded(this.point_e7bc2d34_cacc_445e_85b5_d6d75ed3c081_After));
+                if ((object) this.sceneVar_Paris_Catacombs_SetUnbusy_3 != null)
+                    this.sceneVar_Paris_Catacombs_SetUnbusy_3.Play(new SequenceEnded(this.point_e7bc2d34_cacc_445e_85b5_d6d75ed3c081_After));
                 else
                 {
                     Debug.Log((object) "Play Sequence: null sequence");
@@ -75,13 +75,13 @@ namespace AlvoDor.Generated
         }
 
         /// <summary>
-        /// Continuation after qg ends. It repeats the tail of the Set chain so that qf and the
-        /// subroutine return happen in the same order whether or not qg existed.
+        /// Continuation after sceneVar_Paris_Catacombs_Puzzle_UnselectSkull_2 ends. It repeats the tail of the Set chain so that sceneVar_Paris_Catacombs_SetUnbusy_3 and the
+        /// subroutine return happen in the same order whether or not sceneVar_Paris_Catacombs_Puzzle_UnselectSkull_2 existed.
         /// </summary>
         public void point_dee59be0_e9eb_4d75_97a9_c1cb06b3e8c6_After([In] object sender, [In] EventArgs args)
         {
-            if ((object) this.qf != null)
-                this.qf.Play(new SequenceEnded(this.point_e7bc2d34_cacc_445e_85b5_d6d75ed3c081_After));
+            if ((object) this.sceneVar_Paris_Catacombs_SetUnbusy_3 != null)
+                this.sceneVar_Paris_Catacombs_SetUnbusy_3.Play(new SequenceEnded(this.point_e7bc2d34_cacc_445e_85b5_d6d75ed3c081_After));
             else
             {
                 Debug.Log((object) "Play Sequence: null sequence");
@@ -93,7 +93,7 @@ namespace AlvoDor.Generated
         }
 
         /// <summary>
-        /// Final step of the unselect chain: reached after qf ends, or directly when both qg and qf
+        /// Final step of the unselect chain: reached after sceneVar_Paris_Catacombs_SetUnbusy_3 ends, or directly when both sceneVar_Paris_Catacombs_Puzzle_UnselectSkull_2 and sceneVar_Paris_Catacombs_SetUnbusy_3
         /// are null.
         /// </summary>
         public void point_e7bc2d34_cacc_445e_85b5_d6d75ed3c081_After([In] object sender, [In] EventArgs args)
@@ -113,12 +113,12 @@ namespace AlvoDor.Generated
         {
             // The selected flag must be cleared before the Set step runs, on both the played and
             // the null path. Otherwise a later slot click would still be treated as a swap target.
-            if ((object) this.qe != null)
-                this.qe.Play(new SequenceEnded(this.point_e10062ed_535e_407e_b13a_aaec5002cf51_After));
+            if ((object) this.sceneVar_Paris_Catacombs_SetBusy_3 != null)
+                this.sceneVar_Paris_Catacombs_SetBusy_3.Play(new SequenceEnded(this.point_e10062ed_535e_407e_b13a_aaec5002cf51_After));
             else
             {
                 Debug.Log((object) "Play Sequence: null sequence");
-                // Same two steps as the qe completion handler, run at once because there is no
+                // Same two steps as the sceneVar_Paris_Catacombs_SetBusy_3 completion handler, run at once because there is no
                 // sequence to wait for.
                 this.localVar_PuzzleItemSelected = false;
                 this.point_229f7bca_7be1_4e41_af9b_529314a1765e_Set(sender, (EventArgs) null);

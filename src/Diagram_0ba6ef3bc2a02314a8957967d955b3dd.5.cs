@@ -316,7 +316,7 @@ public partial class Diagram_0ba6ef3bc2a02314a8957967d955b3dd : Context
 		flow_1394cf32_e1af_4143_8852_58956ba4a568_.In("ItemSelect");
 	}
 	/// <summary>
-	/// Once the puzzle is complete, the StArmandPicture look sequence plays; before that, qd plays.
+	/// Once the puzzle is complete, the StArmandPicture look sequence plays; before that, sceneVar_Paris_Catacombs_TalkMalachi_SkullPuzzle_Look_2 plays.
 	/// A missing sequence is only logged and nothing else happens, so no callback is pending.
 	/// </summary>
 	public void point_3fc4adc8_8f90_40d7_9315_ff331f2a0560_In([In] object sender, [In] EventArgs args)
@@ -333,9 +333,9 @@ public partial class Diagram_0ba6ef3bc2a02314a8957967d955b3dd : Context
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
 		}
-		else if(qd != null)
+		else if(sceneVar_Paris_Catacombs_TalkMalachi_SkullPuzzle_Look_2 != null)
 		{
-			qd.Play(null);
+			sceneVar_Paris_Catacombs_TalkMalachi_SkullPuzzle_Look_2.Play(null);
 		}
 		else
 		{
@@ -478,111 +478,111 @@ public partial class Diagram_0ba6ef3bc2a02314a8957967d955b3dd : Context
 	}
 	/// <summary>
 	/// Start of a fixed chain. Each step feeds one value into its flow node, then calls the next
-	/// point with that node as the sender. The order is qj, qk, ql, qm, qn, qo, qp, qq, qr, qs, qt,
-	/// qu, qv, qw, qx, qy. Each node is fed before the next step starts, so a later node may read
+	/// point with that node as the sender. The order is sceneVar_SkullSlot2_Interaction_2, sceneVar_SkullSlot3_Interaction_2, sceneVar_SkullSlot4_Interaction_2, sceneVar_SkullSlot5_Interaction_2, sceneVar_SkullSlot6_Interaction_2, sceneVar_SkullSlot7_Interaction_2, sceneVar_SkullSlot8_Interaction_2, sceneVar_SkullSlot9_Interaction_2, sceneVar_SkullSlot10_Interaction_2, sceneVar_SkullSlot11_Interaction_2, sceneVar_SkullSlot12_Interaction_2,
+	/// sceneVar_SkullSlot13_Interaction_2, sceneVar_SkullSlot14_Interaction_2, sceneVar_BoneSlot1_Interaction_2, sceneVar_BoneSlot2_Interaction_2, sceneVar_BoneSlot3_Interaction_2. Each node is fed before the next step starts, so a later node may read
 	/// an earlier one through the sender.
 	/// </summary>
 	public void point_11a3317d_1057_4431_a00b_d0797add6c74_In([In] object sender, [In] EventArgs args)
 	{
 		Diagram_0ba6ef3bc2a02314a8957967d955b3dd context = this;
-		flow_11a3317d_1057_4431_a00b_d0797add6c74_.In(qj);
+		flow_11a3317d_1057_4431_a00b_d0797add6c74_.In(sceneVar_SkullSlot2_Interaction_2);
 		context.point_8ac4ce30_0511_495d_b7a3_8ac17fbd83bb_In(flow_11a3317d_1057_4431_a00b_d0797add6c74_, null);
 	}
 	public void point_37d8b57b_95fc_4429_a590_88ccbf05c34c_In([In] object sender, [In] EventArgs args)
 	{
 		Diagram_0ba6ef3bc2a02314a8957967d955b3dd context = this;
-		// Third link. It carries ql and leads on to qm.
-		flow_37d8b57b_95fc_4429_a590_88ccbf05c34c_.In(ql);
+		// Third link. It carries sceneVar_SkullSlot4_Interaction_2 and leads on to sceneVar_SkullSlot5_Interaction_2.
+		flow_37d8b57b_95fc_4429_a590_88ccbf05c34c_.In(sceneVar_SkullSlot4_Interaction_2);
 		context.point_9640c85f_4641_4a9a_ac62_35201044c8a1_In(flow_37d8b57b_95fc_4429_a590_88ccbf05c34c_, null);
 	}
 	public void point_9640c85f_4641_4a9a_ac62_35201044c8a1_In([In] object sender, [In] EventArgs args)
 	{
 		Diagram_0ba6ef3bc2a02314a8957967d955b3dd context = this;
-		flow_9640c85f_4641_4a9a_ac62_35201044c8a1_.In(qm);
+		flow_9640c85f_4641_4a9a_ac62_35201044c8a1_.In(sceneVar_SkullSlot5_Interaction_2);
 		context.point_ba40afad_5fb4_41a3_bec1_fc728d3446b9_In(flow_9640c85f_4641_4a9a_ac62_35201044c8a1_, null);
 	}
 	public void point_0ecac98a_b36d_4e3a_8768_a5b374846aae_In([In] object sender, [In] EventArgs args)
 	{
 		Diagram_0ba6ef3bc2a02314a8957967d955b3dd context = this;
-		// Sixth link. It carries qo and leads on to qp.
-		flow_0ecac98a_b36d_4e3a_8768_a5b374846aae_.In(qo);
+		// Sixth link. It carries sceneVar_SkullSlot7_Interaction_2 and leads on to sceneVar_SkullSlot8_Interaction_2.
+		flow_0ecac98a_b36d_4e3a_8768_a5b374846aae_.In(sceneVar_SkullSlot7_Interaction_2);
 		context.point_4c24d3c7_edae_4610_a76d_a78a19299c16_In(flow_0ecac98a_b36d_4e3a_8768_a5b374846aae_, null);
 	}
 	public void point_4c24d3c7_edae_4610_a76d_a78a19299c16_In([In] object sender, [In] EventArgs args)
 	{
 		Diagram_0ba6ef3bc2a02314a8957967d955b3dd context = this;
-		flow_4c24d3c7_edae_4610_a76d_a78a19299c16_.In(qp);
+		flow_4c24d3c7_edae_4610_a76d_a78a19299c16_.In(sceneVar_SkullSlot8_Interaction_2);
 		context.point_51ac340a_56b3_45b9_8d79_435e612a3f26_In(flow_4c24d3c7_edae_4610_a76d_a78a19299c16_, null);
 	}
 	public void point_8ac4ce30_0511_495d_b7a3_8ac17fbd83bb_In([In] object sender, [In] EventArgs args)
 	{
 		Diagram_0ba6ef3bc2a02314a8957967d955b3dd context = this;
-		// Second link. It carries qk and leads on to ql.
-		flow_8ac4ce30_0511_495d_b7a3_8ac17fbd83bb_.In(qk);
+		// Second link. It carries sceneVar_SkullSlot3_Interaction_2 and leads on to sceneVar_SkullSlot4_Interaction_2.
+		flow_8ac4ce30_0511_495d_b7a3_8ac17fbd83bb_.In(sceneVar_SkullSlot3_Interaction_2);
 		context.point_37d8b57b_95fc_4429_a590_88ccbf05c34c_In(flow_8ac4ce30_0511_495d_b7a3_8ac17fbd83bb_, null);
 	}
 	public void point_ba40afad_5fb4_41a3_bec1_fc728d3446b9_In([In] object sender, [In] EventArgs args)
 	{
 		Diagram_0ba6ef3bc2a02314a8957967d955b3dd context = this;
-		// Fifth link. It carries qn and leads on to qo.
-		flow_ba40afad_5fb4_41a3_bec1_fc728d3446b9_.In(qn);
+		// Fifth link. It carries sceneVar_SkullSlot6_Interaction_2 and leads on to sceneVar_SkullSlot7_Interaction_2.
+		flow_ba40afad_5fb4_41a3_bec1_fc728d3446b9_.In(sceneVar_SkullSlot6_Interaction_2);
 		context.point_0ecac98a_b36d_4e3a_8768_a5b374846aae_In(flow_ba40afad_5fb4_41a3_bec1_fc728d3446b9_, null);
 	}
 	public void point_51ac340a_56b3_45b9_8d79_435e612a3f26_In([In] object sender, [In] EventArgs args)
 	{
 		Diagram_0ba6ef3bc2a02314a8957967d955b3dd context = this;
-		// Eighth link. It carries qq and leads on to qr.
-		flow_51ac340a_56b3_45b9_8d79_435e612a3f26_.In(qq);
+		// Eighth link. It carries sceneVar_SkullSlot9_Interaction_2 and leads on to sceneVar_SkullSlot10_Interaction_2.
+		flow_51ac340a_56b3_45b9_8d79_435e612a3f26_.In(sceneVar_SkullSlot9_Interaction_2);
 		context.point_d41b9894_0015_4e5d_972f_72ffcd714765_In(flow_51ac340a_56b3_45b9_8d79_435e612a3f26_, null);
 	}
 	public void point_d41b9894_0015_4e5d_972f_72ffcd714765_In([In] object sender, [In] EventArgs args)
 	{
 		Diagram_0ba6ef3bc2a02314a8957967d955b3dd context = this;
-		flow_d41b9894_0015_4e5d_972f_72ffcd714765_.In(qr);
+		flow_d41b9894_0015_4e5d_972f_72ffcd714765_.In(sceneVar_SkullSlot10_Interaction_2);
 		context.point_10da74f8_6b57_4111_9d37_78564073855e_In(flow_d41b9894_0015_4e5d_972f_72ffcd714765_, null);
 	}
 	public void point_10da74f8_6b57_4111_9d37_78564073855e_In([In] object sender, [In] EventArgs args)
 	{
 		Diagram_0ba6ef3bc2a02314a8957967d955b3dd context = this;
-		flow_10da74f8_6b57_4111_9d37_78564073855e_.In(qs);
+		flow_10da74f8_6b57_4111_9d37_78564073855e_.In(sceneVar_SkullSlot11_Interaction_2);
 		context.point_a2901b5c_f163_4f5b_898a_f2c865b7d6d3_In(flow_10da74f8_6b57_4111_9d37_78564073855e_, null);
 	}
 	public void point_a2901b5c_f163_4f5b_898a_f2c865b7d6d3_In([In] object sender, [In] EventArgs args)
 	{
 		Diagram_0ba6ef3bc2a02314a8957967d955b3dd context = this;
-		flow_a2901b5c_f163_4f5b_898a_f2c865b7d6d3_.In(qt);
+		flow_a2901b5c_f163_4f5b_898a_f2c865b7d6d3_.In(sceneVar_SkullSlot12_Interaction_2);
 		context.point_69b93e94_3b4d_4b00_9bb9_fcc4a22b5ab6_In(flow_a2901b5c_f163_4f5b_898a_f2c865b7d6d3_, null);
 	}
 	public void point_69b93e94_3b4d_4b00_9bb9_fcc4a22b5ab6_In([In] object sender, [In] EventArgs args)
 	{
 		Diagram_0ba6ef3bc2a02314a8957967d955b3dd context = this;
-		flow_69b93e94_3b4d_4b00_9bb9_fcc4a22b5ab6_.In(qu);
+		flow_69b93e94_3b4d_4b00_9bb9_fcc4a22b5ab6_.In(sceneVar_SkullSlot13_Interaction_2);
 		context.point_e7cea5c8_e9bf_4b95_be74_8632a73092b0_In(flow_69b93e94_3b4d_4b00_9bb9_fcc4a22b5ab6_, null);
 	}
 	public void point_e7cea5c8_e9bf_4b95_be74_8632a73092b0_In([In] object sender, [In] EventArgs args)
 	{
 		Diagram_0ba6ef3bc2a02314a8957967d955b3dd context = this;
-		flow_e7cea5c8_e9bf_4b95_be74_8632a73092b0_.In(qv);
+		flow_e7cea5c8_e9bf_4b95_be74_8632a73092b0_.In(sceneVar_SkullSlot14_Interaction_2);
 		context.point_e4a4345c_8a4c_4ae5_ba48_19dea6bc0e60_In(flow_e7cea5c8_e9bf_4b95_be74_8632a73092b0_, null);
 	}
 	public void point_e4a4345c_8a4c_4ae5_ba48_19dea6bc0e60_In([In] object sender, [In] EventArgs args)
 	{
 		Diagram_0ba6ef3bc2a02314a8957967d955b3dd context = this;
-		flow_e4a4345c_8a4c_4ae5_ba48_19dea6bc0e60_.In(qw);
+		flow_e4a4345c_8a4c_4ae5_ba48_19dea6bc0e60_.In(sceneVar_BoneSlot1_Interaction_2);
 		context.point_72226cb8_591c_4369_b48f_268b54f45781_In(flow_e4a4345c_8a4c_4ae5_ba48_19dea6bc0e60_, null);
 	}
 	public void point_72226cb8_591c_4369_b48f_268b54f45781_In([In] object sender, [In] EventArgs args)
 	{
 		Diagram_0ba6ef3bc2a02314a8957967d955b3dd context = this;
-		flow_72226cb8_591c_4369_b48f_268b54f45781_.In(qx);
+		flow_72226cb8_591c_4369_b48f_268b54f45781_.In(sceneVar_BoneSlot2_Interaction_2);
 		context.point_1cceb4a8_f811_4e09_aeda_8760e94935d4_In(flow_72226cb8_591c_4369_b48f_268b54f45781_, null);
 	}
 	/// <summary>
-	/// Last link. It feeds qy and calls nothing further, so the chain ends here.
+	/// Last link. It feeds sceneVar_BoneSlot3_Interaction_2 and calls nothing further, so the chain ends here.
 	/// </summary>
 	public void point_1cceb4a8_f811_4e09_aeda_8760e94935d4_In([In] object sender, [In] EventArgs args)
 	{
-		flow_1cceb4a8_f811_4e09_aeda_8760e94935d4_.In(qy);
+		flow_1cceb4a8_f811_4e09_aeda_8760e94935d4_.In(sceneVar_BoneSlot3_Interaction_2);
 	}
 	/// <summary>
 	/// Output of a flow node, forwarded unchanged. The original sender is passed through, not this

@@ -9,8 +9,8 @@ namespace AlvoDor.Generated
 			// When the flag is false this handler does nothing.
 			if (localVar_StArmandPageCloseup) {
 				// sequence: Play()
-				if (qh != null) {
-					((Melnoro.Sequence.ISequence)qh).Play(null);
+				if (sceneVar_Paris_Catacombs_StAmandPage_Start_2 != null) {
+					((Melnoro.Sequence.ISequence)sceneVar_Paris_Catacombs_StAmandPage_Start_2).Play(null);
 				} else {
 					// With nothing linked, only a notice is logged; Play is never called on null.
 					UnityEngine.Debug.Log("Play Sequence: null sequence");

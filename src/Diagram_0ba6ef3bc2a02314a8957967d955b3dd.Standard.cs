@@ -7,7 +7,7 @@ namespace AlvoDor.Generated
 	/// <summary>
 	/// The standard members no piece of Paris_Catacombs holds, written as its sibling scenes write
 	/// them from the class's own fields. Reset looks each scene object and sequence up by its name;
-	/// the short-named fields (qa to qy) take the name their handlers use them for. Every local is
+	/// the short-named fields (sceneVar_Global_FadeIn_2 to sceneVar_BoneSlot3_Interaction_2) take the name their handlers use them for. Every local is
 	/// saved under its name without the localVar_ prefix.
 	/// </summary>
 	public partial class Diagram_0ba6ef3bc2a02314a8957967d955b3dd : Context
@@ -33,7 +33,7 @@ namespace AlvoDor.Generated
 			this.sceneVar_Paris_Catacombs_TalkMalachi_David_Look = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_TalkMalachi_David_Look");
 			this.sceneVar_Paris_Catacombs_TalkMalachiDavid_David_Talk_FirstTime = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_TalkMalachiDavid_David_Talk_FirstTime");
 			this.sceneVar_Paris_Catacombs_TalkMalachi_David_Talk_OtherTimes = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_TalkMalachi_David_Talk_OtherTimes");
-			this.qa = this.FindSceneBehaviorObject<ISequence>("Global_FadeIn");
+			this.sceneVar_Global_FadeIn_2 = this.FindSceneBehaviorObject<ISequence>("Global_FadeIn");
 			this.sceneVar_Paris_Catacombs_TalkMalachiDavid_EnterFirstTime = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_TalkMalachiDavid_EnterFirstTime");
 			this.sceneVar_Lantern_Interaction = this.FindSceneObject("Lantern_Interaction");
 			this.sceneVar_Paris_Catacombs_TalkMalachi_Lantern_Look = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_TalkMalachi_Lantern_Look");
@@ -74,39 +74,39 @@ namespace AlvoDor.Generated
 			this.localVar_PuzzleSelectedMethod = null;
 			this.sceneVar_Paris_Catacombs_SetBusy = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_SetBusy");
 			this.sceneVar_Paris_Catacombs_SetUnbusy = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_SetUnbusy");
-			this.qb = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_SetUnbusy");
-			this.qc = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_SetBusy");
+			this.sceneVar_Paris_Catacombs_SetUnbusy_2 = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_SetUnbusy");
+			this.sceneVar_Paris_Catacombs_SetBusy_2 = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_SetBusy");
 			this.sceneVar_Paris_Catacombs_TalkMalachi_SkullPuzzle_Solve = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_TalkMalachi_SkullPuzzle_Solve");
 			this.sceneVar_PuzzleCloseup_Interaction = this.FindSceneObject("PuzzleCloseup_Interaction");
-			this.qd = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_TalkMalachi_SkullPuzzle_Look");
+			this.sceneVar_Paris_Catacombs_TalkMalachi_SkullPuzzle_Look_2 = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_TalkMalachi_SkullPuzzle_Look");
 			this.sceneVar_Paris_Catacombs_StAmandPage_Start = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_StAmandPage_Start");
 			this.localVar_StArmandPageCloseup = false;
 			this.sceneVar_Paris_Catacombs_StAmandPage_Stop = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_StAmandPage_Stop");
 			this.sceneVar_Paris_Catacombs_Puzzle_SelectSkull = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_Puzzle_SelectSkull");
 			this.sceneVar_Paris_Catacombs_Puzzle_UnselectSkull = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_Puzzle_UnselectSkull");
-			this.qe = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_SetBusy");
-			this.qf = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_SetUnbusy");
-			this.qg = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_Puzzle_UnselectSkull");
-			this.qh = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_StAmandPage_Start");
+			this.sceneVar_Paris_Catacombs_SetBusy_3 = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_SetBusy");
+			this.sceneVar_Paris_Catacombs_SetUnbusy_3 = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_SetUnbusy");
+			this.sceneVar_Paris_Catacombs_Puzzle_UnselectSkull_2 = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_Puzzle_UnselectSkull");
+			this.sceneVar_Paris_Catacombs_StAmandPage_Start_2 = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_StAmandPage_Start");
 			this.sceneVar_Paris_Catacombs_TalkMalachi_StArmandPicture_Look = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_TalkMalachi_StArmandPicture_Look");
 			this.sceneVar_Inventory_ZoomIntoAmandPhoto = this.FindSceneBehaviorObject<ISequence>("Inventory_ZoomIntoAmandPhoto");
-			this.qi = this.FindSceneObject("SkullSlot1_Interaction");
-			this.qj = this.FindSceneObject("SkullSlot2_Interaction");
-			this.qk = this.FindSceneObject("SkullSlot3_Interaction");
-			this.ql = this.FindSceneObject("SkullSlot4_Interaction");
-			this.qm = this.FindSceneObject("SkullSlot5_Interaction");
-			this.qn = this.FindSceneObject("SkullSlot6_Interaction");
-			this.qo = this.FindSceneObject("SkullSlot7_Interaction");
-			this.qp = this.FindSceneObject("SkullSlot8_Interaction");
-			this.qq = this.FindSceneObject("SkullSlot9_Interaction");
-			this.qr = this.FindSceneObject("SkullSlot10_Interaction");
-			this.qs = this.FindSceneObject("SkullSlot11_Interaction");
-			this.qt = this.FindSceneObject("SkullSlot12_Interaction");
-			this.qu = this.FindSceneObject("SkullSlot13_Interaction");
-			this.qv = this.FindSceneObject("SkullSlot14_Interaction");
-			this.qw = this.FindSceneObject("BoneSlot1_Interaction");
-			this.qx = this.FindSceneObject("BoneSlot2_Interaction");
-			this.qy = this.FindSceneObject("BoneSlot3_Interaction");
+			this.sceneVar_SkullSlot1_Interaction_2 = this.FindSceneObject("SkullSlot1_Interaction");
+			this.sceneVar_SkullSlot2_Interaction_2 = this.FindSceneObject("SkullSlot2_Interaction");
+			this.sceneVar_SkullSlot3_Interaction_2 = this.FindSceneObject("SkullSlot3_Interaction");
+			this.sceneVar_SkullSlot4_Interaction_2 = this.FindSceneObject("SkullSlot4_Interaction");
+			this.sceneVar_SkullSlot5_Interaction_2 = this.FindSceneObject("SkullSlot5_Interaction");
+			this.sceneVar_SkullSlot6_Interaction_2 = this.FindSceneObject("SkullSlot6_Interaction");
+			this.sceneVar_SkullSlot7_Interaction_2 = this.FindSceneObject("SkullSlot7_Interaction");
+			this.sceneVar_SkullSlot8_Interaction_2 = this.FindSceneObject("SkullSlot8_Interaction");
+			this.sceneVar_SkullSlot9_Interaction_2 = this.FindSceneObject("SkullSlot9_Interaction");
+			this.sceneVar_SkullSlot10_Interaction_2 = this.FindSceneObject("SkullSlot10_Interaction");
+			this.sceneVar_SkullSlot11_Interaction_2 = this.FindSceneObject("SkullSlot11_Interaction");
+			this.sceneVar_SkullSlot12_Interaction_2 = this.FindSceneObject("SkullSlot12_Interaction");
+			this.sceneVar_SkullSlot13_Interaction_2 = this.FindSceneObject("SkullSlot13_Interaction");
+			this.sceneVar_SkullSlot14_Interaction_2 = this.FindSceneObject("SkullSlot14_Interaction");
+			this.sceneVar_BoneSlot1_Interaction_2 = this.FindSceneObject("BoneSlot1_Interaction");
+			this.sceneVar_BoneSlot2_Interaction_2 = this.FindSceneObject("BoneSlot2_Interaction");
+			this.sceneVar_BoneSlot3_Interaction_2 = this.FindSceneObject("BoneSlot3_Interaction");
 		}
 
 		public override void SetGlobalVariables(Context context)

@@ -36,7 +36,7 @@ namespace AlvoDor.Generated
        public global::Sequence sceneVar_Paris_Catacombs_TalkMalachi_David_Look;
        public global::Sequence sceneVar_Paris_Catacombs_TalkMalachiDavid_David_Talk_FirstTime;
        public global::Sequence sceneVar_Paris_Catacombs_TalkMalachi_David_Talk_OtherTimes;
-       public global::Sequence qa;
+       public global::Sequence sceneVar_Global_FadeIn_2;
        public global::Sequence sceneVar_Paris_Catacombs_TalkMalachiDavid_EnterFirstTime;
        public UnityEngine.GameObject sceneVar_Lantern_Interaction;
        public global::Sequence sceneVar_Paris_Catacombs_TalkMalachi_Lantern_Look;
@@ -110,11 +110,11 @@ namespace AlvoDor.Generated
        public string localVar_PuzzleSelectedMethod;
        public global::Sequence sceneVar_Paris_Catacombs_SetBusy;
        public global::Sequence sceneVar_Paris_Catacombs_SetUnbusy;
-       public global::Sequence qb;
-       public global::Sequence qc;
+       public global::Sequence sceneVar_Paris_Catacombs_SetUnbusy_2;
+       public global::Sequence sceneVar_Paris_Catacombs_SetBusy_2;
        public global::Sequence sceneVar_Paris_Catacombs_TalkMalachi_SkullPuzzle_Solve;
        public UnityEngine.GameObject sceneVar_PuzzleCloseup_Interaction;
-       public global::Sequence qd;
+       public global::Sequence sceneVar_Paris_Catacombs_TalkMalachi_SkullPuzzle_Look_2;
        public global::Sequence sceneVar_Paris_Catacombs_StAmandPage_Start;
        /// <summary>
        /// The close-up flag for the page view. Its name is spelled differently from the page
@@ -124,29 +124,29 @@ namespace AlvoDor.Generated
        public global::Sequence sceneVar_Paris_Catacombs_StAmandPage_Stop;
        public global::Sequence sceneVar_Paris_Catacombs_Puzzle_SelectSkull;
        public global::Sequence sceneVar_Paris_Catacombs_Puzzle_UnselectSkull;
-       public global::Sequence qe;
-       public global::Sequence qf;
-       public global::Sequence qg;
-       public global::Sequence qh;
+       public global::Sequence sceneVar_Paris_Catacombs_SetBusy_3;
+       public global::Sequence sceneVar_Paris_Catacombs_SetUnbusy_3;
+       public global::Sequence sceneVar_Paris_Catacombs_Puzzle_UnselectSkull_2;
+       public global::Sequence sceneVar_Paris_Catacombs_StAmandPage_Start_2;
        public global::Sequence sceneVar_Paris_Catacombs_TalkMalachi_StArmandPicture_Look;
        public global::Sequence sceneVar_Inventory_ZoomIntoAmandPhoto;
-       public UnityEngine.GameObject qi;
-       public UnityEngine.GameObject qj;
-       public UnityEngine.GameObject qk;
-       public UnityEngine.GameObject ql;
-       public UnityEngine.GameObject qm;
-       public UnityEngine.GameObject qn;
-       public UnityEngine.GameObject qo;
-       public UnityEngine.GameObject qp;
-       public UnityEngine.GameObject qq;
-       public UnityEngine.GameObject qr;
-       public UnityEngine.GameObject qs;
-       public UnityEngine.GameObject qt;
-       public UnityEngine.GameObject qu;
-       public UnityEngine.GameObject qv;
-       public UnityEngine.GameObject qw;
-       public UnityEngine.GameObject qx;
-       public UnityEngine.GameObject qy;
+       public UnityEngine.GameObject sceneVar_SkullSlot1_Interaction_2;
+       public UnityEngine.GameObject sceneVar_SkullSlot2_Interaction_2;
+       public UnityEngine.GameObject sceneVar_SkullSlot3_Interaction_2;
+       public UnityEngine.GameObject sceneVar_SkullSlot4_Interaction_2;
+       public UnityEngine.GameObject sceneVar_SkullSlot5_Interaction_2;
+       public UnityEngine.GameObject sceneVar_SkullSlot6_Interaction_2;
+       public UnityEngine.GameObject sceneVar_SkullSlot7_Interaction_2;
+       public UnityEngine.GameObject sceneVar_SkullSlot8_Interaction_2;
+       public UnityEngine.GameObject sceneVar_SkullSlot9_Interaction_2;
+       public UnityEngine.GameObject sceneVar_SkullSlot10_Interaction_2;
+       public UnityEngine.GameObject sceneVar_SkullSlot11_Interaction_2;
+       public UnityEngine.GameObject sceneVar_SkullSlot12_Interaction_2;
+       public UnityEngine.GameObject sceneVar_SkullSlot13_Interaction_2;
+       public UnityEngine.GameObject sceneVar_SkullSlot14_Interaction_2;
+       public UnityEngine.GameObject sceneVar_BoneSlot1_Interaction_2;
+       public UnityEngine.GameObject sceneVar_BoneSlot2_Interaction_2;
+       public UnityEngine.GameObject sceneVar_BoneSlot3_Interaction_2;
        /// <summary>
        /// From here on, each field is one node of the visual script. The GUID in each name is the
        /// node's identity, so renaming a field can cut the link to the node it stands for.

@@ -10,15 +10,15 @@ namespace AlvoDor.Generated {
         public GameObject sceneVar_Catacombs_Interaction;
         public GameObject sceneVar_Chateau_Interaction;
         public GameObject sceneVar_AlfonseHome_Interaction;
-        public GameObject sa;
-        public GameObject sb;
+        public GameObject sceneVar_Catacombs_Interaction_2;
+        public GameObject sceneVar_Chateau_Interaction_2;
         public GameObject sceneVar_Hotel_Interaction;
         public GameObject sceneVar_Library_Interaction;
         public global::Sequence sceneVar_Global_MapInstantFadeOut;
-        public global::Sequence sc;
-        public global::Sequence sd;
-        public global::Sequence se;
-        public global::Sequence sf;
+        public global::Sequence sceneVar_Global_MapInstantFadeOut_2;
+        public global::Sequence sceneVar_Global_MapInstantFadeOut_3;
+        public global::Sequence sceneVar_Global_MapInstantFadeOut_4;
+        public global::Sequence sceneVar_Global_MapInstantFadeOut_5;
         public global::Sequence sceneVar_Paris_Map_ToLibrary;
         public global::Sequence sceneVar_Paris_Map_ToHotel;
         public global::Sequence sceneVar_Paris_Map_ToChateau;
@@ -28,16 +28,16 @@ namespace AlvoDor.Generated {
         public global::Sequence sceneVar_Paris_General_Ch4_TalkMalachi_GoingToCatacombsBeforeAnalysis;
         public GameObject sceneVar_ManholeCover_Interaction;
         public bool localVar_ManholeCoverRemoved = false;
-        public GameObject sg;
-        public GameObject sh;
-        public GameObject si;
+        public GameObject sceneVar_Catacombs_Interaction_3;
+        public GameObject sceneVar_ManholeCover_Interaction_2;
+        public GameObject sceneVar_ManholeCover_Interaction_3;
         public global::Sequence sceneVar_Paris_Catacombs_TalkMalachi_Manhole_Look;
         public global::Sequence sceneVar_Paris_Catacombs_TalkMalachi_Manhole_Operate_Open;
-        public GameObject sj;
-        public GameObject sk;
-        public global::Sequence sl;
-        public GameObject sm;
-        public GameObject sn;
+        public GameObject sceneVar_ManholeCover_Interaction_4;
+        public GameObject sceneVar_Catacombs_Interaction_4;
+        public global::Sequence sceneVar_Paris_Catacombs_TalkMalachiDavid_NoLight_2;
+        public GameObject sceneVar_ManholeCover_Interaction_5;
+        public GameObject sceneVar_Catacombs_Interaction_5;
         public global::Sequence sceneVar_HintBook_AddPage_Paris_Catacombs_GetLantern;
         public Diagram_105186f0c51a19342892e58703d53d40() {
             Reset();
@@ -61,16 +61,16 @@ namespace AlvoDor.Generated {
             this.flow_7764207d_e722_489a_b29b_6d8088536d85_.SetDiagramName("Paris_Map");
             this.flow_14bf114d_6f42_4dad_a08c_5e6bb43f5c98_ = new PosScriptAw_ProposeUseItem();
             this.flow_f6a92d98_eb93_4e0b_b07d_e844fa4c27cf_ = new PosScriptAw_Build();
-            this.flow_f414407f_8174_44d6_ac31_3ca9236b530f_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sa);
+            this.flow_f414407f_8174_44d6_ac31_3ca9236b530f_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Catacombs_Interaction_2);
             this.flow_f414407f_8174_44d6_ac31_3ca9236b530f_.SetDiagramName("Paris_Map");
-            this.flow_10684420_10af_4cd0_89f0_eeaf9d4f7f18_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sb);
+            this.flow_10684420_10af_4cd0_89f0_eeaf9d4f7f18_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Chateau_Interaction_2);
             this.flow_10684420_10af_4cd0_89f0_eeaf9d4f7f18_.SetDiagramName("Paris_Map");
             this.flow_89ac3ac7_f0fb_4c04_ac1a_8962c599f08f_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Hotel_Interaction);
             this.flow_89ac3ac7_f0fb_4c04_ac1a_8962c599f08f_.SetDiagramName("Paris_Map");
             this.flow_8b7b2e9b_e8ee_477d_bdb5_0c34d49327c2_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Library_Interaction);
             this.flow_8b7b2e9b_e8ee_477d_bdb5_0c34d49327c2_.SetDiagramName("Paris_Map");
             this.flow_343eeca6_8616_47a6_816c_ccd871226256_ = new PosScriptAw_ProposeLook();
-            this.flow_12b6c216_44b8_4068_a739_fe342f099e08_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, si);
+            this.flow_12b6c216_44b8_4068_a739_fe342f099e08_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ManholeCover_Interaction_3);
             this.flow_12b6c216_44b8_4068_a739_fe342f099e08_.SetDiagramName("Paris_Map");
             this.flow_8292e936_fdad_4702_ae67_d2630b983387_ = new PosScriptAw_Build();
             this.flow_19c50302_5026_4abd_86ab_c574cf8fe893_ = new PosScriptAw_ProposeOperate();
@@ -152,15 +152,15 @@ namespace AlvoDor.Generated {
             this.sceneVar_Catacombs_Interaction = this.FindSceneObject("Catacombs_Interaction");
             this.sceneVar_Chateau_Interaction = this.FindSceneObject("Chateau_Interaction");
             this.sceneVar_AlfonseHome_Interaction = this.FindSceneObject("AlfonseHome_Interaction");
-            this.sa = this.FindSceneObject("Catacombs_Interaction");
-            this.sb = this.FindSceneObject("Chateau_Interaction");
+            this.sceneVar_Catacombs_Interaction_2 = this.FindSceneObject("Catacombs_Interaction");
+            this.sceneVar_Chateau_Interaction_2 = this.FindSceneObject("Chateau_Interaction");
             this.sceneVar_Hotel_Interaction = this.FindSceneObject("Hotel_Interaction");
             this.sceneVar_Library_Interaction = this.FindSceneObject("Library_Interaction");
             this.sceneVar_Global_MapInstantFadeOut = this.FindSceneBehaviorObject<ISequence>("Global_MapInstantFadeOut");
-            this.sc = this.FindSceneBehaviorObject<ISequence>("Global_MapInstantFadeOut");
-            this.sd = this.FindSceneBehaviorObject<ISequence>("Global_MapInstantFadeOut");
-            this.se = this.FindSceneBehaviorObject<ISequence>("Global_MapInstantFadeOut");
-            this.sf = this.FindSceneBehaviorObject<ISequence>("Global_MapInstantFadeOut");
+            this.sceneVar_Global_MapInstantFadeOut_2 = this.FindSceneBehaviorObject<ISequence>("Global_MapInstantFadeOut");
+            this.sceneVar_Global_MapInstantFadeOut_3 = this.FindSceneBehaviorObject<ISequence>("Global_MapInstantFadeOut");
+            this.sceneVar_Global_MapInstantFadeOut_4 = this.FindSceneBehaviorObject<ISequence>("Global_MapInstantFadeOut");
+            this.sceneVar_Global_MapInstantFadeOut_5 = this.FindSceneBehaviorObject<ISequence>("Global_MapInstantFadeOut");
             this.sceneVar_Paris_Map_ToLibrary = this.FindSceneBehaviorObject<ISequence>("Paris_Map_ToLibrary");
             this.sceneVar_Paris_Map_ToHotel = this.FindSceneBehaviorObject<ISequence>("Paris_Map_ToHotel");
             this.sceneVar_Paris_Map_ToChateau = this.FindSceneBehaviorObject<ISequence>("Paris_Map_ToChateau");
@@ -171,16 +171,16 @@ namespace AlvoDor.Generated {
             this.sceneVar_ManholeCover_Interaction = this.FindSceneObject("ManholeCover_Interaction");
             // A fresh state has the cover closed.
             this.localVar_ManholeCoverRemoved = false;
-            this.sg = this.FindSceneObject("Catacombs_Interaction");
-            this.sh = this.FindSceneObject("ManholeCover_Interaction");
-            this.si = this.FindSceneObject("ManholeCover_Interaction");
+            this.sceneVar_Catacombs_Interaction_3 = this.FindSceneObject("Catacombs_Interaction");
+            this.sceneVar_ManholeCover_Interaction_2 = this.FindSceneObject("ManholeCover_Interaction");
+            this.sceneVar_ManholeCover_Interaction_3 = this.FindSceneObject("ManholeCover_Interaction");
             this.sceneVar_Paris_Catacombs_TalkMalachi_Manhole_Look = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_TalkMalachi_Manhole_Look");
             this.sceneVar_Paris_Catacombs_TalkMalachi_Manhole_Operate_Open = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_TalkMalachi_Manhole_Operate_Open");
-            this.sj = this.FindSceneObject("ManholeCover_Interaction");
-            this.sk = this.FindSceneObject("Catacombs_Interaction");
-            this.sl = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_TalkMalachiDavid_NoLight");
-            this.sm = this.FindSceneObject("ManholeCover_Interaction");
-            this.sn = this.FindSceneObject("Catacombs_Interaction");
+            this.sceneVar_ManholeCover_Interaction_4 = this.FindSceneObject("ManholeCover_Interaction");
+            this.sceneVar_Catacombs_Interaction_4 = this.FindSceneObject("Catacombs_Interaction");
+            this.sceneVar_Paris_Catacombs_TalkMalachiDavid_NoLight_2 = this.FindSceneBehaviorObject<ISequence>("Paris_Catacombs_TalkMalachiDavid_NoLight");
+            this.sceneVar_ManholeCover_Interaction_5 = this.FindSceneObject("ManholeCover_Interaction");
+            this.sceneVar_Catacombs_Interaction_5 = this.FindSceneObject("Catacombs_Interaction");
             this.sceneVar_HintBook_AddPage_Paris_Catacombs_GetLantern = this.FindSceneBehaviorObject<ISequence>("HintBook_AddPage_Paris_Catacombs_GetLantern");
         }
         public override void SetGlobalVariables(Context context) {
@@ -246,11 +246,11 @@ namespace AlvoDor.Generated {
         /// cover already opened.
         /// </summary>
         public void point_0aad3503_59d0_46d0_b8ba_78655f1b1a51_In(object sender, EventArgs args) {
-            this.flow_0aad3503_59d0_46d0_b8ba_78655f1b1a51_.In(this.sm, false);
+            this.flow_0aad3503_59d0_46d0_b8ba_78655f1b1a51_.In(this.sceneVar_ManholeCover_Interaction_5, false);
         }
         public void point_673d03ec_b15f_47fc_b6de_bafe86ec52d4_In(object sender, EventArgs args) {
             Diagram_105186f0c51a19342892e58703d53d40 ps = this;
-            this.flow_673d03ec_b15f_47fc_b6de_bafe86ec52d4_.In(this.sg, false);
+            this.flow_673d03ec_b15f_47fc_b6de_bafe86ec52d4_.In(this.sceneVar_Catacombs_Interaction_3, false);
             ps.point_0aad3503_59d0_46d0_b8ba_78655f1b1a51_In(this.flow_673d03ec_b15f_47fc_b6de_bafe86ec52d4_, null);
         }
         /// <summary>
@@ -259,11 +259,11 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_46fb721f_1f49_4d76_9933_747957271cc0_In(object sender, EventArgs args) {
             Diagram_105186f0c51a19342892e58703d53d40 ps = this;
-            this.flow_46fb721f_1f49_4d76_9933_747957271cc0_.In(this.sh, false);
+            this.flow_46fb721f_1f49_4d76_9933_747957271cc0_.In(this.sceneVar_ManholeCover_Interaction_2, false);
             ps.point_5b25c968_0bc8_4c86_9194_304c1e4ebe4f_In(this.flow_46fb721f_1f49_4d76_9933_747957271cc0_, null);
         }
         public void point_5b25c968_0bc8_4c86_9194_304c1e4ebe4f_In(object sender, EventArgs args) {
-            this.flow_5b25c968_0bc8_4c86_9194_304c1e4ebe4f_.In(this.sn, false);
+            this.flow_5b25c968_0bc8_4c86_9194_304c1e4ebe4f_.In(this.sceneVar_Catacombs_Interaction_5, false);
         }
         /// <summary>
         /// Catacombs locked: hide both the catacombs spot and the manhole cover.
@@ -310,8 +310,8 @@ namespace AlvoDor.Generated {
         /// Catacombs travel, reached only through the lantern use-item action.
         /// </summary>
         public void point_1e8748e0_679b_445a_a599_eb38f3e0ca07_In(object sender, EventArgs args) {
-            if(this.sc != null) {
-                this.sc.Play(point_1e8748e0_679b_445a_a599_eb38f3e0ca07_After);
+            if(this.sceneVar_Global_MapInstantFadeOut_2 != null) {
+                this.sceneVar_Global_MapInstantFadeOut_2.Play(point_1e8748e0_679b_445a_a599_eb38f3e0ca07_After);
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -375,8 +375,8 @@ namespace AlvoDor.Generated {
             }
         }
         public void point_1a5a388a_362b_45ce_933d_6a3c6d506d1b_In(object sender, EventArgs args) {
-            if(this.sd != null) {
-                this.sd.Play(point_1a5a388a_362b_45ce_933d_6a3c6d506d1b_After);
+            if(this.sceneVar_Global_MapInstantFadeOut_3 != null) {
+                this.sceneVar_Global_MapInstantFadeOut_3.Play(point_1a5a388a_362b_45ce_933d_6a3c6d506d1b_After);
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -397,8 +397,8 @@ namespace AlvoDor.Generated {
             }
         }
         public void point_a759e508_aaa8_4ce0_b51f_1f93f8c97e56_In(object sender, EventArgs args) {
-            if(this.se != null) {
-                this.se.Play(point_a759e508_aaa8_4ce0_b51f_1f93f8c97e56_After);
+            if(this.sceneVar_Global_MapInstantFadeOut_4 != null) {
+                this.sceneVar_Global_MapInstantFadeOut_4.Play(point_a759e508_aaa8_4ce0_b51f_1f93f8c97e56_After);
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -419,8 +419,8 @@ namespace AlvoDor.Generated {
             }
         }
         public void point_6c47f571_b741_4119_9c29_ceaff6ef5c31_In(object sender, EventArgs args) {
-            if(this.sf != null) {
-                this.sf.Play(point_6c47f571_b741_4119_9c29_ceaff6ef5c31_After);
+            if(this.sceneVar_Global_MapInstantFadeOut_5 != null) {
+                this.sceneVar_Global_MapInstantFadeOut_5.Play(point_6c47f571_b741_4119_9c29_ceaff6ef5c31_After);
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -489,7 +489,7 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_ec19087c_011e_454c_a498_a4a0e9d1ddff_In(object sender, EventArgs args) {
             Diagram_105186f0c51a19342892e58703d53d40 ps = this;
-            this.flow_ec19087c_011e_454c_a498_a4a0e9d1ddff_.In(this.sj, false);
+            this.flow_ec19087c_011e_454c_a498_a4a0e9d1ddff_.In(this.sceneVar_ManholeCover_Interaction_4, false);
             ps.point_cb33f7e5_d840_47fd_94d7_aec30e61cda1_In(this.flow_ec19087c_011e_454c_a498_a4a0e9d1ddff_, null);
         }
         /// <summary>
@@ -498,12 +498,12 @@ namespace AlvoDor.Generated {
         /// or at once if the talk is missing.
         /// </summary>
         public void point_cb33f7e5_d840_47fd_94d7_aec30e61cda1_In(object sender, EventArgs args) {
-            this.flow_cb33f7e5_d840_47fd_94d7_aec30e61cda1_.In(this.sk, false);
+            this.flow_cb33f7e5_d840_47fd_94d7_aec30e61cda1_.In(this.sceneVar_Catacombs_Interaction_4, false);
             // This flag is written into saved games by Save, so the cover stays open after a
             // reload.
             this.localVar_ManholeCoverRemoved = true;
-            if(this.sl != null) {
-                this.sl.Play(point_31ecd841_a69a_40a7_b5ad_3eda8a997aa3_After);
+            if(this.sceneVar_Paris_Catacombs_TalkMalachiDavid_NoLight_2 != null) {
+                this.sceneVar_Paris_Catacombs_TalkMalachiDavid_NoLight_2.Play(point_31ecd841_a69a_40a7_b5ad_3eda8a997aa3_After);
             }
             else {
                 Debug.Log("Play Sequence: null sequence");

@@ -107,7 +107,7 @@ namespace AlvoDor.Generated
 			sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicSon = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachiAlessandra_TopicSon");
 			// This uses the same scene name as the goodbye-topic lookup above, so both fields
 			// refer to a lookup of one sequence.
-			ada = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye");
+			sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye");
 			sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicHerself = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachiAlessandra_TopicHerself");
 			localVar_AlessandraTopicsExhausted = (bool)(false);
 			sceneVar_Zurich_BuffetRoom_TalkMalachi_Alessandra_Talk_ExhaustedTopics = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachi_Alessandra_Talk_ExhaustedTopics");
@@ -115,27 +115,27 @@ namespace AlvoDor.Generated
 			sceneVar_Global_AutoWalkOnly = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
 			// These fields all look up "Global_AutoWalkOnly", the same name as
 			// sceneVar_Global_AutoWalkOnly.
-			adb = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-			adc = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-			ade = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-			adf = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+			sceneVar_Global_AutoWalkOnly_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+			sceneVar_Global_AutoWalkOnly_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+			sceneVar_Global_AutoWalkOnly_4 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+			sceneVar_Global_AutoWalkOnly_5 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
 			sceneVar_Zurich_BuffetRoom_TalkMalachi_Alessandra_Look_AfterAnalysis = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachi_Alessandra_Look_AfterAnalysis");
 			sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceMalachi = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceMalachi");
 			sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_FirstTime_Part2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_FirstTime_Part2");
 			sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable");
 			sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_OtherTimes_Part2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_OtherTimes_Part2");
-			adg = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceMalachi");
+			sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceMalachi_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceMalachi");
 			sceneVar_Zurich_BuffetRoom_HideAlessandra = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_HideAlessandra");
-			adh = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_HideAlessandra");
+			sceneVar_Zurich_BuffetRoom_HideAlessandra_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_HideAlessandra");
 			sceneVar_Zurich_BuffetRoom_TalkMalachiDavidAlessandra_Alessandra_UseItem_Wine_WalkAway = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachiDavidAlessandra_Alessandra_UseItem_Wine_WalkAway");
 			sceneVar_Zurich_BuffetRoom_TalkMalachiDavidAlessandra_Alessandra_UseItem_Wine_Part2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachiDavidAlessandra_Alessandra_UseItem_Wine_Part2");
-			adi = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+			sceneVar_Global_AutoWalkOnly_6 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
 			sceneVar_Zurich_BuffetRoom_TalkMalachiDavidAlessandra_Alessandra_UseItem_Wine_Part3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachiDavidAlessandra_Alessandra_UseItem_Wine_Part3");
 			sceneVar_Zurich_BuffetRoom_Wine_Putdown_NoAudio = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_Wine_Putdown_NoAudio");
-			adj = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_Wine_Putdown_NoAudio");
-			adk = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_Wine_Putdown_NoAudio");
+			sceneVar_Zurich_BuffetRoom_Wine_Putdown_NoAudio_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_Wine_Putdown_NoAudio");
+			sceneVar_Zurich_BuffetRoom_Wine_Putdown_NoAudio_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_Wine_Putdown_NoAudio");
 			sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_Wine_PickUp_NoAudio");
-			adl = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_Wine_PickUp_NoAudio");
+			sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_Wine_PickUp_NoAudio");
 			sceneVar_Zurich_BuffetRoom_EnterfromFoyer = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_EnterfromFoyer");
 			sceneVar_Zurich_BuffetRoom_EnterfromGardens = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_EnterfromGardens");
 			sceneVar_Zurich_BuffetRoom_ThreeGongAudio = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_ThreeGongAudio");
@@ -144,13 +144,13 @@ namespace AlvoDor.Generated
 			sceneVar_Zurich_General_MalachiCommentsOnGongs = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_General_MalachiCommentsOnGongs");
 			sceneVar_Zurich_BuffetRoom_AlesandraFlowers_PutDown = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_AlesandraFlowers_PutDown");
 			sceneVar_Zurich_BuffetRoom_TalkMalachi_AlessandraRejectsBouquet = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachi_AlessandraRejectsBouquet");
-			adm = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+			sceneVar_Global_AutoWalkOnly_7 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
 			sceneVar_HintBook_RemovePage_Zurich_AlessandraLorraine_GetAlessandrasPhone = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Zurich_AlessandraLorraine_GetAlessandrasPhone");
 			sceneVar_HintBook_RemovePage_Zurich_AlessandrasMeeting_GetAlessandraToMeeting = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Zurich_AlessandrasMeeting_GetAlessandraToMeeting");
 			sceneVar_Zurich_BuffetRoom_AlesandraFlowers_PutDown_Hydrangeas = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_AlesandraFlowers_PutDown_Hydrangeas");
 			sceneVar_Zurich_BuffetRoom_AlesandraFlowers_PutDown_Peonies = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_AlesandraFlowers_PutDown_Peonies");
 			sceneVar_Zurich_BuffetRoom_AlesandraFlowers_PutDown_Roses = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_AlesandraFlowers_PutDown_Roses");
-			adn = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+			sceneVar_Global_AutoWalkOnly_8 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
 			sceneVar_Zurich_BuffetRoom_TalkMalachi_AlessandraRejectsHydrangeas = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachi_AlessandraRejectsHydrangeas");
 			sceneVar_Zurich_BuffetRoom_TalkMalachi_AlessandraRejectsPeonies = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachi_AlessandraRejectsPeonies");
 			sceneVar_Zurich_BuffetRoom_TalkMalachi_AlessandraRejectsRoses = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachi_AlessandraRejectsRoses");
@@ -159,7 +159,7 @@ namespace AlvoDor.Generated
 			sceneVar_Zurich_BuffetRoom_TalkMalachi_Alessandra_UseItem_Cake = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_TalkMalachi_Alessandra_UseItem_Cake");
 			sceneVar_Zurich_BuffetRoom_Alessandra_RotateSetup = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_Alessandra_RotateSetup");
 			sceneVar_Zurich_BuffetRoom_AlesandraFlowers_PutDown_Jasmine = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoom_AlesandraFlowers_PutDown_Jasmine");
-			ado = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable");
+			sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable");
 			sceneVar_Inventory_TalkMalachi_Jasmine_Look = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Jasmine_Look");
 			sceneVar_Inventory_TalkMalachi_Roses_Look = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Roses_Look");
 			sceneVar_Inventory_TalkMalachi_Peonies_Look = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Peonies_Look");

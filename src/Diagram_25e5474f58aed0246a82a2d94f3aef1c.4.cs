@@ -224,9 +224,9 @@ public partial class Diagram_25e5474f58aed0246a82a2d94f3aef1c : Context {
       _GlobalVariables_.AutoWalkMarker = "EventMarker_CakeTake2";
       // End block DataModelFlow
       // Begin sequenceVarAlias_pattern
-      if(adc!=null) {
+      if(sceneVar_Global_AutoWalkOnly_3!=null) {
    // Begin sequenceToPlayMemberFunction_pattern
-   ((ISequence) adc).Play(new SequenceEnded(point_4e619221_2d07_454e_813d_0347537daa2d_After));
+   ((ISequence) sceneVar_Global_AutoWalkOnly_3).Play(new SequenceEnded(point_4e619221_2d07_454e_813d_0347537daa2d_After));
    // End sequenceToPlayMemberFunction_pattern
       } else {
         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -513,9 +513,9 @@ public partial class Diagram_25e5474f58aed0246a82a2d94f3aef1c : Context {
         _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
         // End block DataModelFlow
         // Begin sequenceVarAlias_pattern
-        if(adb!=null) {
+        if(sceneVar_Global_AutoWalkOnly_2!=null) {
    // Begin sequenceToPlayMemberFunction_pattern
-   ((ISequence) adb).Play(new SequenceEnded(point_acaca706_b0a1_413f_b111_95314c66a2ab_After));
+   ((ISequence) sceneVar_Global_AutoWalkOnly_2).Play(new SequenceEnded(point_acaca706_b0a1_413f_b111_95314c66a2ab_After));
    // End sequenceToPlayMemberFunction_pattern
         } else {
           UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -547,9 +547,9 @@ public partial class Diagram_25e5474f58aed0246a82a2d94f3aef1c : Context {
     _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
     // End block DataModelFlow
     // Begin sequenceVarAlias_pattern
-    if(adb!=null) {
+    if(sceneVar_Global_AutoWalkOnly_2!=null) {
       // Begin sequenceToPlayMemberFunction_pattern
-      ((ISequence) adb).Play(new SequenceEnded(point_acaca706_b0a1_413f_b111_95314c66a2ab_After));
+      ((ISequence) sceneVar_Global_AutoWalkOnly_2).Play(new SequenceEnded(point_acaca706_b0a1_413f_b111_95314c66a2ab_After));
       // End sequenceToPlayMemberFunction_pattern
     } else {
       UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -630,9 +630,9 @@ public partial class Diagram_25e5474f58aed0246a82a2d94f3aef1c : Context {
           _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
           // End block DataModelFlow
           // Begin sequenceVarAlias_pattern
-          if(adm!=null) {
+          if(sceneVar_Global_AutoWalkOnly_7!=null) {
    // Begin sequenceToPlayMemberFunction_pattern
-   ((ISequence) adm).Play(new SequenceEnded(point_260ea0b7_ee27_4e6c_a352_c0a62948c1e2_After));
+   ((ISequence) sceneVar_Global_AutoWalkOnly_7).Play(new SequenceEnded(point_260ea0b7_ee27_4e6c_a352_c0a62948c1e2_After));
    // End sequenceToPlayMemberFunction_pattern
           } else {
             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -678,9 +678,9 @@ public partial class Diagram_25e5474f58aed0246a82a2d94f3aef1c : Context {
         _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
         // End block DataModelFlow
         // Begin sequenceVarAlias_pattern
-        if(adm!=null) {
+        if(sceneVar_Global_AutoWalkOnly_7!=null) {
    // Begin sequenceToPlayMemberFunction_pattern
-   ((ISequence) adm).Play(new SequenceEnded(point_260ea0b7_ee27_4e6c_a352_c0a62948c1e2_After));
+   ((ISequence) sceneVar_Global_AutoWalkOnly_7).Play(new SequenceEnded(point_260ea0b7_ee27_4e6c_a352_c0a62948c1e2_After));
    // End sequenceToPlayMemberFunction_pattern
         } else {
           UnityEngine.Debug.Log("Play Sequence: null sequence");

@@ -182,16 +182,16 @@ namespace AlvoDor.Generated
             _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
 
             // Branch
-            if (adm != null)
+            if (sceneVar_Global_AutoWalkOnly_7 != null)
             {
                 // Set the marker before playing, so the autowalk marker is already in place when
                 // this sequence or any skipped-to step runs. Every path below ends in the bouquet
                 // reset.
-                adm.Play(point_260ea0b7_ee27_4e6c_a352_c0a62948c1e2_After);
+                sceneVar_Global_AutoWalkOnly_7.Play(point_260ea0b7_ee27_4e6c_a352_c0a62948c1e2_After);
             }
             else
             {
-                // A missing adm skips straight to the rejection cutscene. If that is missing too,
+                // A missing sceneVar_Global_AutoWalkOnly_7 skips straight to the rejection cutscene. If that is missing too,
                 // the reset runs inline.
                 Debug.Log("Play Sequence: null sequence");
 
@@ -365,27 +365,27 @@ namespace AlvoDor.Generated
                 if (sceneVar_Zurich_BuffetRoom_TalkMalachi_Table_UseItem_JasmineWithMessage != null)
                 {
                     // With a message written, play the intro first. Its callback sets the autowalk
-                    // marker and goes on to adb and the hydrangea check.
+                    // marker and goes on to sceneVar_Global_AutoWalkOnly_2 and the hydrangea check.
                     sceneVar_Zurich_BuffetRoom_TalkMalachi_Table_UseItem_JasmineWithMessage.Play(point_228e00af_606d_43ab_bf4a_c26dce26e8b4_After);
                 }
                 else
                 {
                     // A missing intro sequence runs the callback's steps inline. The marker is set
-                    // before adb so that adb, or the check that follows, sees it.
+                    // before sceneVar_Global_AutoWalkOnly_2 so that sceneVar_Global_AutoWalkOnly_2, or the check that follows, sees it.
                     Debug.Log("Play Sequence: null sequence");
 
                     // Then: Set Global Variable
                     _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
 
                     // Branch
-                    if (adb != null)
+                    if (sceneVar_Global_AutoWalkOnly_2 != null)
                     {
-                        // The hydrangea check waits for adb to finish and runs from its callback.
-                        adb.Play(point_f5ed39aa_1c53_430e_9d2f_2af434cee5d3_After);
+                        // The hydrangea check waits for sceneVar_Global_AutoWalkOnly_2 to finish and runs from its callback.
+                        sceneVar_Global_AutoWalkOnly_2.Play(point_f5ed39aa_1c53_430e_9d2f_2af434cee5d3_After);
                     }
                     else
                     {
-                        // Without adb, go straight to the hydrangea check. The chain still reaches
+                        // Without sceneVar_Global_AutoWalkOnly_2, go straight to the hydrangea check. The chain still reaches
                         // the same end.
                         Debug.Log("Play Sequence: null sequence");
 
@@ -419,15 +419,15 @@ namespace AlvoDor.Generated
             _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
 
             // Branch
-            if (adb != null)
+            if (sceneVar_Global_AutoWalkOnly_2 != null)
             {
-                // This is the same adb step as in Interactions. Both paths must call the same
+                // This is the same sceneVar_Global_AutoWalkOnly_2 step as in Interactions. Both paths must call the same
                 // follow-up.
-                adb.Play(point_f5ed39aa_1c53_430e_9d2f_2af434cee5d3_After);
+                sceneVar_Global_AutoWalkOnly_2.Play(point_f5ed39aa_1c53_430e_9d2f_2af434cee5d3_After);
             }
             else
             {
-                // Go straight to the check when adb is missing.
+                // Go straight to the check when sceneVar_Global_AutoWalkOnly_2 is missing.
                 Debug.Log("Play Sequence: null sequence");
 
                 // Then: Point
@@ -460,7 +460,7 @@ namespace AlvoDor.Generated
             }
             else
             {
-                // A missing put-down sequence skips to the marker, then adn. This matches After
+                // A missing put-down sequence skips to the marker, then sceneVar_Global_AutoWalkOnly_8. This matches After
                 // Alessandra Put Down Hydrangeas.
                 Debug.Log("Play Sequence: null sequence");
 
@@ -468,14 +468,14 @@ namespace AlvoDor.Generated
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
 
                 // Branch
-                if (adn != null)
+                if (sceneVar_Global_AutoWalkOnly_8 != null)
                 {
-                    // When adn ends, the hydrangea rejection plays next, then the reset.
-                    adn.Play(point_4a17a57b_a84f_4096_a921_bceaba7a7d4d_After);
+                    // When sceneVar_Global_AutoWalkOnly_8 ends, the hydrangea rejection plays next, then the reset.
+                    sceneVar_Global_AutoWalkOnly_8.Play(point_4a17a57b_a84f_4096_a921_bceaba7a7d4d_After);
                 }
                 else
                 {
-                    // With both put-down and adn missing, go straight to the rejection cutscene.
+                    // With both put-down and sceneVar_Global_AutoWalkOnly_8 missing, go straight to the rejection cutscene.
                     Debug.Log("Play Sequence: null sequence");
 
                     // Branch
@@ -533,14 +533,14 @@ namespace AlvoDor.Generated
             _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
 
             // Branch
-            if (adn != null)
+            if (sceneVar_Global_AutoWalkOnly_8 != null)
             {
-                // This mirrors the adn step in the hydrangea check. Change both together.
-                adn.Play(point_4a17a57b_a84f_4096_a921_bceaba7a7d4d_After);
+                // This mirrors the sceneVar_Global_AutoWalkOnly_8 step in the hydrangea check. Change both together.
+                sceneVar_Global_AutoWalkOnly_8.Play(point_4a17a57b_a84f_4096_a921_bceaba7a7d4d_After);
             }
             else
             {
-                // A missing adn goes straight to the rejection or the inline reset.
+                // A missing sceneVar_Global_AutoWalkOnly_8 goes straight to the rejection or the inline reset.
                 Debug.Log("Play Sequence: null sequence");
 
                 // Branch
@@ -682,12 +682,12 @@ namespace AlvoDor.Generated
                 if (sceneVar_Zurich_BuffetRoom_TalkMalachi_Table_UseItem_JasmineWithMessage != null)
                 {
                     // This is the peony version of Interactions. The chain goes through the intro
-                    // and then adb to Interaction Checking.
+                    // and then sceneVar_Global_AutoWalkOnly_2 to Interaction Checking.
                     sceneVar_Zurich_BuffetRoom_TalkMalachi_Table_UseItem_JasmineWithMessage.Play(point_aab27d3b_c080_41e6_9399_4ed2a179aade_After);
                 }
                 else
                 {
-                    // A missing intro sets the marker and goes on to adb inline, the same as its
+                    // A missing intro sets the marker and goes on to sceneVar_Global_AutoWalkOnly_2 inline, the same as its
                     // callback.
                     Debug.Log("Play Sequence: null sequence");
 
@@ -695,14 +695,14 @@ namespace AlvoDor.Generated
                     _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
 
                     // Branch
-                    if (adb != null)
+                    if (sceneVar_Global_AutoWalkOnly_2 != null)
                     {
-                        // Interaction Checking runs after adb finishes.
-                        adb.Play(point_409dc8ca_1781_47b1_9cdf_bff947229b5b_After);
+                        // Interaction Checking runs after sceneVar_Global_AutoWalkOnly_2 finishes.
+                        sceneVar_Global_AutoWalkOnly_2.Play(point_409dc8ca_1781_47b1_9cdf_bff947229b5b_After);
                     }
                     else
                     {
-                        // Without adb, go straight to Interaction Checking.
+                        // Without sceneVar_Global_AutoWalkOnly_2, go straight to Interaction Checking.
                         Debug.Log("Play Sequence: null sequence");
 
                         // Then: Point
@@ -735,14 +735,14 @@ namespace AlvoDor.Generated
             _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
 
             // Branch
-            if (adb != null)
+            if (sceneVar_Global_AutoWalkOnly_2 != null)
             {
-                // This is the same adb step as in Bouquet Interactions.
-                adb.Play(point_409dc8ca_1781_47b1_9cdf_bff947229b5b_After);
+                // This is the same sceneVar_Global_AutoWalkOnly_2 step as in Bouquet Interactions.
+                sceneVar_Global_AutoWalkOnly_2.Play(point_409dc8ca_1781_47b1_9cdf_bff947229b5b_After);
             }
             else
             {
-                // Go straight to Interaction Checking when adb is missing.
+                // Go straight to Interaction Checking when sceneVar_Global_AutoWalkOnly_2 is missing.
                 Debug.Log("Play Sequence: null sequence");
 
                 // Then: Point
@@ -775,7 +775,7 @@ namespace AlvoDor.Generated
             }
             else
             {
-                // A missing put-down sequence falls through to the marker and adn. This mirrors
+                // A missing put-down sequence falls through to the marker and sceneVar_Global_AutoWalkOnly_8. This mirrors
                 // AFTER Malachi Talk.
                 Debug.Log("Play Sequence: null sequence");
 
@@ -783,14 +783,14 @@ namespace AlvoDor.Generated
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
 
                 // Branch
-                if (adn != null)
+                if (sceneVar_Global_AutoWalkOnly_8 != null)
                 {
-                    // After adn, the peony rejection plays. Its callback runs the reset.
-                    adn.Play(point_432abd20_7ff1_4c76_8fce_0c2c3809a09c_After);
+                    // After sceneVar_Global_AutoWalkOnly_8, the peony rejection plays. Its callback runs the reset.
+                    sceneVar_Global_AutoWalkOnly_8.Play(point_432abd20_7ff1_4c76_8fce_0c2c3809a09c_After);
                 }
                 else
                 {
-                    // With both put-down and adn missing, go straight to the peony rejection.
+                    // With both put-down and sceneVar_Global_AutoWalkOnly_8 missing, go straight to the peony rejection.
                     Debug.Log("Play Sequence: null sequence");
 
                     // Branch
@@ -837,14 +837,14 @@ namespace AlvoDor.Generated
             _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
 
             // Branch
-            if (adn != null)
+            if (sceneVar_Global_AutoWalkOnly_8 != null)
             {
-                // This mirrors the adn step in Interaction Checking. Change both together.
-                adn.Play(point_432abd20_7ff1_4c76_8fce_0c2c3809a09c_After);
+                // This mirrors the sceneVar_Global_AutoWalkOnly_8 step in Interaction Checking. Change both together.
+                sceneVar_Global_AutoWalkOnly_8.Play(point_432abd20_7ff1_4c76_8fce_0c2c3809a09c_After);
             }
             else
             {
-                // A missing adn goes straight to the peony rejection or the inline reset.
+                // A missing sceneVar_Global_AutoWalkOnly_8 goes straight to the peony rejection or the inline reset.
                 Debug.Log("Play Sequence: null sequence");
 
                 // Branch

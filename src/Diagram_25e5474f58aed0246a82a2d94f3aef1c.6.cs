@@ -70,11 +70,11 @@ namespace AlvoDor.Generated
         else
         {
           Debug.Log((object) "Play Sequence: null sequence");
-          // AutoWalkMarker has to be set before adb plays, because this marker is the same one
+          // AutoWalkMarker has to be set before sceneVar_Global_AutoWalkOnly_2 plays, because this marker is the same one
           // used on the normal path in point_80fd9b56.
           _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
-          if (adb != null)
-            adb.Play(point_8254caf2_31e5_4963_8b5d_13d34fe2e929_After);
+          if (sceneVar_Global_AutoWalkOnly_2 != null)
+            sceneVar_Global_AutoWalkOnly_2.Play(point_8254caf2_31e5_4963_8b5d_13d34fe2e929_After);
           else
           {
             Debug.Log((object) "Play Sequence: null sequence");
@@ -92,8 +92,8 @@ namespace AlvoDor.Generated
     {
       var _this = this;
       _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
-      if (adb != null)
-        adb.Play(point_8254caf2_31e5_4963_8b5d_13d34fe2e929_After);
+      if (sceneVar_Global_AutoWalkOnly_2 != null)
+        sceneVar_Global_AutoWalkOnly_2.Play(point_8254caf2_31e5_4963_8b5d_13d34fe2e929_After);
       else
       {
         Debug.Log((object) "Play Sequence: null sequence");
@@ -108,7 +108,7 @@ namespace AlvoDor.Generated
     }
 
     /// <summary>
-    /// Starts the roses hand-over chain: put-down, auto-walk (adn), the roses refusal, then the
+    /// Starts the roses hand-over chain: put-down, auto-walk (sceneVar_Global_AutoWalkOnly_8), the roses refusal, then the
     /// bouquet reset. Each missing sequence is skipped with a log line and the chain continues, so
     /// the reset still happens when none of the sequences exist.
     /// </summary>
@@ -124,8 +124,8 @@ namespace AlvoDor.Generated
       {
         Debug.Log((object) "Play Sequence: null sequence");
         _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
-        if (adn != null)
-          adn.Play(point_3b341c2b_aac5_43b1_8029_cba478a48c1d_After);
+        if (sceneVar_Global_AutoWalkOnly_8 != null)
+          sceneVar_Global_AutoWalkOnly_8.Play(point_3b341c2b_aac5_43b1_8029_cba478a48c1d_After);
         else
         {
           Debug.Log((object) "Play Sequence: null sequence");
@@ -154,8 +154,8 @@ namespace AlvoDor.Generated
     {
       var _this = this;
       _GlobalVariables_.AutoWalkMarker = "EventMarker_JasmineFlowersPlaceMalachi";
-      if (adn != null)
-        adn.Play(point_3b341c2b_aac5_43b1_8029_cba478a48c1d_After);
+      if (sceneVar_Global_AutoWalkOnly_8 != null)
+        sceneVar_Global_AutoWalkOnly_8.Play(point_3b341c2b_aac5_43b1_8029_cba478a48c1d_After);
       else
       {
         Debug.Log((object) "Play Sequence: null sequence");
@@ -279,7 +279,7 @@ namespace AlvoDor.Generated
     }
 
     /// <summary>
-    /// Leaving for the garden mirrors the foyer exit. The put-down sequence adj plays first when
+    /// Leaving for the garden mirrors the foyer exit. The put-down sequence sceneVar_Zurich_BuffetRoom_Wine_Putdown_NoAudio_2 plays first when
     /// the wine is held, and every branch ends in point_2e44f498.
     /// </summary>
     public void point_f2ceeb21_e1b7_4ba0_87bf_61c9caa896c0_In([In] object sender, [In] EventArgs args)
@@ -287,8 +287,8 @@ namespace AlvoDor.Generated
       var _this = this;
       if (localVar_MalachiHoldingWine)
       {
-        if (adj != null)
-          adj.Play(point_908eeef1_ef39_4e92_a307_ae6100114b89_After);
+        if (sceneVar_Zurich_BuffetRoom_Wine_Putdown_NoAudio_2 != null)
+          sceneVar_Zurich_BuffetRoom_Wine_Putdown_NoAudio_2.Play(point_908eeef1_ef39_4e92_a307_ae6100114b89_After);
         else
         {
           Debug.Log((object) "Play Sequence: null sequence");

@@ -28,11 +28,11 @@ namespace AlvoDor.Generated
 				// Each Play with a callback continues the chain in the matching _After handler.
 				// When a sequence is null, the else branch runs the same continuation inline, so
 				// the chain still reaches localVar_DavidHelping = true.
-				if (adf != null)
+				if (sceneVar_Global_AutoWalkOnly_5 != null)
 				{ // if Sequence != null 
 					// The rest of the chain runs in point_5451e245_..._After once this sequence
 					// completes.
-					adf.Play(point_5451e245_d118_4315_8956_db92f69f5ed2_After); 
+					sceneVar_Global_AutoWalkOnly_5.Play(point_5451e245_d118_4315_8956_db92f69f5ed2_After); 
 				}
 				else
 				{
@@ -97,7 +97,7 @@ namespace AlvoDor.Generated
 
 
 		/// <summary>
-		/// Runs after the adf sequence. The body mirrors the else branch of the first-visit path,
+		/// Runs after the sceneVar_Global_AutoWalkOnly_5 sequence. The body mirrors the else branch of the first-visit path,
 		/// so any change here must be made in both places.
 		/// </summary>
 		public void point_5451e245_d118_4315_8956_db92f69f5ed2_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -702,8 +702,8 @@ namespace AlvoDor.Generated
 
 
 		/// <summary>
-		/// The marker is set before the adi sequence plays, so auto-walk targets the wine-spill
-		/// marker during it. point_e0f1765e_..._In runs after adi completes, or at once if adi is
+		/// The marker is set before the sceneVar_Global_AutoWalkOnly_6 sequence plays, so auto-walk targets the wine-spill
+		/// marker during it. point_e0f1765e_..._In runs after sceneVar_Global_AutoWalkOnly_6 completes, or at once if sceneVar_Global_AutoWalkOnly_6 is
 		/// null.
 		/// </summary>
 		public void point_03068837_22b5_4b2f_a758_3f905d9f90e0_Set([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -715,9 +715,9 @@ namespace AlvoDor.Generated
 
 			#region Visitor 'DataFlow_Node_a7032692c8b0974c81e799baf11578ee' of type 'DataPointIn'
 
-			if (adi != null)
+			if (sceneVar_Global_AutoWalkOnly_6 != null)
 			{ // if Sequence != null 
-				adi.Play(point_abe22be5_6f11_4d89_940e_df736fcf8ed8_After); 
+				sceneVar_Global_AutoWalkOnly_6.Play(point_abe22be5_6f11_4d89_940e_df736fcf8ed8_After); 
 			}
 			else
 			{
@@ -774,9 +774,9 @@ namespace AlvoDor.Generated
 
 				#region Visitor 'DataFlow_Node_a8c426f3d8d94c49bb39dc0e218f9510' of type 'DataPointIn'
 
-				if (adi != null)
+				if (sceneVar_Global_AutoWalkOnly_6 != null)
 				{ // if Sequence != null 
-					adi.Play(point_abe22be5_6f11_4d89_940e_df736fcf8ed8_After); 
+					sceneVar_Global_AutoWalkOnly_6.Play(point_abe22be5_6f11_4d89_940e_df736fcf8ed8_After); 
 				}
 				else
 				{
@@ -974,11 +974,11 @@ namespace AlvoDor.Generated
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					#region Visitor 'DataFlow_Node_45f23795aa989045a8927a92480bad4e' of type 'DataPointIn'
 
-					if (adg != null)
+					if (sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceMalachi_2 != null)
 					{ // if Sequence != null 
-						// As with FaceMalachi, adg is started without waiting, and
+						// As with FaceMalachi, sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceMalachi_2 is started without waiting, and
 						// OtherTimes_Part2 starts alongside it.
-						adg.Play(); 
+						sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceMalachi_2.Play(); 
 						#region Visitor 'DataFlow_Node_526806be0877e549b9d2bc9f3589cdbe' of type 'DataPointIn'
 
 						if (sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_OtherTimes_Part2 != null)
@@ -1005,7 +1005,7 @@ namespace AlvoDor.Generated
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						#region Visitor 'DataFlow_Node_2e707d74242b3641a4713a1245b689a7' of type 'DataPointIn'
 
-						// This fallback matches the adg branch except that adg is not played, so
+						// This fallback matches the sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceMalachi_2 branch except that sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceMalachi_2 is not played, so
 						// both must stay in step.
 						if (sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_OtherTimes_Part2 != null)
 						{ // if Sequence != null 

@@ -76,14 +76,14 @@ namespace AlvoDor.Generated
 
 		/// <summary>
 		/// This follows the same pattern as the first-time opening but uses the OtherTimes scenes.
-		/// adg plays with no callback, and only Part2's end continues the flow.
+		/// sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceMalachi_2 plays with no callback, and only Part2's end continues the flow.
 		/// </summary>
 		public void point_92851448_f2c8_428a_b5af_1f92b6d804ac_After([In] object sender, [In] EventArgs args)
 		{
 			var self = this;
-			if (adg != null)
+			if (sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceMalachi_2 != null)
 			{
-				((Melnoro.Sequence.ISequence)adg).Play(null);
+				((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceMalachi_2).Play(null);
 				if (sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_OtherTimes_Part2 != null)
 				{
 					((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_Alessandra_Talk_OtherTimes_Part2).Play(new Melnoro.Sequence.SequenceEnded(point_ee4ad412_7ea3_4980_a024_291a00ecbc43_After));
@@ -134,12 +134,12 @@ namespace AlvoDor.Generated
 					{
 						if (_GlobalVariables_.Zurich_BuffetRoom_AlessandraAnalyzed)
 						{
-							// The marker is set before adi is played, so it is in place whether
-							// adi exists or is null.
+							// The marker is set before sceneVar_Global_AutoWalkOnly_6 is played, so it is in place whether
+							// sceneVar_Global_AutoWalkOnly_6 exists or is null.
 							_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiWineSpill";
-							if (adi != null)
+							if (sceneVar_Global_AutoWalkOnly_6 != null)
 							{
-								((Melnoro.Sequence.ISequence)adi).Play(new Melnoro.Sequence.SequenceEnded(point_abe22be5_6f11_4d89_940e_df736fcf8ed8_After));
+								((Melnoro.Sequence.ISequence)sceneVar_Global_AutoWalkOnly_6).Play(new Melnoro.Sequence.SequenceEnded(point_abe22be5_6f11_4d89_940e_df736fcf8ed8_After));
 							}
 							else
 							{
@@ -147,8 +147,8 @@ namespace AlvoDor.Generated
 								self.point_e0f1765e_b3e2_42eb_8e0a_8ed27cfc10c3_In(sender, null);
 							}
 
-							// SpillWine is triggered right after adi is started, not from adi's
-							// end callback. It runs whether adi is null or not.
+							// SpillWine is triggered right after sceneVar_Global_AutoWalkOnly_6 is started, not from sceneVar_Global_AutoWalkOnly_6's
+							// end callback. It runs whether sceneVar_Global_AutoWalkOnly_6 is null or not.
 							self.point_ed3bf946_ab96_424a_bb07_4983b2ead57e_In(sender, null);
 						}
 						else
@@ -189,23 +189,23 @@ namespace AlvoDor.Generated
 			}
 			else
 			{
-				// When topics remain and Malachi holds wine, adk plays first. Its end handler then
+				// When topics remain and Malachi holds wine, sceneVar_Zurich_BuffetRoom_Wine_Putdown_NoAudio_3 plays first. Its end handler then
 				// performs the same marker-and-ade steps as the branch that has no wine.
 				if (localVar_MalachiHoldingWine)
 				{
-					if (adk != null)
+					if (sceneVar_Zurich_BuffetRoom_Wine_Putdown_NoAudio_3 != null)
 					{
-						((Melnoro.Sequence.ISequence)adk).Play(new Melnoro.Sequence.SequenceEnded(point_d043448d_aa64_4290_81ea_ea192b7f897d_After));
+						((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoom_Wine_Putdown_NoAudio_3).Play(new Melnoro.Sequence.SequenceEnded(point_d043448d_aa64_4290_81ea_ea192b7f897d_After));
 					}
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
-						// With adk missing, this falls straight through to the steps
+						// With sceneVar_Zurich_BuffetRoom_Wine_Putdown_NoAudio_3 missing, this falls straight through to the steps
 						// point_d043448d_..._After would have run.
 						_GlobalVariables_.AutoWalkMarker = "EventMarker_TalkAlessandra";
-						if (ade != null)
+						if (sceneVar_Global_AutoWalkOnly_4 != null)
 						{
-							((Melnoro.Sequence.ISequence)ade).Play(new Melnoro.Sequence.SequenceEnded(point_ebf3add0_4202_4a25_84b6_964a2317112b_After));
+							((Melnoro.Sequence.ISequence)sceneVar_Global_AutoWalkOnly_4).Play(new Melnoro.Sequence.SequenceEnded(point_ebf3add0_4202_4a25_84b6_964a2317112b_After));
 						}
 						else
 						{
@@ -217,9 +217,9 @@ namespace AlvoDor.Generated
 				else
 				{
 					_GlobalVariables_.AutoWalkMarker = "EventMarker_TalkAlessandra";
-					if (ade != null)
+					if (sceneVar_Global_AutoWalkOnly_4 != null)
 					{
-						((Melnoro.Sequence.ISequence)ade).Play(new Melnoro.Sequence.SequenceEnded(point_ebf3add0_4202_4a25_84b6_964a2317112b_After));
+						((Melnoro.Sequence.ISequence)sceneVar_Global_AutoWalkOnly_4).Play(new Melnoro.Sequence.SequenceEnded(point_ebf3add0_4202_4a25_84b6_964a2317112b_After));
 					}
 					else
 					{
@@ -238,12 +238,12 @@ namespace AlvoDor.Generated
 		public void point_d043448d_aa64_4290_81ea_ea192b7f897d_After([In] object sender, [In] EventArgs args)
 		{
 			var self = this;
-			// The marker is assigned before ade is played, so the auto-walk target is set even
-			// when ade is null.
+			// The marker is assigned before sceneVar_Global_AutoWalkOnly_4 is played, so the auto-walk target is set even
+			// when sceneVar_Global_AutoWalkOnly_4 is null.
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_TalkAlessandra";
-			if (ade != null)
+			if (sceneVar_Global_AutoWalkOnly_4 != null)
 			{
-				((Melnoro.Sequence.ISequence)ade).Play(new Melnoro.Sequence.SequenceEnded(point_ebf3add0_4202_4a25_84b6_964a2317112b_After));
+				((Melnoro.Sequence.ISequence)sceneVar_Global_AutoWalkOnly_4).Play(new Melnoro.Sequence.SequenceEnded(point_ebf3add0_4202_4a25_84b6_964a2317112b_After));
 			}
 			else
 			{
@@ -350,7 +350,7 @@ namespace AlvoDor.Generated
 				// only the goodbye branch runs.
 				localVar_AlessandraTopics++;
 				int topicCount = localVar_AlessandraTopics;
-				// Above three topics the talk closes with a chain: goodbye, then ado, then adl if
+				// Above three topics the talk closes with a chain: goodbye, then sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2, then sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2 if
 				// Malachi holds wine. Each link that is null is skipped, and the chain falls
 				// through to the next one straight away.
 				if (topicCount > 3)
@@ -362,18 +362,18 @@ namespace AlvoDor.Generated
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
-						if (ado != null)
+						if (sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2 != null)
 						{
-							((Melnoro.Sequence.ISequence)ado).Play(new Melnoro.Sequence.SequenceEnded(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After));
+							((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2).Play(new Melnoro.Sequence.SequenceEnded(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After));
 						}
 						else
 						{
 							Debug.Log("Play Sequence: null sequence");
 							if (localVar_MalachiHoldingWine)
 							{
-								if (adl != null)
+								if (sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2 != null)
 								{
-									((Melnoro.Sequence.ISequence)adl).Play(null);
+									((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2).Play(null);
 								}
 								else
 								{
@@ -419,18 +419,18 @@ namespace AlvoDor.Generated
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
-					if (ado != null)
+					if (sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2 != null)
 					{
-						((Melnoro.Sequence.ISequence)ado).Play(new Melnoro.Sequence.SequenceEnded(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After));
+						((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2).Play(new Melnoro.Sequence.SequenceEnded(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After));
 					}
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
 						if (localVar_MalachiHoldingWine)
 						{
-							if (adl != null)
+							if (sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2 != null)
 							{
-								((Melnoro.Sequence.ISequence)adl).Play(null);
+								((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2).Play(null);
 							}
 							else
 							{
@@ -453,23 +453,23 @@ namespace AlvoDor.Generated
 		}
 
 		/// <summary>
-		/// After goodbye, ado plays. If ado is null, the flow goes straight to the wine check that
+		/// After goodbye, sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2 plays. If sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2 is null, the flow goes straight to the wine check that
 		/// point_b86752e1_..._After would have made.
 		/// </summary>
 		public void point_42eaa5fe_14b1_48fa_9d04_bbea0bd76a9a_After([In] object sender, [In] EventArgs args)
 		{
-			if (ado != null)
+			if (sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2 != null)
 			{
-				((Melnoro.Sequence.ISequence)ado).Play(new Melnoro.Sequence.SequenceEnded(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After));
+				((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2).Play(new Melnoro.Sequence.SequenceEnded(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After));
 			}
 			else
 			{
 				Debug.Log("Play Sequence: null sequence");
 				if (localVar_MalachiHoldingWine)
 				{
-					if (adl != null)
+					if (sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2 != null)
 					{
-						((Melnoro.Sequence.ISequence)adl).Play(null);
+						((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2).Play(null);
 					}
 					else
 					{
@@ -480,15 +480,15 @@ namespace AlvoDor.Generated
 		}
 
 		/// <summary>
-		/// adl plays only while Malachi holds wine. Otherwise the closing chain ends here.
+		/// sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2 plays only while Malachi holds wine. Otherwise the closing chain ends here.
 		/// </summary>
 		public void point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After([In] object sender, [In] EventArgs args)
 		{
 			if (localVar_MalachiHoldingWine)
 			{
-				if (adl != null)
+				if (sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2 != null)
 				{
-					((Melnoro.Sequence.ISequence)adl).Play(null);
+					((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2).Play(null);
 				}
 				else
 				{
@@ -595,18 +595,18 @@ namespace AlvoDor.Generated
 						else
 						{
 							Debug.Log("Play Sequence: null sequence");
-							if (ado != null)
+							if (sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2 != null)
 							{
-								((Melnoro.Sequence.ISequence)ado).Play(new Melnoro.Sequence.SequenceEnded(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After));
+								((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2).Play(new Melnoro.Sequence.SequenceEnded(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After));
 							}
 							else
 							{
 								Debug.Log("Play Sequence: null sequence");
 								if (localVar_MalachiHoldingWine)
 								{
-									if (adl != null)
+									if (sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2 != null)
 									{
-										((Melnoro.Sequence.ISequence)adl).Play(null);
+										((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2).Play(null);
 									}
 									else
 									{
@@ -666,18 +666,18 @@ namespace AlvoDor.Generated
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
-						if (ado != null)
+						if (sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2 != null)
 						{
-							((Melnoro.Sequence.ISequence)ado).Play(new Melnoro.Sequence.SequenceEnded(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After));
+							((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2).Play(new Melnoro.Sequence.SequenceEnded(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After));
 						}
 						else
 						{
 							Debug.Log("Play Sequence: null sequence");
 							if (localVar_MalachiHoldingWine)
 							{
-								if (adl != null)
+								if (sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2 != null)
 								{
-									((Melnoro.Sequence.ISequence)adl).Play(null);
+									((Melnoro.Sequence.ISequence)sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2).Play(null);
 								}
 								else
 								{

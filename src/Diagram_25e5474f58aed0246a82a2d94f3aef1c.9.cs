@@ -32,15 +32,15 @@ namespace AlvoDor.Generated {
 					((ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye).Play(point_42eaa5fe_14b1_48fa_9d04_bbea0bd76a9a_After);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
-					if ((ado != null)) {
-						((ISequence)ado).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
+					if ((sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2 != null)) {
+						((ISequence)sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
 					} else {
 						Debug.Log("Play Sequence: null sequence");
-						// The adl sequence plays only if Malachi still holds the wine. It gets no
+						// The sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2 sequence plays only if Malachi still holds the wine. It gets no
 						// callback, so nothing follows it in this chain.
 						if (localVar_MalachiHoldingWine) {
-							if ((adl != null)) {
-								((ISequence)adl).Play(null);
+							if ((sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2 != null)) {
+								((ISequence)sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2).Play(null);
 							} else {
 								Debug.Log("Play Sequence: null sequence");
 							}
@@ -105,13 +105,13 @@ namespace AlvoDor.Generated {
 						((ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye).Play(point_42eaa5fe_14b1_48fa_9d04_bbea0bd76a9a_After);
 					} else {
 						Debug.Log("Play Sequence: null sequence");
-						if ((ado != null)) {
-							((ISequence)ado).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
+						if ((sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2 != null)) {
+							((ISequence)sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
 						} else {
 							Debug.Log("Play Sequence: null sequence");
 							if (localVar_MalachiHoldingWine) {
-								if ((adl != null)) {
-									((ISequence)adl).Play(null);
+								if ((sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2 != null)) {
+									((ISequence)sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2).Play(null);
 								} else {
 									Debug.Log("Play Sequence: null sequence");
 								}
@@ -146,13 +146,13 @@ namespace AlvoDor.Generated {
 					((ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye).Play(point_42eaa5fe_14b1_48fa_9d04_bbea0bd76a9a_After);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
-					if ((ado != null)) {
-						((ISequence)ado).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
+					if ((sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2 != null)) {
+						((ISequence)sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
 					} else {
 						Debug.Log("Play Sequence: null sequence");
 						if (localVar_MalachiHoldingWine) {
-							if ((adl != null)) {
-								((ISequence)adl).Play(null);
+							if ((sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2 != null)) {
+								((ISequence)sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2).Play(null);
 							} else {
 								Debug.Log("Play Sequence: null sequence");
 							}
@@ -196,13 +196,13 @@ namespace AlvoDor.Generated {
 						((ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye).Play(point_42eaa5fe_14b1_48fa_9d04_bbea0bd76a9a_After);
 					} else {
 						Debug.Log("Play Sequence: null sequence");
-						if ((ado != null)) {
-							((ISequence)ado).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
+						if ((sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2 != null)) {
+							((ISequence)sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
 						} else {
 							Debug.Log("Play Sequence: null sequence");
 							if (localVar_MalachiHoldingWine) {
-								if ((adl != null)) {
-									((ISequence)adl).Play(null);
+								if ((sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2 != null)) {
+									((ISequence)sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2).Play(null);
 								} else {
 									Debug.Log("Play Sequence: null sequence");
 								}
@@ -233,13 +233,13 @@ namespace AlvoDor.Generated {
 					((ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye).Play(point_42eaa5fe_14b1_48fa_9d04_bbea0bd76a9a_After);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
-					if ((ado != null)) {
-						((ISequence)ado).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
+					if ((sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2 != null)) {
+						((ISequence)sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
 					} else {
 						Debug.Log("Play Sequence: null sequence");
 						if (localVar_MalachiHoldingWine) {
-							if ((adl != null)) {
-								((ISequence)adl).Play(null);
+							if ((sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2 != null)) {
+								((ISequence)sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2).Play(null);
 							} else {
 								Debug.Log("Play Sequence: null sequence");
 							}
@@ -270,7 +270,7 @@ namespace AlvoDor.Generated {
 		}
 		
 		/// <summary>
-		/// Opening of the first talk. It plays ada, then FirstTime_FaceTable, then marks Alessandra
+		/// Opening of the first talk. It plays sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye_2, then FirstTime_FaceTable, then marks Alessandra
 		/// unoccupied. Each null step falls through to the next, so the unoccupied flag is always
 		/// set on some path.
 		/// </summary>
@@ -278,8 +278,8 @@ namespace AlvoDor.Generated {
 					[In] object sender, 
 					[In] EventArgs args) {
 			var self = this;
-			if ((ada != null)) {
-				((ISequence)ada).Play(point_3565656e_6581_4bc5_9c76_01037359be40_After);
+			if ((sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye_2 != null)) {
+				((ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye_2).Play(point_3565656e_6581_4bc5_9c76_01037359be40_After);
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 				if ((sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable != null)) {
@@ -301,7 +301,7 @@ namespace AlvoDor.Generated {
 		}
 		
 		/// <summary>
-		/// Continuation after ada. It skips ada and runs the rest of the opening chain.
+		/// Continuation after sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye_2. It skips sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye_2 and runs the rest of the opening chain.
 		/// </summary>
 		public void point_3565656e_6581_4bc5_9c76_01037359be40_After(
 					[In] object sender, 
@@ -355,13 +355,13 @@ namespace AlvoDor.Generated {
 					((ISequence)sceneVar_Zurich_BuffetRoom_TalkMalachiAlessandra_TopicGoodbye).Play(point_42eaa5fe_14b1_48fa_9d04_bbea0bd76a9a_After);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
-					if ((ado != null)) {
-						((ISequence)ado).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
+					if ((sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2 != null)) {
+						((ISequence)sceneVar_Zurich_BuffetRoomTalkMalachiAlessandra_Alessandra_Talk_FirstTime_FaceTable_2).Play(point_b86752e1_2630_4eac_b0e1_a7055636cdd5_After);
 					} else {
 						Debug.Log("Play Sequence: null sequence");
 						if (localVar_MalachiHoldingWine) {
-							if ((adl != null)) {
-								((ISequence)adl).Play(null);
+							if ((sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2 != null)) {
+								((ISequence)sceneVar_Zurich_BuffetRoom_Wine_PickUp_NoAudio_2).Play(null);
 							} else {
 								Debug.Log("Play Sequence: null sequence");
 							}
@@ -492,13 +492,13 @@ namespace AlvoDor.Generated {
 					[In] object sender, 
 					[In] EventArgs args) {
 			var self = this;
-			// The phone status is read once. Offered and New play adh. Unknown starts the other
+			// The phone status is read once. Offered and New play sceneVar_Zurich_BuffetRoom_HideAlessandra_2. Unknown starts the other
 			// path and a wait. Any other status does nothing.
 			var data = _GlobalVariables_.Ch5_AlessandraPhone.Status;
 			if (((data == InventoryItemStatus.Offered) 
 						|| (data == InventoryItemStatus.New))) {
-				if ((adh != null)) {
-					((ISequence)adh).Play(null);
+				if ((sceneVar_Zurich_BuffetRoom_HideAlessandra_2 != null)) {
+					((ISequence)sceneVar_Zurich_BuffetRoom_HideAlessandra_2).Play(null);
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 				}

@@ -17,7 +17,7 @@ public partial class Diagram_276ff78f7cb1c834995437714ad80cd4 : Context
         flow_361899a8_e802_410d_8543_9d65a6737bab_ = new PosScriptAw_ProposeLook();
         // Hover nodes are added as components on go for one scene object each, not built with new.
         // None of them appear in the Loaded() list below, so only the plain nodes get that call.
-        flow_ca18c34e_b690_45a4_b6c5_91a1a18f4b15_ = AddComponent<PosScriptEvent_HoverGameObject>(go, vl);
+        flow_ca18c34e_b690_45a4_b6c5_91a1a18f4b15_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_Malachi_3);
         // Every hover component is tagged with the same diagram name that the FirstHello topics in
         // this method receive. Keep the two names identical when renaming the area.
         flow_ca18c34e_b690_45a4_b6c5_91a1a18f4b15_.SetDiagramName("Qatar_UndergroundMazeNE");
@@ -128,7 +128,7 @@ public partial class Diagram_276ff78f7cb1c834995437714ad80cd4 : Context
         flow_d4838095_0c14_419a_9dcf_7c4632a47fb7_ = new PosScriptAw_ProposeLook();
         // This is the hotspot for the scene object named after the area itself. It leads to its
         // own Build node (573e7ebc).
-        flow_5b4dfee4_e9b2_4242_ae6b_7f13655db84c_ = AddComponent<PosScriptEvent_HoverGameObject>(go, vm);
+        flow_5b4dfee4_e9b2_4242_ae6b_7f13655db84c_ = AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_David_3);
         flow_5b4dfee4_e9b2_4242_ae6b_7f13655db84c_.SetDiagramName("Qatar_UndergroundMazeNE");
         flow_df9b684e_412a_4e6b_bc1a_da54b89bbd02_ = new PosScriptSubroutine_Call();
         flow_63350fa3_9ca6_46fb_98b0_bf7f84c6983f_ = new PosScriptSubroutine_Call();

@@ -520,9 +520,9 @@
   			// falls below 7 on later room changes.
   			if(flow_5c5b630e_c9bf_4730_ac5e_37e65fce35a0_.FirstTime)
   			{
-  				if (vf != null)
+  				if (sceneVar_Qatar_UndergroundMazeNE_FadeInLowWater_2 != null)
   				{
-  				    vf.Play( null );
+  				    sceneVar_Qatar_UndergroundMazeNE_FadeInLowWater_2.Play( null );
   				}
   				else
   				{
@@ -706,7 +706,7 @@
   
   		public void point_7771cb44_d099_4f69_874d_f6bf5b089b5b_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
   		{
-  			flow_7771cb44_d099_4f69_874d_f6bf5b089b5b_.In( vj );
+  			flow_7771cb44_d099_4f69_874d_f6bf5b089b5b_.In( sceneVar_David_2 );
   		} // point_7771cb44_d099_4f69_874d_f6bf5b089b5b_In
   
   		public void point_fcc51276_e3f6_4021_9f84_82d259c1624f_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)

@@ -12,7 +12,7 @@ public void point_8ceae551_6fb4_449c_ae8e_a61f229e3e2b_In([In] object sender, [I
 
 public void point_ed446f58_3293_487b_b8ab_fec9b513eb0b_In([In] object sender, [In] EventArgs args) {if (sceneVar_Qatar_MazeInvertedTower_TalkDavid_Malachi_Look!=null) sceneVar_Qatar_MazeInvertedTower_TalkDavid_Malachi_Look.Play(null); else Debug.Log("Play Sequence: null sequence");}
 
-public void point_c8a00b3a_3ad8_401a_a9c2_0075449b7a2e_In([In] object sender, [In] EventArgs args) {flow_c8a00b3a_3ad8_401a_a9c2_0075449b7a2e_.In(vk) ;}
+public void point_c8a00b3a_3ad8_401a_a9c2_0075449b7a2e_In([In] object sender, [In] EventArgs args) {flow_c8a00b3a_3ad8_401a_a9c2_0075449b7a2e_.In(sceneVar_Malachi_2) ;}
 
 public void point_51cd6997_ccad_4f86_9e41_0b86ecaf21c9_In([In] object sender, [In] EventArgs args) {flow_51cd6997_ccad_4f86_9e41_0b86ecaf21c9_.In(_GlobalVariables_.q) ;}
 

@@ -54,16 +54,16 @@ namespace AlvoDor.Generated
         }
 
         /// <summary>
-        /// Plays sequence va and picks the controlled character only after it finishes. The target
+        /// Plays sequence sceneVar_Global_FadeIn_2 and picks the controlled character only after it finishes. The target
         /// is chosen by Global_PlayingAsDavid as read at that moment, not when the sequence
         /// started.
         /// </summary>
         public void point_3303dab2_e5e1_4a86_9217_17794c84fea9_In([In] object sender, [In] System.EventArgs args)
         {
             var self = this;
-            if ((object)va != null)
+            if ((object)sceneVar_Global_FadeIn_2 != null)
             {
-                ((ISequence)va).Play(self.point_3303dab2_e5e1_4a86_9217_17794c84fea9_After);
+                ((ISequence)sceneVar_Global_FadeIn_2).Play(self.point_3303dab2_e5e1_4a86_9217_17794c84fea9_After);
                 return;
             }
 
@@ -75,7 +75,7 @@ namespace AlvoDor.Generated
         }
 
         /// <summary>
-        /// Completion callback for va. It reads Global_PlayingAsDavid again, so a change made
+        /// Completion callback for sceneVar_Global_FadeIn_2. It reads Global_PlayingAsDavid again, so a change made
         /// during the sequence decides which character gets control.
         /// </summary>
         public void point_3303dab2_e5e1_4a86_9217_17794c84fea9_After([In] object sender, [In] System.EventArgs args)
@@ -168,19 +168,19 @@ namespace AlvoDor.Generated
         public void point_7aab8ced_5e24_4af1_929c_eb22744072f8_In([In] object sender, [In] System.EventArgs args)
         {
             var self = this;
-            flow_7aab8ced_5e24_4af1_929c_eb22744072f8_.In(vh, false);
+            flow_7aab8ced_5e24_4af1_929c_eb22744072f8_.In(sceneVar_map_Exit_3, false);
             self.point_7ff2b7b9_a7ca_4176_a97d_dee986ffa36e_In(flow_7aab8ced_5e24_4af1_929c_eb22744072f8_, null);
         }
 
         /// <summary>
-        /// Start of a chain that runs each step in order on one call: vg, then vh, then the B15 map
+        /// Start of a chain that runs each step in order on one call: sceneVar_map_bgMesh_3, then sceneVar_map_Exit_3, then the B15 map
         /// marker, then Malachi, then David. Reordering the calls inside these methods changes that
         /// sequence.
         /// </summary>
         public void point_07837431_fd41_4b3f_985c_bc2c5d08e253_In([In] object sender, [In] System.EventArgs args)
         {
             var self = this;
-            flow_07837431_fd41_4b3f_985c_bc2c5d08e253_.In(vg, false);
+            flow_07837431_fd41_4b3f_985c_bc2c5d08e253_.In(sceneVar_map_bgMesh_3, false);
             self.point_7aab8ced_5e24_4af1_929c_eb22744072f8_In(flow_07837431_fd41_4b3f_985c_bc2c5d08e253_, null);
         }
 

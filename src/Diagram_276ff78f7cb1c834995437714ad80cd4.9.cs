@@ -114,12 +114,12 @@ namespace AlvoDor.Generated
             UnityEngine.Debug.Log("Play Sequence: null sequence");
           }
         }
-        else if (vb != null)
+        else if (sceneVar_Qatar_UndergroundMazeNE_DavidHeleneFollowMal_2 != null)
         {
-          vb.Play((null));
-          if (vc != null)
+          sceneVar_Qatar_UndergroundMazeNE_DavidHeleneFollowMal_2.Play((null));
+          if (sceneVar_Qatar_UndergroundMazeNE_TurnOnMap_2 != null)
           {
-            vc.Play((null));
+            sceneVar_Qatar_UndergroundMazeNE_TurnOnMap_2.Play((null));
             val.point_65cf982e_aaf2_4f86_992f_85ff806a4f47_In(sender, null);
           }
           else
@@ -131,9 +131,9 @@ namespace AlvoDor.Generated
         else
         {
           UnityEngine.Debug.Log("Play Sequence: null sequence");
-          if (vc != null)
+          if (sceneVar_Qatar_UndergroundMazeNE_TurnOnMap_2 != null)
           {
-            vc.Play((null));
+            sceneVar_Qatar_UndergroundMazeNE_TurnOnMap_2.Play((null));
             val.point_65cf982e_aaf2_4f86_992f_85ff806a4f47_In(sender, null);
           }
           else
@@ -148,16 +148,16 @@ namespace AlvoDor.Generated
     public void point_65cf982e_aaf2_4f86_992f_85ff806a4f47_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]System.EventArgs args)
     {
       var val = this;
-      // vd and ve are passed in with both flags false, and each step hands its own flow node on as
+      // sceneVar_map_bgMesh_2 and sceneVar_map_Exit_2 are passed in with both flags false, and each step hands its own flow node on as
       // the sender of the next one.
-      flow_65cf982e_aaf2_4f86_992f_85ff806a4f47_.In(vd, false, false);
+      flow_65cf982e_aaf2_4f86_992f_85ff806a4f47_.In(sceneVar_map_bgMesh_2, false, false);
       val.point_21d0fd96_1b0b_47cd_844c_308ca7b76f9c_In(flow_65cf982e_aaf2_4f86_992f_85ff806a4f47_, null);
     }
 
     public void point_21d0fd96_1b0b_47cd_844c_308ca7b76f9c_In([System.Runtime.InteropServices.In]object sender, [System.Runtime.InteropServices.In]System.EventArgs args)
     {
       var val = this;
-      flow_21d0fd96_1b0b_47cd_844c_308ca7b76f9c_.In(ve, false, false);
+      flow_21d0fd96_1b0b_47cd_844c_308ca7b76f9c_.In(sceneVar_map_Exit_2, false, false);
       val.point_6ac242d6_8e18_48c6_b0df_b4e3464d6798_Set(flow_21d0fd96_1b0b_47cd_844c_308ca7b76f9c_, null);
     }
 
@@ -175,9 +175,9 @@ namespace AlvoDor.Generated
       // The marker name is built from the same "map_YouAreHere_" prefix plus the room code. The
       // result lands in EventArg4, kept apart from EventArg3 used for the previous room.
       flow_f08adde8_f3b1_4edf_aaf1_07d8527dc3a1_.Set("map_YouAreHere_",localVar_CurrentRoom, ref _GlobalVariables_.EventArg4);
-      if (vi != null)
+      if (sceneVar_Qatar_UndergroundMazeNE_SwitchMapLocations_2 != null)
       {
-        vi.Play((null));
+        sceneVar_Qatar_UndergroundMazeNE_SwitchMapLocations_2.Play((null));
       }
       else
       {

@@ -119,7 +119,7 @@ namespace AlvoDor.Generated {
         /// </summary>
         public System.Boolean localVar_FadeOutInstantly;
         public Sequence sceneVar_Global_FadeIn;
-        public Sequence va;
+        public Sequence sceneVar_Global_FadeIn_2;
         public Sequence sceneVar_Qatar_Maze_TalkMalachiDavid_WaterRoseTooHigh;
         /// <summary>
         /// These D17 and D18 exits are declared apart from the main exit list but follow the same
@@ -141,7 +141,7 @@ namespace AlvoDor.Generated {
         /// </summary>
         public System.Boolean localVar_ReachedLadderRoom;
         public Sequence sceneVar_Qatar_UndergroundMazeNE_MalachiHeleneFollowDavid;
-        public Sequence vb;
+        public Sequence sceneVar_Qatar_UndergroundMazeNE_DavidHeleneFollowMal_2;
         /// <summary>
         /// Same default of false as the other progress flags; it only changes once it is set
         /// explicitly.
@@ -154,9 +154,9 @@ namespace AlvoDor.Generated {
         /// </summary>
         public UnityEngine.GameObject sceneVar_map_bgMesh;
         public UnityEngine.GameObject sceneVar_map_Exit;
-        public Sequence vc;
-        public UnityEngine.GameObject vd;
-        public UnityEngine.GameObject ve;
+        public Sequence sceneVar_Qatar_UndergroundMazeNE_TurnOnMap_2;
+        public UnityEngine.GameObject sceneVar_map_bgMesh_2;
+        public UnityEngine.GameObject sceneVar_map_Exit_2;
         public Sequence sceneVar_Qatar_UndergroundMazeNE_MoveDavidHeleneAfterPuzzle;
         /// <summary>
         /// Water level is handled as separate fade-in and fade-out sequences for each of the low,
@@ -168,22 +168,22 @@ namespace AlvoDor.Generated {
         public Sequence sceneVar_Qatar_UndergroundMazeNE_FadeInMidWater;
         public Sequence sceneVar_Qatar_UndergroundMazeNE_FadeOutMidWater;
         public Sequence sceneVar_Qatar_UndergroundMazeNE_FadeInHighWater;
-        public Sequence vf;
+        public Sequence sceneVar_Qatar_UndergroundMazeNE_FadeInLowWater_2;
         /// <summary>
         /// Hint-book page removals are sequences of their own. Each can be run once its step is
         /// done without touching the rest of the scene.
         /// </summary>
         public Sequence sceneVar_HintBook_RemovePage_Qatar_Tunnels_FollowMap;
         public Sequence sceneVar_HintBook_RemovePage_Qatar_Tunnels_FindWalker;
-        public UnityEngine.GameObject vg;
-        public UnityEngine.GameObject vh;
+        public UnityEngine.GameObject sceneVar_map_bgMesh_3;
+        public UnityEngine.GameObject sceneVar_map_Exit_3;
         /// <summary>
         /// One "you are here" marker object per marked room. Only the B15 and E13 markers are
         /// fields here, and the switch sequence below selects between locations.
         /// </summary>
         public UnityEngine.GameObject sceneVar_map_YouAreHere_B15;
         public Sequence sceneVar_Qatar_UndergroundMazeNE_SwitchMapLocations;
-        public Sequence vi;
+        public Sequence sceneVar_Qatar_UndergroundMazeNE_SwitchMapLocations_2;
         public UnityEngine.GameObject sceneVar_map_YouAreHere_E13;
         public UnityEngine.GameObject sceneVar_D16_ExitTo_E16_Interaction;
         /// <summary>
@@ -192,8 +192,8 @@ namespace AlvoDor.Generated {
         /// </summary>
         public UnityEngine.GameObject sceneVar_Malachi;
         public UnityEngine.GameObject sceneVar_David;
-        public UnityEngine.GameObject vj;
-        public UnityEngine.GameObject vk;
+        public UnityEngine.GameObject sceneVar_David_2;
+        public UnityEngine.GameObject sceneVar_Malachi_2;
         /// <summary>
         /// Music is handled by a switch sequence and a separate play/stop pair, so the electric
         /// track can be stopped without running the full switch.
@@ -201,7 +201,7 @@ namespace AlvoDor.Generated {
         public Sequence sceneVar_Qatar_UndergroundMazeNE_SwitchMusic;
         public Sequence sceneVar_Qatar_UndergroundMazeNE_PlayElectricMusic;
         public Sequence sceneVar_Qatar_UndergroundMazeNE_StopElectricMusic;
-        public UnityEngine.GameObject vl;
+        public UnityEngine.GameObject sceneVar_Malachi_3;
         /// <summary>
         /// Interactive objects in the later rooms: the ladder, the hatch and the two tower section
         /// exits. Each has matching look, operate or pickup dialogue sequences declared nearby.
@@ -235,7 +235,7 @@ namespace AlvoDor.Generated {
         public Sequence sceneVar_Qatar_MazeExit_TalkDavid_Malachi_Talk_FirstRoom;
         public Sequence sceneVar_Qatar_MazeInvertedTower_TalkDavid_Malachi_Look;
         public Sequence sceneVar_Qatar_MazeInvertedTower_TalkDavid_Malachi_Talk;
-        public UnityEngine.GameObject vm;
+        public UnityEngine.GameObject sceneVar_David_3;
         public Sequence sceneVar_Qatar_Maze_TalkMalachi_David_Look;
         public Sequence sceneVar_Qatar_Maze_TalkMalachi_David_Talk;
         public UnityEngine.GameObject sceneVar_Helene;

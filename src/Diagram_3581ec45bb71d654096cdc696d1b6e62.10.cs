@@ -17,8 +17,8 @@ public partial class Diagram_3581ec45bb71d654096cdc696d1b6e62 : AlvoDor.Context 
         
         // No callback is given, so nothing in this class continues after this sequence ends. A
         // missing sequence only logs.
-        if (rr != null) {
-            rr.Play (null);
+        if (sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look_3 != null) {
+            sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look_3.Play (null);
         } else {
             UnityEngine.Debug.Log ("Play Sequence: null sequence");
         }
@@ -189,8 +189,8 @@ public partial class Diagram_3581ec45bb71d654096cdc696d1b6e62 : AlvoDor.Context 
     /// <param name="sender">DataPointWallet_Correct</param>
     public void point_9237f497_7419_464e_8867_433a214c91a9_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
         
-        if (rs != null) {
-            rs.Play (null);
+        if (sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look_4 != null) {
+            sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look_4.Play (null);
         } else {
             UnityEngine.Debug.Log ("Play Sequence: null sequence");
         }
@@ -345,8 +345,8 @@ public partial class Diagram_3581ec45bb71d654096cdc696d1b6e62 : AlvoDor.Context 
     /// </summary>
     /// <param name="sender">Prejournal_Mission6Track5_Success</param>
     public void point_1b7d99ff_2684_4d94_b516_7ec4a7baaf7f_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
-        if (rg != null) {
-            rg.Play (null);
+        if (sceneVar_Global_SwitchToMainCam_2 != null) {
+            sceneVar_Global_SwitchToMainCam_2.Play (null);
         } else {
             UnityEngine.Debug.Log ("Play Sequence: null sequence");
         }
@@ -357,8 +357,8 @@ public partial class Diagram_3581ec45bb71d654096cdc696d1b6e62 : AlvoDor.Context 
     /// </summary>
     /// <param name="sender">PreCoffeeCutter_Sequence</param>
     public void point_7121ea92_6b78_4011_a576_2f51899599b8_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
-        if (rt != null) {
-            rt.Play (null);
+        if (sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounter_Look_2 != null) {
+            sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounter_Look_2.Play (null);
         } else {
             UnityEngine.Debug.Log ("Play Sequence: null sequence");
         }

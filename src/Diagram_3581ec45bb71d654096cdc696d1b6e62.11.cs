@@ -28,7 +28,7 @@ namespace AlvoDor.Generated
 					if (sceneVar_Qatar_UndergroundMazeNE_PlayElectricMusic != null) { sceneVar_Qatar_UndergroundMazeNE_PlayElectricMusic.Play (); } else { Debug.Log ("Play Sequence: null sequence"); }
 					if (sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Estranged != null) { sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Estranged.Play(self.point_9cbd0525_ff9c_45c0_8d3b_93407f60e200_After); } else {
 						Debug.Log ("Play Sequence: null sequence");
-						if (rh != null) { rh.Play(self.point_1a5b365e_859a_4811_a21e_66e6aa61d465_After); } else {
+						if (sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister_2 != null) { sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister_2.Play(self.point_1a5b365e_859a_4811_a21e_66e6aa61d465_After); } else {
 							Debug.Log ("Play Sequence: null sequence");
 							// Every fallback step is missing at this point, so the conversation is
 							// marked exhausted here so that it still ends.

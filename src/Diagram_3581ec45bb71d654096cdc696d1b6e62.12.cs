@@ -433,9 +433,9 @@ namespace AlvoDor.Generated
 
         public void point_412c083e_f293_4f81_8236_16cef938396c_In( [In] object sender, [In] EventArgs args )
         {
-            if ( ru != null )
+            if ( sceneVar_Paris_HotelLobby_TalkMalachi_Trash_Look_2 != null )
             {
-                ru.Play( null );
+                sceneVar_Paris_HotelLobby_TalkMalachi_Trash_Look_2.Play( null );
             }
             else
             {
@@ -635,9 +635,9 @@ namespace AlvoDor.Generated
             Diagram_3581ec45bb71d654096cdc696d1b6e62 self = this;
             if ( _GlobalVariables_.Paris_HotelLobby_MadeCorrectCoffee )
             {
-                if ( rv != null )
+                if ( sceneVar_Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_RightCoffee_2 != null )
                 {
-                    rv.Play( null );
+                    sceneVar_Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_RightCoffee_2.Play( null );
                 }
                 else
                 {
@@ -649,16 +649,16 @@ namespace AlvoDor.Generated
                 // The trash animation plays without waiting for it to end, so the wrong-coffee
                 // sequence starts at the same time.
                 sceneVar_Paris_HotelLobby_FixingsCounterInset_Coffee_TrashUse.Play( null );
-                if ( rw != null )
+                if ( sceneVar_Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_WrongCoffee_2 != null )
                 {
-                    rw.Play( new SequenceEnded( point_add6bf5a_888e_42c1_877c_647d7031fb0a_After ) );
+                    sceneVar_Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_WrongCoffee_2.Play( new SequenceEnded( point_add6bf5a_888e_42c1_877c_647d7031fb0a_After ) );
                 }
                 else
                 {
                     Debug.Log( "Play Sequence: null sequence" );
-                    if ( rx != null )
+                    if ( sceneVar_Global_SwitchToMainCam_3 != null )
                     {
-                        rx.Play( new SequenceEnded( point_5b69fb72_107f_4ab7_aa1a_06901c43dbc3_After ) );
+                        sceneVar_Global_SwitchToMainCam_3.Play( new SequenceEnded( point_5b69fb72_107f_4ab7_aa1a_06901c43dbc3_After ) );
                     }
                     else
                     {
@@ -672,16 +672,16 @@ namespace AlvoDor.Generated
                 // With no trash sequence, the wrong-coffee chain still runs so the puzzle is
                 // reset.
                 Debug.Log( "Play Sequence: null sequence" );
-                if ( rw != null )
+                if ( sceneVar_Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_WrongCoffee_2 != null )
                 {
-                    rw.Play( new SequenceEnded( point_add6bf5a_888e_42c1_877c_647d7031fb0a_After ) );
+                    sceneVar_Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_WrongCoffee_2.Play( new SequenceEnded( point_add6bf5a_888e_42c1_877c_647d7031fb0a_After ) );
                 }
                 else
                 {
                     Debug.Log( "Play Sequence: null sequence" );
-                    if ( rx != null )
+                    if ( sceneVar_Global_SwitchToMainCam_3 != null )
                     {
-                        rx.Play( new SequenceEnded( point_5b69fb72_107f_4ab7_aa1a_06901c43dbc3_After ) );
+                        sceneVar_Global_SwitchToMainCam_3.Play( new SequenceEnded( point_5b69fb72_107f_4ab7_aa1a_06901c43dbc3_After ) );
                     }
                     else
                     {
@@ -699,9 +699,9 @@ namespace AlvoDor.Generated
         public void point_add6bf5a_888e_42c1_877c_647d7031fb0a_After( [In] object sender, [In] EventArgs args )
         {
             Diagram_3581ec45bb71d654096cdc696d1b6e62 self = this;
-            if ( rx != null )
+            if ( sceneVar_Global_SwitchToMainCam_3 != null )
             {
-                rx.Play( new SequenceEnded( point_5b69fb72_107f_4ab7_aa1a_06901c43dbc3_After ) );
+                sceneVar_Global_SwitchToMainCam_3.Play( new SequenceEnded( point_5b69fb72_107f_4ab7_aa1a_06901c43dbc3_After ) );
             }
             else
             {

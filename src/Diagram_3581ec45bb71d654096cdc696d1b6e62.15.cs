@@ -8,7 +8,7 @@ namespace AlvoDor.Generated
 
     public partial class Diagram_3581ec45bb71d654096cdc696d1b6e62 : Context
     {
-        public global::Sequence rh;
+        public global::Sequence sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister_2;
 
         public void point_e388e63b_33ee_4446_8114_5f69b145bec7_In([In()] object sender, [In()] System.EventArgs args)
         {
@@ -270,7 +270,7 @@ namespace AlvoDor.Generated
         }
 
         /// <summary>
-        /// This is a chain: first the Estranged hint page, then rh, then the closing steps. Each
+        /// This is a chain: first the Estranged hint page, then sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister_2, then the closing steps. Each
         /// missing sequence is skipped and the next step runs at once, so the chain still reaches
         /// its end.
         /// </summary>
@@ -285,11 +285,11 @@ namespace AlvoDor.Generated
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                // This is reached only when the hint page is missing. rh is tried next with the
+                // This is reached only when the hint page is missing. sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister_2 is tried next with the
                 // same continuation that 9cbd0525_After uses.
-                if ((this.rh != null))
+                if ((this.sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister_2 != null))
                 {
-                    ((Melnoro.Sequence.ISequence)this.rh).Play(this.point_1a5b365e_859a_4811_a21e_66e6aa61d465_After);
+                    ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister_2).Play(this.point_1a5b365e_859a_4811_a21e_66e6aa61d465_After);
                 }
                 else
                 {
@@ -309,8 +309,8 @@ namespace AlvoDor.Generated
                     }
                 }
 
-                // Points are awarded here once for this path. If rh is playing, the points come
-                // before rh finishes. The path where the hint page plays awards its points in
+                // Points are awarded here once for this path. If sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister_2 is playing, the points come
+                // before sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister_2 finishes. The path where the hint page plays awards its points in
                 // 9cbd0525_After instead, so neither path awards them twice.
                 this_diagram.point_11c3e623_5c5a_406f_b93d_7bc7ac44797c_In(sender, null);
             }
@@ -322,14 +322,14 @@ namespace AlvoDor.Generated
             this_diagram = this;
             // This runs after the hint page has played. It mirrors the else branch of
             // 99742237_After.
-            if ((this.rh != null))
+            if ((this.sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister_2 != null))
             {
-                ((Melnoro.Sequence.ISequence)this.rh).Play(this.point_1a5b365e_859a_4811_a21e_66e6aa61d465_After);
+                ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister_2).Play(this.point_1a5b365e_859a_4811_a21e_66e6aa61d465_After);
             }
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                // If rh is missing, the closing steps run at once, the same as in 1a5b365e_After.
+                // If sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister_2 is missing, the closing steps run at once, the same as in 1a5b365e_After.
                 this.localVar_DavidTopicsExhausted = true;
                 this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);
                 this_diagram.point_a92156c0_d26c_4cf7_bb79_a5a1b1aa06d3_In(sender, null);
@@ -352,7 +352,7 @@ namespace AlvoDor.Generated
         {
             Diagram_3581ec45bb71d654096cdc696d1b6e62 this_diagram;
             this_diagram = this;
-            // This is the common ending once rh has finished. It marks the topics exhausted, runs
+            // This is the common ending once sceneVar_HintBook_AddPage_Dossier_DavidWalker_DataPoint_Sister_2 has finished. It marks the topics exhausted, runs
             // 8ef4c298, fires the reset, and then stops the music.
             this.localVar_DavidTopicsExhausted = true;
             this_diagram.point_8ef4c298_4566_46de_94b3_ff5b982190a0_In(sender, null);

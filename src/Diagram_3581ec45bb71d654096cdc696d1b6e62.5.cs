@@ -438,7 +438,7 @@ Type valueType = typeof(T);
  object sender, [In]
  System.EventArgs args) 
  {
-  flow_32c13e8d_62a4_48f7_99ba_c26e978d82c5_.In(rn); 
+  flow_32c13e8d_62a4_48f7_99ba_c26e978d82c5_.In(sceneVar_Exit_Interaction_2); 
  }
 		public void point_b3518e85_bbb1_478a_b549_8902a930d373_Set ([In]
  object sender, [In]

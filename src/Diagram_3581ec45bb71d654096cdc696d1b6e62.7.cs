@@ -159,7 +159,7 @@ public void point_888b0405_e3ee_40d2_8e23_a75041ade85c_In([System.Runtime.Intero
 {
   // This is the single place where the Paris page chain ends, whether the pages played or were
   // skipped as null.
-  flow_888b0405_e3ee_40d2_8e23_a75041ade85c_.In(ro);
+  flow_888b0405_e3ee_40d2_8e23_a75041ade85c_.In(sceneVar_Exit_Interaction_3);
 }
     
 public void point_749d1e0a_9cec_4c6f_a8ef_cb92434f359f_In([System.Runtime.InteropServices.In] System.Object sender,[System.Runtime.InteropServices.In] System.EventArgs args)
@@ -336,13 +336,13 @@ public void point_e48d479d_9e02_4ea1_b57a_4b61eeedbe52_In([System.Runtime.Intero
 {
   {int tmp9 = localVar_CoffeeCreamCounter; if(tmp9 == 1) { {string tmp10 = localVar_CoffeeCutterType??""; if(tmp10.Equals("None"))
 {
-  if(ry != null) { ry.Play(null); } else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
+  if(sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_NoShape_2 != null) { sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_NoShape_2.Play(null); } else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 }
 else
 {
   {string tmp11 = localVar_CoffeeCutterType??""; if(tmp11.Equals("Heart"))
 {
-  if(rz != null) { rz.Play(null); } else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
+  if(sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightShape_2 != null) { sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightShape_2.Play(null); } else {UnityEngine.Debug.Log("Play Sequence: null sequence");}
 }
 else
 {

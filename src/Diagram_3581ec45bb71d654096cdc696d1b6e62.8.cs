@@ -109,8 +109,8 @@ namespace AlvoDor.Generated {
 					// reads it when it starts. This fallback repeats the assignment made in the
 					// Part1 end handler so the skip path sees the same marker.
 					_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkBarista";
-					if (this.rj != null) {
-						this.rj.Play(new Melnoro.Sequence.SequenceEnded(this.point_651a7a77_35db_42a4_a264_4078e1fe45ca_After));
+					if (this.sceneVar_Global_AutoWalkOnly_2 != null) {
+						this.sceneVar_Global_AutoWalkOnly_2.Play(new Melnoro.Sequence.SequenceEnded(this.point_651a7a77_35db_42a4_a264_4078e1fe45ca_After));
 					} else {
 						Debug.Log("Play Sequence: null sequence");
 						if (this.sceneVar_Paris_HotelLobby_TalkMalachiBarista_EspressoStand_Operate_FirstTime_MalachiWalks != null) {
@@ -137,8 +137,8 @@ namespace AlvoDor.Generated {
 			// null.
 			if (flow_3170a039_bc43_4f7a_bc2c_a7cc6b7c27d9_.Otherwise) {
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkBarista";
-				if (this.rk != null) {
-					this.rk.Play(new Melnoro.Sequence.SequenceEnded(this.point_10fe4c1a_b648_49b6_a3eb_1cecb1f7855e_After));
+				if (this.sceneVar_Global_AutoWalkOnly_3 != null) {
+					this.sceneVar_Global_AutoWalkOnly_3.Play(new Melnoro.Sequence.SequenceEnded(this.point_10fe4c1a_b648_49b6_a3eb_1cecb1f7855e_After));
 				} else {
 					Debug.Log("Play Sequence: null sequence");
 					if (this.sceneVar_Paris_HotelLobby_TalkMalachiBarista_EspressoStand_Operate_OtherTime != null) {
@@ -227,8 +227,8 @@ namespace AlvoDor.Generated {
 		{
 			Diagram_3581ec45bb71d654096cdc696d1b6e62 that = this;
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkBarista";
-			if (this.rj != null) {
-				this.rj.Play(new Melnoro.Sequence.SequenceEnded(this.point_651a7a77_35db_42a4_a264_4078e1fe45ca_After));
+			if (this.sceneVar_Global_AutoWalkOnly_2 != null) {
+				this.sceneVar_Global_AutoWalkOnly_2.Play(new Melnoro.Sequence.SequenceEnded(this.point_651a7a77_35db_42a4_a264_4078e1fe45ca_After));
 			} else {
 				Debug.Log("Play Sequence: null sequence");
 				if (this.sceneVar_Paris_HotelLobby_TalkMalachiBarista_EspressoStand_Operate_FirstTime_MalachiWalks != null) {

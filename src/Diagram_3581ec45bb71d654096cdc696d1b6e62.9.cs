@@ -42,18 +42,18 @@ namespace AlvoDor.Generated
         }
 
         /// <summary>
-        /// Sets the auto-walk target to the trash marker before playing rp, so the walk that rp may
-        /// start heads there. When rp is missing, the counter zoom-in plays directly, and its
+        /// Sets the auto-walk target to the trash marker before playing sceneVar_Global_AutoWalkOnly_6, so the walk that sceneVar_Global_AutoWalkOnly_6 may
+        /// start heads there. When sceneVar_Global_AutoWalkOnly_6 is missing, the counter zoom-in plays directly, and its
         /// completion callback is skipped.
         /// </summary>
         public void point_3a18bf9d_b7b7_453d_90f8_1457f4b5df64_Set([In] object sender, [In] EventArgs args)
         {
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiAtTrash";
-            if (rp != null)
+            if (sceneVar_Global_AutoWalkOnly_6 != null)
             {
                 // Play returns at once. The zoom-in then runs from the After callback, so the zoom
-                // never overlaps rp.
-                rp.Play(point_7b613a02_690b_405e_908c_fd2c1dda7787_After);
+                // never overlaps sceneVar_Global_AutoWalkOnly_6.
+                sceneVar_Global_AutoWalkOnly_6.Play(point_7b613a02_690b_405e_908c_fd2c1dda7787_After);
                 return;
             }
             Debug.Log("Play Sequence: null sequence");
@@ -189,7 +189,7 @@ namespace AlvoDor.Generated
 
         /// <summary>
         /// Handles using the coffee on the trash. A correct coffee only plays its reaction and
-        /// leaves the cup alone. A wrong coffee walks to the trash (rl), plays the wrong-coffee
+        /// leaves the cup alone. A wrong coffee walks to the trash (sceneVar_Global_AutoWalkOnly_4), plays the wrong-coffee
         /// scene, and then always ends in the reset path. Each missing sequence is skipped, and the
         /// chain still reaches that reset.
         /// </summary>
@@ -208,11 +208,11 @@ namespace AlvoDor.Generated
             }
             else
             {
-                // The marker must be set before rl plays, because rl's walk reads AutoWalkMarker.
+                // The marker must be set before sceneVar_Global_AutoWalkOnly_4 plays, because sceneVar_Global_AutoWalkOnly_4's walk reads AutoWalkMarker.
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiAtTrash";
-                if (rl != null)
+                if (sceneVar_Global_AutoWalkOnly_4 != null)
                 {
-                    rl.Play(point_8166baf8_32d8_432a_8d70_daa637371bdf_After);
+                    sceneVar_Global_AutoWalkOnly_4.Play(point_8166baf8_32d8_432a_8d70_daa637371bdf_After);
                     return;
                 }
                 Debug.Log("Play Sequence: null sequence");
@@ -222,7 +222,7 @@ namespace AlvoDor.Generated
                     return;
                 }
                 Debug.Log("Play Sequence: null sequence");
-                // This runs only when both rl and the wrong-coffee sequence are missing. The reset
+                // This runs only when both sceneVar_Global_AutoWalkOnly_4 and the wrong-coffee sequence are missing. The reset
                 // then happens here rather than in a completion callback.
                 @this.point_3090af78_9d4e_4a4a_9e5d_29ce8a0131b8_In(sender, null);
                 return;
@@ -231,7 +231,7 @@ namespace AlvoDor.Generated
 
         /// <summary>
         /// This is rl's completion handler. It repeats the fallback chain of the branch above, so
-        /// the result is the same whether or not rl existed.
+        /// the result is the same whether or not sceneVar_Global_AutoWalkOnly_4 existed.
         /// </summary>
         public void point_8166baf8_32d8_432a_8d70_daa637371bdf_After([In] object sender, [In] EventArgs args)
         {
@@ -447,9 +447,9 @@ namespace AlvoDor.Generated
 
         public void point_f0d04468_3111_4c1f_a042_0445355c2049_In([In] object sender, [In] EventArgs args)
         {
-            if (rq != null)
+            if (sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look_2 != null)
             {
-                rq.Play(null);
+                sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look_2.Play(null);
                 return;
             }
             Debug.Log("Play Sequence: null sequence");
@@ -501,7 +501,7 @@ namespace AlvoDor.Generated
         /// Picks the barista talk outcome from story progress. Once the cataphile is found, the
         /// greeting runs only if the tattoo was analyzed and topics remain; otherwise the "no need"
         /// line plays. Before that, if the password is wanted, the outcome depends on the cups. In
-        /// all other cases, ri plays.
+        /// all other cases, sceneVar_Paris_HotelLobby_TalkMalachi_EspressoStand_Operate_NoNeed_2 plays.
         /// </summary>
         public void point_a34ad746_1129_46f2_91f6_f35fb287c51d_In([In] object sender, [In] EventArgs args)
         {
@@ -522,12 +522,12 @@ namespace AlvoDor.Generated
                     }
                     else
                     {
-                        // The marker is set before rm plays, because the walk to the barista reads
+                        // The marker is set before sceneVar_Global_AutoWalkOnly_5 plays, because the walk to the barista reads
                         // it.
                         _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkBarista";
-                        if (rm != null)
+                        if (sceneVar_Global_AutoWalkOnly_5 != null)
                         {
-                            rm.Play(point_06dbb468_f4ad_41f6_ac93_a82f2a098376_After);
+                            sceneVar_Global_AutoWalkOnly_5.Play(point_06dbb468_f4ad_41f6_ac93_a82f2a098376_After);
                             return;
                         }
                         Debug.Log("Play Sequence: null sequence");
@@ -537,7 +537,7 @@ namespace AlvoDor.Generated
                             return;
                         }
                         Debug.Log("Play Sequence: null sequence");
-                        // This runs only if both rm and the greeting are missing. The dialogue
+                        // This runs only if both sceneVar_Global_AutoWalkOnly_5 and the greeting are missing. The dialogue
                         // flow then still starts without any cutscene.
                         @this.point_a4a49a3b_2048_4b59_8684_c5b8c5570947_In(sender, null);
                         return;
@@ -580,12 +580,12 @@ namespace AlvoDor.Generated
                     }
                     @this.point_9d849185_0b99_484e_8fc3_aca65662388d_In(sender, null);
                 }
-                // Without an empty cup, ri plays, the same as the fallback branch.
+                // Without an empty cup, sceneVar_Paris_HotelLobby_TalkMalachi_EspressoStand_Operate_NoNeed_2 plays, the same as the fallback branch.
                 if (obj == InventoryItemStatus.REMOVED || obj == InventoryItemStatus.NONE)
                 {
-                    if (ri != null)
+                    if (sceneVar_Paris_HotelLobby_TalkMalachi_EspressoStand_Operate_NoNeed_2 != null)
                     {
-                        ri.Play(null);
+                        sceneVar_Paris_HotelLobby_TalkMalachi_EspressoStand_Operate_NoNeed_2.Play(null);
                         return;
                     }
                     Debug.Log("Play Sequence: null sequence");
@@ -594,9 +594,9 @@ namespace AlvoDor.Generated
             }
             else
             {
-                if (ri != null)
+                if (sceneVar_Paris_HotelLobby_TalkMalachi_EspressoStand_Operate_NoNeed_2 != null)
                 {
-                    ri.Play(null);
+                    sceneVar_Paris_HotelLobby_TalkMalachi_EspressoStand_Operate_NoNeed_2.Play(null);
                     return;
                 }
                 Debug.Log("Play Sequence: null sequence");
@@ -605,7 +605,7 @@ namespace AlvoDor.Generated
 
         /// <summary>
         /// This is rm's completion handler. It runs the greeting and then the dialogue flow, the
-        /// same as the path without rm.
+        /// same as the path without sceneVar_Global_AutoWalkOnly_5.
         /// </summary>
         public void point_06dbb468_f4ad_41f6_ac93_a82f2a098376_After([In] object sender, [In] EventArgs args)
         {

@@ -224,25 +224,25 @@ namespace AlvoDor.Generated {
 		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightTasteWrongShape;
 		public Sequence sceneVar_EvaToB_Ch8CoffeeShop_ServeCoffee;
 		public Sequence sceneVar_Paris_HotelLobby_FixingsCounterInset_Coffee_ResetPosition;
-		public Sequence rg;
-		public Sequence ri;
-		public Sequence rj;
-		public Sequence rk;
-		public Sequence rl;
-		public Sequence rm;
-		public UnityEngine.GameObject rn;
-		public UnityEngine.GameObject ro;
-		public Sequence rp;
-		public Sequence rq;
-		public Sequence rr;
-		public Sequence rs;
-		public Sequence rt;
-		public Sequence ru;
-		public Sequence rv;
-		public Sequence rw;
-		public Sequence rx;
-		public Sequence ry;
-		public Sequence rz;
+		public Sequence sceneVar_Global_SwitchToMainCam_2;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_EspressoStand_Operate_NoNeed_2;
+		public Sequence sceneVar_Global_AutoWalkOnly_2;
+		public Sequence sceneVar_Global_AutoWalkOnly_3;
+		public Sequence sceneVar_Global_AutoWalkOnly_4;
+		public Sequence sceneVar_Global_AutoWalkOnly_5;
+		public UnityEngine.GameObject sceneVar_Exit_Interaction_2;
+		public UnityEngine.GameObject sceneVar_Exit_Interaction_3;
+		public Sequence sceneVar_Global_AutoWalkOnly_6;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look_2;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look_3;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Cutters_Look_4;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounter_Look_2;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_Trash_Look_2;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_RightCoffee_2;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_Trash_UseItem_Coffee_WrongCoffee_2;
+		public Sequence sceneVar_Global_SwitchToMainCam_3;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_NoShape_2;
+		public Sequence sceneVar_Paris_HotelLobby_TalkMalachi_FixingsCounterInset_Coffee_Look_RightShape_2;
 		/// <summary>
 		/// Script flow nodes, one field per node. Many nodes share a type:
 		/// PosScriptTopic_FirstHello alone is used by more than ten of these fields. The type

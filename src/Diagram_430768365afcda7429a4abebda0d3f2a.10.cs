@@ -105,9 +105,9 @@ namespace AlvoDor.Generated
             // and "_Interaction". This has to happen before the sequence below plays, in case the
             // sequence reads that argument.
             flow_351ba7ac_0ac0_47c9_b2c6_fa24d3664467_.Set("Wire", localVar_CurrentWireConnection, "_Interaction", ref _GlobalVariables_.EventArg1);
-            if (ct != null)
+            if (sceneVar_Cairo_AlleyWay_LightWires_Interaction_Activate_2 != null)
             {
-                ct.Play(point_e262e01d_0f4e_4060_9045_f315154775e8_After);
+                sceneVar_Cairo_AlleyWay_LightWires_Interaction_Activate_2.Play(point_e262e01d_0f4e_4060_9045_f315154775e8_After);
             }
             else
             {
@@ -162,9 +162,9 @@ namespace AlvoDor.Generated
             // localVar_CurrentWireConnection. Both steps write EventArg1, so the second value
             // replaces the first.
             flow_ee73dec1_f744_4732_bd60_5cb3eab60aaa_.Set("Wire", localVar_CurrentWire, "_Interaction", ref _GlobalVariables_.EventArg1);
-            if (cu != null)
+            if (sceneVar_Cairo_AlleyWay_LightWires_Interaction_Deactivate_2 != null)
             {
-                cu.Play(point_d27e4feb_b11f_4969_8546_824f581d39e2_After);
+                sceneVar_Cairo_AlleyWay_LightWires_Interaction_Deactivate_2.Play(point_d27e4feb_b11f_4969_8546_824f581d39e2_After);
             }
             else
             {
@@ -543,9 +543,9 @@ namespace AlvoDor.Generated
                         if (sceneVar_HintBook_RemovePage_Cairo_Darts_OpenAirVent != null)
                         {
                             sceneVar_HintBook_RemovePage_Cairo_Darts_OpenAirVent.Play();
-                            if (cm != null)
+                            if (sceneVar_Cairo_AlleyWay_DestroyBrick_2 != null)
                             {
-                                cm.Play();
+                                sceneVar_Cairo_AlleyWay_DestroyBrick_2.Play();
                             }
                             else
                             {
@@ -555,9 +555,9 @@ namespace AlvoDor.Generated
                         else
                         {
                             Debug.Log("Play Sequence: null sequence");
-                            if (cm != null)
+                            if (sceneVar_Cairo_AlleyWay_DestroyBrick_2 != null)
                             {
-                                cm.Play();
+                                sceneVar_Cairo_AlleyWay_DestroyBrick_2.Play();
                             }
                             else
                             {
@@ -571,9 +571,9 @@ namespace AlvoDor.Generated
                         if (sceneVar_HintBook_RemovePage_Cairo_Darts_OpenAirVent != null)
                         {
                             sceneVar_HintBook_RemovePage_Cairo_Darts_OpenAirVent.Play();
-                            if (cm != null)
+                            if (sceneVar_Cairo_AlleyWay_DestroyBrick_2 != null)
                             {
-                                cm.Play();
+                                sceneVar_Cairo_AlleyWay_DestroyBrick_2.Play();
                             }
                             else
                             {
@@ -583,9 +583,9 @@ namespace AlvoDor.Generated
                         else
                         {
                             Debug.Log("Play Sequence: null sequence");
-                            if (cm != null)
+                            if (sceneVar_Cairo_AlleyWay_DestroyBrick_2 != null)
                             {
-                                cm.Play();
+                                sceneVar_Cairo_AlleyWay_DestroyBrick_2.Play();
                             }
                             else
                             {
@@ -629,7 +629,7 @@ namespace AlvoDor.Generated
             else
             {
                 // Without LockBreak, nothing chains the padlock clean-up. DestroyPadlock, the hint
-                // page removal and cm are therefore started directly from this branch. They are
+                // page removal and sceneVar_Cairo_AlleyWay_DestroyBrick_2 are therefore started directly from this branch. They are
                 // all fire-and-forget, so each missing one only logs and does not block the rest.
                 Debug.Log("Play Sequence: null sequence");
                 if (sceneVar_Cairo_AlleyWay_ShowVentControls != null)
@@ -644,7 +644,7 @@ namespace AlvoDor.Generated
                     context.point_27930fae_2a23_44ff_ad66_ce84c111940f_In(sender, null);
                 }
                 // Each level pairs a present branch with a missing branch so that every later step
-                // still runs. For example, a null DestroyPadlock still lets the hint page and cm
+                // still runs. For example, a null DestroyPadlock still lets the hint page and sceneVar_Cairo_AlleyWay_DestroyBrick_2
                 // play.
                 if (sceneVar_Cairo_AlleyWay_DestroyPadlock != null)
                 {
@@ -652,9 +652,9 @@ namespace AlvoDor.Generated
                     if (sceneVar_HintBook_RemovePage_Cairo_Darts_OpenAirVent != null)
                     {
                         sceneVar_HintBook_RemovePage_Cairo_Darts_OpenAirVent.Play();
-                        if (cm != null)
+                        if (sceneVar_Cairo_AlleyWay_DestroyBrick_2 != null)
                         {
-                            cm.Play();
+                            sceneVar_Cairo_AlleyWay_DestroyBrick_2.Play();
                         }
                         else
                         {
@@ -664,9 +664,9 @@ namespace AlvoDor.Generated
                     else
                     {
                         Debug.Log("Play Sequence: null sequence");
-                        if (cm != null)
+                        if (sceneVar_Cairo_AlleyWay_DestroyBrick_2 != null)
                         {
-                            cm.Play();
+                            sceneVar_Cairo_AlleyWay_DestroyBrick_2.Play();
                         }
                         else
                         {
@@ -680,9 +680,9 @@ namespace AlvoDor.Generated
                     if (sceneVar_HintBook_RemovePage_Cairo_Darts_OpenAirVent != null)
                     {
                         sceneVar_HintBook_RemovePage_Cairo_Darts_OpenAirVent.Play();
-                        if (cm != null)
+                        if (sceneVar_Cairo_AlleyWay_DestroyBrick_2 != null)
                         {
-                            cm.Play();
+                            sceneVar_Cairo_AlleyWay_DestroyBrick_2.Play();
                         }
                         else
                         {
@@ -692,9 +692,9 @@ namespace AlvoDor.Generated
                     else
                     {
                         Debug.Log("Play Sequence: null sequence");
-                        if (cm != null)
+                        if (sceneVar_Cairo_AlleyWay_DestroyBrick_2 != null)
                         {
-                            cm.Play();
+                            sceneVar_Cairo_AlleyWay_DestroyBrick_2.Play();
                         }
                         else
                         {

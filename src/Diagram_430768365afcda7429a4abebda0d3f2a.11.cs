@@ -12,7 +12,7 @@ namespace AlvoDor.Generated {
 		
 		/// <summary>
 		/// Plays three sequences in a fixed order: padlock destruction, then the hint-book page
-		/// removal, then cm. A missing sequence is logged and skipped, and the later ones still
+		/// removal, then sceneVar_Cairo_AlleyWay_DestroyBrick_2. A missing sequence is logged and skipped, and the later ones still
 		/// play.
 		/// </summary>
 		public void point_34da9634_d6bc_4a6d_b7c0_1902f30163ad_After (object sender, System.EventArgs args) {
@@ -20,15 +20,15 @@ namespace AlvoDor.Generated {
 				this.sceneVar_Cairo_AlleyWay_DestroyPadlock.Play();
 				if (this.sceneVar_HintBook_RemovePage_Cairo_Darts_OpenAirVent != null) {
 					this.sceneVar_HintBook_RemovePage_Cairo_Darts_OpenAirVent.Play();
-					if (this.cm != null) {
-						this.cm.Play();
+					if (this.sceneVar_Cairo_AlleyWay_DestroyBrick_2 != null) {
+						this.sceneVar_Cairo_AlleyWay_DestroyBrick_2.Play();
 					} else {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 					}
 				} else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
-					if (this.cm != null) {
-						this.cm.Play();
+					if (this.sceneVar_Cairo_AlleyWay_DestroyBrick_2 != null) {
+						this.sceneVar_Cairo_AlleyWay_DestroyBrick_2.Play();
 					} else {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 					}
@@ -37,15 +37,15 @@ namespace AlvoDor.Generated {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 				if (this.sceneVar_HintBook_RemovePage_Cairo_Darts_OpenAirVent != null) {
 					this.sceneVar_HintBook_RemovePage_Cairo_Darts_OpenAirVent.Play();
-					if (this.cm != null) {
-						this.cm.Play();
+					if (this.sceneVar_Cairo_AlleyWay_DestroyBrick_2 != null) {
+						this.sceneVar_Cairo_AlleyWay_DestroyBrick_2.Play();
 					} else {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 					}
 				} else {
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
-					if (this.cm != null) {
-						this.cm.Play();
+					if (this.sceneVar_Cairo_AlleyWay_DestroyBrick_2 != null) {
+						this.sceneVar_Cairo_AlleyWay_DestroyBrick_2.Play();
 					} else {
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 					}
@@ -255,8 +255,8 @@ namespace AlvoDor.Generated {
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 						}
 						_GlobalVariables_.Cairo_Alleyway_VentFlowChanged = true;
-						if (this.cl != null) {
-							this.cl.Play();
+						if (this.sceneVar_Cairo_AlleyWay_DestroyVentCrateInteractions_2 != null) {
+							this.sceneVar_Cairo_AlleyWay_DestroyVentCrateInteractions_2.Play();
 							@this.point_b3cc39d5_d47c_47b2_8719_f89faeb669e3_In(sender, null);
 						} else {
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -284,8 +284,8 @@ namespace AlvoDor.Generated {
 			}
 		}
 		/// <summary>
-		/// Plays the vent audio, sets VentFlowChanged, plays cl, then moves on to the hint-page
-		/// step. The flag is set before cl plays, so anything started by cl sees the new airflow
+		/// Plays the vent audio, sets VentFlowChanged, plays sceneVar_Cairo_AlleyWay_DestroyVentCrateInteractions_2, then moves on to the hint-page
+		/// step. The flag is set before sceneVar_Cairo_AlleyWay_DestroyVentCrateInteractions_2 plays, so anything started by sceneVar_Cairo_AlleyWay_DestroyVentCrateInteractions_2 sees the new airflow
 		/// state.
 		/// </summary>
 		public void point_298b6f25_4d43_486f_a54e_8d23da8a42d1_After (object sender, System.EventArgs args) {
@@ -296,8 +296,8 @@ namespace AlvoDor.Generated {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
 			_GlobalVariables_.Cairo_Alleyway_VentFlowChanged = true;
-			if (this.cl != null) {
-				this.cl.Play();
+			if (this.sceneVar_Cairo_AlleyWay_DestroyVentCrateInteractions_2 != null) {
+				this.sceneVar_Cairo_AlleyWay_DestroyVentCrateInteractions_2.Play();
 				@this.point_b3cc39d5_d47c_47b2_8719_f89faeb669e3_In(sender, null);
 			} else {
 				UnityEngine.Debug.Log("Play Sequence: null sequence");

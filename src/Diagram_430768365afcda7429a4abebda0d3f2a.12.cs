@@ -75,8 +75,8 @@ namespace AlvoDor.Generated
                 // The marker must be set before the walk sequence plays, because that sequence
                 // reads it to pick where the companion goes.
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSwitch";
-                if (ce != null)
-                    ce.Play(point_ce70507c_4828_45ea_a640_3a3ace62973f_After);
+                if (sceneVar_Global_AutoWalkOnly_3 != null)
+                    sceneVar_Global_AutoWalkOnly_3.Play(point_ce70507c_4828_45ea_a640_3a3ace62973f_After);
                 else
                 {
                     // With no walk sequence the switch logic runs straight away here; it mirrors
@@ -297,8 +297,8 @@ namespace AlvoDor.Generated
                     sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look.Play();
                 else Debug.Log("Play Sequence: null sequence");
             else
-                if (cv != null)
-                    cv.Play();
+                if (sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_2 != null)
+                    sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_2.Play();
             else Debug.Log("Play Sequence: null sequence");
         }
 
@@ -358,8 +358,8 @@ namespace AlvoDor.Generated
                     // The walk marker is set before the walk sequence plays so the companion goes
                     // to the wires.
                     _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiWires";
-                    if (cf != null)
-                        cf.Play(point_63783e5b_07d7_43e2_8ee9_f170e983d7a2_After);
+                    if (sceneVar_Global_AutoWalkOnly_4 != null)
+                        sceneVar_Global_AutoWalkOnly_4.Play(point_63783e5b_07d7_43e2_8ee9_f170e983d7a2_After);
                     else
                     {
                         Debug.Log("Play Sequence: null sequence");
@@ -452,12 +452,12 @@ namespace AlvoDor.Generated
         {
             // A connecting wire of "0" means none is selected, so only the look plays.
             if ((localVar_CurrentConnectingWire ?? "").Equals("0"))
-                if (cq != null)
-                    cq.Play();
+                if (sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_4 != null)
+                    sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_4.Play();
                 else Debug.Log("Play Sequence: null sequence");
             else
-                if (da != null)
-                    da.Play();
+                if (sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_7 != null)
+                    sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_7.Play();
                 else Debug.Log("Play Sequence: null sequence");
         }
 
@@ -516,8 +516,8 @@ namespace AlvoDor.Generated
         public void point_389eb7be_4e66_4407_b2a0_9892cf211cbf_Set([In] System.Object sender, [In] System.EventArgs args)
         {
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiBrickPickup";
-            if (cg != null)
-                cg.Play(point_22e438cb_4690_46bd_8430_e5a1d977f5ad_After);
+            if (sceneVar_Global_AutoWalkOnly_5 != null)
+                sceneVar_Global_AutoWalkOnly_5.Play(point_22e438cb_4690_46bd_8430_e5a1d977f5ad_After);
             else
             {
                 Debug.Log("Play Sequence: null sequence");

@@ -61,8 +61,8 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 	}
 
 	/// <summary>
-	/// Wire 4 state "0" plays co, and any other value plays cw. A null state becomes "", so it is
-	/// treated like a connected wire and plays cw.
+	/// Wire 4 state "0" plays sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_2, and any other value plays sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_3. A null state becomes "", so it is
+	/// treated like a connected wire and plays sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_3.
 	/// </summary>
 	public void point_ca62d741_9dc8_44ad_b5dd_7c70b115baee_In (object sender, EventArgs args)
 	{
@@ -71,8 +71,8 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 		if (propClone == null) propClone = "";
 		if (propClone.Equals("0") == true)
 		{
-			if (that.co != null)
-				that.co.Play();
+			if (that.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_2 != null)
+				that.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_2.Play();
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -80,8 +80,8 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 		}
 		else
 		{
-			if (that.cw != null)
-				that.cw.Play();
+			if (that.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_3 != null)
+				that.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_3.Play();
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -156,7 +156,7 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 
 	/// <summary>
 	/// The auto-walk marker is set before any sequence plays, so every path below already sees it.
-	/// The chain runs ch, then the Take sequence, then the card hand-off. A null sequence is logged
+	/// The chain runs sceneVar_Global_AutoWalkOnly_6, then the Take sequence, then the card hand-off. A null sequence is logged
 	/// and skipped, and the chain moves straight to the next step, so the card hand-off is always
 	/// reached.
 	/// </summary>
@@ -164,8 +164,8 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 	{
 		AlvoDor.Generated.Diagram_430768365afcda7429a4abebda0d3f2a that = this;
 		Melnoro.GlobalVariables._GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiCardPickup";
-		if (that.ch != null)
-			that.ch.Play(that.point_9287af72_b7db_4abb_9c31_3e5e4ec4e0ae_After);
+		if (that.sceneVar_Global_AutoWalkOnly_6 != null)
+			that.sceneVar_Global_AutoWalkOnly_6.Play(that.point_9287af72_b7db_4abb_9c31_3e5e4ec4e0ae_After);
 		else
 		{
 			UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -180,8 +180,8 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 	}
 
 	/// <summary>
-	/// This runs when ch finishes and continues the same chain. Keep it in step with the fallback
-	/// branch in the method above, which does the same work when ch is null.
+	/// This runs when sceneVar_Global_AutoWalkOnly_6 finishes and continues the same chain. Keep it in step with the fallback
+	/// branch in the method above, which does the same work when sceneVar_Global_AutoWalkOnly_6 is null.
 	/// </summary>
 	public void point_9287af72_b7db_4abb_9c31_3e5e4ec4e0ae_After (object sender, EventArgs args)
 	{
@@ -276,8 +276,8 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 	}
 
 	/// <summary>
-	/// The connecting wire "0" plays cr. Any other value, including null or an empty string, plays
-	/// cx.
+	/// The connecting wire "0" plays sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_5. Any other value, including null or an empty string, plays
+	/// sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_4.
 	/// </summary>
 	public void point_863df12a_e732_4c28_b83f_57c31198de7d_In (object sender, EventArgs args)
 	{
@@ -286,8 +286,8 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 		if (propClone == null) propClone = "";
 		if (propClone.Equals("0") == true)
 		{
-			if (that.cr != null)
-				that.cr.Play();
+			if (that.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_5 != null)
+				that.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_5.Play();
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -295,8 +295,8 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 		}
 		else
 		{
-			if (that.cx != null)
-				that.cx.Play();
+			if (that.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_4 != null)
+				that.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_4.Play();
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -372,7 +372,7 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 	}
 
 	/// <summary>
-	/// Wire 5 state "0" plays cp, and any other value, including null, plays cy.
+	/// Wire 5 state "0" plays sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_3, and any other value, including null, plays sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_5.
 	/// </summary>
 	public void point_d218f116_928b_4940_a2f0_098b6b434024_In (object sender, EventArgs args)
 	{
@@ -381,8 +381,8 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 		if (propClone == null) propClone = "";
 		if (propClone.Equals("0") == true)
 		{
-			if (that.cp != null)
-				that.cp.Play();
+			if (that.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_3 != null)
+				that.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_3.Play();
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -390,8 +390,8 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 		}
 		else
 		{
-			if (that.cy != null)
-				that.cy.Play();
+			if (that.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_5 != null)
+				that.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_5.Play();
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -463,7 +463,7 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 	}
 
 	/// <summary>
-	/// This uses the same test as the method that plays cr or cx, but it plays cs or cz instead.
+	/// This uses the same test as the method that plays sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_5 or sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_4, but it plays sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_6 or sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_6 instead.
 	/// </summary>
 	public void point_3c8407ff_4db1_4bed_9e64_3f444fb1ad2c_In (object sender, EventArgs args)
 	{
@@ -472,8 +472,8 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 		if (propClone == null) propClone = "";
 		if (propClone.Equals("0") == true)
 		{
-			if (that.cs != null)
-				that.cs.Play();
+			if (that.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_6 != null)
+				that.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_6.Play();
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -481,8 +481,8 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 		}
 		else
 		{
-			if (that.cz != null)
-				that.cz.Play();
+			if (that.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_6 != null)
+				that.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_6.Play();
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -597,7 +597,7 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 	}
 
 	/// <summary>
-	/// Nothing happens unless the padlock is broken. The vent, cj and ck sequences are each tried
+	/// Nothing happens unless the padlock is broken. The vent, sceneVar_Cairo_AlleyWay_ShowVentControls_2 and sceneVar_Cairo_AlleyWay_DestroyPadlock_2 sequences are each tried
 	/// in turn. A null one is logged and does not stop the ones after it.
 	/// </summary>
 	public void point_7a0b4c01_70db_4ef2_96f6_884e1910b47a_Out (object sender, EventArgs args)
@@ -608,11 +608,11 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 			if (that.sceneVar_Cairo_AlleyWay_OpenVent != null)
 			{
 				that.sceneVar_Cairo_AlleyWay_OpenVent.Play();
-				if (that.cj != null)
+				if (that.sceneVar_Cairo_AlleyWay_ShowVentControls_2 != null)
 				{
-					that.cj.Play();
-					if (that.ck != null)
-						that.ck.Play();
+					that.sceneVar_Cairo_AlleyWay_ShowVentControls_2.Play();
+					if (that.sceneVar_Cairo_AlleyWay_DestroyPadlock_2 != null)
+						that.sceneVar_Cairo_AlleyWay_DestroyPadlock_2.Play();
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -621,8 +621,8 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
-					if (that.ck != null)
-						that.ck.Play();
+					if (that.sceneVar_Cairo_AlleyWay_DestroyPadlock_2 != null)
+						that.sceneVar_Cairo_AlleyWay_DestroyPadlock_2.Play();
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -632,11 +632,11 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
-				if (that.cj != null)
+				if (that.sceneVar_Cairo_AlleyWay_ShowVentControls_2 != null)
 				{
-					that.cj.Play();
-					if (that.ck != null)
-						that.ck.Play();
+					that.sceneVar_Cairo_AlleyWay_ShowVentControls_2.Play();
+					if (that.sceneVar_Cairo_AlleyWay_DestroyPadlock_2 != null)
+						that.sceneVar_Cairo_AlleyWay_DestroyPadlock_2.Play();
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -645,8 +645,8 @@ public partial class Diagram_430768365afcda7429a4abebda0d3f2a : Context
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
-					if (that.ck != null)
-						that.ck.Play();
+					if (that.sceneVar_Cairo_AlleyWay_DestroyPadlock_2 != null)
+						that.sceneVar_Cairo_AlleyWay_DestroyPadlock_2.Play();
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");

@@ -147,8 +147,8 @@ namespace AlvoDor.Generated
 		}
 		public void point_0218ed0a_66fb_42b0_a601_7ecd620ed510_Out([In] object sender, [In] System.EventArgs args)		{
 			if (localVar_OnOff_Broken)			{
-				if (cn != null)				{
-					cn.Play();
+				if (sceneVar_Cairo_AlleyWay_ShowOnOffDialBroken_2 != null)				{
+					sceneVar_Cairo_AlleyWay_ShowOnOffDialBroken_2.Play();
 				}
 				else				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");

@@ -56,11 +56,11 @@ namespace AlvoDor.Generated {
             this.sceneVar_Cairo_Alleyway_TalkMalachi_Brick_Look_LightOn = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_Brick_Look_LightOn");
             this.sceneVar_Global_AutoWalkOnly = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             this.sceneVar_Cairo_AlleyWay_Crate_ClimbUp = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_Crate_ClimbUp");
-            this.cd = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            this.sceneVar_Global_AutoWalkOnly_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             this.sceneVar_Cairo_AlleyWay_Crate_MoveFromWall = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_Crate_MoveFromWall");
             this.sceneVar_Cairo_AlleyWay_MoveCrate = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_MoveCrate");
-            this.ce = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-            this.cf = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            this.sceneVar_Global_AutoWalkOnly_3 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            this.sceneVar_Global_AutoWalkOnly_4 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             // "LighSwitch" is matched exactly as spelled in the scene, unlike the "LightSwitch"
             // name on the next line.
             this.sceneVar_Cairo_AlleyWay_LighSwitch_TurnOff = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LighSwitch_TurnOff");
@@ -70,7 +70,7 @@ namespace AlvoDor.Generated {
             this.sceneVar_Cairo_AlleyWay_DestroyBrick = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_DestroyBrick");
             this.sceneVar_Cairo_AlleyWay_ShowHostelCard = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_ShowHostelCard");
             this.sceneVar_Cairo_AlleyWay_Malachi_Brick_Pickup = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_Malachi_Brick_Pickup");
-            this.cg = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            this.sceneVar_Global_AutoWalkOnly_5 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             this.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Operate_WiresFixed = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Operate_WiresFixed");
             this.sceneVar_HostelCard_Interaction = this.FindSceneObject("HostelCard_Interaction");
             this.sceneVar_Cairo_Alleyway_TalkMalachi_HostelCard_Look = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_HostelCard_Look");
@@ -81,7 +81,7 @@ namespace AlvoDor.Generated {
             this.sceneVar_Cairo_Alleyway_TalkMalachi_Crate_Operate_BeforeDarts = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_Crate_Operate_BeforeDarts");
             this.sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Operate_BadLighting = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_VentControls_Operate_BadLighting");
             this.sceneVar_Cairo_AlleyWay_DestroyVentCrateInteractions = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_DestroyVentCrateInteractions");
-            this.ch = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            this.sceneVar_Global_AutoWalkOnly_6 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             // No wire is selected or being connected after a reset; both references are cleared to
             // null.
             this.localVar_CurrentConnectingWire = null;
@@ -123,7 +123,7 @@ namespace AlvoDor.Generated {
             // The name ends in "OUt" with a capital U and must stay that way to match the scene.
             this.sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Operate_AirFlowsOUt = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_VentControls_Operate_AirFlowsOUt");
             this.sceneVar_Cairo_AlleyWay_ZoomIntoVent = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_ZoomIntoVent");
-            this.ci = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_VentControls_Operate_NotOnCrate");
+            this.sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Operate_NotOnCrate_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_VentControls_Operate_NotOnCrate");
             this.sceneVar_Padlock_Interaction = this.FindSceneObject("Padlock_Interaction");
             this.sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Inset_Padlock_Look_PadlockNotBroken = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_VentControls_Inset_Padlock_Look_PadlockNotBroken");
             this.sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Inset_Padlock_Operate_PadlockNotBroken = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_VentControls_Inset_Padlock_Operate_PadlockNotBroken");
@@ -147,16 +147,16 @@ namespace AlvoDor.Generated {
             // This name uses "AlleyWay" while its neighbours use "Alleyway"; the lookup is
             // case-sensitive to whichever form the scene uses.
             this.sceneVar_Cairo_AlleyWay_TalkMalachi_VentControls_Inset_Dial_InOut_Operate_UnOiled = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_TalkMalachi_VentControls_Inset_Dial_InOut_Operate_UnOiled");
-            this.cj = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_ShowVentControls");
+            this.sceneVar_Cairo_AlleyWay_ShowVentControls_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_ShowVentControls");
             this.sceneVar_Cairo_AlleyWay_TalkMalachi_VentControls_Inset_Dial_OnOff_UseMotorOilTopDial = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_TalkMalachi_VentControls_Inset_Dial_OnOff_UseMotorOilTopDial");
             this.sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Inset_Dial_OnOff_UseMotorOil = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_VentControls_Inset_Dial_OnOff_UseMotorOil");
             this.sceneVar_Cairo_AlleyWay_HideMotorOil = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_HideMotorOil");
             this.sceneVar_Cairo_AlleyWay_DestroyPadlock = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_DestroyPadlock");
-            this.ck = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_DestroyPadlock");
-            this.cl = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_DestroyVentCrateInteractions");
+            this.sceneVar_Cairo_AlleyWay_DestroyPadlock_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_DestroyPadlock");
+            this.sceneVar_Cairo_AlleyWay_DestroyVentCrateInteractions_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_DestroyVentCrateInteractions");
             this.sceneVar_Cairo_AlleyWay_LockBreak = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LockBreak");
             this.sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Inset_Padlock_UseAnyItemButBrick = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_VentControls_Inset_Padlock_UseAnyItemButBrick");
-            this.cm = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_DestroyBrick");
+            this.sceneVar_Cairo_AlleyWay_DestroyBrick_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_DestroyBrick");
             this.sceneVar_HintBook_RemovePage_Cairo_Darts_TerribleAim = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("HintBook_RemovePage_Cairo_Darts_TerribleAim");
             this.sceneVar_HintBook_RemovePage_Cairo_Darts_OpenAirVent = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("HintBook_RemovePage_Cairo_Darts_OpenAirVent");
             this.sceneVar_HintBook_AddPage_Cairo_Darts_LubeDials = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("HintBook_AddPage_Cairo_Darts_LubeDials");
@@ -166,7 +166,7 @@ namespace AlvoDor.Generated {
             this.sceneVar_Cairo_AlleyWay_LoadBrick = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LoadBrick");
             this.sceneVar_Cairo_AlleyWay_PlayVentAudio = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_PlayVentAudio");
             this.sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Inset_Padlock_UseItem_Gun = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_VentControls_Inset_Padlock_UseItem_Gun");
-            this.cn = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_ShowOnOffDialBroken");
+            this.sceneVar_Cairo_AlleyWay_ShowOnOffDialBroken_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_ShowOnOffDialBroken");
             this.sceneVar_Cairo_AlleyWay_ZoomOut = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_ZoomOut");
             this.sceneVar_ExitWireCloseupButton = this.FindSceneObject("ExitWireCloseupButton");
             // The red, yellow and blue wire flags are cleared one by one, separately from the
@@ -179,17 +179,17 @@ namespace AlvoDor.Generated {
             this.sceneVar_Cairo_AlleyWay_LightWires_Yellow_Connect = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightWires_Yellow_Connect");
             this.sceneVar_Cairo_AlleyWay_LightWires_Red_Connect = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightWires_Red_Connect");
             this.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look");
-            this.co = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look");
-            this.cp = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look");
+            this.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look");
+            this.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_3 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look");
             // No wire is held after a reset.
             this.localVar_WirePickedUp = false;
             this.sceneVar_Cairo_AlleyWay_LightWires_Yellow_Select = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightWires_Yellow_Select");
-            this.cq = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look");
+            this.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_4 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look");
             this.sceneVar_Cairo_AlleyWay_LightWires_Yellow_ConnectWire4 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightWires_Yellow_ConnectWire4");
             this.sceneVar_Cairo_AlleyWay_LightWires_Yellow_DisconnectWire4 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightWires_Yellow_DisconnectWire4");
             this.sceneVar_Cairo_AlleyWay_LightWires_Yellow_Unselect = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightWires_Yellow_Unselect");
-            this.cr = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look");
-            this.cs = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look");
+            this.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_5 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look");
+            this.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_6 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look");
             this.sceneVar_Cairo_AlleyWay_LightWires_Interaction_TopOn = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightWires_Interaction_TopOn");
             this.sceneVar_Cairo_AlleyWay_LightWires_Interaction_BottomOn = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightWires_Interaction_BottomOn");
             this.sceneVar_Wire6_Interaction = this.FindSceneObject("Wire6_Interaction");
@@ -200,26 +200,26 @@ namespace AlvoDor.Generated {
             this.sceneVar_Wire3_Interaction = this.FindSceneObject("Wire3_Interaction");
             this.sceneVar_Cairo_AlleyWay_LightWires_Interaction_Activate = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightWires_Interaction_Activate");
             this.sceneVar_Cairo_AlleyWay_LightWires_Interaction_Deactivate = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightWires_Interaction_Deactivate");
-            this.ct = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightWires_Interaction_Activate");
+            this.sceneVar_Cairo_AlleyWay_LightWires_Interaction_Activate_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightWires_Interaction_Activate");
             // This field name is spelled "Verfied". It is cleared to null together with the found
             // flag, so a wire check always starts with no match.
             this.localVar_CurrentVerfiedWire = null;
             this.localVar_WireConnectionFound = false;
-            this.cu = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightWires_Interaction_Deactivate");
+            this.sceneVar_Cairo_AlleyWay_LightWires_Interaction_Deactivate_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightWires_Interaction_Deactivate");
             // This follows the same "0" reset value as the per-wire connection strings above.
             this.localVar_CurrentWireConnection = "0";
             this.sceneVar_Cairo_AlleyWay_LightWires_Initialize = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightWires_Initialize");
-            this.cv = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed");
-            this.cw = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed");
-            this.cx = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed");
-            this.cy = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed");
-            this.cz = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed");
-            this.da = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed");
+            this.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed");
+            this.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_3 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed");
+            this.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_4 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed");
+            this.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_5 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed");
+            this.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_6 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed");
+            this.sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_7 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed");
             this.sceneVar_David = this.FindSceneObject("David");
             this.sceneVar_Cairo_Alleyway_TalkMalachi_David_Look_DuringAttack = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_David_Look_DuringAttack");
             this.sceneVar_Cairo_Alleyway_TalkMalachi_David_Operate_AfterAttack_TakeHimToHotel = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_David_Operate_AfterAttack_TakeHimToHotel");
             this.sceneVar_Cairo_Alleyway_TalkMalachi_David_Operate_AfterAttack_LeaveHimHere = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_David_Operate_AfterAttack_LeaveHimHere");
-            this.db = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_ExitToStreet");
+            this.sceneVar_Cairo_AlleyWay_ExitToStreet_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_ExitToStreet");
             this.sceneVar_Cairo_Alleyway_TalkMalachi_NinjaOnFireEscape_UseGun_Look = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_NinjaOnFireEscape_UseGun_Look");
             this.sceneVar_Cairo_Alleyway_TalkMalachi_NinjaOnFireEscape_Operate = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_NinjaOnFireEscape_Operate");
             // The name reads "TalkMalachiNinja1David", and line 217 looks up a differently named
@@ -233,20 +233,20 @@ namespace AlvoDor.Generated {
             this.sceneVar_Cairo_Alleyway_TalkMalachi_OtherNinjas_UseGun_NotNearDumpster = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_OtherNinjas_UseGun_NotNearDumpster");
             this.sceneVar_Cairo_AlleyWay_Dumpster_Operate_MoveFromCrate = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_Dumpster_Operate_MoveFromCrate");
             this.sceneVar_General_Walking_Disable = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("General_Walking_Disable");
-            this.dc = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightAlley_On");
+            this.sceneVar_Cairo_AlleyWay_LightAlley_On_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_LightAlley_On");
             // The three assassins are fetched as scene objects, not as sequences.
             this.sceneVar_Assassin01 = this.FindSceneObject("Assassin01");
             this.sceneVar_Assassin02 = this.FindSceneObject("Assassin02");
             this.sceneVar_Assassin03 = this.FindSceneObject("Assassin03");
-            this.dd = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("General_Walking_Enable");
+            this.sceneVar_General_Walking_Enable_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("General_Walking_Enable");
             this.sceneVar_Cairo_AlleyWay_FightAlleyway_FightEnd = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_FightAlleyway_FightEnd");
             this.sceneVar_Cairo_Alleyway_TalkMalachi_David_Look_AfterAttack_DavidIsUnconscious = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_David_Look_AfterAttack_DavidIsUnconscious");
             this.sceneVar_Cairo_AlleyWay_TalkMalachi_NinjaOnFireEscape_UseGun_NearDumpster = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_TalkMalachi_NinjaOnFireEscape_UseGun_NearDumpster");
             this.sceneVar_David_Interaction = this.FindSceneObject("David_Interaction");
-            this.de = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_ShowHostelCard");
+            this.sceneVar_Cairo_AlleyWay_ShowHostelCard_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_ShowHostelCard");
             this.sceneVar_Cairo_AlleyWay_Crate_MovedNearVent = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_Crate_MovedNearVent");
             this.sceneVar_Cairo_AlleyWay_FightAlleyway_DavidEscapes = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_FightAlleyway_DavidEscapes");
-            this.df = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("General_Walking_Enable");
+            this.sceneVar_General_Walking_Enable_3 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("General_Walking_Enable");
             this.sceneVar_Cairo_AlleyWay_ShowExit = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_ShowExit");
             this.sceneVar_Cairo_Alleyway_TalkMalachi_OtherNinjas_UseAnyItemNotGun = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_Alleyway_TalkMalachi_OtherNinjas_UseAnyItemNotGun");
             this.sceneVar_Cairo_AlleyWay_FightAlleyway_Cutscene_Part2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_FightAlleyway_Cutscene_Part2");
@@ -256,11 +256,11 @@ namespace AlvoDor.Generated {
             this.sceneVar_Cairo_AlleyWay_FightAlleyway_Cutscene_Part1 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_FightAlleyway_Cutscene_Part1");
             this.sceneVar_Cairo_AlleyWay_FightAlleyway_FightEndCrate = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_FightAlleyway_FightEndCrate");
             this.sceneVar_Cairo_AlleyWay_FightAlleyway_FightEndDumpster = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_FightAlleyway_FightEndDumpster");
-            this.dg = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_FightAlleyway_FightEndDumpster");
-            this.dh = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            this.sceneVar_Cairo_AlleyWay_FightAlleyway_FightEndDumpster_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_FightAlleyway_FightEndDumpster");
+            this.sceneVar_Global_AutoWalkOnly_7 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             this.sceneVar_HintBook_RemovePage_Cairo_Safety_Fight = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("HintBook_RemovePage_Cairo_Safety_Fight");
-            this.di = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("HintBook_AddPage_Cairo_Walker_AlleywayClues");
-            this.dj = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_AutoBlink_Off");
+            this.sceneVar_HintBook_AddPage_Cairo_Walker_AlleywayClues_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("HintBook_AddPage_Cairo_Walker_AlleywayClues");
+            this.sceneVar_Cairo_AlleyWay_AutoBlink_Off_2 = this.FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Cairo_AlleyWay_AutoBlink_Off");
         }
     }
 }

@@ -539,15 +539,15 @@ namespace AlvoDor.Generated {
         
         public void point_290db153_e6af_4818_94b7_fc6b268cbc5b_In(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             Diagram_430768365afcda7429a4abebda0d3f2a @this = this;
-            // de, df and ShowExit are played in that order. Each missing one is logged and
+            // sceneVar_Cairo_AlleyWay_ShowHostelCard_2, sceneVar_General_Walking_Enable_3 and ShowExit are played in that order. Each missing one is logged and
             // skipped. All eight branches end by calling
             // point_6d4fe7f8_2e78_4b2c_b3d9_7021046eb56f_In, so the escape state is always set
             // even if every sequence is null. No end callback is passed, so the escape step is
             // called directly after Play returns, not from a SequenceEnded handler.
-            if ((de != null)) {
-                de.Play(null);
-                if ((df != null)) {
-                    df.Play(null);
+            if ((sceneVar_Cairo_AlleyWay_ShowHostelCard_2 != null)) {
+                sceneVar_Cairo_AlleyWay_ShowHostelCard_2.Play(null);
+                if ((sceneVar_General_Walking_Enable_3 != null)) {
+                    sceneVar_General_Walking_Enable_3.Play(null);
                     if ((sceneVar_Cairo_AlleyWay_ShowExit != null)) {
                         sceneVar_Cairo_AlleyWay_ShowExit.Play(null);
                         @this.point_6d4fe7f8_2e78_4b2c_b3d9_7021046eb56f_In(sender, null);
@@ -571,8 +571,8 @@ namespace AlvoDor.Generated {
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if ((df != null)) {
-                    df.Play(null);
+                if ((sceneVar_General_Walking_Enable_3 != null)) {
+                    sceneVar_General_Walking_Enable_3.Play(null);
                     if ((sceneVar_Cairo_AlleyWay_ShowExit != null)) {
                         sceneVar_Cairo_AlleyWay_ShowExit.Play(null);
                         @this.point_6d4fe7f8_2e78_4b2c_b3d9_7021046eb56f_In(sender, null);
@@ -700,7 +700,7 @@ namespace AlvoDor.Generated {
         
         public void point_58b74776_be18_40ec_9fc8_23f3933a4c4d_In(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             Diagram_430768365afcda7429a4abebda0d3f2a @this = this;
-            // When the walking-disable sequence exists, the crate, dj and dc steps run later, from
+            // When the walking-disable sequence exists, the crate, sceneVar_Cairo_AlleyWay_AutoBlink_Off_2 and sceneVar_Cairo_AlleyWay_LightAlley_On_2 steps run later, from
             // its end handler point_58b74776_be18_40ec_9fc8_23f3933a4c4d_After. The hint page is
             // removed right away in both branches. When the sequence is null, the else branch runs
             // the same steps inline right away.
@@ -726,15 +726,15 @@ namespace AlvoDor.Generated {
                 // part of the After handler below.
                 if ((sceneVar_Cairo_AlleyWay_Crate_MovedNearVent != null)) {
                     sceneVar_Cairo_AlleyWay_Crate_MovedNearVent.Play(null);
-                    if ((dj != null)) {
-                        dj.Play(null);
-                        if ((dc != null)) {
-                            // dc is the only step in this chain that waits for its sequence to
+                    if ((sceneVar_Cairo_AlleyWay_AutoBlink_Off_2 != null)) {
+                        sceneVar_Cairo_AlleyWay_AutoBlink_Off_2.Play(null);
+                        if ((sceneVar_Cairo_AlleyWay_LightAlley_On_2 != null)) {
+                            // sceneVar_Cairo_AlleyWay_LightAlley_On_2 is the only step in this chain that waits for its sequence to
                             // end, by continuing in
-                            // point_a265c79f_827d_4663_9eb0_410153e3305a_After. If dc is null, the
+                            // point_a265c79f_827d_4663_9eb0_410153e3305a_After. If sceneVar_Cairo_AlleyWay_LightAlley_On_2 is null, the
                             // flow goes straight to
                             // point_a3459598_2f40_49b9_83e1_ba1f36e74241_Wait.
-                            dc.Play(new Melnoro.Sequence.SequenceEnded(this.point_a265c79f_827d_4663_9eb0_410153e3305a_After));
+                            sceneVar_Cairo_AlleyWay_LightAlley_On_2.Play(new Melnoro.Sequence.SequenceEnded(this.point_a265c79f_827d_4663_9eb0_410153e3305a_After));
                         }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -743,8 +743,8 @@ namespace AlvoDor.Generated {
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if ((dc != null)) {
-                            dc.Play(new Melnoro.Sequence.SequenceEnded(this.point_a265c79f_827d_4663_9eb0_410153e3305a_After));
+                        if ((sceneVar_Cairo_AlleyWay_LightAlley_On_2 != null)) {
+                            sceneVar_Cairo_AlleyWay_LightAlley_On_2.Play(new Melnoro.Sequence.SequenceEnded(this.point_a265c79f_827d_4663_9eb0_410153e3305a_After));
                         }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -754,10 +754,10 @@ namespace AlvoDor.Generated {
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((dj != null)) {
-                        dj.Play(null);
-                        if ((dc != null)) {
-                            dc.Play(new Melnoro.Sequence.SequenceEnded(this.point_a265c79f_827d_4663_9eb0_410153e3305a_After));
+                    if ((sceneVar_Cairo_AlleyWay_AutoBlink_Off_2 != null)) {
+                        sceneVar_Cairo_AlleyWay_AutoBlink_Off_2.Play(null);
+                        if ((sceneVar_Cairo_AlleyWay_LightAlley_On_2 != null)) {
+                            sceneVar_Cairo_AlleyWay_LightAlley_On_2.Play(new Melnoro.Sequence.SequenceEnded(this.point_a265c79f_827d_4663_9eb0_410153e3305a_After));
                         }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -766,8 +766,8 @@ namespace AlvoDor.Generated {
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if ((dc != null)) {
-                            dc.Play(new Melnoro.Sequence.SequenceEnded(this.point_a265c79f_827d_4663_9eb0_410153e3305a_After));
+                        if ((sceneVar_Cairo_AlleyWay_LightAlley_On_2 != null)) {
+                            sceneVar_Cairo_AlleyWay_LightAlley_On_2.Play(new Melnoro.Sequence.SequenceEnded(this.point_a265c79f_827d_4663_9eb0_410153e3305a_After));
                         }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -779,18 +779,18 @@ namespace AlvoDor.Generated {
         }
         
         /// <summary>
-        /// Runs when the walking-disable sequence ends. It plays the crate sequence, dj and dc,
+        /// Runs when the walking-disable sequence ends. It plays the crate sequence, sceneVar_Cairo_AlleyWay_AutoBlink_Off_2 and sceneVar_Cairo_AlleyWay_LightAlley_On_2,
         /// skipping any that are null and logging each one. It ends either in dc's end handler or,
-        /// when dc is missing, in the wait.
+        /// when sceneVar_Cairo_AlleyWay_LightAlley_On_2 is missing, in the wait.
         /// </summary>
         public void point_58b74776_be18_40ec_9fc8_23f3933a4c4d_After(object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             Diagram_430768365afcda7429a4abebda0d3f2a @this = this;
             if ((sceneVar_Cairo_AlleyWay_Crate_MovedNearVent != null)) {
                 sceneVar_Cairo_AlleyWay_Crate_MovedNearVent.Play(null);
-                if ((dj != null)) {
-                    dj.Play(null);
-                    if ((dc != null)) {
-                        dc.Play(new Melnoro.Sequence.SequenceEnded(this.point_a265c79f_827d_4663_9eb0_410153e3305a_After));
+                if ((sceneVar_Cairo_AlleyWay_AutoBlink_Off_2 != null)) {
+                    sceneVar_Cairo_AlleyWay_AutoBlink_Off_2.Play(null);
+                    if ((sceneVar_Cairo_AlleyWay_LightAlley_On_2 != null)) {
+                        sceneVar_Cairo_AlleyWay_LightAlley_On_2.Play(new Melnoro.Sequence.SequenceEnded(this.point_a265c79f_827d_4663_9eb0_410153e3305a_After));
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -799,8 +799,8 @@ namespace AlvoDor.Generated {
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((dc != null)) {
-                        dc.Play(new Melnoro.Sequence.SequenceEnded(this.point_a265c79f_827d_4663_9eb0_410153e3305a_After));
+                    if ((sceneVar_Cairo_AlleyWay_LightAlley_On_2 != null)) {
+                        sceneVar_Cairo_AlleyWay_LightAlley_On_2.Play(new Melnoro.Sequence.SequenceEnded(this.point_a265c79f_827d_4663_9eb0_410153e3305a_After));
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -810,10 +810,10 @@ namespace AlvoDor.Generated {
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if ((dj != null)) {
-                    dj.Play(null);
-                    if ((dc != null)) {
-                        dc.Play(new Melnoro.Sequence.SequenceEnded(this.point_a265c79f_827d_4663_9eb0_410153e3305a_After));
+                if ((sceneVar_Cairo_AlleyWay_AutoBlink_Off_2 != null)) {
+                    sceneVar_Cairo_AlleyWay_AutoBlink_Off_2.Play(null);
+                    if ((sceneVar_Cairo_AlleyWay_LightAlley_On_2 != null)) {
+                        sceneVar_Cairo_AlleyWay_LightAlley_On_2.Play(new Melnoro.Sequence.SequenceEnded(this.point_a265c79f_827d_4663_9eb0_410153e3305a_After));
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -822,8 +822,8 @@ namespace AlvoDor.Generated {
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((dc != null)) {
-                        dc.Play(new Melnoro.Sequence.SequenceEnded(this.point_a265c79f_827d_4663_9eb0_410153e3305a_After));
+                    if ((sceneVar_Cairo_AlleyWay_LightAlley_On_2 != null)) {
+                        sceneVar_Cairo_AlleyWay_LightAlley_On_2.Play(new Melnoro.Sequence.SequenceEnded(this.point_a265c79f_827d_4663_9eb0_410153e3305a_After));
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");

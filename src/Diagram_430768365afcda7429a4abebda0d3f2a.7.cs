@@ -69,8 +69,8 @@ namespace AlvoDor.Generated
 								_GlobalVariables_.Cairo_Alleyway_DavidReturnedToRoom = true;
 								_GlobalVariables_.Cairo_Alleyway_AttackEnded = true;
 								_GlobalVariables_.Cairo_AlleyWay_AttackStarted = false;
-								if ( null != di )
-									di.Play( null );
+								if ( null != sceneVar_HintBook_AddPage_Cairo_Walker_AlleywayClues_2 )
+									sceneVar_HintBook_AddPage_Cairo_Walker_AlleywayClues_2.Play( null );
 								else
 									Debug.Log( "Play Sequence: null sequence" );
 							}
@@ -86,8 +86,8 @@ namespace AlvoDor.Generated
 								_GlobalVariables_.Cairo_Alleyway_DavidReturnedToRoom = true;
 								_GlobalVariables_.Cairo_Alleyway_AttackEnded = true;
 								_GlobalVariables_.Cairo_AlleyWay_AttackStarted = false;
-								if ( null != di )
-									di.Play( null );
+								if ( null != sceneVar_HintBook_AddPage_Cairo_Walker_AlleywayClues_2 )
+									sceneVar_HintBook_AddPage_Cairo_Walker_AlleywayClues_2.Play( null );
 								else
 									Debug.Log( "Play Sequence: null sequence" );
 							}
@@ -117,8 +117,8 @@ namespace AlvoDor.Generated
 					_GlobalVariables_.Cairo_Alleyway_DavidReturnedToRoom = true;
 					_GlobalVariables_.Cairo_Alleyway_AttackEnded = true;
 					_GlobalVariables_.Cairo_AlleyWay_AttackStarted = false;
-					if ( null != di )
-						di.Play( null );
+					if ( null != sceneVar_HintBook_AddPage_Cairo_Walker_AlleywayClues_2 )
+						sceneVar_HintBook_AddPage_Cairo_Walker_AlleywayClues_2.Play( null );
 					else
 						Debug.Log( "Play Sequence: null sequence" );
 				}
@@ -134,8 +134,8 @@ namespace AlvoDor.Generated
 					_GlobalVariables_.Cairo_Alleyway_DavidReturnedToRoom = true;
 					_GlobalVariables_.Cairo_Alleyway_AttackEnded = true;
 					_GlobalVariables_.Cairo_AlleyWay_AttackStarted = false;
-					if ( null != di )
-						di.Play( null );
+					if ( null != sceneVar_HintBook_AddPage_Cairo_Walker_AlleywayClues_2 )
+						sceneVar_HintBook_AddPage_Cairo_Walker_AlleywayClues_2.Play( null );
 					else
 						Debug.Log( "Play Sequence: null sequence" );
 				}
@@ -145,7 +145,7 @@ namespace AlvoDor.Generated
 
 		/// <summary>
 		/// Runs once the dumpster ending cutscene finishes. It records the post-attack state and
-		/// then plays di. AttackEnded is set to true here, and that is what stops point_28adc16e
+		/// then plays sceneVar_HintBook_AddPage_Cairo_Walker_AlleywayClues_2. AttackEnded is set to true here, and that is what stops point_28adc16e
 		/// from running the fight end again.
 		/// </summary>
 		public void point_fdefe945_7114_4ec8_940d_ce01a7c159e1_After( [In] object sender, [In] EventArgs args )
@@ -154,8 +154,8 @@ namespace AlvoDor.Generated
 			_GlobalVariables_.Cairo_Alleyway_DavidReturnedToRoom = true;
 			_GlobalVariables_.Cairo_Alleyway_AttackEnded = true;
 			_GlobalVariables_.Cairo_AlleyWay_AttackStarted = false;
-			if ( null != di )
-				di.Play( null );
+			if ( null != sceneVar_HintBook_AddPage_Cairo_Walker_AlleywayClues_2 )
+				sceneVar_HintBook_AddPage_Cairo_Walker_AlleywayClues_2.Play( null );
 			else
 				Debug.Log( "Play Sequence: null sequence" );
 
@@ -171,8 +171,8 @@ namespace AlvoDor.Generated
 			_GlobalVariables_.Cairo_Alleyway_DavidReturnedToRoom = true;
 			_GlobalVariables_.Cairo_Alleyway_AttackEnded = true;
 			_GlobalVariables_.Cairo_AlleyWay_AttackStarted = false;
-			if ( null != di )
-				di.Play( null );
+			if ( null != sceneVar_HintBook_AddPage_Cairo_Walker_AlleywayClues_2 )
+				sceneVar_HintBook_AddPage_Cairo_Walker_AlleywayClues_2.Play( null );
 			else
 				Debug.Log( "Play Sequence: null sequence" );
 
@@ -203,7 +203,7 @@ namespace AlvoDor.Generated
 				if ( null != sceneVar_Cairo_AlleyWay_HideMotorOil )
 				{
 					sceneVar_Cairo_AlleyWay_HideMotorOil.Play( null );
-					// Clearing this flag makes later vent operations in point_b2d03e44 play ci
+					// Clearing this flag makes later vent operations in point_b2d03e44 play sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Operate_NotOnCrate_2
 					// instead of the vent zoom.
 					localVar_MalachiOnCrate = false;
 
@@ -645,7 +645,7 @@ namespace AlvoDor.Generated
 
 		/// <summary>
 		/// Operating the vent. Once the airflow has been changed, only the air-out line plays.
-		/// Otherwise the vent zoom plays when localVar_MalachiOnCrate is set, and ci plays when it
+		/// Otherwise the vent zoom plays when localVar_MalachiOnCrate is set, and sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Operate_NotOnCrate_2 plays when it
 		/// is not.
 		/// </summary>
 		public void point_b2d03e44_469e_4343_910f_d26e757b54e1_In( [In] object sender, [In] EventArgs args )
@@ -668,8 +668,8 @@ namespace AlvoDor.Generated
 				}
 				else
 				{
-					if ( null != ci )
-						ci.Play( null );
+					if ( null != sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Operate_NotOnCrate_2 )
+						sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Operate_NotOnCrate_2.Play( null );
 					else
 						Debug.Log( "Play Sequence: null sequence" );
 				}

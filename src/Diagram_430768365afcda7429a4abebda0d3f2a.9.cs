@@ -205,8 +205,8 @@ namespace AlvoDor.Generated {
                     Debug.Log("Play Sequence: null sequence");
                     _GlobalVariables_.Cairo_Alleyway_AttackEnded = true;
                     diagramRef.point_4bb90f9c_cf9b_4663_8725_b2e31e1cf46a_In(sender, null);
-                    if ((dg != null)) {
-                        dg.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_1777dfdd_419b_4735_8d66_a5c02b826395_After));
+                    if ((sceneVar_Cairo_AlleyWay_FightAlleyway_FightEndDumpster_2 != null)) {
+                        sceneVar_Cairo_AlleyWay_FightAlleyway_FightEndDumpster_2.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_1777dfdd_419b_4735_8d66_a5c02b826395_After));
                     }
                     else {
                         Debug.Log("Play Sequence: null sequence");
@@ -219,8 +219,8 @@ namespace AlvoDor.Generated {
                             // The walk marker must be set before the auto-walk sequence plays,
                             // because that sequence reads AutoWalkMarker to find its target.
                             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiDavidApproach";
-                            if ((dh != null)) {
-                                dh.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_440569c9_ade6_4191_8508_58e92142c83c_After));
+                            if ((sceneVar_Global_AutoWalkOnly_7 != null)) {
+                                sceneVar_Global_AutoWalkOnly_7.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_440569c9_ade6_4191_8508_58e92142c83c_After));
                             }
                             else {
                                 Debug.Log("Play Sequence: null sequence");
@@ -252,8 +252,8 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_1e9e66f8_d219_4307_80a3_055effe5d130_After([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
             Diagram_430768365afcda7429a4abebda0d3f2a diagramRef = this;
-            if ((dg != null)) {
-                dg.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_1777dfdd_419b_4735_8d66_a5c02b826395_After));
+            if ((sceneVar_Cairo_AlleyWay_FightAlleyway_FightEndDumpster_2 != null)) {
+                sceneVar_Cairo_AlleyWay_FightAlleyway_FightEndDumpster_2.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_1777dfdd_419b_4735_8d66_a5c02b826395_After));
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -266,8 +266,8 @@ namespace AlvoDor.Generated {
                 else {
                     Debug.Log("Play Sequence: null sequence");
                     _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiDavidApproach";
-                    if ((dh != null)) {
-                        dh.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_440569c9_ade6_4191_8508_58e92142c83c_After));
+                    if ((sceneVar_Global_AutoWalkOnly_7 != null)) {
+                        sceneVar_Global_AutoWalkOnly_7.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_440569c9_ade6_4191_8508_58e92142c83c_After));
                     }
                     else {
                         Debug.Log("Play Sequence: null sequence");
@@ -294,8 +294,8 @@ namespace AlvoDor.Generated {
             else {
                 Debug.Log("Play Sequence: null sequence");
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiDavidApproach";
-                if ((dh != null)) {
-                    dh.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_440569c9_ade6_4191_8508_58e92142c83c_After));
+                if ((sceneVar_Global_AutoWalkOnly_7 != null)) {
+                    sceneVar_Global_AutoWalkOnly_7.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_440569c9_ade6_4191_8508_58e92142c83c_After));
                 }
                 else {
                     Debug.Log("Play Sequence: null sequence");
@@ -315,8 +315,8 @@ namespace AlvoDor.Generated {
         public void point_f99626b2_2655_47e4_ac6a_8d8c77579b19_After([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
             Diagram_430768365afcda7429a4abebda0d3f2a diagramRef = this;
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiDavidApproach";
-            if ((dh != null)) {
-                dh.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_440569c9_ade6_4191_8508_58e92142c83c_After));
+            if ((sceneVar_Global_AutoWalkOnly_7 != null)) {
+                sceneVar_Global_AutoWalkOnly_7.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_440569c9_ade6_4191_8508_58e92142c83c_After));
             }
             else {
                 Debug.Log("Play Sequence: null sequence");
@@ -434,8 +434,8 @@ namespace AlvoDor.Generated {
                                 // The marker must be set before AutoWalkToCrate plays. The climb
                                 // itself runs in point_9908e850_After once the walk has finished.
                                 _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiCrateClimbUp";
-                                if ((cd != null)) {
-                                    cd.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_9908e850_01f0_48ab_ae9c_6b8ead2042a1_After));
+                                if ((sceneVar_Global_AutoWalkOnly_2 != null)) {
+                                    sceneVar_Global_AutoWalkOnly_2.Play(new Melnoro.Sequence.SequenceEnded(diagramRef.point_9908e850_01f0_48ab_ae9c_6b8ead2042a1_After));
                                 }
                                 else {
                                     Debug.Log("Play Sequence: null sequence");

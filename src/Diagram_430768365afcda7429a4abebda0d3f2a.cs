@@ -66,11 +66,11 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_Brick_Look_LightOn;
 		public global::Sequence sceneVar_Global_AutoWalkOnly;
 		public global::Sequence sceneVar_Cairo_AlleyWay_Crate_ClimbUp;
-		public global::Sequence cd;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_2;
 		public global::Sequence sceneVar_Cairo_AlleyWay_Crate_MoveFromWall;
 		public global::Sequence sceneVar_Cairo_AlleyWay_MoveCrate;
-		public global::Sequence ce;
-		public global::Sequence cf;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_3;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_4;
 		public global::Sequence sceneVar_Cairo_AlleyWay_LighSwitch_TurnOff;
 		public global::Sequence sceneVar_Cairo_AlleyWay_LightSwitch_TurnOn;
 		public global::Sequence sceneVar_Cairo_AlleyWay_LightAlley_On;
@@ -78,7 +78,7 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Cairo_AlleyWay_DestroyBrick;
 		public global::Sequence sceneVar_Cairo_AlleyWay_ShowHostelCard;
 		public global::Sequence sceneVar_Cairo_AlleyWay_Malachi_Brick_Pickup;
-		public global::Sequence cg;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_5;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Operate_WiresFixed;
 		public UnityEngine.GameObject sceneVar_HostelCard_Interaction;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_HostelCard_Look;
@@ -92,7 +92,7 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_Crate_Operate_BeforeDarts;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Operate_BadLighting;
 		public global::Sequence sceneVar_Cairo_AlleyWay_DestroyVentCrateInteractions;
-		public global::Sequence ch;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_6;
 		/// <summary>
 		/// Wire puzzle working strings. Unity may serialize public strings as empty rather than
 		/// null, so any code that compares them should treat both as "no wire".
@@ -149,7 +149,7 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Look_AirFlowsOut;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Operate_AirFlowsOUt;
 		public global::Sequence sceneVar_Cairo_AlleyWay_ZoomIntoVent;
-		public global::Sequence ci;
+		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Operate_NotOnCrate_2;
 		public UnityEngine.GameObject sceneVar_Padlock_Interaction;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Inset_Padlock_Look_PadlockNotBroken;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Inset_Padlock_Operate_PadlockNotBroken;
@@ -178,16 +178,16 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Inset_Dial_InOut_Operate_UsedOil_SecondTime;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Inset_Dial_InOut_Operate_UsedOil_FirstTime;
 		public global::Sequence sceneVar_Cairo_AlleyWay_TalkMalachi_VentControls_Inset_Dial_InOut_Operate_UnOiled;
-		public global::Sequence cj;
+		public global::Sequence sceneVar_Cairo_AlleyWay_ShowVentControls_2;
 		public global::Sequence sceneVar_Cairo_AlleyWay_TalkMalachi_VentControls_Inset_Dial_OnOff_UseMotorOilTopDial;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Inset_Dial_OnOff_UseMotorOil;
 		public global::Sequence sceneVar_Cairo_AlleyWay_HideMotorOil;
 		public global::Sequence sceneVar_Cairo_AlleyWay_DestroyPadlock;
-		public global::Sequence ck;
-		public global::Sequence cl;
+		public global::Sequence sceneVar_Cairo_AlleyWay_DestroyPadlock_2;
+		public global::Sequence sceneVar_Cairo_AlleyWay_DestroyVentCrateInteractions_2;
 		public global::Sequence sceneVar_Cairo_AlleyWay_LockBreak;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Inset_Padlock_UseAnyItemButBrick;
-		public global::Sequence cm;
+		public global::Sequence sceneVar_Cairo_AlleyWay_DestroyBrick_2;
 		public global::Sequence sceneVar_HintBook_RemovePage_Cairo_Darts_TerribleAim;
 		public global::Sequence sceneVar_HintBook_RemovePage_Cairo_Darts_OpenAirVent;
 		public global::Sequence sceneVar_HintBook_AddPage_Cairo_Darts_LubeDials;
@@ -197,7 +197,7 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Cairo_AlleyWay_LoadBrick;
 		public global::Sequence sceneVar_Cairo_AlleyWay_PlayVentAudio;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_VentControls_Inset_Padlock_UseItem_Gun;
-		public global::Sequence cn;
+		public global::Sequence sceneVar_Cairo_AlleyWay_ShowOnOffDialBroken_2;
 		public global::Sequence sceneVar_Cairo_AlleyWay_ZoomOut;
 		public UnityEngine.GameObject sceneVar_ExitWireCloseupButton;
 		/// <summary>
@@ -211,20 +211,20 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Cairo_AlleyWay_LightWires_Yellow_Connect;
 		public global::Sequence sceneVar_Cairo_AlleyWay_LightWires_Red_Connect;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look;
-		public global::Sequence co;
-		public global::Sequence cp;
+		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_2;
+		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_3;
 		/// <summary>
 		/// True while a wire is held in the inset. The Select, Unselect, Connect and Disconnect
 		/// sequences assume it matches the held wire string.
 		/// </summary>
 		public bool localVar_WirePickedUp;
 		public global::Sequence sceneVar_Cairo_AlleyWay_LightWires_Yellow_Select;
-		public global::Sequence cq;
+		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_4;
 		public global::Sequence sceneVar_Cairo_AlleyWay_LightWires_Yellow_ConnectWire4;
 		public global::Sequence sceneVar_Cairo_AlleyWay_LightWires_Yellow_DisconnectWire4;
 		public global::Sequence sceneVar_Cairo_AlleyWay_LightWires_Yellow_Unselect;
-		public global::Sequence cr;
-		public global::Sequence cs;
+		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_5;
+		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_6;
 		public global::Sequence sceneVar_Cairo_AlleyWay_LightWires_Interaction_TopOn;
 		public global::Sequence sceneVar_Cairo_AlleyWay_LightWires_Interaction_BottomOn;
 		/// <summary>
@@ -243,25 +243,25 @@ namespace AlvoDor.Generated
 		/// </summary>
 		public global::Sequence sceneVar_Cairo_AlleyWay_LightWires_Interaction_Activate;
 		public global::Sequence sceneVar_Cairo_AlleyWay_LightWires_Interaction_Deactivate;
-		public global::Sequence ct;
+		public global::Sequence sceneVar_Cairo_AlleyWay_LightWires_Interaction_Activate_2;
 		/// <summary>
 		/// Scratch values for checking connections. localVar_WireConnectionFound is only meaningful
 		/// right after a check has run.
 		/// </summary>
 		public string localVar_CurrentVerfiedWire;
 		public bool localVar_WireConnectionFound;
-		public global::Sequence cu;
+		public global::Sequence sceneVar_Cairo_AlleyWay_LightWires_Interaction_Deactivate_2;
 		public string localVar_CurrentWireConnection;
 		/// <summary>
 		/// Resets the wire inset. Expected to run before the player interacts with the wires.
 		/// </summary>
 		public global::Sequence sceneVar_Cairo_AlleyWay_LightWires_Initialize;
-		public global::Sequence cv;
-		public global::Sequence cw;
-		public global::Sequence cx;
-		public global::Sequence cy;
-		public global::Sequence cz;
-		public global::Sequence da;
+		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_2;
+		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_3;
+		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_4;
+		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_5;
+		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_6;
+		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_LightWires_Inset_Look_WiresFixed_7;
 		/// <summary>
 		/// David appears both as an object and as a separate interaction hotspot,
 		/// sceneVar_David_Interaction, so hiding one does not hide the other.
@@ -270,7 +270,7 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_David_Look_DuringAttack;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_David_Operate_AfterAttack_TakeHimToHotel;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_David_Operate_AfterAttack_LeaveHimHere;
-		public global::Sequence db;
+		public global::Sequence sceneVar_Cairo_AlleyWay_ExitToStreet_2;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_NinjaOnFireEscape_UseGun_Look;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_NinjaOnFireEscape_Operate;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachiNinja1David_NinjaOnFireEscape_UseGun_NearDumpster;
@@ -281,14 +281,14 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_OtherNinjas_UseGun_NotNearDumpster;
 		public global::Sequence sceneVar_Cairo_AlleyWay_Dumpster_Operate_MoveFromCrate;
 		public global::Sequence sceneVar_General_Walking_Disable;
-		public global::Sequence dc;
+		public global::Sequence sceneVar_Cairo_AlleyWay_LightAlley_On_2;
 		/// <summary>
 		/// The three assassin objects used in the fight.
 		/// </summary>
 		public UnityEngine.GameObject sceneVar_Assassin01;
 		public UnityEngine.GameObject sceneVar_Assassin02;
 		public UnityEngine.GameObject sceneVar_Assassin03;
-		public global::Sequence dd;
+		public global::Sequence sceneVar_General_Walking_Enable_2;
 		/// <summary>
 		/// The fight has several end sequences, split by the player's position: crate, dumpster or
 		/// general. The cutscene is split into Part1 to Part3.
@@ -297,10 +297,10 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_David_Look_AfterAttack_DavidIsUnconscious;
 		public global::Sequence sceneVar_Cairo_AlleyWay_TalkMalachi_NinjaOnFireEscape_UseGun_NearDumpster;
 		public UnityEngine.GameObject sceneVar_David_Interaction;
-		public global::Sequence de;
+		public global::Sequence sceneVar_Cairo_AlleyWay_ShowHostelCard_2;
 		public global::Sequence sceneVar_Cairo_AlleyWay_Crate_MovedNearVent;
 		public global::Sequence sceneVar_Cairo_AlleyWay_FightAlleyway_DavidEscapes;
-		public global::Sequence df;
+		public global::Sequence sceneVar_General_Walking_Enable_3;
 		public global::Sequence sceneVar_Cairo_AlleyWay_ShowExit;
 		public global::Sequence sceneVar_Cairo_Alleyway_TalkMalachi_OtherNinjas_UseAnyItemNotGun;
 		public global::Sequence sceneVar_Cairo_AlleyWay_FightAlleyway_Cutscene_Part2;
@@ -308,11 +308,11 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Cairo_AlleyWay_FightAlleyway_Cutscene_Part1;
 		public global::Sequence sceneVar_Cairo_AlleyWay_FightAlleyway_FightEndCrate;
 		public global::Sequence sceneVar_Cairo_AlleyWay_FightAlleyway_FightEndDumpster;
-		public global::Sequence dg;
-		public global::Sequence dh;
+		public global::Sequence sceneVar_Cairo_AlleyWay_FightAlleyway_FightEndDumpster_2;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_7;
 		public global::Sequence sceneVar_HintBook_RemovePage_Cairo_Safety_Fight;
-		public global::Sequence di;
-		public global::Sequence dj;
+		public global::Sequence sceneVar_HintBook_AddPage_Cairo_Walker_AlleywayClues_2;
+		public global::Sequence sceneVar_Cairo_AlleyWay_AutoBlink_Off_2;
 		/// <summary>
 		/// Flow node references of the EvdaZo types, named by their node id. The ids must stay
 		/// unchanged for the node links to resolve, so do not rename these fields.

@@ -131,7 +131,7 @@ namespace AlvoDor.Generated
 		public void point_086005f1_fad8_4eaa_9494_533694b380d9_In([In] object sender, [In] EventArgs args)
 		{
 			Diagram_49b434d0a6826fc48ae30de6e47b3c80 d = this;
-			// The next topic step and nv start only when this sequence
+			// The next topic step and sceneVar_HintBook_AddPage_Manhattan_Business_AnalyzeRifle_2 start only when this sequence
 			// reports completion through the After callback.
 			if (sceneVar_Manhattan_RectorAntiques_TalkMalachiGretchen_TopicUrgentBusiness != null)
 			{
@@ -152,9 +152,9 @@ namespace AlvoDor.Generated
 				// This continues with the same steps as point_086005f1_After, so the chain after
 				// the topic is the same whether or not the topic sequence exists.
 				d.point_d3b23f25_31d5_49e4_a53f_275ecf0dd363_In(sender, null);
-				if (nv != null)
+				if (sceneVar_HintBook_AddPage_Manhattan_Business_AnalyzeRifle_2 != null)
 				{
-					nv.Play(null);
+					sceneVar_HintBook_AddPage_Manhattan_Business_AnalyzeRifle_2.Play(null);
 				}
 				else
 				{
@@ -168,11 +168,11 @@ namespace AlvoDor.Generated
 			Diagram_49b434d0a6826fc48ae30de6e47b3c80 d = this;
 			d.point_d3b23f25_31d5_49e4_a53f_275ecf0dd363_In(sender, null);
 			// This is the same follow-up as the null branch of point_086005f1.
-			// nv is played with no callback, so nothing is chained after
+			// sceneVar_HintBook_AddPage_Manhattan_Business_AnalyzeRifle_2 is played with no callback, so nothing is chained after
 			// it.
-			if (nv != null)
+			if (sceneVar_HintBook_AddPage_Manhattan_Business_AnalyzeRifle_2 != null)
 			{
-				nv.Play(null);
+				sceneVar_HintBook_AddPage_Manhattan_Business_AnalyzeRifle_2.Play(null);
 			}
 			else
 			{
@@ -315,9 +315,9 @@ namespace AlvoDor.Generated
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkGretchen";
 			// The Venice job entry talk waits for the walk to finish through the After callback.
 			// Without the walk, the talk is played at once.
-			if (ne != null)
+			if (sceneVar_Global_AutoWalkOnly_3 != null)
 			{
-				ne.Play(point_fb739cbf_83cf_4108_8f91_f5bbbb942911_After);
+				sceneVar_Global_AutoWalkOnly_3.Play(point_fb739cbf_83cf_4108_8f91_f5bbbb942911_After);
 			}
 			else
 			{
@@ -415,11 +415,11 @@ namespace AlvoDor.Generated
 			}
 			else if (_GlobalVariables_.Manhattan_InCh6)
 			{
-				// The chapter 6 entry continues in point_5036355f either after nu
+				// The chapter 6 entry continues in point_5036355f either after sceneVar_Manhattan_RectorAntiques_EntranceAudio_2
 				// finishes or at once when that sequence is missing.
-				if (nu != null)
+				if (sceneVar_Manhattan_RectorAntiques_EntranceAudio_2 != null)
 				{
-					nu.Play(point_016608d0_4a3a_474d_95ac_32de107c369c_After);
+					sceneVar_Manhattan_RectorAntiques_EntranceAudio_2.Play(point_016608d0_4a3a_474d_95ac_32de107c369c_After);
 				}
 				else
 				{
@@ -532,9 +532,9 @@ namespace AlvoDor.Generated
 			{
 				// The marker is set here as in point_20b3298b, before the walk sequence is played.
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkGretchen";
-				if (ng != null)
+				if (sceneVar_Global_AutoWalkOnly_5 != null)
 				{
-					ng.Play(point_cb11279b_5686_4893_a24f_57da71ea7d36_After);
+					sceneVar_Global_AutoWalkOnly_5.Play(point_cb11279b_5686_4893_a24f_57da71ea7d36_After);
 				}
 				else
 				{

@@ -190,9 +190,9 @@ namespace AlvoDor.Generated
                 #endif
                 // node dc9a33ca-f20a-422e-9362-0f9b699799b8 Curve setValue
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkGretchen";
-                // node ny AdvancedSequence playOut
-                if (ny != null)
-                    ny.Play(point_d51a32fc_3115_47a3_90ea_e6c713d43e85_After);
+                // node sceneVar_Global_AutoWalkOnly_7 AdvancedSequence playOut
+                if (sceneVar_Global_AutoWalkOnly_7 != null)
+                    sceneVar_Global_AutoWalkOnly_7.Play(point_d51a32fc_3115_47a3_90ea_e6c713d43e85_After);
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
@@ -207,9 +207,9 @@ namespace AlvoDor.Generated
                 #endif
                 // node dc9a33ca-f20a-422e-9362-0f9b699799b8 Curve setValue
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkGretchen";
-                // node ny AdvancedSequence playOut
-                if (ny != null)
-                    ny.Play(point_d51a32fc_3115_47a3_90ea_e6c713d43e85_After);
+                // node sceneVar_Global_AutoWalkOnly_7 AdvancedSequence playOut
+                if (sceneVar_Global_AutoWalkOnly_7 != null)
+                    sceneVar_Global_AutoWalkOnly_7.Play(point_d51a32fc_3115_47a3_90ea_e6c713d43e85_After);
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
@@ -230,9 +230,9 @@ namespace AlvoDor.Generated
         }
         public void point_08ac746e_0ef2_4bd3_9c10_8448b9a8e076_After([In]object sender, [In]EventArgs args)
         {
-            // node nw AdvancedSequence playOut
-            if (nw != null)
-                nw.Play(point_dc129b0c_4a8f_4a27_a3df_6beac1d9a9a2_After);
+            // node sceneVar_Manhattan_RectorAntiques_DestroyEarrings_2 AdvancedSequence playOut
+            if (sceneVar_Manhattan_RectorAntiques_DestroyEarrings_2 != null)
+                sceneVar_Manhattan_RectorAntiques_DestroyEarrings_2.Play(point_dc129b0c_4a8f_4a27_a3df_6beac1d9a9a2_After);
             else
             {
                 Debug.Log("Play Sequence: null sequence");

@@ -112,15 +112,15 @@ namespace AlvoDor.Generated
         }
         
         /// <summary>
-        /// Same chapter split as the other look handlers. Only the chapter 6 branch plays nh.
+        /// Same chapter split as the other look handlers. Only the chapter 6 branch plays sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_2.
         /// </summary>
         public void point_3701209f_eee4_4ec6_a3e1_fc5a658a1601_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             if (_GlobalVariables_.Manhattan_InCh6)
             {
-                if (nh != null)
+                if (sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_2 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)(nh)).Play(null);
+                    ((Melnoro.Sequence.ISequence)(sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_2)).Play(null);
                 }
                 else
                 {
@@ -153,16 +153,16 @@ namespace AlvoDor.Generated
         }
         
         /// <summary>
-        /// Chapter 6 plays ni; every other chapter plays the look sequence for the antiques on the
+        /// Chapter 6 plays sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_3; every other chapter plays the look sequence for the antiques on the
         /// left.
         /// </summary>
         public void point_254f8aa7_0190_4d89_bde3_aee52a3bd3ad_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             if (_GlobalVariables_.Manhattan_InCh6)
             {
-                if (ni != null)
+                if (sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_3 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)(ni)).Play(null);
+                    ((Melnoro.Sequence.ISequence)(sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_3)).Play(null);
                 }
                 else
                 {
@@ -195,15 +195,15 @@ namespace AlvoDor.Generated
         }
         
         /// <summary>
-        /// Chapter 6 plays nj; otherwise the look sequence for the shelves plays.
+        /// Chapter 6 plays sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_4; otherwise the look sequence for the shelves plays.
         /// </summary>
         public void point_9d2b2e57_b04b_4a30_a9af_3d5ddda02d98_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             if (_GlobalVariables_.Manhattan_InCh6)
             {
-                if (nj != null)
+                if (sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_4 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)(nj)).Play(null);
+                    ((Melnoro.Sequence.ISequence)(sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_4)).Play(null);
                 }
                 else
                 {
@@ -297,9 +297,9 @@ namespace AlvoDor.Generated
             {
                 if (_GlobalVariables_.Manhattan_InCh6)
                 {
-                    if (nk != null)
+                    if (sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_5 != null)
                     {
-                        ((Melnoro.Sequence.ISequence)(nk)).Play(null);
+                        ((Melnoro.Sequence.ISequence)(sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_5)).Play(null);
                     }
                     else
                     {
@@ -363,11 +363,11 @@ namespace AlvoDor.Generated
                             // The walk target is set before any sequence plays, so the sequence
                             // that follows can read it.
                             _GlobalVariables_.AutoWalkMarker = "EventMarker_RifleInspect";
-                            if (ns != null)
+                            if (sceneVar_Global_AutoWalkOnly_6 != null)
                             {
-                                ((Melnoro.Sequence.ISequence)(ns)).Play(null);
-                                // ns starts without a completion callback, and the zoom starts
-                                // right after it. The zoom does not wait for ns to finish. Only
+                                ((Melnoro.Sequence.ISequence)(sceneVar_Global_AutoWalkOnly_6)).Play(null);
+                                // sceneVar_Global_AutoWalkOnly_6 starts without a completion callback, and the zoom starts
+                                // right after it. The zoom does not wait for sceneVar_Global_AutoWalkOnly_6 to finish. Only
                                 // the zoom's end leads on to the first-time close-up step.
                                 if (sceneVar_Manhattan_RectorAntiques_ZoomIntoScreen != null)
                                 {
@@ -403,18 +403,18 @@ namespace AlvoDor.Generated
                     // The flag is set before anything plays. A second use then takes the other
                     // branch even if this chain is cut short or a sequence is missing.
                     _GlobalVariables_.Manhattan_General_AwareOfCongresswomanSmythe = true;
-                    // The walk target is set ahead of nf, just as the rifle branch sets its own
+                    // The walk target is set ahead of sceneVar_Global_AutoWalkOnly_4, just as the rifle branch sets its own
                     // target before playing.
                     _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkGretchen";
-                    // Normal order: nf, then the chapter 3 operate dialogue, then the hint page.
+                    // Normal order: sceneVar_Global_AutoWalkOnly_4, then the chapter 3 operate dialogue, then the hint page.
                     // Each later step is started from the end callback of the one before.
-                    if (nf != null)
+                    if (sceneVar_Global_AutoWalkOnly_4 != null)
                     {
-                        ((Melnoro.Sequence.ISequence)(nf)).Play(new Melnoro.Sequence.SequenceEnded(diagCtx.point_d25deb8d_bc2b_4888_8448_18cc04332c6a_After));
+                        ((Melnoro.Sequence.ISequence)(sceneVar_Global_AutoWalkOnly_4)).Play(new Melnoro.Sequence.SequenceEnded(diagCtx.point_d25deb8d_bc2b_4888_8448_18cc04332c6a_After));
                     }
                     else
                     {
-                        // If nf is missing, its callback is skipped and the rest of the chain runs
+                        // If sceneVar_Global_AutoWalkOnly_4 is missing, its callback is skipped and the rest of the chain runs
                         // here directly. The same steps are repeated so the hint page is still
                         // added.
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -445,9 +445,9 @@ namespace AlvoDor.Generated
                 // handlers.
                 if (_GlobalVariables_.Manhattan_InCh6)
                 {
-                    if (nl != null)
+                    if (sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_6 != null)
                     {
-                        ((Melnoro.Sequence.ISequence)(nl)).Play(null);
+                        ((Melnoro.Sequence.ISequence)(sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_6)).Play(null);
                     }
                     else
                     {
@@ -504,7 +504,7 @@ namespace AlvoDor.Generated
         }
         
         /// <summary>
-        /// Runs after nf ends. It continues with the operate dialogue and then the hint page. It
+        /// Runs after sceneVar_Global_AutoWalkOnly_4 ends. It continues with the operate dialogue and then the hint page. It
         /// falls through to the hint page if the dialogue is missing.
         /// </summary>
         public void point_d25deb8d_bc2b_4888_8448_18cc04332c6a_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -621,15 +621,15 @@ namespace AlvoDor.Generated
         }
         
         /// <summary>
-        /// Chapter 6 plays nm; otherwise the black cabinet look sequence plays.
+        /// Chapter 6 plays sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_7; otherwise the black cabinet look sequence plays.
         /// </summary>
         public void point_71ca46de_01d3_4833_957d_111220d36271_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             if (_GlobalVariables_.Manhattan_InCh6)
             {
-                if (nm != null)
+                if (sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_7 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)(nm)).Play(null);
+                    ((Melnoro.Sequence.ISequence)(sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_7)).Play(null);
                 }
                 else
                 {
@@ -662,15 +662,15 @@ namespace AlvoDor.Generated
         }
         
         /// <summary>
-        /// Chapter 6 plays nn; otherwise the clock look sequence plays.
+        /// Chapter 6 plays sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_8; otherwise the clock look sequence plays.
         /// </summary>
         public void point_ccec5934_c97a_47c2_b376_80e4ab5df2b6_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             if (_GlobalVariables_.Manhattan_InCh6)
             {
-                if (nn != null)
+                if (sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_8 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)(nn)).Play(null);
+                    ((Melnoro.Sequence.ISequence)(sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_8)).Play(null);
                 }
                 else
                 {
@@ -709,9 +709,9 @@ namespace AlvoDor.Generated
         {
             if (_GlobalVariables_.Manhattan_InCh6)
             {
-                if (no != null)
+                if (sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_9 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)(no)).Play(null);
+                    ((Melnoro.Sequence.ISequence)(sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_9)).Play(null);
                 }
                 else
                 {
@@ -744,16 +744,16 @@ namespace AlvoDor.Generated
         }
         
         /// <summary>
-        /// Both branches play sequences given only by short fields: nq in chapter 6 and np in all
+        /// Both branches play sequences given only by short fields: sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_10 in chapter 6 and sceneVar_Manhattan_RectorAntiques_TalkMalachi_AntiquesOnShelves_Look_2 in all
         /// other chapters.
         /// </summary>
         public void point_a3c0593c_fbd9_41c1_b338_65edfd41896d_In([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
         {
             if (_GlobalVariables_.Manhattan_InCh6)
             {
-                if (nq != null)
+                if (sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_10 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)(nq)).Play(null);
+                    ((Melnoro.Sequence.ISequence)(sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_10)).Play(null);
                 }
                 else
                 {
@@ -762,9 +762,9 @@ namespace AlvoDor.Generated
             }
             else
             {
-                if (np != null)
+                if (sceneVar_Manhattan_RectorAntiques_TalkMalachi_AntiquesOnShelves_Look_2 != null)
                 {
-                    ((Melnoro.Sequence.ISequence)(np)).Play(null);
+                    ((Melnoro.Sequence.ISequence)(sceneVar_Manhattan_RectorAntiques_TalkMalachi_AntiquesOnShelves_Look_2)).Play(null);
                 }
                 else
                 {

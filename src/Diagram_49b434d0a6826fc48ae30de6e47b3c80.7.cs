@@ -254,13 +254,13 @@ namespace AlvoDor.Generated
 			flow_03532924_e983_49b6_9a22_aecf3ef39026_.In("TurnOffRifleCollider");
 		}
 		/// <summary>
-		/// Sets the field nt on its flow node, then hands control back to whoever entered the
+		/// Sets the field sceneVar_Rifle_Interaction_2 on its flow node, then hands control back to whoever entered the
 		/// "TurnOffRifleCollider" subroutine. The return uses the same literal name as the entry
 		/// calls, so renaming it in one place breaks the return.
 		/// </summary>
 		public void point_f5fb2c96_f03e_45f5_8b9e_a7b6dafffab4_In([In] object sender, [In] EventArgs args)
 		{
-			flow_f5fb2c96_f03e_45f5_8b9e_a7b6dafffab4_.In(nt);
+			flow_f5fb2c96_f03e_45f5_8b9e_a7b6dafffab4_.In(sceneVar_Rifle_Interaction_2);
 			if (Melnoro.LogicManager.LogicManager.InterfaceManager != null)
 			{
 				Melnoro.LogicManager.LogicManager.InterfaceManager.ReturnFromSubroutine("TurnOffRifleCollider");
@@ -370,13 +370,13 @@ namespace AlvoDor.Generated
 		public void point_dd4adc74_cbe1_4399_bbd9_decb09efc4be_Out([In] object sender, [In] EventArgs args)
 		{
 			// Unlike point_48cb3f19, this check ignores the chapter and looks only at the
-			// earrings' status before playing nx.
+			// earrings' status before playing sceneVar_Manhattan_RectorAntiques_DestroyEarrings_3.
 			InventoryItemStatus status = _GlobalVariables_.Ch6_Earrings.Status;
 			if (status == InventoryItemStatus.WasTaken || status == InventoryItemStatus.InInventory)
 			{
-				if (nx != null)
+				if (sceneVar_Manhattan_RectorAntiques_DestroyEarrings_3 != null)
 				{
-					nx.Play(null);
+					sceneVar_Manhattan_RectorAntiques_DestroyEarrings_3.Play(null);
 				}
 				else
 				{

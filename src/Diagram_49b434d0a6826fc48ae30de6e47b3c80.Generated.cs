@@ -21,15 +21,15 @@ namespace AlvoDor.Generated
         }
 
         /// <summary>
-        /// Chapter 6 plays the sequence held in nr. Every other chapter plays the standard look at
+        /// Chapter 6 plays the sequence held in sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_11. Every other chapter plays the standard look at
         /// the high glass cases.
         /// </summary>
         public void point_52e8d1a2_257e_4690_bd9d_05e2ed234557_In([In] object sender, [In] EventArgs args)
         {
             if (_GlobalVariables_.Manhattan_InCh6)
             {
-                if (nr != null) {
-                    nr.Play(null);
+                if (sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_11 != null) {
+                    sceneVar_Manhattan_RectorAntiques_TalkMalachi_Ch6_Antiques_Look_11.Play(null);
                 } else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
@@ -312,15 +312,15 @@ namespace AlvoDor.Generated
         }
 
         /// <summary>
-        /// The marker for standing in front of both characters is set before nd plays. If nd is
+        /// The marker for standing in front of both characters is set before sceneVar_Global_AutoWalkOnly_2 plays. If sceneVar_Global_AutoWalkOnly_2 is
         /// missing, the talk starts immediately.
         /// </summary>
         public void point_bbf64a8d_2ec6_43ba_a346_2e42d7b58250_Set([In] object sender, [In] EventArgs args)
         {
             var context = this;
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkGretchen";
-            if (nd != null) {
-                nd.Play(point_c6f15a14_218d_4e78_b1f4_e569a9863a51_After);
+            if (sceneVar_Global_AutoWalkOnly_2 != null) {
+                sceneVar_Global_AutoWalkOnly_2.Play(point_c6f15a14_218d_4e78_b1f4_e569a9863a51_After);
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 context.point_8546509c_bc7c_4b9c_9eef_d1d5c0e6a00b_In(sender, null);

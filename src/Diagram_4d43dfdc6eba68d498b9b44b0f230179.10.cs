@@ -328,9 +328,9 @@ namespace AlvoDor.Generated
                             // The walk target is set before the walk sequence starts, so that
                             // sequence can read it.
                             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkVIPTentGuard";
-                            if(gj != null)
+                            if(sceneVar_Global_AutoWalkOnly_3 != null)
                             {
-                                ((ISequence)gj).Play(new SequenceEnded(this.point_c867d613_b8a3_4cff_9419_06928f14d758_After));
+                                ((ISequence)sceneVar_Global_AutoWalkOnly_3).Play(new SequenceEnded(this.point_c867d613_b8a3_4cff_9419_06928f14d758_After));
                             }
                             else
                             {
@@ -446,9 +446,9 @@ namespace AlvoDor.Generated
             {
                 // Must be set before the walk sequence plays, since the walk goes to this marker.
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkVIPTentGuard";
-                if(gl != null)
+                if(sceneVar_Global_AutoWalkOnly_5 != null)
                 {
-                    ((ISequence)gl).Play(new SequenceEnded(this.point_2fff0aac_207d_4cef_abae_d2b3316dfce1_After));
+                    ((ISequence)sceneVar_Global_AutoWalkOnly_5).Play(new SequenceEnded(this.point_2fff0aac_207d_4cef_abae_d2b3316dfce1_After));
                 }
                 else
                 {
@@ -480,9 +480,9 @@ namespace AlvoDor.Generated
         {
             Diagram_4d43dfdc6eba68d498b9b44b0f230179 self = this;
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkVIPTentGuard";
-            if(gj != null)
+            if(sceneVar_Global_AutoWalkOnly_3 != null)
             {
-                ((ISequence)gj).Play(new SequenceEnded(this.point_c867d613_b8a3_4cff_9419_06928f14d758_After));
+                ((ISequence)sceneVar_Global_AutoWalkOnly_3).Play(new SequenceEnded(this.point_c867d613_b8a3_4cff_9419_06928f14d758_After));
             }
             else
             {

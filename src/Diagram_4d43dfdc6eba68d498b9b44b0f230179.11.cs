@@ -64,14 +64,14 @@ namespace AlvoDor.Generated
 		public void point_d58acaaa_d7d3_4c67_bfa9_0d721e615780_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
 			flow_d58acaaa_d7d3_4c67_bfa9_0d721e615780_.In();
-			// On the first visit the auto-walk marker is set before gk plays, and the first-time
-			// dialogue follows in gk's callback. If gk is missing, the dialogue plays at once.
+			// On the first visit the auto-walk marker is set before sceneVar_Global_AutoWalkOnly_4 plays, and the first-time
+			// dialogue follows in sceneVar_Global_AutoWalkOnly_4's callback. If sceneVar_Global_AutoWalkOnly_4 is missing, the dialogue plays at once.
 			if (flow_d58acaaa_d7d3_4c67_bfa9_0d721e615780_.FirstTime)
 			{
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkVIPTentGuard";
-				if (gk != null)
+				if (sceneVar_Global_AutoWalkOnly_4 != null)
 				{
-					((ISequence)gk).Play(point_02e8e1d6_e606_4fe6_9da7_ca778b672554_After);
+					((ISequence)sceneVar_Global_AutoWalkOnly_4).Play(point_02e8e1d6_e606_4fe6_9da7_ca778b672554_After);
 				}
 				else
 				{
@@ -102,7 +102,7 @@ namespace AlvoDor.Generated
 		}
 		/// <summary>
 		/// Makes sure the hero is downstairs before point_18b79d26 continues. If the flag is
-		/// already set, that step runs straight away. Otherwise gx plays first and the step runs in
+		/// already set, that step runs straight away. Otherwise sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiDown_2 plays first and the step runs in
 		/// its callback.
 		/// </summary>
 		public void point_d39be08b_5bc8_4971_a6e2_400d00d17b84_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
@@ -114,12 +114,12 @@ namespace AlvoDor.Generated
 			}
 			else
 			{
-				// The flag is set before gx starts. A second trigger during the transition
+				// The flag is set before sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiDown_2 starts. A second trigger during the transition
 				// therefore skips the descent instead of playing it again.
 				localVar_MalachiDownstairs = true;
-				if (gx != null)
+				if (sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiDown_2 != null)
 				{
-					((ISequence)gx).Play(point_c44714ed_e090_4c62_af4f_55992b36a05d_After);
+					((ISequence)sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiDown_2).Play(point_c44714ed_e090_4c62_af4f_55992b36a05d_After);
 				}
 				else
 				{
@@ -167,12 +167,12 @@ namespace AlvoDor.Generated
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
-						// The marker is set before gj plays so that the auto-walk targets the
+						// The marker is set before sceneVar_Global_AutoWalkOnly_3 plays so that the auto-walk targets the
 						// guard.
 						_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkVIPTentGuard";
-						if (gj != null)
+						if (sceneVar_Global_AutoWalkOnly_3 != null)
 						{
-							((ISequence)gj).Play(point_c867d613_b8a3_4cff_9419_06928f14d758_After);
+							((ISequence)sceneVar_Global_AutoWalkOnly_3).Play(point_c867d613_b8a3_4cff_9419_06928f14d758_After);
 						}
 						else
 						{
@@ -227,16 +227,16 @@ namespace AlvoDor.Generated
 			}
 			else
 			{
-				// The flag is set before gy plays so that re-entry during the descent takes the
+				// The flag is set before sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiDown_3 plays so that re-entry during the descent takes the
 				// downstairs branch.
 				localVar_MalachiDownstairs = true;
-				if (gy != null)
+				if (sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiDown_3 != null)
 				{
-					((ISequence)gy).Play(point_0453e1cf_7ed4_4278_8f5b_ba940d1ad0f3_After);
+					((ISequence)sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiDown_3).Play(point_0453e1cf_7ed4_4278_8f5b_ba940d1ad0f3_After);
 				}
 				else
 				{
-					// With gy missing, the list check that point_0453e1cf would run after the
+					// With sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiDown_3 missing, the list check that point_0453e1cf would run after the
 					// descent is run inline instead.
 					Debug.Log("Play Sequence: null sequence");
 					if (_GlobalVariables_.Manhattan_BethesdaPlaza_NameOnList)
@@ -249,9 +249,9 @@ namespace AlvoDor.Generated
 						{
 							Debug.Log("Play Sequence: null sequence");
 							_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkVIPTentGuard";
-							if (gj != null)
+							if (sceneVar_Global_AutoWalkOnly_3 != null)
 							{
-								((ISequence)gj).Play(point_c867d613_b8a3_4cff_9419_06928f14d758_After);
+								((ISequence)sceneVar_Global_AutoWalkOnly_3).Play(point_c867d613_b8a3_4cff_9419_06928f14d758_After);
 							}
 							else
 							{
@@ -304,7 +304,7 @@ namespace AlvoDor.Generated
 			}
 		}
 		/// <summary>
-		/// Continues point_28049625 after gy has brought the hero downstairs.
+		/// Continues point_28049625 after sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiDown_3 has brought the hero downstairs.
 		/// </summary>
 		public void point_0453e1cf_7ed4_4278_8f5b_ba940d1ad0f3_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
@@ -319,9 +319,9 @@ namespace AlvoDor.Generated
 				{
 					Debug.Log("Play Sequence: null sequence");
 					_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkVIPTentGuard";
-					if (gj != null)
+					if (sceneVar_Global_AutoWalkOnly_3 != null)
 					{
-						((ISequence)gj).Play(point_c867d613_b8a3_4cff_9419_06928f14d758_After);
+						((ISequence)sceneVar_Global_AutoWalkOnly_3).Play(point_c867d613_b8a3_4cff_9419_06928f14d758_After);
 					}
 					else
 					{
@@ -372,7 +372,7 @@ namespace AlvoDor.Generated
 			}
 		}
 		/// <summary>
-		/// Callback of gk on the first not-listed visit.
+		/// Callback of sceneVar_Global_AutoWalkOnly_4 on the first not-listed visit.
 		/// </summary>
 		public void point_02e8e1d6_e606_4fe6_9da7_ca778b672554_After([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
@@ -438,11 +438,11 @@ namespace AlvoDor.Generated
 		}
 		public void point_ceb20749_8faa_4c10_94fc_71986862ea3d_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			flow_ceb20749_8faa_4c10_94fc_71986862ea3d_.In(gv);
+			flow_ceb20749_8faa_4c10_94fc_71986862ea3d_.In(sceneVar_GroundLower_2);
 		}
 		public void point_860d4131_63c7_47ef_ac8b_00f571b93aae_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			flow_860d4131_63c7_47ef_ac8b_00f571b93aae_.In(gw);
+			flow_860d4131_63c7_47ef_ac8b_00f571b93aae_.In(sceneVar_GroundHigher_2);
 		}
 		/// <summary>
 		/// Continues to point_5f651b66 only when IsTesting is set. Otherwise nothing happens.

@@ -118,9 +118,9 @@ namespace AlvoDor.Generated
             this.sceneVar_Manhattan_BethesdaPlaza_VIP_Oogle = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_VIP_Oogle");
             this.sceneVar_Manhattan_BethesdaPlaza_Girl_Seduce = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_Seduce");
             // This binds the same Global_AutoWalkOnly sequence as sceneVar_Global_AutoWalkOnly.
-            // gj, gk, gl, gs and gu below bind it too, so each field holds the result of its own
+            // sceneVar_Global_AutoWalkOnly_3, sceneVar_Global_AutoWalkOnly_4, sceneVar_Global_AutoWalkOnly_5, sceneVar_Global_AutoWalkOnly_6 and sceneVar_Global_AutoWalkOnly_7 below bind it too, so each field holds the result of its own
             // lookup of that one name.
-            this.gi = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
+            this.sceneVar_Global_AutoWalkOnly_2 = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
             this.sceneVar_Manhattan_BethesdaPlaza_TalkMalachi_VIP_UseItem_Scissors_Early = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_TalkMalachi_VIP_UseItem_Scissors_Early");
             this.sceneVar_Manhattan_BethesdaPlaza_VIP_PassOnNeck = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_VIP_PassOnNeck");
             this.sceneVar_Manhattan_BethesdaPlaza_VIP_TalkingOnPhone = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_VIP_TalkingOnPhone");
@@ -143,52 +143,52 @@ namespace AlvoDor.Generated
             this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_GetBadge = this.FindSceneBehaviorObject<ISequence>("HintBook_RemovePage_Manhattan_VIPBadge_GetBadge");
             this.sceneVar_HintBook_AddPage_Manhattan_VIPBadge_RepairBadge = this.FindSceneBehaviorObject<ISequence>("HintBook_AddPage_Manhattan_VIPBadge_RepairBadge");
             this.sceneVar_Manhattan_BethesdaPlaza_MarkhamSpeechCycle = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_MarkhamSpeechCycle");
-            this.gj = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
-            this.gk = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
-            this.gl = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
+            this.sceneVar_Global_AutoWalkOnly_3 = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
+            this.sceneVar_Global_AutoWalkOnly_4 = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
+            this.sceneVar_Global_AutoWalkOnly_5 = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
             this.sceneVar_Manhattan_BethesdaPlaza_VIPPass_Use = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_VIPPass_Use");
             this.sceneVar_Manhattan_BethesdaPlaza_Malachi_DoneWithGirl = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Malachi_DoneWithGirl");
             this.localVar_DillonTopics = 0;
             // Same sequence name as sceneVar_Manhattan_BethesdaPlaza_TalkMalachi_VIP_Talk, looked
             // up again into a separate field.
-            this.gm = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_TalkMalachi_VIP_Talk");
+            this.sceneVar_Manhattan_BethesdaPlaza_TalkMalachi_VIP_Talk_2 = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_TalkMalachi_VIP_Talk");
             this.sceneVar_Manhattan_BethesdaPlaza_GotPass = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_GotPass");
             this.sceneVar_Manhattan_BethesdaPlaza_VIPCell_SafteyMount = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_VIPCell_SafteyMount");
             this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl");
             this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop");
-            // gn, gq and gt repeat the MalachiLookAtGirl lookup, and gp and gr repeat
+            // sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2, sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3 and sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_4 repeat the MalachiLookAtGirl lookup, and sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2 and sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_3 repeat
             // MalachiLookAtGirlStop. Renaming either sequence in the scene means updating every
             // matching string here.
-            this.gn = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl");
-            this.gp = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop");
-            this.gq = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl");
+            this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2 = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl");
+            this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2 = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop");
+            this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3 = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl");
             this.sceneVar_Manhattan_BethesdaPlaza_VIP_MalachiLookAt_Start = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_VIP_MalachiLookAt_Start");
             this.sceneVar_Manhattan_BethesdaPlaza_Girl_LookAtMalachi_Stop = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_LookAtMalachi_Stop");
             this.sceneVar_Manhattan_BethesdaPlaza_Girl_LookAtMalachi_Start = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_LookAtMalachi_Start");
-            this.gr = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop");
+            this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_3 = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop");
             this.sceneVar_General_CellPhone_HoldtoTalk = this.FindSceneBehaviorObject<ISequence>("General_CellPhone_HoldtoTalk");
-            this.gs = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
+            this.sceneVar_Global_AutoWalkOnly_6 = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
             this.sceneVar_Manhattan_BethesdaPlaza_Girl_SeduceWalkTo = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_SeduceWalkTo");
             this.sceneVar_Manhattan_BethesdaPlaza_Girl_Seduce_WalkAway = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_Seduce_WalkAway");
-            this.gt = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl");
+            this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_4 = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl");
             this.sceneVar_Manhattan_BethesdaPlaza_VIP_ScissorsUse_Part2_SneakUp = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_VIP_ScissorsUse_Part2_SneakUp");
             this.sceneVar_Manhattan_BethesdaPlaza_VIP_ScissorsUse_Part1_TakeOutPhone = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_VIP_ScissorsUse_Part1_TakeOutPhone");
-            this.gu = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
+            this.sceneVar_Global_AutoWalkOnly_7 = this.FindSceneBehaviorObject<ISequence>("Global_AutoWalkOnly");
             this.sceneVar_GroundHigher = this.FindSceneObject("GroundHigher");
             this.sceneVar_GroundLower = this.FindSceneObject("GroundLower");
             this.sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_TeleportMalachiUp");
             this.sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiDown = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_TeleportMalachiDown");
             // The player starts on the upper ground after a reset. The GroundLower and
             // GroundHigher lookups and the TeleportMalachiDown and TeleportMalachiUp lookups are
-            // repeated into gv through hb below.
+            // repeated into sceneVar_GroundLower_2 through sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_4 below.
             this.localVar_MalachiDownstairs = false;
-            this.gv = this.FindSceneObject("GroundLower");
-            this.gw = this.FindSceneObject("GroundHigher");
-            this.gx = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_TeleportMalachiDown");
-            this.gy = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_TeleportMalachiDown");
-            this.gz = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_TeleportMalachiUp");
-            this.ha = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_TeleportMalachiUp");
-            this.hb = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_TeleportMalachiUp");
+            this.sceneVar_GroundLower_2 = this.FindSceneObject("GroundLower");
+            this.sceneVar_GroundHigher_2 = this.FindSceneObject("GroundHigher");
+            this.sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiDown_2 = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_TeleportMalachiDown");
+            this.sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiDown_3 = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_TeleportMalachiDown");
+            this.sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_2 = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_TeleportMalachiUp");
+            this.sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3 = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_TeleportMalachiUp");
+            this.sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_4 = this.FindSceneBehaviorObject<ISequence>("Manhattan_BethesdaPlaza_TeleportMalachiUp");
         }
 
         /// <summary>

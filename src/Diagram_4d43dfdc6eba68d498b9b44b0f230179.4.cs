@@ -538,7 +538,7 @@ namespace AlvoDor.Generated
 		/// <summary>
 		/// This is the talk reaction, chosen from the cut pass status like the look reaction.
 		/// Unlike the look and pickup handlers it never reads localVar_VIPDistracted, so
-		/// distraction does not change the talk line. The Removed or Held case plays gm, which the
+		/// distraction does not change the talk line. The Removed or Held case plays sceneVar_Manhattan_BethesdaPlaza_TalkMalachi_VIP_Talk_2, which the
 		/// node comment names as the after-taking-pass sequence.
 		/// </summary>
 		public void point_b490d803_ceba_48a1_8bf7_0b667ee9fb30_In([In] object sender, [In] EventArgs args)
@@ -553,8 +553,8 @@ namespace AlvoDor.Generated
 			{
 				// [48ee99ac-53d0-436f-a780-7d6c2b456b1c] SceneVariable: S Bethesda Plaza TalkMalachi VIP Look -after taking pass
 				// Play: Sequence
-				if (gm != null) 
-					gm.Play();
+				if (sceneVar_Manhattan_BethesdaPlaza_TalkMalachi_VIP_Talk_2 != null) 
+					sceneVar_Manhattan_BethesdaPlaza_TalkMalachi_VIP_Talk_2.Play();
 				else UnityEngine.Debug.Log("Play Sequence: null sequence");
 			}
 
@@ -728,15 +728,15 @@ namespace AlvoDor.Generated
 		}
 
 		/// <summary>
-		/// This plays gr, which the node comment names as the VIPCell GetAway sequence. A null
+		/// This plays sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_3, which the node comment names as the VIPCell GetAway sequence. A null
 		/// sequence only logs.
 		/// </summary>
 		public void point_7bcc1b97_0ea4_46b5_b872_85b67764d151_In([In] object sender, [In] EventArgs args)
 		{
 			// [7bcc1b97-0ea4-46b5-b872-85b67764d151] SceneVariable: S Bethesda Plaza VIPCell GetAway
 			// Play: Sequence
-			if (gr != null) 
-				gr.Play();
+			if (sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_3 != null) 
+				sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_3.Play();
 			else UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
 	}

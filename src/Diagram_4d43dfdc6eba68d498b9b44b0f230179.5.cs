@@ -9,25 +9,25 @@ namespace AlvoDor.Generated
 {
 	public partial class Diagram_4d43dfdc6eba68d498b9b44b0f230179 : Context
 	{
-		public global::Sequence gi;
-		public global::Sequence gj;
-		public global::Sequence gk;
-		public global::Sequence gl;
-		public global::Sequence gm;
-		public global::Sequence gn;
-		public global::Sequence gp;
-		public global::Sequence gq;
-		public global::Sequence gr;
-		public global::Sequence gs;
-		public global::Sequence gt;
-		public global::Sequence gu;
-		public UnityEngine.GameObject gv;
-		public UnityEngine.GameObject gw;
-		public global::Sequence gx;
-		public global::Sequence gy;
-		public global::Sequence gz;
-		public global::Sequence ha;
-		public global::Sequence hb;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_2;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_3;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_4;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_5;
+		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_TalkMalachi_VIP_Talk_2;
+		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2;
+		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2;
+		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3;
+		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_3;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_6;
+		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_4;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_7;
+		public UnityEngine.GameObject sceneVar_GroundLower_2;
+		public UnityEngine.GameObject sceneVar_GroundHigher_2;
+		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiDown_2;
+		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiDown_3;
+		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_2;
+		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3;
+		public global::Sequence sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_4;
 		/// <summary>
 		/// Entry point for the scissors-on-VIP chain. Each scene is started with the handler that
 		/// continues the chain once it ends. When a scene field is null, its log line is written
@@ -48,12 +48,12 @@ namespace AlvoDor.Generated
 				localVar_MalachiDownstairs = false;
 				//>HandlerDataCell(eflowGuid=d8fe2df7-56fd-4142-9cf4-b42a60e21950)
 				
-				//Play Sequence: hb
+				//Play Sequence: sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_4
 				
-				if (hb != null) {
+				if (sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_4 != null) {
 					// The chain continues only through this callback. Nothing after this if/else
 					// runs in this handler.
-					hb.Play(point_52113ab8_281a_44f8_92cb_b3f95908adc5_After);
+					sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_4.Play(point_52113ab8_281a_44f8_92cb_b3f95908adc5_After);
 				}
 				else
 				{
@@ -63,7 +63,7 @@ namespace AlvoDor.Generated
 					//Play Sequence: sceneVar_Manhattan_BethesdaPlaza_VIP_ScissorsUse_Part1_TakeOutPhone
 					
 					if (sceneVar_Manhattan_BethesdaPlaza_VIP_ScissorsUse_Part1_TakeOutPhone != null) {
-						// The After handler sets the auto-walk marker and plays gu. The inline
+						// The After handler sets the auto-walk marker and plays sceneVar_Global_AutoWalkOnly_7. The inline
 						// branch below repeats that order.
 						sceneVar_Manhattan_BethesdaPlaza_VIP_ScissorsUse_Part1_TakeOutPhone.Play(point_64b8aadd_0d99_4bbc_b7c1_cc6238c4001c_After);
 					}
@@ -76,10 +76,10 @@ namespace AlvoDor.Generated
 						_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiVIPPassCUtWalkToStop";
 						//>HandlerDataCell(eflowGuid=6989a898-a4f7-4765-b573-a9eab7210115)
 						
-						//Play Sequence: gu
+						//Play Sequence: sceneVar_Global_AutoWalkOnly_7
 						
-						if (gu != null) {
-							gu.Play(point_0aadd733_4f68_401b_9712_2a406b388d78_After);
+						if (sceneVar_Global_AutoWalkOnly_7 != null) {
+							sceneVar_Global_AutoWalkOnly_7.Play(point_0aadd733_4f68_401b_9712_2a406b388d78_After);
 						}
 						else
 						{
@@ -102,7 +102,7 @@ namespace AlvoDor.Generated
 									sceneVar_Manhattan_BethesdaPlaza_TalkMalachi_VIP_UseItem_Scissors.Play(point_701c82d3_758e_49a8_b92f_3b900d790814_After);
 									// This runs straight after Play returns, not from the scene's
 									// callback. It therefore runs alongside the scissors scene,
-									// while gq and the later steps wait for the callback.
+									// while sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3 and the later steps wait for the callback.
 									point_6875fced_8e86_4d7b_8a5e_1e10f2c39167_In(sender, null);
 								}
 								else
@@ -113,10 +113,10 @@ namespace AlvoDor.Generated
 									point_6875fced_8e86_4d7b_8a5e_1e10f2c39167_In(sender, null);
 									//>HandlerDataCell(eflowGuid=b04deb32-35ff-4c81-9d6a-e247ee37f00f)
 									
-									//Play Sequence: gq
+									//Play Sequence: sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3
 									
-									if (gq != null) {
-										gq.Play(point_8be52e57_2d40_4ed9_9540_a37cfb95f8d2_After);
+									if (sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3 != null) {
+										sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3.Play(point_8be52e57_2d40_4ed9_9540_a37cfb95f8d2_After);
 									}
 									else
 									{
@@ -228,10 +228,10 @@ namespace AlvoDor.Generated
 					_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiVIPPassCUtWalkToStop";
 					//>HandlerDataCell(eflowGuid=d75bd4cc-014f-4c9d-8a7e-28710e5fe2a4)
 					
-					//Play Sequence: gu
+					//Play Sequence: sceneVar_Global_AutoWalkOnly_7
 					
-					if (gu != null) {
-						gu.Play(point_0aadd733_4f68_401b_9712_2a406b388d78_After);
+					if (sceneVar_Global_AutoWalkOnly_7 != null) {
+						sceneVar_Global_AutoWalkOnly_7.Play(point_0aadd733_4f68_401b_9712_2a406b388d78_After);
 					}
 					else
 					{
@@ -253,7 +253,7 @@ namespace AlvoDor.Generated
 							if (sceneVar_Manhattan_BethesdaPlaza_TalkMalachi_VIP_UseItem_Scissors != null) {
 								sceneVar_Manhattan_BethesdaPlaza_TalkMalachi_VIP_UseItem_Scissors.Play(point_701c82d3_758e_49a8_b92f_3b900d790814_After);
 								// This step starts alongside the scissors scene instead of after
-								// it. gq waits for the callback.
+								// it. sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3 waits for the callback.
 								point_6875fced_8e86_4d7b_8a5e_1e10f2c39167_In(sender, null);
 							}
 							else
@@ -264,10 +264,10 @@ namespace AlvoDor.Generated
 								point_6875fced_8e86_4d7b_8a5e_1e10f2c39167_In(sender, null);
 								//>HandlerDataCell(eflowGuid=03f076a5-70fb-42d3-8f32-fe85eb3cf9a3)
 								
-								//Play Sequence: gq
+								//Play Sequence: sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3
 								
-								if (gq != null) {
-									gq.Play(point_8be52e57_2d40_4ed9_9540_a37cfb95f8d2_After);
+								if (sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3 != null) {
+									sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3.Play(point_8be52e57_2d40_4ed9_9540_a37cfb95f8d2_After);
 								}
 								else
 								{
@@ -362,8 +362,8 @@ namespace AlvoDor.Generated
 		}
 		
 		/// <summary>
-		/// Continuation after hb ends. It resumes the chain at TakeOutPhone and runs everything
-		/// after it. MalachiDownstairs was already cleared before hb started.
+		/// Continuation after sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_4 ends. It resumes the chain at TakeOutPhone and runs everything
+		/// after it. MalachiDownstairs was already cleared before sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_4 started.
 		/// </summary>
 		public void point_52113ab8_281a_44f8_92cb_b3f95908adc5_After([System.Runtime.InteropServices.In()] System.Object sender, [System.Runtime.InteropServices.In()] System.EventArgs args)
 		{
@@ -386,10 +386,10 @@ namespace AlvoDor.Generated
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiVIPPassCUtWalkToStop";
 				//>HandlerDataCell(eflowGuid=8e51b1aa-37fc-4999-ac74-6b02a5c72135)
 				
-				//Play Sequence: gu
+				//Play Sequence: sceneVar_Global_AutoWalkOnly_7
 				
-				if (gu != null) {
-					gu.Play(point_0aadd733_4f68_401b_9712_2a406b388d78_After);
+				if (sceneVar_Global_AutoWalkOnly_7 != null) {
+					sceneVar_Global_AutoWalkOnly_7.Play(point_0aadd733_4f68_401b_9712_2a406b388d78_After);
 				}
 				else
 				{
@@ -422,10 +422,10 @@ namespace AlvoDor.Generated
 							point_6875fced_8e86_4d7b_8a5e_1e10f2c39167_In(sender, null);
 							//>HandlerDataCell(eflowGuid=b7af858d-f413-47c4-b1ad-93de5aab1f2b)
 							
-							//Play Sequence: gq
+							//Play Sequence: sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3
 							
-							if (gq != null) {
-								gq.Play(point_8be52e57_2d40_4ed9_9540_a37cfb95f8d2_After);
+							if (sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3 != null) {
+								sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3.Play(point_8be52e57_2d40_4ed9_9540_a37cfb95f8d2_After);
 							}
 							else
 							{
@@ -518,7 +518,7 @@ namespace AlvoDor.Generated
 		}
 		
 		/// <summary>
-		/// Continuation after TakeOutPhone ends. The auto-walk marker is set first, then gu plays.
+		/// Continuation after TakeOutPhone ends. The auto-walk marker is set first, then sceneVar_Global_AutoWalkOnly_7 plays.
 		/// </summary>
 		public void point_64b8aadd_0d99_4bbc_b7c1_cc6238c4001c_After([System.Runtime.InteropServices.In()] System.Object sender, [System.Runtime.InteropServices.In()] System.EventArgs args)
 		{
@@ -529,11 +529,11 @@ namespace AlvoDor.Generated
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiVIPPassCUtWalkToStop";
 			//>HandlerDataCell(eflowGuid=79c4324f-59b6-434e-9b7a-a85d4172f636)
 			
-			//Play Sequence: gu
+			//Play Sequence: sceneVar_Global_AutoWalkOnly_7
 			
-			if (gu != null) {
-				// When gu is missing, the chain falls through to SneakUp inline.
-				gu.Play(point_0aadd733_4f68_401b_9712_2a406b388d78_After);
+			if (sceneVar_Global_AutoWalkOnly_7 != null) {
+				// When sceneVar_Global_AutoWalkOnly_7 is missing, the chain falls through to SneakUp inline.
+				sceneVar_Global_AutoWalkOnly_7.Play(point_0aadd733_4f68_401b_9712_2a406b388d78_After);
 			}
 			else
 			{
@@ -554,7 +554,7 @@ namespace AlvoDor.Generated
 					
 					if (sceneVar_Manhattan_BethesdaPlaza_TalkMalachi_VIP_UseItem_Scissors != null) {
 						sceneVar_Manhattan_BethesdaPlaza_TalkMalachi_VIP_UseItem_Scissors.Play(point_701c82d3_758e_49a8_b92f_3b900d790814_After);
-						// This starts at the same moment as the scissors scene. gq waits for the
+						// This starts at the same moment as the scissors scene. sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3 waits for the
 						// callback.
 						point_6875fced_8e86_4d7b_8a5e_1e10f2c39167_In(sender, null);
 					}
@@ -566,10 +566,10 @@ namespace AlvoDor.Generated
 						point_6875fced_8e86_4d7b_8a5e_1e10f2c39167_In(sender, null);
 						//>HandlerDataCell(eflowGuid=4e5bfff0-02e2-4a4a-8fb4-e7583e9b81cd)
 						
-						//Play Sequence: gq
+						//Play Sequence: sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3
 						
-						if (gq != null) {
-							gq.Play(point_8be52e57_2d40_4ed9_9540_a37cfb95f8d2_After);
+						if (sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3 != null) {
+							sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3.Play(point_8be52e57_2d40_4ed9_9540_a37cfb95f8d2_After);
 						}
 						else
 						{
@@ -660,7 +660,7 @@ namespace AlvoDor.Generated
 		}
 		
 		/// <summary>
-		/// Continuation after gu ends. It resumes at SneakUp. The marker was already set before gu
+		/// Continuation after sceneVar_Global_AutoWalkOnly_7 ends. It resumes at SneakUp. The marker was already set before sceneVar_Global_AutoWalkOnly_7
 		/// started.
 		/// </summary>
 		public void point_0aadd733_4f68_401b_9712_2a406b388d78_After([System.Runtime.InteropServices.In()] System.Object sender, [System.Runtime.InteropServices.In()] System.EventArgs args)
@@ -694,10 +694,10 @@ namespace AlvoDor.Generated
 					point_6875fced_8e86_4d7b_8a5e_1e10f2c39167_In(sender, null);
 					//>HandlerDataCell(eflowGuid=bd305ed2-81b5-4379-ae8e-aaa2ff8164b6)
 					
-					//Play Sequence: gq
+					//Play Sequence: sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3
 					
-					if (gq != null) {
-						gq.Play(point_8be52e57_2d40_4ed9_9540_a37cfb95f8d2_After);
+					if (sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3 != null) {
+						sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3.Play(point_8be52e57_2d40_4ed9_9540_a37cfb95f8d2_After);
 					}
 					else
 					{
@@ -796,10 +796,10 @@ namespace AlvoDor.Generated
 			//Play Sequence: sceneVar_Manhattan_BethesdaPlaza_TalkMalachi_VIP_UseItem_Scissors
 			
 			if (sceneVar_Manhattan_BethesdaPlaza_TalkMalachi_VIP_UseItem_Scissors != null) {
-				// gq and the later steps follow from this callback.
+				// sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3 and the later steps follow from this callback.
 				sceneVar_Manhattan_BethesdaPlaza_TalkMalachi_VIP_UseItem_Scissors.Play(point_701c82d3_758e_49a8_b92f_3b900d790814_After);
 				// This is called right after the scene starts. When the scene is missing it is
-				// called inline before gq, so it runs exactly once on either path.
+				// called inline before sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3, so it runs exactly once on either path.
 				point_6875fced_8e86_4d7b_8a5e_1e10f2c39167_In(sender, null);
 			}
 			else
@@ -810,10 +810,10 @@ namespace AlvoDor.Generated
 				point_6875fced_8e86_4d7b_8a5e_1e10f2c39167_In(sender, null);
 				//>HandlerDataCell(eflowGuid=0e4a7749-0dfc-427b-a0b5-b42a822b07aa)
 				
-				//Play Sequence: gq
+				//Play Sequence: sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3
 				
-				if (gq != null) {
-					gq.Play(point_8be52e57_2d40_4ed9_9540_a37cfb95f8d2_After);
+				if (sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3 != null) {
+					sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3.Play(point_8be52e57_2d40_4ed9_9540_a37cfb95f8d2_After);
 				}
 				else
 				{

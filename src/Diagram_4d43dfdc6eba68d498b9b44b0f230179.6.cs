@@ -14,10 +14,10 @@ public partial class Diagram_4d43dfdc6eba68d498b9b44b0f230179 : Context
 	{
 		// Each sequence plays asynchronously and runs the next step from its SequenceEnded
 		// callback. When a sequence is null, the rest of the chain runs inline instead. So the
-		// chain gq, GotPass, Girl_Seduce_WalkAway, then the badge hint pages is copied into every
+		// chain sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3, GotPass, Girl_Seduce_WalkAway, then the badge hint pages is copied into every
 		// _After method below, and a change must be made in every copy.
 		Diagram_4d43dfdc6eba68d498b9b44b0f230179 context = this;
-		if (gq != null) gq.Play(new SequenceEnded(context.point_8be52e57_2d40_4ed9_9540_a37cfb95f8d2_After));
+		if (sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3 != null) sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3.Play(new SequenceEnded(context.point_8be52e57_2d40_4ed9_9540_a37cfb95f8d2_After));
 		else
 		{
 			Debug.Log("Play Sequence: null sequence");
@@ -64,7 +64,7 @@ public partial class Diagram_4d43dfdc6eba68d498b9b44b0f230179 : Context
 	}
 
 	/// <summary>
-	/// Continues the chain once gq ends, and matches the else branch of point_701c..._After.
+	/// Continues the chain once sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_3 ends, and matches the else branch of point_701c..._After.
 	/// </summary>
 	public void point_8be52e57_2d40_4ed9_9540_a37cfb95f8d2_After(object sender, EventArgs args)
 	{
@@ -240,22 +240,22 @@ public partial class Diagram_4d43dfdc6eba68d498b9b44b0f230179 : Context
 		{
 			if (this.localVar_MalachiDownstairs == true)
 			{
-				// Cleared before ha plays, so the flag already reads false while ha and its
+				// Cleared before sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3 plays, so the flag already reads false while sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3 and its
 				// callbacks run. The downstairs step is skipped on any later pass through this
 				// branch.
 				this.localVar_MalachiDownstairs = false;
-				if (ha != null) ha.Play(new SequenceEnded(point_48ffc50b_c8e4_4793_9b74_4a7a5177b60d_After));
+				if (sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3 != null) sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3.Play(new SequenceEnded(point_48ffc50b_c8e4_4793_9b74_4a7a5177b60d_After));
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
-					if (gt != null) gt.Play(new SequenceEnded(point_f69eba96_62aa_4c97_a941_a588c8ead6f5_After));
+					if (sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_4 != null) sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_4.Play(new SequenceEnded(point_f69eba96_62aa_4c97_a941_a588c8ead6f5_After));
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
-						// AutoWalkMarker is set just before gs in every copy of this step, so the
-						// marker is in place whether gs starts from a callback or inline.
+						// AutoWalkMarker is set just before sceneVar_Global_AutoWalkOnly_6 in every copy of this step, so the
+						// marker is in place whether sceneVar_Global_AutoWalkOnly_6 starts from a callback or inline.
 						_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkToDillan";
-						if (gs != null) gs.Play(new SequenceEnded(point_32362886_16a9_41fe_9b4a_12bfa624f033_After));
+						if (sceneVar_Global_AutoWalkOnly_6 != null) sceneVar_Global_AutoWalkOnly_6.Play(new SequenceEnded(point_32362886_16a9_41fe_9b4a_12bfa624f033_After));
 						else
 						{
 							Debug.Log("Play Sequence: null sequence");
@@ -267,13 +267,13 @@ public partial class Diagram_4d43dfdc6eba68d498b9b44b0f230179 : Context
 			}
 			else
 			{
-				// When Malachi is not downstairs, ha is skipped and the chain starts at gt.
-				if (gt != null) gt.Play(new SequenceEnded(point_f69eba96_62aa_4c97_a941_a588c8ead6f5_After));
+				// When Malachi is not downstairs, sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3 is skipped and the chain starts at sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_4.
+				if (sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_4 != null) sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_4.Play(new SequenceEnded(point_f69eba96_62aa_4c97_a941_a588c8ead6f5_After));
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
 					_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkToDillan";
-					if (gs != null) gs.Play(new SequenceEnded(point_32362886_16a9_41fe_9b4a_12bfa624f033_After));
+					if (sceneVar_Global_AutoWalkOnly_6 != null) sceneVar_Global_AutoWalkOnly_6.Play(new SequenceEnded(point_32362886_16a9_41fe_9b4a_12bfa624f033_After));
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
@@ -292,16 +292,16 @@ public partial class Diagram_4d43dfdc6eba68d498b9b44b0f230179 : Context
 	}
 
 	/// <summary>
-	/// Runs when ha ends and goes on with gt, the walk marker, gs, then the wallet line.
+	/// Runs when sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3 ends and goes on with sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_4, the walk marker, sceneVar_Global_AutoWalkOnly_6, then the wallet line.
 	/// </summary>
 	public void point_48ffc50b_c8e4_4793_9b74_4a7a5177b60d_After(object sender, EventArgs args)
 	{
-		if (gt != null) gt.Play(new SequenceEnded(point_f69eba96_62aa_4c97_a941_a588c8ead6f5_After));
+		if (sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_4 != null) sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_4.Play(new SequenceEnded(point_f69eba96_62aa_4c97_a941_a588c8ead6f5_After));
 		else
 		{
 			Debug.Log("Play Sequence: null sequence");
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkToDillan";
-			if (gs != null) gs.Play(new SequenceEnded(point_32362886_16a9_41fe_9b4a_12bfa624f033_After));
+			if (sceneVar_Global_AutoWalkOnly_6 != null) sceneVar_Global_AutoWalkOnly_6.Play(new SequenceEnded(point_32362886_16a9_41fe_9b4a_12bfa624f033_After));
 			else
 			{
 				Debug.Log("Play Sequence: null sequence");
@@ -312,12 +312,12 @@ public partial class Diagram_4d43dfdc6eba68d498b9b44b0f230179 : Context
 	}
 
 	/// <summary>
-	/// Runs when gt ends. The marker is set here as well, because this path skips the inline copy.
+	/// Runs when sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_4 ends. The marker is set here as well, because this path skips the inline copy.
 	/// </summary>
 	public void point_f69eba96_62aa_4c97_a941_a588c8ead6f5_After(object sender, EventArgs args)
 	{
 		_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkToDillan";
-		if (gs != null) gs.Play(new SequenceEnded(point_32362886_16a9_41fe_9b4a_12bfa624f033_After));
+		if (sceneVar_Global_AutoWalkOnly_6 != null) sceneVar_Global_AutoWalkOnly_6.Play(new SequenceEnded(point_32362886_16a9_41fe_9b4a_12bfa624f033_After));
 		else
 		{
 			Debug.Log("Play Sequence: null sequence");
@@ -327,7 +327,7 @@ public partial class Diagram_4d43dfdc6eba68d498b9b44b0f230179 : Context
 	}
 
 	/// <summary>
-	/// Last link of the wallet chain, reached when gs ends.
+	/// Last link of the wallet chain, reached when sceneVar_Global_AutoWalkOnly_6 ends.
 	/// </summary>
 	public void point_32362886_16a9_41fe_9b4a_12bfa624f033_After(object sender, EventArgs args)
 	{

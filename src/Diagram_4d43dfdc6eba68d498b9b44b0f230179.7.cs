@@ -8,8 +8,8 @@ namespace AlvoDor.Generated
     public partial class Diagram_4d43dfdc6eba68d498b9b44b0f230179 : Context
     {
         /// <summary>
-        /// Entry point for the plaza talk. It plays the steps in a fixed order: ha, gn, gi, the
-        /// iPod sequence, SeduceWalkTo, SeduceStart, VIP_OogleStart, gp, then the hint-book page
+        /// Entry point for the plaza talk. It plays the steps in a fixed order: sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3, sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2, sceneVar_Global_AutoWalkOnly_2, the
+        /// iPod sequence, SeduceWalkTo, SeduceStart, VIP_OogleStart, sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2, then the hint-book page
         /// removal. Each step that exists is played with the next handler as its completion
         /// callback, and that handler continues the chain from the following step. A step whose
         /// field is null is logged and skipped, and the rest of the chain runs inline. This means
@@ -20,17 +20,17 @@ namespace AlvoDor.Generated
         {
             Diagram_4d43dfdc6eba68d498b9b44b0f230179 _this;
             _this = this;
-            // This flag decides whether the chain starts at ha or at gn. Only the true branch can
-            // ever play ha.
+            // This flag decides whether the chain starts at sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3 or at sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2. Only the true branch can
+            // ever play sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3.
             if (true == this.localVar_MalachiDownstairs)
             {
-                // The flag is cleared before ha starts. Any later entry then skips ha and goes to
-                // the else branch, even if ha is still running or is missing.
+                // The flag is cleared before sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3 starts. Any later entry then skips sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3 and goes to
+                // the else branch, even if sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3 is still running or is missing.
                 this.localVar_MalachiDownstairs = false;
-                // ha finishes through 48651b8b_After, which resumes the chain at gn.
-                if (null != this.ha)
+                // sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3 finishes through 48651b8b_After, which resumes the chain at sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2.
+                if (null != this.sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3)
                 {
-                    ((Melnoro.Sequence.ISequence)this.ha).Play(this.point_48651b8b_359e_4b0b_a26d_1145949dd8c3_After);
+                    ((Melnoro.Sequence.ISequence)this.sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3).Play(this.point_48651b8b_359e_4b0b_a26d_1145949dd8c3_After);
                 }
                 else
                 {
@@ -38,22 +38,22 @@ namespace AlvoDor.Generated
                     // sequence was null. Counting log lines against the step order is the only way
                     // to tell them apart.
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    // ha is missing, so the chain goes straight to gn, as the ha completion
+                    // sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3 is missing, so the chain goes straight to sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2, as the sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3 completion
                     // handler would have done.
-                    if (null != this.gn)
+                    if (null != this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2)
                     {
-                        ((Melnoro.Sequence.ISequence)this.gn).Play(this.point_845ec02a_8e01_4b69_a2f3_c10f5a59f913_After);
+                        ((Melnoro.Sequence.ISequence)this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2).Play(this.point_845ec02a_8e01_4b69_a2f3_c10f5a59f913_After);
                     }
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        // The auto-walk marker is set after gn finishes or is skipped, and before
-                        // gi starts. If gn is present, its completion handler sets the marker
-                        // instead, so it is set on every path before gi.
+                        // The auto-walk marker is set after sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2 finishes or is skipped, and before
+                        // sceneVar_Global_AutoWalkOnly_2 starts. If sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2 is present, its completion handler sets the marker
+                        // instead, so it is set on every path before sceneVar_Global_AutoWalkOnly_2.
                         this._GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkToDillan";
-                        if (null != this.gi)
+                        if (null != this.sceneVar_Global_AutoWalkOnly_2)
                         {
-                            ((Melnoro.Sequence.ISequence)this.gi).Play(this.point_829ffe3a_96c0_4dbb_a445_69119bae3973_After);
+                            ((Melnoro.Sequence.ISequence)this.sceneVar_Global_AutoWalkOnly_2).Play(this.point_829ffe3a_96c0_4dbb_a445_69119bae3973_After);
                         }
                         else
                         {
@@ -104,15 +104,15 @@ namespace AlvoDor.Generated
                                         {
                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                                             // The flag is set only when VIP_OogleStart is missing.
-                                            // It is set before gp and the hint-book step, so it is
+                                            // It is set before sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2 and the hint-book step, so it is
                                             // true even if both of those are missing too. When
                                             // VIP_OogleStart is present, no code in this file sets
                                             // the flag. The chain then continues only through that
                                             // sequence's completion callback.
                                             this.localVar_VIPDistracted = true;
-                                            if (null != this.gp)
+                                            if (null != this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2)
                                             {
-                                                ((Melnoro.Sequence.ISequence)this.gp).Play(null);
+                                                ((Melnoro.Sequence.ISequence)this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2).Play(null);
                                                 // Last step. The hint-book sequence finishes through
                                                 // c1b54f41_After. If it is missing, 06c2046c_In is
                                                 // called directly with null args, so the chain
@@ -154,21 +154,21 @@ namespace AlvoDor.Generated
             else
             {
                 // Taken whenever localVar_MalachiDownstairs is false, including every call after
-                // the first true one. ha is skipped and the chain starts at gn. The rest of this
+                // the first true one. sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3 is skipped and the chain starts at sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2. The rest of this
                 // branch must match the inline tail in the true branch.
-                if (null != this.gn)
+                if (null != this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2)
                 {
-                    ((Melnoro.Sequence.ISequence)this.gn).Play(this.point_845ec02a_8e01_4b69_a2f3_c10f5a59f913_After);
+                    ((Melnoro.Sequence.ISequence)this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2).Play(this.point_845ec02a_8e01_4b69_a2f3_c10f5a59f913_After);
                 }
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    // Same marker rule as in the true branch. It is set here only because gn is
+                    // Same marker rule as in the true branch. It is set here only because sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2 is
                     // missing.
                     this._GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkToDillan";
-                    if (null != this.gi)
+                    if (null != this.sceneVar_Global_AutoWalkOnly_2)
                     {
-                        ((Melnoro.Sequence.ISequence)this.gi).Play(this.point_829ffe3a_96c0_4dbb_a445_69119bae3973_After);
+                        ((Melnoro.Sequence.ISequence)this.sceneVar_Global_AutoWalkOnly_2).Play(this.point_829ffe3a_96c0_4dbb_a445_69119bae3973_After);
                     }
                     else
                     {
@@ -207,11 +207,11 @@ namespace AlvoDor.Generated
                                     {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                                         // Set only on the path where VIP_OogleStart is missing,
-                                        // before gp and the hint-book step.
+                                        // before sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2 and the hint-book step.
                                         this.localVar_VIPDistracted = true;
-                                        if (null != this.gp)
+                                        if (null != this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2)
                                         {
-                                            ((Melnoro.Sequence.ISequence)this.gp).Play(null);
+                                            ((Melnoro.Sequence.ISequence)this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2).Play(null);
                                             if (null != this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan)
                                             {
                                                 ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan).Play(this.point_c1b54f41_8f9d_461d_8b52_66caefd96369_After);
@@ -245,26 +245,26 @@ namespace AlvoDor.Generated
         }
         
         /// <summary>
-        /// Completion callback for ha. It continues the chain at gn. Its body must match the tail
-        /// that the entry method runs when ha is missing.
+        /// Completion callback for sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3. It continues the chain at sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2. Its body must match the tail
+        /// that the entry method runs when sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_3 is missing.
         /// </summary>
         public void point_48651b8b_359e_4b0b_a26d_1145949dd8c3_After([In] Object sender, [In] EventArgs args)
         {
             Diagram_4d43dfdc6eba68d498b9b44b0f230179 _this;
             _this = this;
-            if (null != this.gn)
+            if (null != this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2)
             {
-                ((Melnoro.Sequence.ISequence)this.gn).Play(this.point_845ec02a_8e01_4b69_a2f3_c10f5a59f913_After);
+                ((Melnoro.Sequence.ISequence)this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2).Play(this.point_845ec02a_8e01_4b69_a2f3_c10f5a59f913_After);
             }
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                // The marker is set only because gn is missing. Otherwise 845ec02a_After sets it
-                // when gn finishes.
+                // The marker is set only because sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2 is missing. Otherwise 845ec02a_After sets it
+                // when sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2 finishes.
                 this._GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkToDillan";
-                if (null != this.gi)
+                if (null != this.sceneVar_Global_AutoWalkOnly_2)
                 {
-                    ((Melnoro.Sequence.ISequence)this.gi).Play(this.point_829ffe3a_96c0_4dbb_a445_69119bae3973_After);
+                    ((Melnoro.Sequence.ISequence)this.sceneVar_Global_AutoWalkOnly_2).Play(this.point_829ffe3a_96c0_4dbb_a445_69119bae3973_After);
                 }
                 else
                 {
@@ -304,11 +304,11 @@ namespace AlvoDor.Generated
                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                                     // Reached only when SeduceWalkTo, SeduceStart and
                                     // VIP_OogleStart are all missing. These are counted from the
-                                    // gn step onward.
+                                    // sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2 step onward.
                                     this.localVar_VIPDistracted = true;
-                                    if (null != this.gp)
+                                    if (null != this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2)
                                     {
-                                        ((Melnoro.Sequence.ISequence)this.gp).Play(null);
+                                        ((Melnoro.Sequence.ISequence)this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2).Play(null);
                                         if (null != this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan)
                                         {
                                             ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan).Play(this.point_c1b54f41_8f9d_461d_8b52_66caefd96369_After);
@@ -341,8 +341,8 @@ namespace AlvoDor.Generated
         }
         
         /// <summary>
-        /// Completion callback for gn. It sets the auto-walk marker first, then continues at gi.
-        /// This keeps the rule that the marker is in place before gi starts.
+        /// Completion callback for sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirl_2. It sets the auto-walk marker first, then continues at sceneVar_Global_AutoWalkOnly_2.
+        /// This keeps the rule that the marker is in place before sceneVar_Global_AutoWalkOnly_2 starts.
         /// </summary>
         public void point_845ec02a_8e01_4b69_a2f3_c10f5a59f913_After([In] Object sender, [In] EventArgs args)
         {
@@ -351,9 +351,9 @@ namespace AlvoDor.Generated
             // This is the same assignment as the inline copies in the entry method and in
             // 48651b8b_After. All copies must change together.
             this._GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkToDillan";
-            if (null != this.gi)
+            if (null != this.sceneVar_Global_AutoWalkOnly_2)
             {
-                ((Melnoro.Sequence.ISequence)this.gi).Play(this.point_829ffe3a_96c0_4dbb_a445_69119bae3973_After);
+                ((Melnoro.Sequence.ISequence)this.sceneVar_Global_AutoWalkOnly_2).Play(this.point_829ffe3a_96c0_4dbb_a445_69119bae3973_After);
             }
             else
             {
@@ -391,9 +391,9 @@ namespace AlvoDor.Generated
                             {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 this.localVar_VIPDistracted = true;
-                                if (null != this.gp)
+                                if (null != this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2)
                                 {
-                                    ((Melnoro.Sequence.ISequence)this.gp).Play(null);
+                                    ((Melnoro.Sequence.ISequence)this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2).Play(null);
                                     if (null != this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan)
                                     {
                                         ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan).Play(this.point_c1b54f41_8f9d_461d_8b52_66caefd96369_After);
@@ -425,7 +425,7 @@ namespace AlvoDor.Generated
         }
         
         /// <summary>
-        /// Completion callback for gi. It continues at the iPod sequence. The marker is already set
+        /// Completion callback for sceneVar_Global_AutoWalkOnly_2. It continues at the iPod sequence. The marker is already set
         /// by the time this runs.
         /// </summary>
         public void point_829ffe3a_96c0_4dbb_a445_69119bae3973_After([In] Object sender, [In] EventArgs args)
@@ -469,9 +469,9 @@ namespace AlvoDor.Generated
                             // Reached only when SeduceWalkTo, SeduceStart and VIP_OogleStart are
                             // all missing.
                             this.localVar_VIPDistracted = true;
-                            if (null != this.gp)
+                            if (null != this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2)
                             {
-                                ((Melnoro.Sequence.ISequence)this.gp).Play(null);
+                                ((Melnoro.Sequence.ISequence)this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2).Play(null);
                                 if (null != this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan)
                                 {
                                     ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan).Play(this.point_c1b54f41_8f9d_461d_8b52_66caefd96369_After);
@@ -533,9 +533,9 @@ namespace AlvoDor.Generated
                         // Set only when SeduceWalkTo, SeduceStart and VIP_OogleStart are all
                         // missing.
                         this.localVar_VIPDistracted = true;
-                        if (null != this.gp)
+                        if (null != this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2)
                         {
-                            ((Melnoro.Sequence.ISequence)this.gp).Play(null);
+                            ((Melnoro.Sequence.ISequence)this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2).Play(null);
                             if (null != this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan)
                             {
                                 ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan).Play(this.point_c1b54f41_8f9d_461d_8b52_66caefd96369_After);
@@ -587,9 +587,9 @@ namespace AlvoDor.Generated
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     // Reached only if both SeduceStart and VIP_OogleStart are missing.
                     this.localVar_VIPDistracted = true;
-                    if (null != this.gp)
+                    if (null != this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2)
                     {
-                        ((Melnoro.Sequence.ISequence)this.gp).Play(null);
+                        ((Melnoro.Sequence.ISequence)this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2).Play(null);
                         if (null != this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan)
                         {
                             ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan).Play(this.point_c1b54f41_8f9d_461d_8b52_66caefd96369_After);
@@ -619,7 +619,7 @@ namespace AlvoDor.Generated
         
         /// <summary>
         /// Completion callback for SeduceStart. It continues at VIP_OogleStart, the last step that
-        /// has a completion callback before the flag and gp.
+        /// has a completion callback before the flag and sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2.
         /// </summary>
         public void point_9792f908_bcea_4723_998f_d00124c64c33_After([In] Object sender, [In] EventArgs args)
         {
@@ -632,12 +632,12 @@ namespace AlvoDor.Generated
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                // The flag is set only because VIP_OogleStart is missing. It is set before gp and
+                // The flag is set only because VIP_OogleStart is missing. It is set before sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2 and
                 // the hint-book step, whether or not those exist.
                 this.localVar_VIPDistracted = true;
-                if (null != this.gp)
+                if (null != this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2)
                 {
-                    ((Melnoro.Sequence.ISequence)this.gp).Play(null);
+                    ((Melnoro.Sequence.ISequence)this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2).Play(null);
                     if (null != this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan)
                     {
                         ((Melnoro.Sequence.ISequence)this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan).Play(this.point_c1b54f41_8f9d_461d_8b52_66caefd96369_After);
@@ -651,7 +651,7 @@ namespace AlvoDor.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    // With gp missing, the same hint-book step runs. If that sequence is missing
+                    // With sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2 missing, the same hint-book step runs. If that sequence is missing
                     // too, 06c2046c_In is called directly with null args.
                     if (null != this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan)
                     {

@@ -12,12 +12,12 @@ namespace AlvoDor.Generated
             // The flag is set before any sequence plays, so a girl talk started during the
             // distraction already sees it as true.
             this.localVar_VIPDistracted = true;
-            if (this.gp != null)
+            if (this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2 != null)
             {
                 // This sequence plays with no callback, and the distraction sequence starts at
                 // once rather than after it ends. Both branches go on to the distraction, whether
                 // or not this one is present.
-                this.gp.Play((Melnoro.Sequence.SequenceEnded)null);
+                this.sceneVar_Manhattan_BethesdaPlaza_Girl_MalachiLookAtGirlStop_2.Play((Melnoro.Sequence.SequenceEnded)null);
                 if (this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan != null)
                 {
                     this.sceneVar_HintBook_RemovePage_Manhattan_VIPBadge_DistractMan.Play
@@ -135,9 +135,9 @@ namespace AlvoDor.Generated
                             // The flag is cleared before the sequence plays, so this downstairs
                             // path runs at most once per set of the flag.
                             this.localVar_MalachiDownstairs = false;
-                            if (this.gz != null)
+                            if (this.sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_2 != null)
                             {
-                                this.gz.Play
+                                this.sceneVar_Manhattan_BethesdaPlaza_TeleportMalachiUp_2.Play
                                     (new Melnoro.Sequence.SequenceEnded(point_a1580fc1_7c94_4c49_9bc7_9acbbc4cf15d_After));
                             }
                             else

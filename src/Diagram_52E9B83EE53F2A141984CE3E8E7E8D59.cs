@@ -32,7 +32,7 @@ namespace AlvoDor.Generated
 		public UnityEngine.GameObject sceneVar_ExerciseBike_Interaction;
 		public global::Sequence sceneVar_Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Bike_Look;
 		public global::Sequence sceneVar_Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Bike_Look_DuringPanicAttack;
-		public global::Sequence lp;
+		public global::Sequence sceneVar_Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Bike_Operate_2;
 		public UnityEngine.GameObject sceneVar_Mirror_Interaction;
 		public global::Sequence sceneVar_Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Mirror_Look;
 		public global::Sequence sceneVar_Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Mirror_Look_DuringPanicAttack;
@@ -57,7 +57,7 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Manhattan_MalachiApartmentWalkersRoom_DavidEnters;
 		public global::Sequence sceneVar_Manhattan_MalachiApartmentWalkersRoom_JumpRopes_Pickup;
 		public global::Sequence sceneVar_Global_AutowalkDavidOnly;
-		public global::Sequence lq;
+		public global::Sequence sceneVar_Global_AutowalkDavidOnly_2;
 		public global::Sequence sceneVar_Manhattan_MalachiApartmentWalkersRoom_Backpack_Operate;
 		public UnityEngine.GameObject sceneVar_ExitCloseupButton_Backpack;
 		public global::Sequence sceneVar_Global_SwitchToMainCam;
@@ -69,12 +69,12 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Manhattan_MalachiApartmentWalkersRoom_BackpackFastOpen;
 		public global::Sequence sceneVar_Manhattan_MalachiApartmentWalkersRoom_SwitchToBackpackCloseup;
 		public global::Sequence sceneVar_Global_TakeItemAudio;
-		public global::Sequence lr;
-		public global::Sequence ls;
-		public global::Sequence lt;
-		public global::Sequence lu;
+		public global::Sequence sceneVar_Global_TakeItemAudio_2;
+		public global::Sequence sceneVar_Global_TakeItemAudio_3;
+		public global::Sequence sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyKnife_2;
+		public global::Sequence sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyWallet_2;
 		public global::Sequence sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyJumprope;
-		public global::Sequence lv;
+		public global::Sequence sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyHook_2;
 
 		public PosScriptSubroutine_Call flow_705c5f43_7062_4fd6_aa92_fbadb7ce33d0_;
 		public PosScriptEvent_LoadCheck flow_a36d3a52_859d_4fc6_bad6_def4564b5d3c_;
@@ -377,8 +377,8 @@ namespace AlvoDor.Generated
 			sceneVar_ExerciseBike_Interaction = FindSceneObject(@"ExerciseBike_Interaction");
 			sceneVar_Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Bike_Look = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Bike_Look");
 			sceneVar_Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Bike_Look_DuringPanicAttack = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Bike_Look_DuringPanicAttack");
-			// lp uses the same name as the Bike_Operate field above.
-			lp = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Bike_Operate");
+			// sceneVar_Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Bike_Operate_2 uses the same name as the Bike_Operate field above.
+			sceneVar_Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Bike_Operate_2 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Bike_Operate");
 			sceneVar_Mirror_Interaction = FindSceneObject(@"Mirror_Interaction");
 			sceneVar_Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Mirror_Look = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Mirror_Look");
 			sceneVar_Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Mirror_Look_DuringPanicAttack = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Mirror_Look_DuringPanicAttack");
@@ -403,8 +403,8 @@ namespace AlvoDor.Generated
 			sceneVar_Manhattan_MalachiApartmentWalkersRoom_DavidEnters = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_DavidEnters");
 			sceneVar_Manhattan_MalachiApartmentWalkersRoom_JumpRopes_Pickup = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_JumpRopes_Pickup");
 			sceneVar_Global_AutowalkDavidOnly = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Global_AutowalkDavidOnly");
-			// lq uses the same name as sceneVar_Global_AutowalkDavidOnly.
-			lq = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Global_AutowalkDavidOnly");
+			// sceneVar_Global_AutowalkDavidOnly_2 uses the same name as sceneVar_Global_AutowalkDavidOnly.
+			sceneVar_Global_AutowalkDavidOnly_2 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Global_AutowalkDavidOnly");
 			sceneVar_Manhattan_MalachiApartmentWalkersRoom_Backpack_Operate = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_Backpack_Operate");
 			sceneVar_ExitCloseupButton_Backpack = FindSceneObject(@"ExitCloseupButton_Backpack");
 			sceneVar_Global_SwitchToMainCam = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Global_SwitchToMainCam");
@@ -416,15 +416,15 @@ namespace AlvoDor.Generated
 			sceneVar_Manhattan_MalachiApartmentWalkersRoom_BackpackFastOpen = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_BackpackFastOpen");
 			sceneVar_Manhattan_MalachiApartmentWalkersRoom_SwitchToBackpackCloseup = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_SwitchToBackpackCloseup");
 			sceneVar_Global_TakeItemAudio = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Global_TakeItemAudio");
-			// lr and ls use the same name as sceneVar_Global_TakeItemAudio.
-			lr = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Global_TakeItemAudio");
-			ls = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Global_TakeItemAudio");
-			// lt and lu use the same names as the DestroyKnife and DestroyWallet fields.
-			lt = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_DestroyKnife");
-			lu = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_DestroyWallet");
+			// sceneVar_Global_TakeItemAudio_2 and sceneVar_Global_TakeItemAudio_3 use the same name as sceneVar_Global_TakeItemAudio.
+			sceneVar_Global_TakeItemAudio_2 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Global_TakeItemAudio");
+			sceneVar_Global_TakeItemAudio_3 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Global_TakeItemAudio");
+			// sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyKnife_2 and sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyWallet_2 use the same names as the DestroyKnife and DestroyWallet fields.
+			sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyKnife_2 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_DestroyKnife");
+			sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyWallet_2 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_DestroyWallet");
 			sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyJumprope = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_DestroyJumprope");
-			// lv uses the same name as sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyHook.
-			lv = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_DestroyHook");
+			// sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyHook_2 uses the same name as sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyHook.
+			sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyHook_2 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>(@"Manhattan_MalachiApartmentWalkersRoom_DestroyHook");
 		}
 
 		/// <summary>
@@ -877,13 +877,13 @@ namespace AlvoDor.Generated
 		}
 
 		/// <summary>
-		/// Operate on the bike. lp is looked up under the same Bike_Operate name as
+		/// Operate on the bike. sceneVar_Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Bike_Operate_2 is looked up under the same Bike_Operate name as
 		/// sceneVar_Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Bike_Operate.
 		/// </summary>
 		public void point_5b1ca17c_6ed0_4519_a34b_520e16804eb7_In(object sender, System.EventArgs args)
 		{
-			if (lp != null)
-				lp.Play();
+			if (sceneVar_Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Bike_Operate_2 != null)
+				sceneVar_Manhattan_MalachiApartmentWalkersRoom_TalkDavid_Bike_Operate_2.Play();
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 		}
@@ -953,15 +953,15 @@ namespace AlvoDor.Generated
 
 		/// <summary>
 		/// Operate on the backpack. It sets the walk target to EventMarker_BackpackOpen, then plays
-		/// lq, looked up under Global_AutowalkDavidOnly. Opening or the closeup follows when the
+		/// sceneVar_Global_AutowalkDavidOnly_2, looked up under Global_AutowalkDavidOnly. Opening or the closeup follows when the
 		/// walk ends.
 		/// </summary>
 		public void point_cd57439d_2b1f_4d60_bb1c_2c336844874a_Set(object sender, System.EventArgs args)
 		{
 			var diag = this;
 			_GlobalVariables_.AutoWalkMarker = @"EventMarker_BackpackOpen";
-			if (lq != null)
-				lq.Play(point_fe816842_2c09_42fa_8c2b_192175f84f72_After);
+			if (sceneVar_Global_AutowalkDavidOnly_2 != null)
+				sceneVar_Global_AutowalkDavidOnly_2.Play(point_fe816842_2c09_42fa_8c2b_192175f84f72_After);
 			else
 			{
 				// Without the walk sequence, it goes straight on to opening, so the backpack still
@@ -1160,15 +1160,15 @@ namespace AlvoDor.Generated
 		}
 
 		/// <summary>
-		/// The knife is added before the take sound. lr is looked up under Global_TakeItemAudio,
+		/// The knife is added before the take sound. sceneVar_Global_TakeItemAudio_2 is looked up under Global_TakeItemAudio,
 		/// the same name as sceneVar_Global_TakeItemAudio. Points follow when it ends.
 		/// </summary>
 		public void point_032bb1d3_33d2_4de3_848b_d48ea621a552_In(object sender, System.EventArgs args)
 		{
 			var diag = this;
 			flow_032bb1d3_33d2_4de3_848b_d48ea621a552_.In(_GlobalVariables_.General_DavidKnife);
-			if (lr != null)
-				lr.Play(point_15309507_3728_43a9_9c36_ebaea5205d2c_After);
+			if (sceneVar_Global_TakeItemAudio_2 != null)
+				sceneVar_Global_TakeItemAudio_2.Play(point_15309507_3728_43a9_9c36_ebaea5205d2c_After);
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -1237,15 +1237,15 @@ namespace AlvoDor.Generated
 		}
 
 		/// <summary>
-		/// The wallet chain matches the knife. ls is looked up under Global_TakeItemAudio, and its
+		/// The wallet chain matches the knife. sceneVar_Global_TakeItemAudio_3 is looked up under Global_TakeItemAudio, and its
 		/// completion callback awards the points.
 		/// </summary>
 		public void point_706445b0_6cfa_4b52_b255_b2ec7a27cd95_In(object sender, System.EventArgs args)
 		{
 			var diag = this;
 			flow_706445b0_6cfa_4b52_b255_b2ec7a27cd95_.In(_GlobalVariables_.General_DavidWallet);
-			if (ls != null)
-				ls.Play(point_512ab150_82a1_4694_95ed_ef55700ecd6d_After);
+			if (sceneVar_Global_TakeItemAudio_3 != null)
+				sceneVar_Global_TakeItemAudio_3.Play(point_512ab150_82a1_4694_95ed_ef55700ecd6d_After);
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -1349,8 +1349,8 @@ namespace AlvoDor.Generated
 			{
 			case global::Melnoro.Gameplay.InventoryItemStatus.StatusInInventory:
 			case global::Melnoro.Gameplay.InventoryItemStatus.StatusUsed:
-				if (lt != null)
-					lt.Play();
+				if (sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyKnife_2 != null)
+					sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyKnife_2.Play();
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 				break;
@@ -1362,8 +1362,8 @@ namespace AlvoDor.Generated
 			{
 			case global::Melnoro.Gameplay.InventoryItemStatus.StatusInInventory:
 			case global::Melnoro.Gameplay.InventoryItemStatus.StatusUsed:
-				if (lu != null)
-					lu.Play();
+				if (sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyWallet_2 != null)
+					sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyWallet_2.Play();
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 				break;
@@ -1391,8 +1391,8 @@ namespace AlvoDor.Generated
 			{
 			case global::Melnoro.Gameplay.InventoryItemStatus.StatusInInventory:
 			case global::Melnoro.Gameplay.InventoryItemStatus.StatusUsed:
-				if (lv != null)
-					lv.Play();
+				if (sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyHook_2 != null)
+					sceneVar_Manhattan_MalachiApartmentWalkersRoom_DestroyHook_2.Play();
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 				break;

@@ -21,7 +21,7 @@ namespace AlvoDor.Generated
         {
             Diagram_6c2cfa039abc98746bf7c4f410cb7855 that = this;
             // Each _After handler runs when the previous sequence finishes and starts the next
-            // link of one fixed chain: Freyre Section1, Section2, Section3, walking disable, aad,
+            // link of one fixed chain: Freyre Section1, Section2, Section3, walking disable, sceneVar_Global_SwitchToMainCam_2,
             // then the gift flags and the GiveGifts hint page. When a link is missing, the else
             // branch does not wait for a callback. It inlines the rest of the chain right here, so
             // each nested fallback must match the successor handlers step for step. Reordering or
@@ -54,15 +54,15 @@ namespace AlvoDor.Generated
                         else
                         {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
-                            if ((aad as ISequence) != null)
+                            if ((sceneVar_Global_SwitchToMainCam_2 as ISequence) != null)
                             {
-                                (aad as ISequence).Play(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After);
+                                (sceneVar_Global_SwitchToMainCam_2 as ISequence).Play(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After);
                             }
                             else
                             {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                // The story flags are reached on both paths, after aad finishes or
-                                // right away when aad is missing. They are always set before the
+                                // The story flags are reached on both paths, after sceneVar_Global_SwitchToMainCam_2 finishes or
+                                // right away when sceneVar_Global_SwitchToMainCam_2 is missing. They are always set before the
                                 // GiveGifts page plays, so anything triggered by that page already
                                 // sees them.
                                 _GlobalVariables_.Ch6_WhiskeyDesired = true;
@@ -116,9 +116,9 @@ namespace AlvoDor.Generated
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if ((aad as ISequence) != null)
+                        if ((sceneVar_Global_SwitchToMainCam_2 as ISequence) != null)
                         {
-                            (aad as ISequence).Play(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After);
+                            (sceneVar_Global_SwitchToMainCam_2 as ISequence).Play(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After);
                         }
                         else
                         {
@@ -162,14 +162,14 @@ namespace AlvoDor.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((aad as ISequence) != null)
+                    if ((sceneVar_Global_SwitchToMainCam_2 as ISequence) != null)
                     {
-                        (aad as ISequence).Play(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After);
+                        (sceneVar_Global_SwitchToMainCam_2 as ISequence).Play(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After);
                     }
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        // This duplicates the flag block in point_141d10cc, for the case where aad
+                        // This duplicates the flag block in point_141d10cc, for the case where sceneVar_Global_SwitchToMainCam_2
                         // is missing.
                         _GlobalVariables_.Ch6_WhiskeyDesired = true;
                         _GlobalVariables_.MalachiSitting = true;
@@ -202,9 +202,9 @@ namespace AlvoDor.Generated
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if ((aad as ISequence) != null)
+                if ((sceneVar_Global_SwitchToMainCam_2 as ISequence) != null)
                 {
-                    (aad as ISequence).Play(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After);
+                    (sceneVar_Global_SwitchToMainCam_2 as ISequence).Play(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After);
                 }
                 else
                 {
@@ -231,11 +231,11 @@ namespace AlvoDor.Generated
             System.EventArgs args)
         {
             Diagram_6c2cfa039abc98746bf7c4f410cb7855 that = this;
-            // The chain resumes here after walking is disabled. If aad is missing, the flags are
-            // set right away instead of after aad.
-            if ((aad as ISequence) != null)
+            // The chain resumes here after walking is disabled. If sceneVar_Global_SwitchToMainCam_2 is missing, the flags are
+            // set right away instead of after sceneVar_Global_SwitchToMainCam_2.
+            if ((sceneVar_Global_SwitchToMainCam_2 as ISequence) != null)
             {
-                (aad as ISequence).Play(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After);
+                (sceneVar_Global_SwitchToMainCam_2 as ISequence).Play(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After);
             }
             else
             {
@@ -338,7 +338,7 @@ namespace AlvoDor.Generated
                 // The wait is started before the walk sequence. It is not awaited, and the walk
                 // begins in the same call.
                 that.point_c25a3618_5b20_4031_b9f0_0b3912361119_Wait(sender, null);
-                // This runs the walk-to-couch chain: walk, zx, then sit down. Each missing link
+                // This runs the walk-to-couch chain: walk, sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_2, then sit down. Each missing link
                 // falls through to the next one inline, as in point_30e5f874 and point_18fff54b.
                 if ((sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToCouchFromDoorAfterGifts as ISequence) != null)
                 {
@@ -347,9 +347,9 @@ namespace AlvoDor.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((zx as ISequence) != null)
+                    if ((sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_2 as ISequence) != null)
                     {
-                        (zx as ISequence).Play(point_18fff54b_1f74_4b59_bdbf_e30bd0358e90_After);
+                        (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_2 as ISequence).Play(point_18fff54b_1f74_4b59_bdbf_e30bd0358e90_After);
                     }
                     else
                     {
@@ -406,7 +406,7 @@ namespace AlvoDor.Generated
             System.EventArgs args)
         {
             Diagram_6c2cfa039abc98746bf7c4f410cb7855 that = this;
-            // This is the chain for entering without gifts: talk scene, walk to couch, then zz.
+            // This is the chain for entering without gifts: talk scene, walk to couch, then sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3.
             // The fallbacks below inline the rest of the chain when a link is missing.
             if ((sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithoutGifts as ISequence) != null)
             {
@@ -419,7 +419,7 @@ namespace AlvoDor.Generated
                 {
                     (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromDoor as ISequence).Play(point_bdef79a6_ba7c_4d19_99e0_b89dafd27efa_After);
                     // When the walk sequence exists, the wait starts just after the walk starts.
-                    // When it is missing, the wait starts before zz instead. Either way, the wait
+                    // When it is missing, the wait starts before sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 instead. Either way, the wait
                     // is never skipped on this path.
                     that.point_15bc123b_6da3_420d_bf9c_48a876d804cb_Wait(sender, null);
                 }
@@ -427,9 +427,9 @@ namespace AlvoDor.Generated
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     that.point_15bc123b_6da3_420d_bf9c_48a876d804cb_Wait(sender, null);
-                    if ((zz as ISequence) != null)
+                    if ((sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 as ISequence) != null)
                     {
-                        (zz as ISequence).Play(null);
+                        (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 as ISequence).Play(null);
                     }
                     else
                     {
@@ -455,9 +455,9 @@ namespace AlvoDor.Generated
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 that.point_15bc123b_6da3_420d_bf9c_48a876d804cb_Wait(sender, null);
-                if ((zz as ISequence) != null)
+                if ((sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 as ISequence) != null)
                 {
-                    (zz as ISequence).Play(null);
+                    (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 as ISequence).Play(null);
                 }
                 else
                 {
@@ -471,11 +471,11 @@ namespace AlvoDor.Generated
             [System.Runtime.InteropServices.InAttribute()]
             System.EventArgs args)
         {
-            // zz is the last link, so it is played with no continuation. A missing zz only
+            // sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 is the last link, so it is played with no continuation. A missing sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 only
             // produces a log entry.
-            if ((zz as ISequence) != null)
+            if ((sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 as ISequence) != null)
             {
-                (zz as ISequence).Play(null);
+                (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 as ISequence).Play(null);
             }
             else
             {
@@ -549,9 +549,9 @@ namespace AlvoDor.Generated
             else
             {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if ((zx as ISequence) != null)
+                if ((sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_2 as ISequence) != null)
                 {
-                    (zx as ISequence).Play(point_18fff54b_1f74_4b59_bdbf_e30bd0358e90_After);
+                    (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_2 as ISequence).Play(point_18fff54b_1f74_4b59_bdbf_e30bd0358e90_After);
                 }
                 else
                 {
@@ -588,9 +588,9 @@ namespace AlvoDor.Generated
             System.EventArgs args)
         {
             // The couch chain resumes here after the walk.
-            if ((zx as ISequence) != null)
+            if ((sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_2 as ISequence) != null)
             {
-                (zx as ISequence).Play(point_18fff54b_1f74_4b59_bdbf_e30bd0358e90_After);
+                (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_2 as ISequence).Play(point_18fff54b_1f74_4b59_bdbf_e30bd0358e90_After);
             }
             else
             {
@@ -661,7 +661,7 @@ namespace AlvoDor.Generated
         {
             Diagram_6c2cfa039abc98746bf7c4f410cb7855 that = this;
             // This is the booze-to-bar chain: walk to the bar, put the booze down, dismount, walk
-            // to the couch, zy, then point_6f906b66. Each missing link falls through to the next
+            // to the couch, sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2, then point_6f906b66. Each missing link falls through to the next
             // one inline.
             if ((sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBarFromDoor as ISequence) != null)
             {
@@ -689,9 +689,9 @@ namespace AlvoDor.Generated
                         else
                         {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
-                            if ((zy as ISequence) != null)
+                            if ((sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2 as ISequence) != null)
                             {
-                                (zy as ISequence).Play(point_f65ebc02_c623_41f5_a8a5_dd7f8c929cd3_After);
+                                (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2 as ISequence).Play(point_f65ebc02_c623_41f5_a8a5_dd7f8c929cd3_After);
                             }
                             else
                             {
@@ -712,9 +712,9 @@ namespace AlvoDor.Generated
                         else
                         {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
-                            if ((zy as ISequence) != null)
+                            if ((sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2 as ISequence) != null)
                             {
-                                (zy as ISequence).Play(point_f65ebc02_c623_41f5_a8a5_dd7f8c929cd3_After);
+                                (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2 as ISequence).Play(point_f65ebc02_c623_41f5_a8a5_dd7f8c929cd3_After);
                             }
                             else
                             {

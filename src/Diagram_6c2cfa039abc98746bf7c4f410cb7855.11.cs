@@ -9,7 +9,7 @@ namespace AlvoDor.Generated
 	{
 		/// <summary>
 		/// Arrival chain: put the booze on the bar, then the dismount-only sequence, then the walk
-		/// to the couch, then zy, and finally the "MalachiSitDownFlirt" flow. Each missing sequence
+		/// to the couch, then sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2, and finally the "MalachiSitDownFlirt" flow. Each missing sequence
 		/// is logged and skipped, so the flow is still reached even if every sequence is null.
 		/// </summary>
 		public void point_8a55e110_6d32_40f9_b509_8cfd4ae4b072_After([In] object sender, [In] EventArgs args)
@@ -34,9 +34,9 @@ namespace AlvoDor.Generated
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
-						if(zy != null)
+						if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2 != null)
 						{
-							zy.Play(point_f65ebc02_c623_41f5_a8a5_dd7f8c929cd3_After);
+							sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2.Play(point_f65ebc02_c623_41f5_a8a5_dd7f8c929cd3_After);
 						}
 						else
 						{
@@ -55,9 +55,9 @@ namespace AlvoDor.Generated
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
-						if(zy != null)
+						if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2 != null)
 						{
-							zy.Play(point_f65ebc02_c623_41f5_a8a5_dd7f8c929cd3_After);
+							sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2.Play(point_f65ebc02_c623_41f5_a8a5_dd7f8c929cd3_After);
 						}
 						else
 						{
@@ -84,9 +84,9 @@ namespace AlvoDor.Generated
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
-					if(zy != null)
+					if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2 != null)
 					{
-						zy.Play(point_f65ebc02_c623_41f5_a8a5_dd7f8c929cd3_After);
+						sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2.Play(point_f65ebc02_c623_41f5_a8a5_dd7f8c929cd3_After);
 					}
 					else
 					{
@@ -105,9 +105,9 @@ namespace AlvoDor.Generated
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
-					if(zy != null)
+					if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2 != null)
 					{
-						zy.Play(point_f65ebc02_c623_41f5_a8a5_dd7f8c929cd3_After);
+						sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2.Play(point_f65ebc02_c623_41f5_a8a5_dd7f8c929cd3_After);
 					}
 					else
 					{
@@ -120,9 +120,9 @@ namespace AlvoDor.Generated
 		public void point_fbb70505_340a_4934_99be_268e3b64c9c3_After([In] object sender, [In] EventArgs args)
 		{
 			var THIS = this;
-			if(zy != null)
+			if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2 != null)
 			{
-				zy.Play(point_f65ebc02_c623_41f5_a8a5_dd7f8c929cd3_After);
+				sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2.Play(point_f65ebc02_c623_41f5_a8a5_dd7f8c929cd3_After);
 			}
 			else
 			{
@@ -150,10 +150,10 @@ namespace AlvoDor.Generated
 			flow_221f68ce_4823_4dee_8ee3_88d5de8f9172_.In("IncreaseFlirtLevel");
 		}
 		/// <summary>
-		/// Picks Dominique's sit-down variant from localVar_FlirtLevel. Above 3 plays abj; exactly
+		/// Picks Dominique's sit-down variant from localVar_FlirtLevel. Above 3 plays sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinksLevel4_2; exactly
 		/// 3 plays the Level4 sequence; exactly 2 plays Level2; 1 or less plays the plain one. For
-		/// example, level 5 goes to abj, 3 goes to Level4, and 0 or a negative level goes to the
-		/// plain variant. Every path then tries abk and ends by returning from the
+		/// example, level 5 goes to sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinksLevel4_2, 3 goes to Level4, and 0 or a negative level goes to the
+		/// plain variant. Every path then tries sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3 and ends by returning from the
 		/// "DominiqueSitDownFlirt" subroutine.
 		/// </summary>
 		public void point_2a9fe92c_3799_4121_baa1_138e3f22a9fc_In([In] object sender, [In] EventArgs args)
@@ -169,16 +169,16 @@ namespace AlvoDor.Generated
 					var flirtLevel3 = localVar_FlirtLevel;
 					if(flirtLevel3 > 3)
 					{
-						if(abj != null)
+						if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinksLevel4_2 != null)
 						{
-							abj.Play(point_a0049cc8_a997_4089_9dcf_3c4a4835bf88_After);
+							sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinksLevel4_2.Play(point_a0049cc8_a997_4089_9dcf_3c4a4835bf88_After);
 						}
 						else
 						{
 							Debug.Log("Play Sequence: null sequence");
-							if(abk != null)
+							if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3 != null)
 							{
-								abk.Play(point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After);
+								sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3.Play(point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After);
 							}
 							else
 							{
@@ -208,9 +208,9 @@ namespace AlvoDor.Generated
 						else
 						{
 							Debug.Log("Play Sequence: null sequence");
-							if(abk != null)
+							if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3 != null)
 							{
-								abk.Play(point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After);
+								sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3.Play(point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After);
 							}
 							else
 							{
@@ -238,9 +238,9 @@ namespace AlvoDor.Generated
 					else
 					{
 						Debug.Log("Play Sequence: null sequence");
-						if(abk != null)
+						if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3 != null)
 						{
-							abk.Play(point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After);
+							sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3.Play(point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After);
 						}
 						else
 						{
@@ -267,9 +267,9 @@ namespace AlvoDor.Generated
 				else
 				{
 					Debug.Log("Play Sequence: null sequence");
-					if(abk != null)
+					if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3 != null)
 					{
-						abk.Play(point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After);
+						sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3.Play(point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After);
 					}
 					else
 					{
@@ -287,14 +287,14 @@ namespace AlvoDor.Generated
 			}
 		}
 		/// <summary>
-		/// After abj, and likewise after each sit-down variant below, abk plays before control goes
-		/// back. If abk is null, the return happens straight away.
+		/// After sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinksLevel4_2, and likewise after each sit-down variant below, sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3 plays before control goes
+		/// back. If sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3 is null, the return happens straight away.
 		/// </summary>
 		public void point_a0049cc8_a997_4089_9dcf_3c4a4835bf88_After([In] object sender, [In] EventArgs args)
 		{
-			if(abk != null)
+			if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3 != null)
 			{
-				abk.Play(point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After);
+				sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3.Play(point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After);
 			}
 			else
 			{
@@ -310,7 +310,7 @@ namespace AlvoDor.Generated
 			}
 		}
 		/// <summary>
-		/// Single exit point of the sit-down subroutine when abk completes. The name passed must
+		/// Single exit point of the sit-down subroutine when sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3 completes. The name passed must
 		/// match the subroutine that was entered.
 		/// </summary>
 		public void point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After([In] object sender, [In] EventArgs args)
@@ -326,9 +326,9 @@ namespace AlvoDor.Generated
 		}
 		public void point_ee81a258_6eb4_49b1_ad36_c39aa7ec82b0_After([In] object sender, [In] EventArgs args)
 		{
-			if(abk != null)
+			if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3 != null)
 			{
-				abk.Play(point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After);
+				sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3.Play(point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After);
 			}
 			else
 			{
@@ -345,9 +345,9 @@ namespace AlvoDor.Generated
 		}
 		public void point_2a0eb264_a8b5_4436_80b6_133128c51a05_After([In] object sender, [In] EventArgs args)
 		{
-			if(abk != null)
+			if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3 != null)
 			{
-				abk.Play(point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After);
+				sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3.Play(point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After);
 			}
 			else
 			{
@@ -364,9 +364,9 @@ namespace AlvoDor.Generated
 		}
 		public void point_25fcc335_51a9_4c5c_bb97_f8fc07aa74be_After([In] object sender, [In] EventArgs args)
 		{
-			if(abk != null)
+			if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3 != null)
 			{
-				abk.Play(point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After);
+				sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3.Play(point_929763f4_4d07_4ce3_a535_b8ea1ce88af2_After);
 			}
 			else
 			{
@@ -399,11 +399,11 @@ namespace AlvoDor.Generated
 		public void point_6d84a4ab_51c6_4c57_b7bb_0d04796050fe_In([In] object sender, [In] EventArgs args)
 		{
 			var THIS = this;
-			// Malachi's sit-down chain: abd, then the flirt sit-down sequence, then the
+			// Malachi's sit-down chain: sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToCouchFromDoorAfterGifts_2, then the flirt sit-down sequence, then the
 			// "MalachiSitDownFlirt" flow. Any null sequence is skipped with a log.
-			if(abd != null)
+			if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToCouchFromDoorAfterGifts_2 != null)
 			{
-				abd.Play(point_27597741_3f8b_4e1a_9bfc_8cb6fea7bb3a_After);
+				sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToCouchFromDoorAfterGifts_2.Play(point_27597741_3f8b_4e1a_9bfc_8cb6fea7bb3a_After);
 			}
 			else
 			{
@@ -490,18 +490,18 @@ namespace AlvoDor.Generated
 		public void point_626c85d8_e896_4dcc_b828_20db606bf3e9_In([In] object sender, [In] EventArgs args)
 		{
 			var THIS = this;
-			// Another route into the Malachi flow: abc, then abe, then the "MalachiSitDownFlirt"
+			// Another route into the Malachi flow: sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueMalachiCouchSetUp_2, then sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirt_2, then the "MalachiSitDownFlirt"
 			// flow. Each missing sequence falls through to the next step.
-			if(abc != null)
+			if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueMalachiCouchSetUp_2 != null)
 			{
-				abc.Play(point_626c85d8_e896_4dcc_b828_20db606bf3e9_After);
+				sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueMalachiCouchSetUp_2.Play(point_626c85d8_e896_4dcc_b828_20db606bf3e9_After);
 			}
 			else
 			{
 				Debug.Log("Play Sequence: null sequence");
-				if(abe != null)
+				if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirt_2 != null)
 				{
-					abe.Play(point_fe85bd5c_ee87_421b_b239_4c8dedfdb44f_After);
+					sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirt_2.Play(point_fe85bd5c_ee87_421b_b239_4c8dedfdb44f_After);
 				}
 				else
 				{
@@ -513,9 +513,9 @@ namespace AlvoDor.Generated
 		public void point_626c85d8_e896_4dcc_b828_20db606bf3e9_After([In] object sender, [In] EventArgs args)
 		{
 			var THIS = this;
-			if(abe != null)
+			if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirt_2 != null)
 			{
-				abe.Play(point_fe85bd5c_ee87_421b_b239_4c8dedfdb44f_After);
+				sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirt_2.Play(point_fe85bd5c_ee87_421b_b239_4c8dedfdb44f_After);
 			}
 			else
 			{

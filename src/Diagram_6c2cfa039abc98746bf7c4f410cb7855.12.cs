@@ -35,7 +35,7 @@ namespace AlvoDor.Generated {
                                 if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Door_Operate_OtherTimes != null) {
                                     // Play with a callback hands the rest of the chain to
                                     // point_798974e1_f418_4210_b9ae_cada65e7ee13_After. That
-                                    // handler begins with the same aaa step found in the else
+                                    // handler begins with the same sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp_2 step found in the else
                                     // branch below. Because of this, a null sequence at any step
                                     // falls through to the same remaining steps, only run right
                                     // away instead of after playback.
@@ -44,11 +44,11 @@ namespace AlvoDor.Generated {
                                 else {
                                     // Null fallback: the chain carries on inline, skipping only
                                     // the missing sequence. It uses the same order as the callback
-                                    // handlers: aaa, then the walk to the door, then the exit,
+                                    // handlers: sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp_2, then the walk to the door, then the exit,
                                     // then walking.
                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                    if (aaa != null) {
-                                        aaa.Play(point_298dcd4b_314f_42ec_b0e2_ddc5983fc666_After);
+                                    if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp_2 != null) {
+                                        sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp_2.Play(point_298dcd4b_314f_42ec_b0e2_ddc5983fc666_After);
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -148,7 +148,7 @@ namespace AlvoDor.Generated {
                                 localVar_LeftOnce = true;
                                 if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Door_Operate_FirstTime != null) {
                                     // The first-time chain runs in this order: FirstTime, then
-                                    // StandUp, then aax, then FirstTime_Part2. Each step hands
+                                    // StandUp, then sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2, then FirstTime_Part2. Each step hands
                                     // over to the next through its After callback.
                                     // Point_6388c609_454c_498f_badb_9ea44b9227f0_After begins at
                                     // StandUp, so a null FirstTime jumps straight to that same
@@ -160,13 +160,13 @@ namespace AlvoDor.Generated {
                                     if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp != null) {
                                         // When StandUp exists, control passes to
                                         // point_5dba2af0_91a5_441f_bcbf_fb1090eff68f_After, and
-                                        // the inline aax/Part2 fallback below does not run.
+                                        // the inline sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2/Part2 fallback below does not run.
                                         sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp.Play(point_5dba2af0_91a5_441f_bcbf_fb1090eff68f_After);
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                        if (aax != null) {
-                                            aax.Play(point_fd2c3d7f_2556_41ae_8611_76bd2cce4402_After);
+                                        if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2 != null) {
+                                            sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2.Play(point_fd2c3d7f_2556_41ae_8611_76bd2cce4402_After);
                                         }
                                         else {
                                             UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -254,8 +254,8 @@ namespace AlvoDor.Generated {
                                 // Null OtherTimes: run the remaining exit steps inline so that
                                 // leaving still works.
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                if (aaa != null) {
-                                    aaa.Play(point_298dcd4b_314f_42ec_b0e2_ddc5983fc666_After);
+                                if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp_2 != null) {
+                                    sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp_2.Play(point_298dcd4b_314f_42ec_b0e2_ddc5983fc666_After);
                                 }
                                 else {
                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -347,8 +347,8 @@ namespace AlvoDor.Generated {
                                 }
                                 else {
                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                    if (aax != null) {
-                                        aax.Play(point_fd2c3d7f_2556_41ae_8611_76bd2cce4402_After);
+                                    if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2 != null) {
+                                        sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2.Play(point_fd2c3d7f_2556_41ae_8611_76bd2cce4402_After);
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -399,17 +399,17 @@ namespace AlvoDor.Generated {
             }
         }
         /// <summary>
-        /// Runs after OtherTimes finishes. It plays aaa with a follow-up, or, if aaa is null, goes
+        /// Runs after OtherTimes finishes. It plays sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp_2 with a follow-up, or, if sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp_2 is null, goes
         /// straight to the exit steps. Its body must stay in step with the else branches under
         /// OtherTimes in the entry method, since both stand for the same point in the chain.
         /// </summary>
         public void point_798974e1_f418_4210_b9ae_cada65e7ee13_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args) {
             {
-                // When aaa plays, everything after it moves to
+                // When sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp_2 plays, everything after it moves to
                 // point_298dcd4b_314f_42ec_b0e2_ddc5983fc666_After, and this method does nothing
                 // more.
-                if (aaa != null) {
-                    aaa.Play(point_298dcd4b_314f_42ec_b0e2_ddc5983fc666_After);
+                if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp_2 != null) {
+                    sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp_2.Play(point_298dcd4b_314f_42ec_b0e2_ddc5983fc666_After);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -569,7 +569,7 @@ namespace AlvoDor.Generated {
             }
         }
         /// <summary>
-        /// Runs after the first-time dialogue. It continues with StandUp, then aax, then Part2,
+        /// Runs after the first-time dialogue. It continues with StandUp, then sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2, then Part2,
         /// each reached through its own callback. A null sequence at any step falls through to the
         /// next one inline.
         /// </summary>
@@ -582,10 +582,10 @@ namespace AlvoDor.Generated {
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if (aax != null) {
-                        // aax continues through point_fd2c3d7f_2556_41ae_8611_76bd2cce4402_After.
-                        // Part2 is reached inline below only when aax is null.
-                        aax.Play(point_fd2c3d7f_2556_41ae_8611_76bd2cce4402_After);
+                    if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2 != null) {
+                        // sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2 continues through point_fd2c3d7f_2556_41ae_8611_76bd2cce4402_After.
+                        // Part2 is reached inline below only when sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2 is null.
+                        sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2.Play(point_fd2c3d7f_2556_41ae_8611_76bd2cce4402_After);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");

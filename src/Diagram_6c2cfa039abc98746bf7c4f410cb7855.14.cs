@@ -15,34 +15,34 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 		this.localVar_DominiqueSitting = true;
 		// Later movement uses this marker name, so it must match a marker in the scene.
 		this._GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSitting";
-		if (this.aaj != null)
+		if (this.sceneVar_Global_AutoWalkOnly_2 != null)
 		{
 			// Each shot hands control to the handler for the next shot when it finishes.
 			// Reordering the chain means changing both this call and the fallback branches below.
-			this.aaj.Play(this.point_61c42107_1052_4e92_9f18_a97d025aef93_After);
+			this.sceneVar_Global_AutoWalkOnly_2.Play(this.point_61c42107_1052_4e92_9f18_a97d025aef93_After);
 		}
 		else
 		{
 			UnityEngine.Debug.Log("Play Sequence: null sequence");
-			if (this.aak != null)
+			if (this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_3 != null)
 			{
-				this.aak.Play(this.point_d0a7f6b2_bcf6_4a6d_b822_7122d16d23a9_After);
+				this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_3.Play(this.point_d0a7f6b2_bcf6_4a6d_b822_7122d16d23a9_After);
 			}
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
-				if (this.aal != null)
+				if (this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromKitchen_2 != null)
 				{
-					this.aal.Play(this.point_8a0c9c8f_f57d_4e82_bd8c_c773faa22ded_After);
+					this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromKitchen_2.Play(this.point_8a0c9c8f_f57d_4e82_bd8c_c773faa22ded_After);
 				}
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
-					if (this.aam != null)
+					if (this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_4 != null)
 					{
 						// This is the last shot of the opening chain and no handler follows it, so
 						// nothing further is started from here.
-						this.aam.Play();
+						this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_4.Play();
 					}
 					else
 					{
@@ -59,23 +59,23 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 	/// </summary>
 	public void point_61c42107_1052_4e92_9f18_a97d025aef93_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 	{
-		if (this.aak != null)
+		if (this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_3 != null)
 		{
-			this.aak.Play(this.point_d0a7f6b2_bcf6_4a6d_b822_7122d16d23a9_After);
+			this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_3.Play(this.point_d0a7f6b2_bcf6_4a6d_b822_7122d16d23a9_After);
 		}
 		else
 		{
 			UnityEngine.Debug.Log("Play Sequence: null sequence");
-			if (this.aal != null)
+			if (this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromKitchen_2 != null)
 			{
-				this.aal.Play(this.point_8a0c9c8f_f57d_4e82_bd8c_c773faa22ded_After);
+				this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromKitchen_2.Play(this.point_8a0c9c8f_f57d_4e82_bd8c_c773faa22ded_After);
 			}
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
-				if (this.aam != null)
+				if (this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_4 != null)
 				{
-					this.aam.Play();
+					this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_4.Play();
 				}
 				else
 				{
@@ -90,16 +90,16 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 	/// </summary>
 	public void point_d0a7f6b2_bcf6_4a6d_b822_7122d16d23a9_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 	{
-		if (this.aal != null)
+		if (this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromKitchen_2 != null)
 		{
-			this.aal.Play(this.point_8a0c9c8f_f57d_4e82_bd8c_c773faa22ded_After);
+			this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromKitchen_2.Play(this.point_8a0c9c8f_f57d_4e82_bd8c_c773faa22ded_After);
 		}
 		else
 		{
 			UnityEngine.Debug.Log("Play Sequence: null sequence");
-			if (this.aam != null)
+			if (this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_4 != null)
 			{
-				this.aam.Play();
+				this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_4.Play();
 			}
 			else
 			{
@@ -113,9 +113,9 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 	/// </summary>
 	public void point_8a0c9c8f_f57d_4e82_bd8c_c773faa22ded_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 	{
-		if (this.aam != null)
+		if (this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_4 != null)
 		{
-			this.aam.Play();
+			this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_4.Play();
 		}
 		else
 		{
@@ -181,9 +181,9 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 							// six matches neither branch.
 							if (dataPoints == 6)
 							{
-								if (this.abf != null)
+								if (this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null)
 								{
-									this.abf.Play(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+									this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
 								}
 								else
 								{
@@ -295,9 +295,9 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 						int dataPoints = this.localVar_DataPointsCollected;
 						if (dataPoints == 6)
 						{
-							if (this.abf != null)
+							if (this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null)
 							{
-								this.abf.Play(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+								this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
 							}
 							else
 							{
@@ -450,9 +450,9 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 							int dataPoints = this.localVar_DataPointsCollected;
 							if (dataPoints == 6)
 							{
-								if (this.abf != null)
+								if (this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null)
 								{
-									this.abf.Play(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+									this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
 								}
 								else
 								{
@@ -548,9 +548,9 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 						int dataPoints = this.localVar_DataPointsCollected;
 						if (dataPoints == 6)
 						{
-							if (this.abf != null)
+							if (this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null)
 							{
-								this.abf.Play(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+								this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
 							}
 							else
 							{
@@ -669,9 +669,9 @@ public partial class Diagram_6c2cfa039abc98746bf7c4f410cb7855 : Context
 							int dataPoints = this.localVar_DataPointsCollected;
 							if (dataPoints == 6)
 							{
-								if (this.abf != null)
+								if (this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null)
 								{
-									this.abf.Play(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+									this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
 								}
 								else
 								{

@@ -135,14 +135,14 @@ namespace AlvoDor.Generated
 							var dataPoints = localVar_DataPointsCollected;
 							if (dataPoints == 6)
 							{
-								if (abf != null)
+								if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null)
 								{
-									abf.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+									sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
 								}
 								else
 								{
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
-									// The flag is cleared only on this fallback path; when abf
+									// The flag is cleared only on this fallback path; when sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3
 									// plays, its callback handles what follows and the flag is
 									// left as it was.
 									localVar_DomNearlyReadyToAnalyze = false;
@@ -234,9 +234,9 @@ namespace AlvoDor.Generated
 						var dataPoints = localVar_DataPointsCollected;
 						if (dataPoints == 6)
 						{
-							if (abf != null)
+							if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null)
 							{
-								abf.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+								sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
 							}
 							else
 							{
@@ -359,9 +359,9 @@ namespace AlvoDor.Generated
 							var dataPoints = localVar_DataPointsCollected;
 							if (dataPoints == 6)
 							{
-								if (abf != null)
+								if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null)
 								{
-									abf.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+									sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
 								}
 								else
 								{
@@ -447,9 +447,9 @@ namespace AlvoDor.Generated
 						var dataPoints = localVar_DataPointsCollected;
 						if (dataPoints == 6)
 						{
-							if (abf != null)
+							if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null)
 							{
-								abf.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+								sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
 							}
 							else
 							{
@@ -554,9 +554,9 @@ namespace AlvoDor.Generated
 							var dataPoints = localVar_DataPointsCollected;
 							if (dataPoints == 6)
 							{
-								if (abf != null)
+								if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null)
 								{
-									abf.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+									sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
 								}
 								else
 								{
@@ -642,9 +642,9 @@ namespace AlvoDor.Generated
 						var dataPoints = localVar_DataPointsCollected;
 						if (dataPoints == 6)
 						{
-							if (abf != null)
+							if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null)
 							{
-								abf.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+								sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
 							}
 							else
 							{

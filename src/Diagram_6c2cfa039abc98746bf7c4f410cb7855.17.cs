@@ -149,9 +149,9 @@ namespace AlvoDor.Generated
               // this branch.
               if (dataPoints == 6)
               {
-                if (abf != null)
+                if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null)
                 {
-                  abf.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+                  sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
                 }
                 else
                 {
@@ -246,9 +246,9 @@ namespace AlvoDor.Generated
             int dataPoints = localVar_DataPointsCollected;
             if (dataPoints == 6)
             {
-              if (abf != null)
+              if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null)
               {
-                abf.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+                sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
               }
               else
               {
@@ -380,9 +380,9 @@ namespace AlvoDor.Generated
                 int dataPoints = localVar_DataPointsCollected;
                 if (dataPoints == 6)
                 {
-                  if (abf != null)
+                  if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null)
                   {
-                    abf.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+                    sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
                   }
                   else
                   {
@@ -482,9 +482,9 @@ namespace AlvoDor.Generated
               int dataPoints = localVar_DataPointsCollected;
               if (dataPoints == 6)
               {
-                if (abf != null)
+                if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null)
                 {
-                  abf.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+                  sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
                 }
                 else
                 {
@@ -574,9 +574,9 @@ namespace AlvoDor.Generated
             int dataPoints = localVar_DataPointsCollected;
             if (dataPoints == 6)
             {
-              if (abf != null)
+              if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null)
               {
-                abf.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+                sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
               }
               else
               {

@@ -87,13 +87,13 @@ namespace AlvoDor.Generated
                                 // small.
                                 if (switch_53a1eb85_86ee_4c37_aaaf_d9455084bb58_switch == ((System.Single)(6)))
                                 {
-                                    // When abf is null, the ready path still continues inline. It
+                                    // When sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 is null, the ready path still continues inline. It
                                     // clears the nearly-ready flag and goes to the same point that
                                     // the < 6 path uses, so the follow-up point has to read the
                                     // flag to tell the two apart.
-                                    if ((((object)(abf)) != (null)))
+                                    if ((((object)(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3)) != (null)))
                                     {
-                                        ((Melnoro.Sequence.ISequence)(abf)).Play(new Melnoro.Sequence.SequenceEnded(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After));
+                                        ((Melnoro.Sequence.ISequence)(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3)).Play(new Melnoro.Sequence.SequenceEnded(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After));
                                     }
                                     else
                                     {
@@ -232,9 +232,9 @@ namespace AlvoDor.Generated
                             // down. See the note in point_1b101880_..._In.
                             if (switch_83730e6f_135b_4e6f_bcb3_87300f7a4d89_switch == ((System.Single)(6)))
                             {
-                                if ((((object)(abf)) != (null)))
+                                if ((((object)(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3)) != (null)))
                                 {
-                                    ((Melnoro.Sequence.ISequence)(abf)).Play(new Melnoro.Sequence.SequenceEnded(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After));
+                                    ((Melnoro.Sequence.ISequence)(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3)).Play(new Melnoro.Sequence.SequenceEnded(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After));
                                 }
                                 else
                                 {
@@ -383,9 +383,9 @@ namespace AlvoDor.Generated
                                 // This is the clue count from before this pass's increment.
                                 if (switch_2ee4c472_b3a7_44d0_80cd_761df41ebf73_switch == ((System.Single)(6)))
                                 {
-                                    if ((((object)(abf)) != (null)))
+                                    if ((((object)(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3)) != (null)))
                                     {
-                                        ((Melnoro.Sequence.ISequence)(abf)).Play(new Melnoro.Sequence.SequenceEnded(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After));
+                                        ((Melnoro.Sequence.ISequence)(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3)).Play(new Melnoro.Sequence.SequenceEnded(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After));
                                     }
                                     else
                                     {
@@ -501,9 +501,9 @@ namespace AlvoDor.Generated
                             var switch_85a6769f_b108_42fa_94f9_657110dd2fd2_switch = localVar_DataPointsCollected;
                             if (switch_85a6769f_b108_42fa_94f9_657110dd2fd2_switch == ((System.Single)(6)))
                             {
-                                if ((((object)(abf)) != (null)))
+                                if ((((object)(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3)) != (null)))
                                 {
-                                    ((Melnoro.Sequence.ISequence)(abf)).Play(new Melnoro.Sequence.SequenceEnded(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After));
+                                    ((Melnoro.Sequence.ISequence)(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3)).Play(new Melnoro.Sequence.SequenceEnded(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After));
                                 }
                                 else
                                 {
@@ -610,9 +610,9 @@ namespace AlvoDor.Generated
                         // further down.
                         if (switch_01553ffe_f56e_4674_a03b_35f6a174671f_switch == ((System.Single)(6)))
                         {
-                            if ((((object)(abf)) != (null)))
+                            if ((((object)(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3)) != (null)))
                             {
-                                ((Melnoro.Sequence.ISequence)(abf)).Play(new Melnoro.Sequence.SequenceEnded(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After));
+                                ((Melnoro.Sequence.ISequence)(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3)).Play(new Melnoro.Sequence.SequenceEnded(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After));
                             }
                             else
                             {

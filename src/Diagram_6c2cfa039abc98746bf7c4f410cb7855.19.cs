@@ -235,8 +235,8 @@ int dataPoints = localVar_DataPointsCollected;
 // With exactly 6 data points, DomNearlyReadyToAnalyze is cleared before continuing. With fewer, it
 // is set. Both paths then go to the same next point.
 if (dataPoints == 6) {
-if ((object)abf != null) {
-abf.Play(new SequenceEnded(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After));
+if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 != null) {
+sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3.Play(new SequenceEnded(this.point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After));
 } else { Debug.Log("Play Sequence: null sequence");
 localVar_DomNearlyReadyToAnalyze = false;
 self.point_f460a083_4a1b_4539_b9e2_1b6f16e14850_In(sender, null);
@@ -311,11 +311,11 @@ if (localVar_LetterCloseUp != false) {
 // The flag is cleared before any sequence plays, so a repeat call during the close-out takes the
 // other branch.
 localVar_LetterCloseUp = false;
-if ((object)aap != null) {
-aap.Play(new SequenceEnded(this.point_9d51fd3b_f07a_46c6_a661_eaa2357e4158_After));
+if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Letter_ZoomOut_2 != null) {
+sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Letter_ZoomOut_2.Play(new SequenceEnded(this.point_9d51fd3b_f07a_46c6_a661_eaa2357e4158_After));
 } else { Debug.Log("Play Sequence: null sequence");
-if ((object)aaq != null) {
-aaq.Play(new SequenceEnded(this.point_d0d656a1_ad9c_4b39_b4d3_12d5cd93bdc4_After));
+if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_LetterInEnvelope_Interaction_Show_2 != null) {
+sceneVar_WashingtonDC_DominiquesApartment_MainRoom_LetterInEnvelope_Interaction_Show_2.Play(new SequenceEnded(this.point_d0d656a1_ad9c_4b39_b4d3_12d5cd93bdc4_After));
 } else { Debug.Log("Play Sequence: null sequence");
 self.point_2231ed97_c77b_4f47_9ce8_8d7c6f63b85b_In(sender, null);
 }
@@ -324,8 +324,8 @@ self.point_2231ed97_c77b_4f47_9ce8_8d7c6f63b85b_In(sender, null);
 else { if ((object)sceneVar_Global_SwitchToMainCam != null) {
 sceneVar_Global_SwitchToMainCam.Play(new SequenceEnded(this.point_eed15916_8461_4572_a69a_5b64a7456297_After));
 } else { Debug.Log("Play Sequence: null sequence");
-if ((object)aac != null) {
-aac.Play(new SequenceEnded(this.point_51e18493_fc5a_4c07_9419_8e96fa99fd65_After));
+if ((object)sceneVar_General_Walking_Disable_2 != null) {
+sceneVar_General_Walking_Disable_2.Play(new SequenceEnded(this.point_51e18493_fc5a_4c07_9419_8e96fa99fd65_After));
 } else { Debug.Log("Play Sequence: null sequence");
 // DominiqueBusy is cleared before Malachi walks back. After that, using the side table goes to the
 // operate branch, not the stand-up chain.
@@ -379,10 +379,10 @@ self.point_2840707d_199e_4130_bf51_0e19ba1f64dd_In(sender, null);
 public void point_9d51fd3b_f07a_46c6_a661_eaa2357e4158_After([In] object sender,[In] EventArgs args) {
 
 Diagram_6c2cfa039abc98746bf7c4f410cb7855 self = this;
-if ((object)aaq != null) {
-aaq.Play(new SequenceEnded(this.point_d0d656a1_ad9c_4b39_b4d3_12d5cd93bdc4_After));
+if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_LetterInEnvelope_Interaction_Show_2 != null) {
+sceneVar_WashingtonDC_DominiquesApartment_MainRoom_LetterInEnvelope_Interaction_Show_2.Play(new SequenceEnded(this.point_d0d656a1_ad9c_4b39_b4d3_12d5cd93bdc4_After));
 } else { Debug.Log("Play Sequence: null sequence");
-// Reaches the same flow as the aaq callback, so closing the letter ends in one place whether or
+// Reaches the same flow as the sceneVar_WashingtonDC_DominiquesApartment_MainRoom_LetterInEnvelope_Interaction_Show_2 callback, so closing the letter ends in one place whether or
 // not that sequence exists.
 self.point_2231ed97_c77b_4f47_9ce8_8d7c6f63b85b_In(sender, null);
 }
@@ -407,8 +407,8 @@ public void point_eed15916_8461_4572_a69a_5b64a7456297_After([In] object sender,
 Diagram_6c2cfa039abc98746bf7c4f410cb7855 self = this;
 // This repeats the tail of the letter-closed branch above, for use after the camera switch ends.
 // Both copies must stay the same.
-if ((object)aac != null) {
-aac.Play(new SequenceEnded(this.point_51e18493_fc5a_4c07_9419_8e96fa99fd65_After));
+if ((object)sceneVar_General_Walking_Disable_2 != null) {
+sceneVar_General_Walking_Disable_2.Play(new SequenceEnded(this.point_51e18493_fc5a_4c07_9419_8e96fa99fd65_After));
 } else { Debug.Log("Play Sequence: null sequence");
 localVar_DominiqueBusy = false;
 if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToCouchFromTable != null) {

@@ -421,8 +421,8 @@ namespace AlvoDor.Generated
             if (flow_28877e97_c409_496f_8ed8_245df8611236_.Out)
             {
                 {
-                    // The hint-page sequence chains into abh through its callback. If it is
-                    // missing, abh plays directly, so abh is reached either way.
+                    // The hint-page sequence chains into sceneVar_WashingtonDC_DominiquesApartment_MainRoom_ExitToBedroom_2 through its callback. If it is
+                    // missing, sceneVar_WashingtonDC_DominiquesApartment_MainRoom_ExitToBedroom_2 plays directly, so sceneVar_WashingtonDC_DominiquesApartment_MainRoom_ExitToBedroom_2 is reached either way.
                     if (null != sceneVar_HintBook_RemovePage_WashingtonDC_Dominique_BeAgreeable)
                     {
                         ((Melnoro.Sequence.ISequence)sceneVar_HintBook_RemovePage_WashingtonDC_Dominique_BeAgreeable).Play((Melnoro.Sequence.SequenceEnded)point_3f003231_0d28_4f77_aca3_8edc2892b1f3_After);
@@ -431,9 +431,9 @@ namespace AlvoDor.Generated
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                         {
-                            if (null != abh)
+                            if (null != sceneVar_WashingtonDC_DominiquesApartment_MainRoom_ExitToBedroom_2)
                             {
-                                ((Melnoro.Sequence.ISequence)abh).Play((Melnoro.Sequence.SequenceEnded)null);
+                                ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_ExitToBedroom_2).Play((Melnoro.Sequence.SequenceEnded)null);
                             }
                             else
                             {
@@ -471,9 +471,9 @@ namespace AlvoDor.Generated
         {
             {
                 // Played with no callback, so the script's own flow ends here.
-                if (null != abh)
+                if (null != sceneVar_WashingtonDC_DominiquesApartment_MainRoom_ExitToBedroom_2)
                 {
-                    ((Melnoro.Sequence.ISequence)abh).Play((Melnoro.Sequence.SequenceEnded)null);
+                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_ExitToBedroom_2).Play((Melnoro.Sequence.SequenceEnded)null);
                 }
                 else
                 {
@@ -550,19 +550,19 @@ namespace AlvoDor.Generated
                         else
                         {
                             int dataPoints = localVar_DataPointsCollected;
-                            // Exactly six data points plays abf. Fewer than six sets the
+                            // Exactly six data points plays sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3. Fewer than six sets the
                             // nearly-ready flag. More than six matches neither check, so nothing
                             // happens.
                             if (dataPoints == 6)
                             {
-                                if (null != abf)
+                                if (null != sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3)
                                 {
-                                    ((Melnoro.Sequence.ISequence)abf).Play((Melnoro.Sequence.SequenceEnded)point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3).Play((Melnoro.Sequence.SequenceEnded)point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
                                 }
                                 else
                                 {
                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                    // When abf is missing, the flag is cleared before moving on,
+                                    // When sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 is missing, the flag is cleared before moving on,
                                     // so the next step sees "ready" rather than "nearly ready".
                                     localVar_DomNearlyReadyToAnalyze = false;
                                     go.point_f460a083_4a1b_4539_b9e2_1b6f16e14850_In(sender, null);
@@ -652,15 +652,15 @@ namespace AlvoDor.Generated
                         // fewer than six, and above six does nothing.
                         if (dataPoints == 6)
                         {
-                            if (null != abf)
+                            if (null != sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3)
                             {
-                                ((Melnoro.Sequence.ISequence)abf).Play((Melnoro.Sequence.SequenceEnded)point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
+                                ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3).Play((Melnoro.Sequence.SequenceEnded)point_f940ef2c_20b0_420f_a611_9f0a4b3fb382_After);
                             }
                             else
                             {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 // Cleared before the next step, which matches the topic counter's
-                                // handling when abf is missing.
+                                // handling when sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 is missing.
                                 localVar_DomNearlyReadyToAnalyze = false;
                                 go.point_f460a083_4a1b_4539_b9e2_1b6f16e14850_In(sender, null);
                             }

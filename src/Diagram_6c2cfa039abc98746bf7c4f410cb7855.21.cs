@@ -189,9 +189,9 @@ namespace AlvoDor.Generated
         }
         
         public void point_94903fae_4737_4d33_a17a_2bc8b9625cb6_In([In] object sender, [In] EventArgs args) { // *31
-            // The flag picks between the after-reading sequence held in aan and the mail look
+            // The flag picks between the after-reading sequence held in sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_Mail_Look_AfterReadingLetter_2 and the mail look
             // before reading.
-            if(localVar_LetterOpened){ if(aan != null){ aan.Play(null);} else { Debug.Log("Play Sequence: null sequence"); }} else { if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_Mail_Look_BeforeReadingLetter != null){ sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_Mail_Look_BeforeReadingLetter.Play(null);} else { Debug.Log("Play Sequence: null sequence"); }} 
+            if(localVar_LetterOpened){ if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_Mail_Look_AfterReadingLetter_2 != null){ sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_Mail_Look_AfterReadingLetter_2.Play(null);} else { Debug.Log("Play Sequence: null sequence"); }} else { if(sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_Mail_Look_BeforeReadingLetter != null){ sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_Mail_Look_BeforeReadingLetter.Play(null);} else { Debug.Log("Play Sequence: null sequence"); }} 
         }
         
         public void point_b6d138e2_621d_46b5_90e9_3216dda3e432_In([In] object sender, [In] EventArgs args) { // *32

@@ -18,10 +18,10 @@ namespace AlvoDor.Generated {
         
         public void point_fb2072aa_6f9d_4b53_aa42_e9069da91d3c_In([System.Runtime.InteropServices.In()] object sender, [System.Runtime.InteropServices.In()] System.EventArgs args) {
             // The near-ready state is checked first, so it overrides the busy, analyzed and gift
-            // flags. In that state the Look response is always aao, whatever else is set.
+            // flags. In that state the Look response is always sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_Dominique_Look_WhenAlmostFinished_2, whatever else is set.
             if (this.localVar_DomNearlyReadyToAnalyze) {
-                if ((this.aao != null)) {
-                    this.aao.Play(null);
+                if ((this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_Dominique_Look_WhenAlmostFinished_2 != null)) {
+                    this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_Dominique_Look_WhenAlmostFinished_2.Play(null);
                 }
                 else {
                     // Every missing sequence only logs and does nothing else. Apart from the talk
@@ -110,13 +110,13 @@ namespace AlvoDor.Generated {
                 // if a played sequence changes it.
                 int localVar_DataPointsCollected1 = this.localVar_DataPointsCollected;
                 // Exactly five data points counts as "not enough" and falls through to the opening
-                // talk below; six or more with the Freyre analysis unsolved plays zw instead. With
+                // talk below; six or more with the Freyre analysis unsolved plays sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_2 instead. With
                 // six or more and the analysis already solved, neither branch runs and nothing
                 // plays.
                 if (((localVar_DataPointsCollected1 > 5) 
                             && (this._GlobalVariables_.Analysis_Freyre_IsSolved == false))) {
-                    if ((this.zw != null)) {
-                        this.zw.Play(null);
+                    if ((this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_2 != null)) {
+                        this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_2.Play(null);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");

@@ -11,7 +11,7 @@ namespace AlvoDor.Generated
 		/// </summary>
 		public override void Reset()
 		{
-			// Global_FadeIn is resolved three times in this method: here and for aar and aas. A
+			// Global_FadeIn is resolved three times in this method: here and for sceneVar_Global_FadeIn_2 and sceneVar_Global_FadeIn_3. A
 			// rename has to reach all three strings.
 			sceneVar_Global_FadeIn = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeIn");
 			// Interaction targets and characters are fetched with FindSceneObject. Named sequences
@@ -56,7 +56,7 @@ namespace AlvoDor.Generated
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTable_Operate_DominiqueWatching = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTable_Operate_DominiqueWatching");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_SideTable_Operate_DominiqueWatching = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_SideTable_Operate_DominiqueWatching");
 			sceneVar_ExitCloseupButton = FindSceneObject("ExitCloseupButton");
-			// Global_SwitchToMainCam is resolved five times: here and for aad, aae, aaf and aai. A
+			// Global_SwitchToMainCam is resolved five times: here and for sceneVar_Global_SwitchToMainCam_2, sceneVar_Global_SwitchToMainCam_3, sceneVar_Global_SwitchToMainCam_4 and sceneVar_Global_SwitchToMainCam_5. A
 			// rename in the scene has to be applied to all five strings.
 			sceneVar_Global_SwitchToMainCam = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_ZoomIntoTable = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_ZoomIntoTable");
@@ -90,11 +90,11 @@ namespace AlvoDor.Generated
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_Mail_Look_BeforeReadingLetter = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_Mail_Look_BeforeReadingLetter");
 			localVar_MartinDiscussed = false;
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_LetterCloseup_Look_BeforeMartinTopic = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_LetterCloseup_Look_BeforeMartinTopic");
-			// Mail_Look_AfterReadingLetter is resolved again for aan. Both strings must change
+			// Mail_Look_AfterReadingLetter is resolved again for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_Mail_Look_AfterReadingLetter_2. Both strings must change
 			// together.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_Mail_Look_AfterReadingLetter = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_Mail_Look_AfterReadingLetter");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_LetterCloseup_Look_AfterMartinTopic = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_LetterCloseup_Look_AfterMartinTopic");
-			// DominiqueFreyre is also resolved for aat with a separate FindSceneObject call by the
+			// DominiqueFreyre is also resolved for sceneVar_DominiqueFreyre_2 with a separate FindSceneObject call by the
 			// same name.
 			sceneVar_DominiqueFreyre = FindSceneObject("DominiqueFreyre");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_Dominique_Look_WhileFixingDrinks = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_Dominique_Look_WhileFixingDrinks");
@@ -105,7 +105,7 @@ namespace AlvoDor.Generated
 			localVar_WhiskeyGiven = false;
 			localVar_PhotoSeen = false;
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_ExitToMap = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_ExitToMap");
-			// ReadyToAnalyzeDominique is resolved three times in this method, here and for abf
+			// ReadyToAnalyzeDominique is resolved three times in this method, here and for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3
 			// further down, plus once more directly below. A rename has to reach all three
 			// strings.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique");
@@ -117,85 +117,85 @@ namespace AlvoDor.Generated
 			// Six DataPoint hint-book pages are resolved in this method: Vain here, and Doctor,
 			// Family, Breakup, Poison and Jealous further down. The collected count starts at 0.
 			localVar_DataPointsCollected = 0;
-			zw = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Door_Operate_FirstTime_Part2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Door_Operate_FirstTime_Part2");
-			// Global_AutoWalkOnly is resolved twice, here and for aaj.
+			// Global_AutoWalkOnly is resolved twice, here and for sceneVar_Global_AutoWalkOnly_2.
 			sceneVar_Global_AutoWalkOnly = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-			// Malachi_StandUp is resolved twice, here and for aaa.
+			// Malachi_StandUp is resolved twice, here and for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp_2.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp");
-			// Malachi_SitDown is resolved four times: here and for aak and aaw, plus once directly
+			// Malachi_SitDown is resolved four times: here and for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_3 and sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4, plus once directly
 			// below. A rename has to reach all four strings.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown");
-			zx = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown");
-			// Dominique_SitDown is resolved five times: here, for the next two fields, and for aam
-			// and aav. A rename has to reach all five strings.
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown");
+			// Dominique_SitDown is resolved five times: here, for the next two fields, and for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_4
+			// and sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_5. A rename has to reach all five strings.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown");
-			zy = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown");
-			zz = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown");
-			aaa = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp");
-			// DominiqueGuardSetup is resolved four times: here and for aab, aay and aaz.
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp");
+			// DominiqueGuardSetup is resolved four times: here and for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2, sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_3 and sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_4.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup");
-			// DominiqueMalachiCouchSetUp is resolved again for abc.
+			// DominiqueMalachiCouchSetUp is resolved again for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueMalachiCouchSetUp_2.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueMalachiCouchSetUp = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueMalachiCouchSetUp");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_Part2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_Part2");
-			aab = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup");
 			// This name follows a different location's naming, yet it is resolved in this scene
 			// the same way as the others. The string must match the scene object exactly as
 			// written.
 			sceneVar_Manhattan_FISTAmbleOffice_TalkMalachi_GuestChairs_Operate_AlreadySitting = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTAmbleOffice_TalkMalachi_GuestChairs_Operate_AlreadySitting");
-			// General_Walking_Disable is resolved again for aac, and General_Walking_Enable again
-			// for abg.
+			// General_Walking_Disable is resolved again for sceneVar_General_Walking_Disable_2, and General_Walking_Enable again
+			// for sceneVar_General_Walking_Enable_2.
 			sceneVar_General_Walking_Disable = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
 			sceneVar_General_Walking_Enable = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
-			aac = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
-			// Dominique_WalkToCouchFromKitchen is resolved again for aal.
+			sceneVar_General_Walking_Disable_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
+			// Dominique_WalkToCouchFromKitchen is resolved again for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromKitchen_2.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromKitchen = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromKitchen");
-			aad = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
-			aae = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
-			aaf = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
+			sceneVar_Global_SwitchToMainCam_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
+			sceneVar_Global_SwitchToMainCam_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
+			sceneVar_Global_SwitchToMainCam_4 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Letter_ZoomIn = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Letter_ZoomIn");
 			// LetterCloseUp is cleared between the letter zoom-in and zoom-out lookups.
-			// Letter_ZoomOut is resolved a second time for aap.
+			// Letter_ZoomOut is resolved a second time for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Letter_ZoomOut_2.
 			localVar_LetterCloseUp = false;
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Letter_ZoomOut = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Letter_ZoomOut");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterOtherTimes = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterOtherTimes");
-			// MalachiSitDown_LookAtDominique is resolved three times: here and for aag and aah.
+			// MalachiSitDown_LookAtDominique is resolved three times: here and for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_MalachiSitDown_LookAtDominique_2 and sceneVar_WashingtonDC_DominiquesApartment_MainRoom_MalachiSitDown_LookAtDominique_3.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_MalachiSitDown_LookAtDominique = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_MalachiSitDown_LookAtDominique");
-			// Dominique_WalkToCouchFromDoor is resolved again for aau.
+			// Dominique_WalkToCouchFromDoor is resolved again for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromDoor_2.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromDoor = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromDoor");
-			aag = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_MalachiSitDown_LookAtDominique");
-			aah = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_MalachiSitDown_LookAtDominique");
-			aai = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_MalachiSitDown_LookAtDominique_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_MalachiSitDown_LookAtDominique");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_MalachiSitDown_LookAtDominique_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_MalachiSitDown_LookAtDominique");
+			sceneVar_Global_SwitchToMainCam_5 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
 			// DominiqueSitting is cleared next to the DominiqueSitting and MalachiSitting
 			// sequences.
 			localVar_DominiqueSitting = false;
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_DominiqueSitting = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_DominiqueSitting");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_MalachiSitting = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_MalachiSitting");
-			aaj = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-			aak = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown");
-			aal = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromKitchen");
-			aam = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown");
+			sceneVar_Global_AutoWalkOnly_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromKitchen_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromKitchen");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_4 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown");
 			sceneVar_LetterInEnvelope_Interaction = FindSceneObject("LetterInEnvelope_Interaction");
-			aan = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_Mail_Look_AfterReadingLetter");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_Mail_Look_AfterReadingLetter_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_Mail_Look_AfterReadingLetter");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_LetterInEnvelope_Interaction_Hide = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_LetterInEnvelope_Interaction_Hide");
-			// LetterInEnvelope_Interaction_Show is resolved again for aaq.
+			// LetterInEnvelope_Interaction_Show is resolved again for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_LetterInEnvelope_Interaction_Show_2.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_LetterInEnvelope_Interaction_Show = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_LetterInEnvelope_Interaction_Show");
 			sceneVar_Painting_Interaction = FindSceneObject("Painting_Interaction");
 			// DomNearlyReadyToAnalyze is cleared next to the WhenAlmostFinished look. That look is
-			// resolved twice, here and for aao.
+			// resolved twice, here and for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_Dominique_Look_WhenAlmostFinished_2.
 			localVar_DomNearlyReadyToAnalyze = false;
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_Dominique_Look_WhenAlmostFinished = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_Dominique_Look_WhenAlmostFinished");
-			aao = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_Dominique_Look_WhenAlmostFinished");
-			aap = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Letter_ZoomOut");
-			aaq = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_LetterInEnvelope_Interaction_Show");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_Dominique_Look_WhenAlmostFinished_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_Dominique_Look_WhenAlmostFinished");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Letter_ZoomOut_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Letter_ZoomOut");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_LetterInEnvelope_Interaction_Show_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_LetterInEnvelope_Interaction_Show");
 			sceneVar_Mirror2_Interaction = FindSceneObject("Mirror2_Interaction");
 			sceneVar_Mirror3_Interaction = FindSceneObject("Mirror3_Interaction");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks_Stop = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks_Stop");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_PrepareDrinks_WalkModeGlasses = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_PrepareDrinks_WalkModeGlasses");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks_PlaceOnTable = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks_PlaceOnTable");
-			aar = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeIn");
-			aas = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeIn");
-			// EnterWithGifts_Setup is resolved again for abb.
+			sceneVar_Global_FadeIn_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeIn");
+			sceneVar_Global_FadeIn_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeIn");
+			// EnterWithGifts_Setup is resolved again for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup_2.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup");
 			// This name is spelled DominiquePutBoozeOnBar, while the DismountOnly lookup further
 			// down uses DominiquePutBoosOnBar. Each string is matched literally against its own
@@ -205,29 +205,29 @@ namespace AlvoDor.Generated
 			// both AddPage and RemovePage lookups further down.
 			sceneVar_HintBook_AddPage_WashingtonDC_Dominique_GiveGifts = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_WashingtonDC_Dominique_GiveGifts");
 			sceneVar_HintBook_AddPage_WashingtonDC_Dominique_DistractDominique = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_WashingtonDC_Dominique_DistractDominique");
-			// Dominique_WalkToDoor is resolved again for aba.
+			// Dominique_WalkToDoor is resolved again for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor_2.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor");
 			sceneVar_Malachi = FindSceneObject("Malachi");
-			aat = FindSceneObject("DominiqueFreyre");
-			aau = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromDoor");
-			aav = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown");
-			aaw = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown");
-			// Malachi_WalkToDoorFromCouch is resolved again for aax.
+			sceneVar_DominiqueFreyre_2 = FindSceneObject("DominiqueFreyre");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromDoor_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromDoor");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_5 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown");
+			// Malachi_WalkToDoorFromCouch is resolved again for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch");
-			aax = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch");
-			aay = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup");
-			aaz = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup");
-			aba = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_4 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToTableFromCouch = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToTableFromCouch");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBarFromDoor = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBarFromDoor");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToCouchFromTable = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToCouchFromTable");
-			// Malachi_WalkToCouchFromDoorAfterGifts is resolved again for abd.
+			// Malachi_WalkToCouchFromDoorAfterGifts is resolved again for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToCouchFromDoorAfterGifts_2.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToCouchFromDoorAfterGifts = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToCouchFromDoorAfterGifts");
-			abb = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup");
 			// The name is spelled WithEaringsOnly, and it is matched against the scene exactly as
 			// written.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromDoorWithEaringsOnly = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromDoorWithEaringsOnly");
-			abc = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueMalachiCouchSetUp");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueMalachiCouchSetUp_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueMalachiCouchSetUp");
 			// FlirtLevel is the only counter here that starts at 1 rather than 0. That matches the
 			// lowest suffix of the SitDownDominiqueFlirtLevel1 to Level4 sequences resolved
 			// further down. A fresh scene is at level 1.
@@ -247,10 +247,10 @@ namespace AlvoDor.Generated
 			// DominiqueTopics starts at 0 on every Reset, so the topic count does not carry across
 			// a restart.
 			localVar_DominiqueTopics = 0;
-			abd = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToCouchFromDoorAfterGifts");
-			// SitDownDominiqueFlirt is resolved again for abe.
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToCouchFromDoorAfterGifts_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToCouchFromDoorAfterGifts");
+			// SitDownDominiqueFlirt is resolved again for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirt_2.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirt = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirt");
-			abe = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirt");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirt_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirt");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_TopicDrink_NoBooze = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_TopicDrink_NoBooze");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_TopicDrink_FirstTime = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_TopicDrink_FirstTime");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_TopicDrink_OtherTimes = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_TopicDrink_OtherTimes");
@@ -282,13 +282,13 @@ namespace AlvoDor.Generated
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_TopicCollegeBoyfriend_RightfullyAngry = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_TopicCollegeBoyfriend_RightfullyAngry");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_TopicCollegeBoyfriend_WaterUnderTheBridge = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_TopicCollegeBoyfriend_WaterUnderTheBridge");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_TopicAngelaMartin = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_TopicAngelaMartin");
-			// ExitToBedroom is resolved again for abh.
+			// ExitToBedroom is resolved again for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_ExitToBedroom_2.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_ExitToBedroom = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_ExitToBedroom");
 			// DominiqueAlmostAppeased, DominiqueAppeased and DominiqueAppeased_Full are three
 			// separate sequences, each with its own name.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_DominiqueAlmostAppeased = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_DominiqueAlmostAppeased");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_DominiquePissed = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_DominiquePissed");
-			abf = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique");
 			sceneVar_HintBook_AddPage_Dossier_Freyre_DataPoint_Doctor = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Dossier_Freyre_DataPoint_Doctor");
 			sceneVar_HintBook_AddPage_Dossier_Freyre_DataPoint_Family = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Dossier_Freyre_DataPoint_Family");
 			sceneVar_HintBook_AddPage_Dossier_Freyre_DataPoint_Breakup = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Dossier_Freyre_DataPoint_Breakup");
@@ -298,7 +298,7 @@ namespace AlvoDor.Generated
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_StandUp = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_StandUp");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_AtBar = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_AtBar");
-			abg = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
+			sceneVar_General_Walking_Enable_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
 			// FlirtTopicsExplored starts at 0 before the five flirt sequences below are resolved:
 			// FirstTime through FourthTime, plus AfterFourthTime.
 			localVar_FlirtTopicsExplored = 0;
@@ -308,7 +308,7 @@ namespace AlvoDor.Generated
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Flirt_FourthTime = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Flirt_FourthTime");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Flirt_AfterFourthTime = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Flirt_AfterFourthTime");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_DominiqueIsFlirting = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_DominiqueIsFlirting");
-			abh = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_ExitToBedroom");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_ExitToBedroom_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_ExitToBedroom");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks_TakeFromTable = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks_TakeFromTable");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinksSecondTime = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinksSecondTime");
@@ -320,17 +320,17 @@ namespace AlvoDor.Generated
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirtLevel2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirtLevel2");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirtLevel3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirtLevel3");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirtLevel4 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirtLevel4");
-			// Malachi_TalkToDominique_Stop is resolved three times: here and for abi and abk.
+			// Malachi_TalkToDominique_Stop is resolved three times: here and for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2 and sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop");
-			abi = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirtLevel1 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirtLevel1");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinks = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinks");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinksLevel2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinksLevel2");
-			// Dominique_SitDown_AfterPlacingDrinksLevel4 is resolved again for abj. Only the
+			// Dominique_SitDown_AfterPlacingDrinksLevel4 is resolved again for sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinksLevel4_2. Only the
 			// unsuffixed, Level2 and Level4 variants of this sit-down are resolved in this method.
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinksLevel4 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinksLevel4");
-			abj = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinksLevel4");
-			abk = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinksLevel4_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinksLevel4");
+			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_StandUp_ToTakeDrinks = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Dominique_StandUp_ToTakeDrinks");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_LookAtDominique_Stop = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_Malachi_LookAtDominique_Stop");
 			sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_DominiqueAppeased_Full = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_DominiqueAppeased_Full");

@@ -701,21 +701,21 @@ namespace AlvoDor.Generated
 		}
 
 		/// <summary>
-		/// Plays aau and then aav. If aau is missing, aav is played straight away so the second
+		/// Plays sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromDoor_2 and then sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_5. If sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromDoor_2 is missing, sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_5 is played straight away so the second
 		/// sequence still runs.
 		/// </summary>
 		public void point_71b717dd_ee3f_4598_8678_f6d834f48bce_In([In] object sender, [In] System.EventArgs args)
 		{
-			if (aau != null)
+			if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromDoor_2 != null)
 			{
-				((ISequence)aau).Play(point_71b717dd_ee3f_4598_8678_f6d834f48bce_After);
+				((ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromDoor_2).Play(point_71b717dd_ee3f_4598_8678_f6d834f48bce_After);
 			}
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
-				if (aav != null)
+				if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_5 != null)
 				{
-					((ISequence)aav).Play(null);
+					((ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_5).Play(null);
 				}
 				else
 				{
@@ -726,9 +726,9 @@ namespace AlvoDor.Generated
 
 		public void point_71b717dd_ee3f_4598_8678_f6d834f48bce_After([In] object sender, [In] System.EventArgs args)
 		{
-			if (aav != null)
+			if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_5 != null)
 			{
-				((ISequence)aav).Play(null);
+				((ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_5).Play(null);
 			}
 			else
 			{
@@ -745,8 +745,8 @@ namespace AlvoDor.Generated
 
 		public void point_f9a5cda6_93b0_4a6f_a302_256b191e1941_In([In] object sender, [In] System.EventArgs args)
 		{
-			// Passes sceneVar_Malachi, aat and 0.75f to this flow.
-			flow_f9a5cda6_93b0_4a6f_a302_256b191e1941_.In(sceneVar_Malachi, aat, 0.75f);
+			// Passes sceneVar_Malachi, sceneVar_DominiqueFreyre_2 and 0.75f to this flow.
+			flow_f9a5cda6_93b0_4a6f_a302_256b191e1941_.In(sceneVar_Malachi, sceneVar_DominiqueFreyre_2, 0.75f);
 		}
 
 		public void point_c4da1202_60f1_4b2e_a07f_01094c0ee956_In([In] object sender, [In] System.EventArgs args)
@@ -775,8 +775,8 @@ namespace AlvoDor.Generated
 					switchVar_30079b669c074385b22576523c03f6b8 = localVar_FlirtLevel;
 					if (switchVar_30079b669c074385b22576523c03f6b8 > 3)
 					{
-						// If the level sequence is missing, this falls through to abi directly. If
-						// abi is also missing, it returns from "MalachiSitDownFlirt" at once, so
+						// If the level sequence is missing, this falls through to sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2 directly. If
+						// sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2 is also missing, it returns from "MalachiSitDownFlirt" at once, so
 						// the subroutine always unwinds even with no sequences assigned.
 						if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirtLevel4 != null)
 						{
@@ -785,9 +785,9 @@ namespace AlvoDor.Generated
 						else
 						{
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
-							if (abi != null)
+							if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2 != null)
 							{
-								((ISequence)abi).Play(point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After);
+								((ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2).Play(point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After);
 							}
 							else
 							{
@@ -812,9 +812,9 @@ namespace AlvoDor.Generated
 						else
 						{
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
-							if (abi != null)
+							if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2 != null)
 							{
-								((ISequence)abi).Play(point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After);
+								((ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2).Play(point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After);
 							}
 							else
 							{
@@ -840,9 +840,9 @@ namespace AlvoDor.Generated
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
-						if (abi != null)
+						if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2 != null)
 						{
-							((ISequence)abi).Play(point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After);
+							((ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2).Play(point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After);
 						}
 						else
 						{
@@ -868,9 +868,9 @@ namespace AlvoDor.Generated
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
-					if (abi != null)
+					if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2 != null)
 					{
-						((ISequence)abi).Play(point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After);
+						((ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2).Play(point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After);
 					}
 					else
 					{
@@ -890,14 +890,14 @@ namespace AlvoDor.Generated
 
 		/// <summary>
 		/// Completion of the level-4 sit-down. The level-3, level-2 and level-1 completions below
-		/// have the same body: play abi, then return from "MalachiSitDownFlirt" once it ends. Keep
+		/// have the same body: play sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2, then return from "MalachiSitDownFlirt" once it ends. Keep
 		/// these four in step if one changes.
 		/// </summary>
 		public void point_1b260678_2408_4356_9578_d31cce6db015_After([In] object sender, [In] System.EventArgs args)
 		{
-			if (abi != null)
+			if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2 != null)
 			{
-				((ISequence)abi).Play(point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After);
+				((ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2).Play(point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After);
 			}
 			else
 			{
@@ -915,7 +915,7 @@ namespace AlvoDor.Generated
 
 		/// <summary>
 		/// Final step of every MalachiSitDownFlirt path. The subroutine return must happen only
-		/// here or in the null fallbacks. Returning earlier would resume the caller while abi is
+		/// here or in the null fallbacks. Returning earlier would resume the caller while sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2 is
 		/// still playing.
 		/// </summary>
 		public void point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After([In] object sender, [In] System.EventArgs args)
@@ -932,9 +932,9 @@ namespace AlvoDor.Generated
 
 		public void point_f95014b7_c467_4aa1_a75e_ec9f236537bd_After([In] object sender, [In] System.EventArgs args)
 		{
-			if (abi != null)
+			if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2 != null)
 			{
-				((ISequence)abi).Play(point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After);
+				((ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2).Play(point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After);
 			}
 			else
 			{
@@ -952,9 +952,9 @@ namespace AlvoDor.Generated
 
 		public void point_0b49b94b_2090_48f5_b6ae_1918f52d19e9_After([In] object sender, [In] System.EventArgs args)
 		{
-			if (abi != null)
+			if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2 != null)
 			{
-				((ISequence)abi).Play(point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After);
+				((ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2).Play(point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After);
 			}
 			else
 			{
@@ -972,9 +972,9 @@ namespace AlvoDor.Generated
 
 		public void point_2d86ad24_45f8_4b7d_ac4e_f5f13590436c_After([In] object sender, [In] System.EventArgs args)
 		{
-			if (abi != null)
+			if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2 != null)
 			{
-				((ISequence)abi).Play(point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After);
+				((ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2).Play(point_f4f9559b_c268_4cb9_a9ec_1894983bcc85_After);
 			}
 			else
 			{

@@ -35,12 +35,12 @@ namespace AlvoDor.Generated {
                     // Also played with no handler, so the next step follows at once.
                     if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup != null) {
                         ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup).Play(null);
-                        // First step in this chain that passes a completion handler. When aar is
+                        // First step in this chain that passes a completion handler. When sceneVar_Global_FadeIn_2 is
                         // bound, none of the later first-visit steps, flags or hint pages are
                         // started from here; continuation is left to
                         // point_3f277661_9554_43d3_b915_d49c034032cb_After.
-                        if ((object)aar != null) {
-                            ((Melnoro.Sequence.ISequence)aar).Play(new Melnoro.Sequence.SequenceEnded(
+                        if ((object)sceneVar_Global_FadeIn_2 != null) {
+                            ((Melnoro.Sequence.ISequence)sceneVar_Global_FadeIn_2).Play(new Melnoro.Sequence.SequenceEnded(
                                         this.point_3f277661_9554_43d3_b915_d49c034032cb_After));
                         }
                         else {
@@ -48,7 +48,7 @@ namespace AlvoDor.Generated {
                             // alone does not say which field was null. After logging, the chain
                             // moves straight on to the next step.
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
-                            // Reached only when aar is null. EnterFirstTime defers to its own
+                            // Reached only when sceneVar_Global_FadeIn_2 is null. EnterFirstTime defers to its own
                             // handler when bound; otherwise the couch setup is tried next.
                             if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime != null) {
                                 ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime).Play(new Melnoro.Sequence.SequenceEnded(
@@ -78,11 +78,11 @@ namespace AlvoDor.Generated {
                                     // because Part2 never holds the chain back.
                                     if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_Part2 != null) {
                                         ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_Part2).Play(null);
-                                        // aaw carries a handler. When it is bound, the hint-book
+                                        // sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 carries a handler. When it is bound, the hint-book
                                         // pages, walking disable and flags below are left to
                                         // point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After.
-                                        if ((object)aaw != null) {
-                                            ((Melnoro.Sequence.ISequence)aaw).Play(new Melnoro.Sequence.SequenceEnded(
+                                        if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 != null) {
+                                            ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4).Play(new Melnoro.Sequence.SequenceEnded(
                                                         this.point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
                                         }
                                         else {
@@ -132,18 +132,18 @@ namespace AlvoDor.Generated {
                                                             }
                                                             else {
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                                // Last handler step before the flags. When aad is
+                                                                // Last handler step before the flags. When sceneVar_Global_SwitchToMainCam_2 is
                                                                 // bound, the flags and the gift hint page are not
                                                                 // set from this method.
-                                                                if ((object)aad != null) {
-                                                                    ((Melnoro.Sequence.ISequence)aad).Play(new Melnoro.Sequence.SequenceEnded(
+                                                                if ((object)sceneVar_Global_SwitchToMainCam_2 != null) {
+                                                                    ((Melnoro.Sequence.ISequence)sceneVar_Global_SwitchToMainCam_2).Play(new Melnoro.Sequence.SequenceEnded(
                                                                                 this.point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
                                                                 }
                                                                 else {
                                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                                     // These three flags are set inline only when every
-                                                                    // handler step above was missing. Example: with aar
-                                                                    // bound, nothing from aar onward, including these
+                                                                    // handler step above was missing. Example: with sceneVar_Global_FadeIn_2
+                                                                    // bound, nothing from sceneVar_Global_FadeIn_2 onward, including these
                                                                     // assignments, runs in this call.
                                                                     _GlobalVariables_.Ch6_WhiskeyDesired = true;
                                                                     _GlobalVariables_.MalachiSitting = true;
@@ -175,11 +175,11 @@ namespace AlvoDor.Generated {
                                         }
                                     }
                                     else {
-                                        // Part2 missing: the steps from aaw onward match the bound
+                                        // Part2 missing: the steps from sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 onward match the bound
                                         // case above step for step.
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                        if ((object)aaw != null) {
-                                            ((Melnoro.Sequence.ISequence)aaw).Play(new Melnoro.Sequence.SequenceEnded(
+                                        if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 != null) {
+                                            ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4).Play(new Melnoro.Sequence.SequenceEnded(
                                                         this.point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
                                         }
                                         else {
@@ -214,8 +214,8 @@ namespace AlvoDor.Generated {
                                                             }
                                                             else {
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                                if ((object)aad != null) {
-                                                                    ((Melnoro.Sequence.ISequence)aad).Play(new Melnoro.Sequence.SequenceEnded(
+                                                                if ((object)sceneVar_Global_SwitchToMainCam_2 != null) {
+                                                                    ((Melnoro.Sequence.ISequence)sceneVar_Global_SwitchToMainCam_2).Play(new Melnoro.Sequence.SequenceEnded(
                                                                                 this.point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
                                                                 }
                                                                 else {
@@ -248,11 +248,11 @@ namespace AlvoDor.Generated {
                         }
                     }
                     else {
-                        // DominiqueGuardSetup missing: the chain goes on from aar exactly as in
+                        // DominiqueGuardSetup missing: the chain goes on from sceneVar_Global_FadeIn_2 exactly as in
                         // the bound case, because the guard setup had no handler.
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if ((object)aar != null) {
-                            ((Melnoro.Sequence.ISequence)aar).Play(new Melnoro.Sequence.SequenceEnded(
+                        if ((object)sceneVar_Global_FadeIn_2 != null) {
+                            ((Melnoro.Sequence.ISequence)sceneVar_Global_FadeIn_2).Play(new Melnoro.Sequence.SequenceEnded(
                                         this.point_3f277661_9554_43d3_b915_d49c034032cb_After));
                         }
                         else {
@@ -277,8 +277,8 @@ namespace AlvoDor.Generated {
                                     diagramInstance.point_9ea45f0b_b193_4e76_bf8c_dc128e845419_Wait(sender, null);
                                     if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_Part2 != null) {
                                         ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_Part2).Play(null);
-                                        if ((object)aaw != null) {
-                                            ((Melnoro.Sequence.ISequence)aaw).Play(new Melnoro.Sequence.SequenceEnded(
+                                        if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 != null) {
+                                            ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4).Play(new Melnoro.Sequence.SequenceEnded(
                                                         this.point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
                                         }
                                         else {
@@ -313,8 +313,8 @@ namespace AlvoDor.Generated {
                                                             }
                                                             else {
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                                if ((object)aad != null) {
-                                                                    ((Melnoro.Sequence.ISequence)aad).Play(new Melnoro.Sequence.SequenceEnded(
+                                                                if ((object)sceneVar_Global_SwitchToMainCam_2 != null) {
+                                                                    ((Melnoro.Sequence.ISequence)sceneVar_Global_SwitchToMainCam_2).Play(new Melnoro.Sequence.SequenceEnded(
                                                                                 this.point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
                                                                 }
                                                                 else {
@@ -343,8 +343,8 @@ namespace AlvoDor.Generated {
                                     else {
                                         // Part2 missing in this copy: the chain is unchanged.
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                        if ((object)aaw != null) {
-                                            ((Melnoro.Sequence.ISequence)aaw).Play(new Melnoro.Sequence.SequenceEnded(
+                                        if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 != null) {
+                                            ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4).Play(new Melnoro.Sequence.SequenceEnded(
                                                         this.point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
                                         }
                                         else {
@@ -379,8 +379,8 @@ namespace AlvoDor.Generated {
                                                             }
                                                             else {
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                                if ((object)aad != null) {
-                                                                    ((Melnoro.Sequence.ISequence)aad).Play(new Melnoro.Sequence.SequenceEnded(
+                                                                if ((object)sceneVar_Global_SwitchToMainCam_2 != null) {
+                                                                    ((Melnoro.Sequence.ISequence)sceneVar_Global_SwitchToMainCam_2).Play(new Melnoro.Sequence.SequenceEnded(
                                                                                 this.point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
                                                                 }
                                                                 else {
@@ -417,8 +417,8 @@ namespace AlvoDor.Generated {
                     // From here the body repeats the two copies under the bound WalkToDoor branch.
                     if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup != null) {
                         ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup).Play(null);
-                        if ((object)aar != null) {
-                            ((Melnoro.Sequence.ISequence)aar).Play(new Melnoro.Sequence.SequenceEnded(
+                        if ((object)sceneVar_Global_FadeIn_2 != null) {
+                            ((Melnoro.Sequence.ISequence)sceneVar_Global_FadeIn_2).Play(new Melnoro.Sequence.SequenceEnded(
                                         this.point_3f277661_9554_43d3_b915_d49c034032cb_After));
                         }
                         else {
@@ -442,8 +442,8 @@ namespace AlvoDor.Generated {
                                     diagramInstance.point_9ea45f0b_b193_4e76_bf8c_dc128e845419_Wait(sender, null);
                                     if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_Part2 != null) {
                                         ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_Part2).Play(null);
-                                        if ((object)aaw != null) {
-                                            ((Melnoro.Sequence.ISequence)aaw).Play(new Melnoro.Sequence.SequenceEnded(
+                                        if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 != null) {
+                                            ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4).Play(new Melnoro.Sequence.SequenceEnded(
                                                         this.point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
                                         }
                                         else {
@@ -478,8 +478,8 @@ namespace AlvoDor.Generated {
                                                             }
                                                             else {
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                                if ((object)aad != null) {
-                                                                    ((Melnoro.Sequence.ISequence)aad).Play(new Melnoro.Sequence.SequenceEnded(
+                                                                if ((object)sceneVar_Global_SwitchToMainCam_2 != null) {
+                                                                    ((Melnoro.Sequence.ISequence)sceneVar_Global_SwitchToMainCam_2).Play(new Melnoro.Sequence.SequenceEnded(
                                                                                 this.point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
                                                                 }
                                                                 else {
@@ -507,8 +507,8 @@ namespace AlvoDor.Generated {
                                     else {
                                         // Part2 missing: the steps are unchanged.
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                        if ((object)aaw != null) {
-                                            ((Melnoro.Sequence.ISequence)aaw).Play(new Melnoro.Sequence.SequenceEnded(
+                                        if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 != null) {
+                                            ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4).Play(new Melnoro.Sequence.SequenceEnded(
                                                         this.point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
                                         }
                                         else {
@@ -543,8 +543,8 @@ namespace AlvoDor.Generated {
                                                             }
                                                             else {
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                                if ((object)aad != null) {
-                                                                    ((Melnoro.Sequence.ISequence)aad).Play(new Melnoro.Sequence.SequenceEnded(
+                                                                if ((object)sceneVar_Global_SwitchToMainCam_2 != null) {
+                                                                    ((Melnoro.Sequence.ISequence)sceneVar_Global_SwitchToMainCam_2).Play(new Melnoro.Sequence.SequenceEnded(
                                                                                 this.point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
                                                                 }
                                                                 else {
@@ -575,10 +575,10 @@ namespace AlvoDor.Generated {
                     }
                     else {
                         // Both WalkToDoor and DominiqueGuardSetup missing: the chain still starts
-                        // at aar.
+                        // at sceneVar_Global_FadeIn_2.
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if ((object)aar != null) {
-                            ((Melnoro.Sequence.ISequence)aar).Play(new Melnoro.Sequence.SequenceEnded(
+                        if ((object)sceneVar_Global_FadeIn_2 != null) {
+                            ((Melnoro.Sequence.ISequence)sceneVar_Global_FadeIn_2).Play(new Melnoro.Sequence.SequenceEnded(
                                         this.point_3f277661_9554_43d3_b915_d49c034032cb_After));
                         }
                         else {
@@ -602,8 +602,8 @@ namespace AlvoDor.Generated {
                                     diagramInstance.point_9ea45f0b_b193_4e76_bf8c_dc128e845419_Wait(sender, null);
                                     if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_Part2 != null) {
                                         ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_Part2).Play(null);
-                                        if ((object)aaw != null) {
-                                            ((Melnoro.Sequence.ISequence)aaw).Play(new Melnoro.Sequence.SequenceEnded(
+                                        if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 != null) {
+                                            ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4).Play(new Melnoro.Sequence.SequenceEnded(
                                                         this.point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
                                         }
                                         else {
@@ -638,8 +638,8 @@ namespace AlvoDor.Generated {
                                                             }
                                                             else {
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                                if ((object)aad != null) {
-                                                                    ((Melnoro.Sequence.ISequence)aad).Play(new Melnoro.Sequence.SequenceEnded(
+                                                                if ((object)sceneVar_Global_SwitchToMainCam_2 != null) {
+                                                                    ((Melnoro.Sequence.ISequence)sceneVar_Global_SwitchToMainCam_2).Play(new Melnoro.Sequence.SequenceEnded(
                                                                                 this.point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
                                                                 }
                                                                 else {
@@ -667,8 +667,8 @@ namespace AlvoDor.Generated {
                                     else {
                                         // Part2 missing: the steps are unchanged.
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                        if ((object)aaw != null) {
-                                            ((Melnoro.Sequence.ISequence)aaw).Play(new Melnoro.Sequence.SequenceEnded(
+                                        if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 != null) {
+                                            ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4).Play(new Melnoro.Sequence.SequenceEnded(
                                                         this.point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
                                         }
                                         else {
@@ -703,8 +703,8 @@ namespace AlvoDor.Generated {
                                                             }
                                                             else {
                                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                                                if ((object)aad != null) {
-                                                                    ((Melnoro.Sequence.ISequence)aad).Play(new Melnoro.Sequence.SequenceEnded(
+                                                                if ((object)sceneVar_Global_SwitchToMainCam_2 != null) {
+                                                                    ((Melnoro.Sequence.ISequence)sceneVar_Global_SwitchToMainCam_2).Play(new Melnoro.Sequence.SequenceEnded(
                                                                                 this.point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
                                                                 }
                                                                 else {
@@ -742,19 +742,19 @@ namespace AlvoDor.Generated {
                 // earringsStatus is read only inside the branch that assigns it.
                 Melnoro.Gameplay.InventoryItemStatus whiskeyStatus, earringsStatus;
                 // Played with no handler, so the status checks below run at once whether or not
-                // aas is bound. The else branch repeats the same selection.
-                if ((object)aas != null) {
-                    ((Melnoro.Sequence.ISequence)aas).Play(null);
+                // sceneVar_Global_FadeIn_3 is bound. The else branch repeats the same selection.
+                if ((object)sceneVar_Global_FadeIn_3 != null) {
+                    ((Melnoro.Sequence.ISequence)sceneVar_Global_FadeIn_3).Play(null);
                     // Read once and shared by both checks below, so at most one of them matches.
                     whiskeyStatus = _GlobalVariables_.Ch6_Whiskey.Status;
                     // The whiskey takes precedence. When it is Selected, the earrings status is
                     // never read. Example: whiskey Selected and earrings Selected gives only the
                     // just-booze dialogue.
                     if (whiskeyStatus == Melnoro.Gameplay.InventoryItemStatus.Selected) {
-                        // aay and then the gifts setup are played with no handler, so the dialogue
+                        // sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_3 and then the gifts setup are played with no handler, so the dialogue
                         // below starts in the same call.
-                        if ((object)aay != null) {
-                            ((Melnoro.Sequence.ISequence)aay).Play(null);
+                        if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_3 != null) {
+                            ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_3).Play(null);
                             if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup != null) {
                                 ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup).Play(null);
                                 // EnterWithJustBooze defers to
@@ -786,7 +786,7 @@ namespace AlvoDor.Generated {
                             }
                         }
                         else {
-                            // aay missing: the rest of the whiskey branch is unchanged.
+                            // sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_3 missing: the rest of the whiskey branch is unchanged.
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
                             if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup != null) {
                                 ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup).Play(null);
@@ -817,13 +817,13 @@ namespace AlvoDor.Generated {
                     if (whiskeyStatus == Melnoro.Gameplay.InventoryItemStatus.NotSelected || whiskeyStatus == Melnoro.Gameplay.InventoryItemStatus.None) {
                         // Read only when the whiskey is not Selected.
                         earringsStatus = _GlobalVariables_.Ch6_Earrings.Status;
-                        // Earrings Selected without the whiskey: aaz and abb are played with no
+                        // Earrings Selected without the whiskey: sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_4 and sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup_2 are played with no
                         // handler, then the just-earrings dialogue.
                         if (earringsStatus == Melnoro.Gameplay.InventoryItemStatus.Selected) {
-                            if ((object)aaz != null) {
-                                ((Melnoro.Sequence.ISequence)aaz).Play(null);
-                                if ((object)abb != null) {
-                                    ((Melnoro.Sequence.ISequence)abb).Play(null);
+                            if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_4 != null) {
+                                ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_4).Play(null);
+                                if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup_2 != null) {
+                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup_2).Play(null);
                                     // EnterWithJustEarrings defers to
                                     // point_8afd8bf5_36b1_4e10_aa29_d6ba602b554f_After when bound.
                                     // When it is missing,
@@ -839,7 +839,7 @@ namespace AlvoDor.Generated {
                                     }
                                 }
                                 else {
-                                    // abb missing: the dialogue step is the same.
+                                    // sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup_2 missing: the dialogue step is the same.
                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                                     if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithJustEarrings != null) {
                                         ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithJustEarrings).Play(new Melnoro.Sequence.SequenceEnded(
@@ -852,10 +852,10 @@ namespace AlvoDor.Generated {
                                 }
                             }
                             else {
-                                // aaz missing: abb and the dialogue follow as in the bound case.
+                                // sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_4 missing: sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup_2 and the dialogue follow as in the bound case.
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                if ((object)abb != null) {
-                                    ((Melnoro.Sequence.ISequence)abb).Play(null);
+                                if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup_2 != null) {
+                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup_2).Play(null);
                                     if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithJustEarrings != null) {
                                         ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithJustEarrings).Play(new Melnoro.Sequence.SequenceEnded(
                                                     this.point_8afd8bf5_36b1_4e10_aa29_d6ba602b554f_After));
@@ -881,12 +881,12 @@ namespace AlvoDor.Generated {
                         // Neither gift selected: default entrance. As with the whiskey, an
                         // earrings status outside these three values plays nothing further.
                         if (earringsStatus == Melnoro.Gameplay.InventoryItemStatus.NotSelected || earringsStatus == Melnoro.Gameplay.InventoryItemStatus.None) {
-                            // aba and aab are played with no handler, so the entrance dialogue
+                            // sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor_2 and sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2 are played with no handler, so the entrance dialogue
                             // below starts in the same call.
-                            if ((object)aba != null) {
-                                ((Melnoro.Sequence.ISequence)aba).Play(null);
-                                if ((object)aab != null) {
-                                    ((Melnoro.Sequence.ISequence)aab).Play(null);
+                            if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor_2 != null) {
+                                ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor_2).Play(null);
+                                if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2 != null) {
+                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2).Play(null);
                                     // Dialogues are tried in order: EnterOtherTimes, then
                                     // EnterWithoutGifts, then WalkToCouchFromDoor. Only the first
                                     // bound one is started here; each later one runs from this
@@ -919,8 +919,8 @@ namespace AlvoDor.Generated {
                                                 // Walk missing: the wait still runs, and one more
                                                 // step follows it inline.
                                                 diagramInstance.point_15bc123b_6da3_420d_bf9c_48a876d804cb_Wait(sender, null);
-                                                if ((object)zz != null) {
-                                                    ((Melnoro.Sequence.ISequence)zz).Play(null);
+                                                if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 != null) {
+                                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3).Play(null);
                                                 }
                                                 else {
                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -930,7 +930,7 @@ namespace AlvoDor.Generated {
                                     }
                                 }
                                 else {
-                                    // aab missing: the dialogue order is the same.
+                                    // sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2 missing: the dialogue order is the same.
                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                                     if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterOtherTimes != null) {
                                         ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterOtherTimes).Play(new Melnoro.Sequence.SequenceEnded(
@@ -952,8 +952,8 @@ namespace AlvoDor.Generated {
                                             else {
                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                 diagramInstance.point_15bc123b_6da3_420d_bf9c_48a876d804cb_Wait(sender, null);
-                                                if ((object)zz != null) {
-                                                    ((Melnoro.Sequence.ISequence)zz).Play(null);
+                                                if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 != null) {
+                                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3).Play(null);
                                                 }
                                                 else {
                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -964,11 +964,11 @@ namespace AlvoDor.Generated {
                                 }
                             }
                             else {
-                                // aba missing: aab and the dialogue order are the same as in the
+                                // sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor_2 missing: sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2 and the dialogue order are the same as in the
                                 // bound case.
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                if ((object)aab != null) {
-                                    ((Melnoro.Sequence.ISequence)aab).Play(null);
+                                if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2 != null) {
+                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2).Play(null);
                                     if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterOtherTimes != null) {
                                         ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterOtherTimes).Play(new Melnoro.Sequence.SequenceEnded(
                                                     this.point_9af7613b_56a0_4d64_b18c_8fada98b105a_After));
@@ -992,8 +992,8 @@ namespace AlvoDor.Generated {
                                                 // Walk missing: the wait runs, then one more step
                                                 // follows inline.
                                                 diagramInstance.point_15bc123b_6da3_420d_bf9c_48a876d804cb_Wait(sender, null);
-                                                if ((object)zz != null) {
-                                                    ((Melnoro.Sequence.ISequence)zz).Play(null);
+                                                if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 != null) {
+                                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3).Play(null);
                                                 }
                                                 else {
                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -1003,7 +1003,7 @@ namespace AlvoDor.Generated {
                                     }
                                 }
                                 else {
-                                    // aba and aab both missing: the dialogue order is still
+                                    // sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor_2 and sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2 both missing: the dialogue order is still
                                     // unchanged.
                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                                     if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterOtherTimes != null) {
@@ -1026,8 +1026,8 @@ namespace AlvoDor.Generated {
                                             else {
                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                 diagramInstance.point_15bc123b_6da3_420d_bf9c_48a876d804cb_Wait(sender, null);
-                                                if ((object)zz != null) {
-                                                    ((Melnoro.Sequence.ISequence)zz).Play(null);
+                                                if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 != null) {
+                                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3).Play(null);
                                                 }
                                                 else {
                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -1041,7 +1041,7 @@ namespace AlvoDor.Generated {
                     }
                 }
                 else {
-                    // aas missing: the selection below matches the bound case step for step. Any
+                    // sceneVar_Global_FadeIn_3 missing: the selection below matches the bound case step for step. Any
                     // change to either copy has to be made in both.
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     // Read once here too, so the two whiskey checks below cannot disagree.
@@ -1049,8 +1049,8 @@ namespace AlvoDor.Generated {
                     // The whiskey takes precedence here as well; the earrings are not read when it
                     // is Selected.
                     if (whiskeyStatus == Melnoro.Gameplay.InventoryItemStatus.Selected) {
-                        if ((object)aay != null) {
-                            ((Melnoro.Sequence.ISequence)aay).Play(null);
+                        if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_3 != null) {
+                            ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_3).Play(null);
                             if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup != null) {
                                 ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup).Play(null);
                                 if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithJustBooze != null) {
@@ -1110,10 +1110,10 @@ namespace AlvoDor.Generated {
                         // Earrings Selected without the whiskey: the same steps as the bound-aas
                         // copy.
                         if (earringsStatus == Melnoro.Gameplay.InventoryItemStatus.Selected) {
-                            if ((object)aaz != null) {
-                                ((Melnoro.Sequence.ISequence)aaz).Play(null);
-                                if ((object)abb != null) {
-                                    ((Melnoro.Sequence.ISequence)abb).Play(null);
+                            if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_4 != null) {
+                                ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_4).Play(null);
+                                if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup_2 != null) {
+                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup_2).Play(null);
                                     if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithJustEarrings != null) {
                                         ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithJustEarrings).Play(new Melnoro.Sequence.SequenceEnded(
                                                     this.point_8afd8bf5_36b1_4e10_aa29_d6ba602b554f_After));
@@ -1140,8 +1140,8 @@ namespace AlvoDor.Generated {
                             }
                             else {
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                if ((object)abb != null) {
-                                    ((Melnoro.Sequence.ISequence)abb).Play(null);
+                                if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup_2 != null) {
+                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup_2).Play(null);
                                     if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithJustEarrings != null) {
                                         ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithJustEarrings).Play(new Melnoro.Sequence.SequenceEnded(
                                                     this.point_8afd8bf5_36b1_4e10_aa29_d6ba602b554f_After));
@@ -1167,10 +1167,10 @@ namespace AlvoDor.Generated {
                         // Neither gift selected: default entrance, with the same fallback order as
                         // above.
                         if (earringsStatus == Melnoro.Gameplay.InventoryItemStatus.NotSelected || earringsStatus == Melnoro.Gameplay.InventoryItemStatus.None) {
-                            if ((object)aba != null) {
-                                ((Melnoro.Sequence.ISequence)aba).Play(null);
-                                if ((object)aab != null) {
-                                    ((Melnoro.Sequence.ISequence)aab).Play(null);
+                            if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor_2 != null) {
+                                ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor_2).Play(null);
+                                if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2 != null) {
+                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2).Play(null);
                                     // Same order: EnterOtherTimes, EnterWithoutGifts, then
                                     // WalkToCouchFromDoor.
                                     if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterOtherTimes != null) {
@@ -1196,8 +1196,8 @@ namespace AlvoDor.Generated {
                                                 // Walk missing: the wait runs, then one more step
                                                 // follows inline.
                                                 diagramInstance.point_15bc123b_6da3_420d_bf9c_48a876d804cb_Wait(sender, null);
-                                                if ((object)zz != null) {
-                                                    ((Melnoro.Sequence.ISequence)zz).Play(null);
+                                                if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 != null) {
+                                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3).Play(null);
                                                 }
                                                 else {
                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -1228,8 +1228,8 @@ namespace AlvoDor.Generated {
                                             else {
                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                 diagramInstance.point_15bc123b_6da3_420d_bf9c_48a876d804cb_Wait(sender, null);
-                                                if ((object)zz != null) {
-                                                    ((Melnoro.Sequence.ISequence)zz).Play(null);
+                                                if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 != null) {
+                                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3).Play(null);
                                                 }
                                                 else {
                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -1240,10 +1240,10 @@ namespace AlvoDor.Generated {
                                 }
                             }
                             else {
-                                // aba missing: aab and the dialogue order are unchanged.
+                                // sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor_2 missing: sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2 and the dialogue order are unchanged.
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                                if ((object)aab != null) {
-                                    ((Melnoro.Sequence.ISequence)aab).Play(null);
+                                if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2 != null) {
+                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2).Play(null);
                                     if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterOtherTimes != null) {
                                         ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterOtherTimes).Play(new Melnoro.Sequence.SequenceEnded(
                                                     this.point_9af7613b_56a0_4d64_b18c_8fada98b105a_After));
@@ -1264,8 +1264,8 @@ namespace AlvoDor.Generated {
                                             else {
                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                 diagramInstance.point_15bc123b_6da3_420d_bf9c_48a876d804cb_Wait(sender, null);
-                                                if ((object)zz != null) {
-                                                    ((Melnoro.Sequence.ISequence)zz).Play(null);
+                                                if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 != null) {
+                                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3).Play(null);
                                                 }
                                                 else {
                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -1275,7 +1275,7 @@ namespace AlvoDor.Generated {
                                     }
                                 }
                                 else {
-                                    // aba and aab both missing: the dialogue order is still
+                                    // sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor_2 and sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2 both missing: the dialogue order is still
                                     // unchanged.
                                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                                     if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterOtherTimes != null) {
@@ -1298,8 +1298,8 @@ namespace AlvoDor.Generated {
                                             else {
                                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                                 diagramInstance.point_15bc123b_6da3_420d_bf9c_48a876d804cb_Wait(sender, null);
-                                                if ((object)zz != null) {
-                                                    ((Melnoro.Sequence.ISequence)zz).Play(null);
+                                                if ((object)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3 != null) {
+                                                    ((Melnoro.Sequence.ISequence)sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3).Play(null);
                                                 }
                                                 else {
                                                     UnityEngine.Debug.Log("Play Sequence: null sequence");

@@ -45,13 +45,13 @@ namespace AlvoDor.Generated
 
 			if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_Part2 != null)
 			{
-				// Part2 is started with no end callback, so the chain does not wait for it. aaw,
+				// Part2 is started with no end callback, so the chain does not wait for it. sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4,
 				// or the next non-null step, starts in this same call while Part2 is still
 				// playing.
 				sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_Part2.Play(null);
-				if (aaw != null)
+				if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 != null)
 				{
-					aaw.Play(new global::Melnoro.Sequence.SequenceEnded(point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
+					sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4.Play(new global::Melnoro.Sequence.SequenceEnded(point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
 					return;
 				}
 				else
@@ -102,9 +102,9 @@ namespace AlvoDor.Generated
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-				if (aad != null)
+				if (sceneVar_Global_SwitchToMainCam_2 != null)
 				{
-					aad.Play(new global::Melnoro.Sequence.SequenceEnded(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
+					sceneVar_Global_SwitchToMainCam_2.Play(new global::Melnoro.Sequence.SequenceEnded(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
 					return;
 				}
 				else
@@ -112,7 +112,7 @@ namespace AlvoDor.Generated
 
 				// The three flags are set here only when every earlier step on this path was null.
 				// Otherwise the chain has already returned, and reaching this point is left to the
-				// handler that runs when aad ends.
+				// handler that runs when sceneVar_Global_SwitchToMainCam_2 ends.
 				_GlobalVariables_.Ch6_WhiskeyDesired = true;
 
 				_GlobalVariables_.MalachiSitting = true;
@@ -143,9 +143,9 @@ namespace AlvoDor.Generated
 
 			// Reached only when Part2 is null. From here the steps repeat the copy inside the
 			// Part2 branch, minus Part2 itself.
-			if (aaw != null)
+			if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 != null)
 			{
-				aaw.Play(new global::Melnoro.Sequence.SequenceEnded(point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
+				sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4.Play(new global::Melnoro.Sequence.SequenceEnded(point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
 				return;
 			}
 			else
@@ -191,9 +191,9 @@ namespace AlvoDor.Generated
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-			if (aad != null)
+			if (sceneVar_Global_SwitchToMainCam_2 != null)
 			{
-				aad.Play(new global::Melnoro.Sequence.SequenceEnded(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
+				sceneVar_Global_SwitchToMainCam_2.Play(new global::Melnoro.Sequence.SequenceEnded(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
 				return;
 			}
 			else
@@ -213,7 +213,7 @@ namespace AlvoDor.Generated
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-			// Last step of the chain, reached inline only when every sequence from aaw onward was
+			// Last step of the chain, reached inline only when every sequence from sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 onward was
 			// null.
 			context.point_14ee172d_fa0f_4b5e_b076_7cd8f27f695c_In(sender, null);
 			return;
@@ -249,9 +249,9 @@ namespace AlvoDor.Generated
 			{
 				// Fire-and-forget, as in the entry point. The next step starts while Part2 plays.
 				sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_Part2.Play(null);
-				if (aaw != null)
+				if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 != null)
 				{
-					aaw.Play(new global::Melnoro.Sequence.SequenceEnded(point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
+					sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4.Play(new global::Melnoro.Sequence.SequenceEnded(point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
 					return;
 				}
 				else
@@ -297,9 +297,9 @@ namespace AlvoDor.Generated
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-				if (aad != null)
+				if (sceneVar_Global_SwitchToMainCam_2 != null)
 				{
-					aad.Play(new global::Melnoro.Sequence.SequenceEnded(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
+					sceneVar_Global_SwitchToMainCam_2.Play(new global::Melnoro.Sequence.SequenceEnded(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
 					return;
 				}
 				else
@@ -326,9 +326,9 @@ namespace AlvoDor.Generated
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 
 			// Reached only when Part2 is null.
-			if (aaw != null)
+			if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 != null)
 			{
-				aaw.Play(new global::Melnoro.Sequence.SequenceEnded(point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
+				sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4.Play(new global::Melnoro.Sequence.SequenceEnded(point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
 				return;
 			}
 			else
@@ -374,15 +374,15 @@ namespace AlvoDor.Generated
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-			if (aad != null)
+			if (sceneVar_Global_SwitchToMainCam_2 != null)
 			{
-				aad.Play(new global::Melnoro.Sequence.SequenceEnded(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
+				sceneVar_Global_SwitchToMainCam_2.Play(new global::Melnoro.Sequence.SequenceEnded(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
 				return;
 			}
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-			// Set here only when every step from Part2 to aad on this path was null.
+			// Set here only when every step from Part2 to sceneVar_Global_SwitchToMainCam_2 on this path was null.
 			_GlobalVariables_.Ch6_WhiskeyDesired = true;
 
 			_GlobalVariables_.MalachiSitting = true;
@@ -418,9 +418,9 @@ namespace AlvoDor.Generated
 			{
 				// Fire-and-forget. Part2 plays alongside whatever step starts next.
 				sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_Part2.Play(null);
-				if (aaw != null)
+				if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 != null)
 				{
-					aaw.Play(new global::Melnoro.Sequence.SequenceEnded(point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
+					sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4.Play(new global::Melnoro.Sequence.SequenceEnded(point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
 					return;
 				}
 				else
@@ -466,15 +466,15 @@ namespace AlvoDor.Generated
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-				if (aad != null)
+				if (sceneVar_Global_SwitchToMainCam_2 != null)
 				{
-					aad.Play(new global::Melnoro.Sequence.SequenceEnded(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
+					sceneVar_Global_SwitchToMainCam_2.Play(new global::Melnoro.Sequence.SequenceEnded(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
 					return;
 				}
 				else
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-				// Set here only when aaw, the dossier pages, the walking step and aad were all
+				// Set here only when sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4, the dossier pages, the walking step and sceneVar_Global_SwitchToMainCam_2 were all
 				// null.
 				_GlobalVariables_.Ch6_WhiskeyDesired = true;
 
@@ -498,9 +498,9 @@ namespace AlvoDor.Generated
 
 			// Reached only when Part2 is null. The remaining steps match the copy inside the Part2
 			// branch.
-			if (aaw != null)
+			if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 != null)
 			{
-				aaw.Play(new global::Melnoro.Sequence.SequenceEnded(point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
+				sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4.Play(new global::Melnoro.Sequence.SequenceEnded(point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After));
 				return;
 			}
 			else
@@ -546,9 +546,9 @@ namespace AlvoDor.Generated
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-			if (aad != null)
+			if (sceneVar_Global_SwitchToMainCam_2 != null)
 			{
-				aad.Play(new global::Melnoro.Sequence.SequenceEnded(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
+				sceneVar_Global_SwitchToMainCam_2.Play(new global::Melnoro.Sequence.SequenceEnded(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
 				return;
 			}
 			else
@@ -573,7 +573,7 @@ namespace AlvoDor.Generated
 		}
 
 		/// <summary>
-		/// Runs when aaw ends and resumes at the dossier abstract page. Part2 is not started from
+		/// Runs when sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4 ends and resumes at the dossier abstract page. Part2 is not started from
 		/// here, so it does not play a second time.
 		/// </summary>
 		public void point_e19faeea_92c5_4bd3_9a95_70bb3002aa9f_After(
@@ -625,16 +625,16 @@ namespace AlvoDor.Generated
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-			if (aad != null)
+			if (sceneVar_Global_SwitchToMainCam_2 != null)
 			{
-				aad.Play(new global::Melnoro.Sequence.SequenceEnded(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
+				sceneVar_Global_SwitchToMainCam_2.Play(new global::Melnoro.Sequence.SequenceEnded(point_141d10cc_dd0a_4104_bb2e_d0b124e37236_After));
 				return;
 			}
 			else
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-			// Set here only when every dossier page, the walking step and aad were null. Otherwise
-			// the flags wait for the handler that runs after aad ends.
+			// Set here only when every dossier page, the walking step and sceneVar_Global_SwitchToMainCam_2 were null. Otherwise
+			// the flags wait for the handler that runs after sceneVar_Global_SwitchToMainCam_2 ends.
 			_GlobalVariables_.Ch6_WhiskeyDesired = true;
 
 			_GlobalVariables_.MalachiSitting = true;

@@ -131,28 +131,28 @@ namespace AlvoDor.Generated
         /// Two- and three-letter Sequence fields such as this one are bound by name like the
         /// others. Leave the names as they are.
         /// </summary>
-        public global::Sequence zw;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_2;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Door_Operate_FirstTime_Part2;
         public global::Sequence sceneVar_Global_AutoWalkOnly;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown;
-        public global::Sequence zx;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_2;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown;
-        public global::Sequence zy;
-        public global::Sequence zz;
-        public global::Sequence aaa;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_2;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_3;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_StandUp_2;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueMalachiCouchSetUp;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_Part2;
-        public global::Sequence aab;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_2;
         public global::Sequence sceneVar_Manhattan_FISTAmbleOffice_TalkMalachi_GuestChairs_Operate_AlreadySitting;
         public global::Sequence sceneVar_General_Walking_Disable;
         public global::Sequence sceneVar_General_Walking_Enable;
-        public global::Sequence aac;
+        public global::Sequence sceneVar_General_Walking_Disable_2;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromKitchen;
-        public global::Sequence aad;
-        public global::Sequence aae;
-        public global::Sequence aaf;
+        public global::Sequence sceneVar_Global_SwitchToMainCam_2;
+        public global::Sequence sceneVar_Global_SwitchToMainCam_3;
+        public global::Sequence sceneVar_Global_SwitchToMainCam_4;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Letter_ZoomIn;
         /// <summary>
         /// True while the letter zoom is active, between Letter_ZoomIn and Letter_ZoomOut. If it is
@@ -163,9 +163,9 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterOtherTimes;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_MalachiSitDown_LookAtDominique;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromDoor;
-        public global::Sequence aag;
-        public global::Sequence aah;
-        public global::Sequence aai;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_MalachiSitDown_LookAtDominique_2;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_MalachiSitDown_LookAtDominique_3;
+        public global::Sequence sceneVar_Global_SwitchToMainCam_5;
         /// <summary>
         /// Sitting state, with the DominiqueSitting and MalachiSitting sequences that restore
         /// poses. Check it before choosing a stand-up or walk sequence, so a character is not
@@ -174,12 +174,12 @@ namespace AlvoDor.Generated
         public bool localVar_DominiqueSitting;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_DominiqueSitting;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_MalachiSitting;
-        public global::Sequence aaj;
-        public global::Sequence aak;
-        public global::Sequence aal;
-        public global::Sequence aam;
+        public global::Sequence sceneVar_Global_AutoWalkOnly_2;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_3;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromKitchen_2;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_4;
         public UnityEngine.GameObject sceneVar_LetterInEnvelope_Interaction;
-        public global::Sequence aan;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_SideTableInset_Mail_Look_AfterReadingLetter_2;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_LetterInEnvelope_Interaction_Hide;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_LetterInEnvelope_Interaction_Show;
         public UnityEngine.GameObject sceneVar_Painting_Interaction;
@@ -189,38 +189,38 @@ namespace AlvoDor.Generated
         /// </summary>
         public bool localVar_DomNearlyReadyToAnalyze;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_Dominique_Look_WhenAlmostFinished;
-        public global::Sequence aao;
-        public global::Sequence aap;
-        public global::Sequence aaq;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_Dominique_Look_WhenAlmostFinished_2;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Letter_ZoomOut_2;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_LetterInEnvelope_Interaction_Show_2;
         public UnityEngine.GameObject sceneVar_Mirror2_Interaction;
         public UnityEngine.GameObject sceneVar_Mirror3_Interaction;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks_Stop;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_PrepareDrinks_WalkModeGlasses;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks_PlaceOnTable;
-        public global::Sequence aar;
-        public global::Sequence aas;
+        public global::Sequence sceneVar_Global_FadeIn_2;
+        public global::Sequence sceneVar_Global_FadeIn_3;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithBooze_DominiquePutBoozeOnBar;
         public global::Sequence sceneVar_HintBook_AddPage_WashingtonDC_Dominique_GiveGifts;
         public global::Sequence sceneVar_HintBook_AddPage_WashingtonDC_Dominique_DistractDominique;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor;
         public UnityEngine.GameObject sceneVar_Malachi;
-        public UnityEngine.GameObject aat;
-        public global::Sequence aau;
-        public global::Sequence aav;
-        public global::Sequence aaw;
+        public UnityEngine.GameObject sceneVar_DominiqueFreyre_2;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromDoor_2;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_5;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDown_4;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch;
-        public global::Sequence aax;
-        public global::Sequence aay;
-        public global::Sequence aaz;
-        public global::Sequence aba;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_3;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueGuardSetup_4;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToDoor_2;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToTableFromCouch;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBarFromDoor;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToCouchFromTable;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToCouchFromDoorAfterGifts;
-        public global::Sequence abb;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterWithGifts_Setup_2;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToCouchFromDoorWithEaringsOnly;
-        public global::Sequence abc;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_EnterFirstTime_DominiqueMalachiCouchSetUp_2;
         /// <summary>
         /// Integer level, not a flag. SitDownDominiqueFlirtLevel1 to Level4 and the
         /// AfterPlacingDrinks Level2 and Level4 variants key off it, so the value range should stay
@@ -244,9 +244,9 @@ namespace AlvoDor.Generated
         /// count below.
         /// </summary>
         public int localVar_DominiqueTopics;
-        public global::Sequence abd;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToCouchFromDoorAfterGifts_2;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirt;
-        public global::Sequence abe;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirt_2;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_TopicDrink_NoBooze;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_TopicDrink_FirstTime;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_TopicDrink_OtherTimes;
@@ -284,7 +284,7 @@ namespace AlvoDor.Generated
         /// </summary>
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_DominiqueAlmostAppeased;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_DominiquePissed;
-        public global::Sequence abf;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique_3;
         public global::Sequence sceneVar_HintBook_AddPage_Dossier_Freyre_DataPoint_Doctor;
         public global::Sequence sceneVar_HintBook_AddPage_Dossier_Freyre_DataPoint_Family;
         public global::Sequence sceneVar_HintBook_AddPage_Dossier_Freyre_DataPoint_Breakup;
@@ -294,7 +294,7 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_StandUp;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_AtBar;
-        public global::Sequence abg;
+        public global::Sequence sceneVar_General_Walking_Enable_2;
         /// <summary>
         /// Counts flirt topics explored. Flirt_FirstTime to FourthTime and Flirt_AfterFourthTime
         /// are the matching sequences, so a value above four falls to the After variant.
@@ -306,7 +306,7 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Flirt_FourthTime;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Flirt_AfterFourthTime;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_DominiqueIsFlirting;
-        public global::Sequence abh;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_ExitToBedroom_2;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinks_TakeFromTable;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_PrepareDrinksSecondTime;
@@ -321,13 +321,13 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirtLevel3;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirtLevel4;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop;
-        public global::Sequence abi;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_2;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_SitDownDominiqueFlirtLevel1;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinks;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinksLevel2;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinksLevel4;
-        public global::Sequence abj;
-        public global::Sequence abk;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_SitDown_AfterPlacingDrinksLevel4_2;
+        public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_TalkToDominique_Stop_3;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_StandUp_ToTakeDrinks;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_LookAtDominique_Stop;
         public global::Sequence sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_DominiqueAppeased_Full;

@@ -10,12 +10,12 @@ namespace AlvoDor.Generated {
 		public void point_5dba2af0_91a5_441f_bcbf_fb1090eff68f_After (
 			[System.Runtime.InteropServices.In] object sender,
 			[System.Runtime.InteropServices.In] EventArgs args) {
-			// Exit chain: aax, then Door_Operate_FirstTime_Part2, then ExitToMap, then walking
+			// Exit chain: sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2, then Door_Operate_FirstTime_Part2, then ExitToMap, then walking
 			// re-enabled. Each step with an end callback continues from that callback. When a
 			// sequence is null, the code logs and runs the next step inline, so the chain still
 			// reaches the flag reset.
-			if (aax != null) {
-				aax.Play (new Melnoro.Sequence.SequenceEnded (point_fd2c3d7f_2556_41ae_8611_76bd2cce4402_After));
+			if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2 != null) {
+				sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2.Play (new Melnoro.Sequence.SequenceEnded (point_fd2c3d7f_2556_41ae_8611_76bd2cce4402_After));
 			} else {
 				Debug.Log ("Play Sequence: null sequence");
 				if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachiDominique_Door_Operate_FirstTime_Part2 != null) {
@@ -60,7 +60,7 @@ namespace AlvoDor.Generated {
 		}
 		
 		/// <summary>
-		/// Continuation after aax ends. It is the same chain as the fallback inside point_5dba2af0,
+		/// Continuation after sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Malachi_WalkToDoorFromCouch_2 ends. It is the same chain as the fallback inside point_5dba2af0,
 		/// starting one step later.
 		/// </summary>
 		public void point_fd2c3d7f_2556_41ae_8611_76bd2cce4402_After (
@@ -298,13 +298,13 @@ namespace AlvoDor.Generated {
 						// below. Both paths reach drink preparation exactly once.
 						if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar != null) {
 							sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar.Play (new Melnoro.Sequence.SequenceEnded (point_3aa19a98_36bd_48b8_b7c5_ae151505cc7e_After));
-							// The wait, abg and the flag changes run in the same call that starts
+							// The wait, sceneVar_General_Walking_Enable_2 and the flag changes run in the same call that starts
 							// the walk, not after it ends. Dominique is marked busy, not sitting,
 							// and the glasses are off the table from the moment she starts
 							// walking.
 							book.point_e1485dd3_6879_47f5_98dc_b33184081faa_Wait (sender, null);
-							if (abg != null) {
-								abg.Play (null);
+							if (sceneVar_General_Walking_Enable_2 != null) {
+								sceneVar_General_Walking_Enable_2.Play (null);
 							} else {
 								Debug.Log ("Play Sequence: null sequence");
 							}
@@ -314,8 +314,8 @@ namespace AlvoDor.Generated {
 						} else {
 							Debug.Log ("Play Sequence: null sequence");
 							book.point_e1485dd3_6879_47f5_98dc_b33184081faa_Wait (sender, null);
-							if (abg != null) {
-								abg.Play (null);
+							if (sceneVar_General_Walking_Enable_2 != null) {
+								sceneVar_General_Walking_Enable_2.Play (null);
 							} else {
 								Debug.Log ("Play Sequence: null sequence");
 							}
@@ -348,8 +348,8 @@ namespace AlvoDor.Generated {
 							if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar != null) {
 								sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar.Play (new Melnoro.Sequence.SequenceEnded (point_3aa19a98_36bd_48b8_b7c5_ae151505cc7e_After));
 								book.point_e1485dd3_6879_47f5_98dc_b33184081faa_Wait (sender, null);
-								if (abg != null) {
-									abg.Play (null);
+								if (sceneVar_General_Walking_Enable_2 != null) {
+									sceneVar_General_Walking_Enable_2.Play (null);
 								} else {
 									Debug.Log ("Play Sequence: null sequence");
 								}
@@ -359,8 +359,8 @@ namespace AlvoDor.Generated {
 							} else {
 								Debug.Log ("Play Sequence: null sequence");
 								book.point_e1485dd3_6879_47f5_98dc_b33184081faa_Wait (sender, null);
-								if (abg != null) {
-									abg.Play (null);
+								if (sceneVar_General_Walking_Enable_2 != null) {
+									sceneVar_General_Walking_Enable_2.Play (null);
 								} else {
 									Debug.Log ("Play Sequence: null sequence");
 								}
@@ -395,8 +395,8 @@ namespace AlvoDor.Generated {
 				if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar != null) {
 					sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar.Play (new Melnoro.Sequence.SequenceEnded (point_3aa19a98_36bd_48b8_b7c5_ae151505cc7e_After));
 					book.point_e1485dd3_6879_47f5_98dc_b33184081faa_Wait (sender, null);
-					if (abg != null) {
-						abg.Play (null);
+					if (sceneVar_General_Walking_Enable_2 != null) {
+						sceneVar_General_Walking_Enable_2.Play (null);
 					} else {
 						Debug.Log ("Play Sequence: null sequence");
 					}
@@ -406,8 +406,8 @@ namespace AlvoDor.Generated {
 				} else {
 					Debug.Log ("Play Sequence: null sequence");
 					book.point_e1485dd3_6879_47f5_98dc_b33184081faa_Wait (sender, null);
-					if (abg != null) {
-						abg.Play (null);
+					if (sceneVar_General_Walking_Enable_2 != null) {
+						sceneVar_General_Walking_Enable_2.Play (null);
 					} else {
 						Debug.Log ("Play Sequence: null sequence");
 					}
@@ -437,8 +437,8 @@ namespace AlvoDor.Generated {
 			if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar != null) {
 				sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar.Play (new Melnoro.Sequence.SequenceEnded (point_3aa19a98_36bd_48b8_b7c5_ae151505cc7e_After));
 				book.point_e1485dd3_6879_47f5_98dc_b33184081faa_Wait (sender, null);
-				if (abg != null) {
-					abg.Play (null);
+				if (sceneVar_General_Walking_Enable_2 != null) {
+					sceneVar_General_Walking_Enable_2.Play (null);
 				} else {
 					Debug.Log ("Play Sequence: null sequence");
 				}
@@ -448,8 +448,8 @@ namespace AlvoDor.Generated {
 			} else {
 				Debug.Log ("Play Sequence: null sequence");
 				book.point_e1485dd3_6879_47f5_98dc_b33184081faa_Wait (sender, null);
-				if (abg != null) {
-					abg.Play (null);
+				if (sceneVar_General_Walking_Enable_2 != null) {
+					sceneVar_General_Walking_Enable_2.Play (null);
 				} else {
 					Debug.Log ("Play Sequence: null sequence");
 				}
@@ -515,8 +515,8 @@ namespace AlvoDor.Generated {
 					if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar != null) {
 						sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar.Play (new Melnoro.Sequence.SequenceEnded (point_3aa19a98_36bd_48b8_b7c5_ae151505cc7e_After));
 						book.point_e1485dd3_6879_47f5_98dc_b33184081faa_Wait (sender, null);
-						if (abg != null) {
-							abg.Play (null);
+						if (sceneVar_General_Walking_Enable_2 != null) {
+							sceneVar_General_Walking_Enable_2.Play (null);
 						} else {
 							Debug.Log ("Play Sequence: null sequence");
 						}
@@ -526,8 +526,8 @@ namespace AlvoDor.Generated {
 					} else {
 						Debug.Log ("Play Sequence: null sequence");
 						book.point_e1485dd3_6879_47f5_98dc_b33184081faa_Wait (sender, null);
-						if (abg != null) {
-							abg.Play (null);
+						if (sceneVar_General_Walking_Enable_2 != null) {
+							sceneVar_General_Walking_Enable_2.Play (null);
 						} else {
 							Debug.Log ("Play Sequence: null sequence");
 						}
@@ -555,8 +555,8 @@ namespace AlvoDor.Generated {
 				if (sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar != null) {
 					sceneVar_WashingtonDC_DominiquesApartment_MainRoom_Dominique_WalkToBar.Play (new Melnoro.Sequence.SequenceEnded (point_3aa19a98_36bd_48b8_b7c5_ae151505cc7e_After));
 					book.point_e1485dd3_6879_47f5_98dc_b33184081faa_Wait (sender, null);
-					if (abg != null) {
-						abg.Play (null);
+					if (sceneVar_General_Walking_Enable_2 != null) {
+						sceneVar_General_Walking_Enable_2.Play (null);
 					} else {
 						Debug.Log ("Play Sequence: null sequence");
 					}
@@ -566,8 +566,8 @@ namespace AlvoDor.Generated {
 				} else {
 					Debug.Log ("Play Sequence: null sequence");
 					book.point_e1485dd3_6879_47f5_98dc_b33184081faa_Wait (sender, null);
-					if (abg != null) {
-						abg.Play (null);
+					if (sceneVar_General_Walking_Enable_2 != null) {
+						sceneVar_General_Walking_Enable_2.Play (null);
 					} else {
 						Debug.Log ("Play Sequence: null sequence");
 					}

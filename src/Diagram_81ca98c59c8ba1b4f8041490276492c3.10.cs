@@ -27,14 +27,14 @@ namespace AlvoDor.Generated {
                     // This inlines the tail of the chain for the case where both earlier sequences
                     // are null; it mirrors the 70892940 handler and must be kept in step with it.
                     localVar_PotentialTopics = localVar_PotentialTopics + 1;
-                    if (pm != null) {
-                        pm.Play(null);
-                        // The flag is cleared right after pm starts, not when it finishes, so a
-                        // resume during pm already sees the librarian as not distracted.
+                    if (sceneVar_Paris_Bibliotheque_David_WaitIdle_2 != null) {
+                        sceneVar_Paris_Bibliotheque_David_WaitIdle_2.Play(null);
+                        // The flag is cleared right after sceneVar_Paris_Bibliotheque_David_WaitIdle_2 starts, not when it finishes, so a
+                        // resume during sceneVar_Paris_Bibliotheque_David_WaitIdle_2 already sees the librarian as not distracted.
                         localVar_LibrarianDistracted = false;
                     } else {
                         Debug.Log("Play Sequence: null sequence");
-                        // The flag is cleared even when pm is null, so the distraction state never
+                        // The flag is cleared even when sceneVar_Paris_Bibliotheque_David_WaitIdle_2 is null, so the distraction state never
                         // outlives this chain.
                         localVar_LibrarianDistracted = false;
                     }
@@ -52,8 +52,8 @@ namespace AlvoDor.Generated {
             } else {
                 Debug.Log("Play Sequence: null sequence");
                 localVar_PotentialTopics = localVar_PotentialTopics + 1;
-                if (pm != null) {
-                    pm.Play(null);
+                if (sceneVar_Paris_Bibliotheque_David_WaitIdle_2 != null) {
+                    sceneVar_Paris_Bibliotheque_David_WaitIdle_2.Play(null);
                     localVar_LibrarianDistracted = false;
                 } else {
                     Debug.Log("Play Sequence: null sequence");
@@ -68,8 +68,8 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_70892940_9e56_4d01_82f0_7ab03e068748_After([In]object sender, [In]EventArgs args) {
             localVar_PotentialTopics = localVar_PotentialTopics + 1;
-            if (pm != null) {
-                pm.Play(null);
+            if (sceneVar_Paris_Bibliotheque_David_WaitIdle_2 != null) {
+                sceneVar_Paris_Bibliotheque_David_WaitIdle_2.Play(null);
                 localVar_LibrarianDistracted = false;
             } else {
                 Debug.Log("Play Sequence: null sequence");

@@ -42,18 +42,18 @@ namespace AlvoDor.Generated {
 
     /// <summary>
     /// Starts the walk to the reading-room computer. AutoWalkMarker is set before any sequence
-    /// plays so that pl can read it. If pl exists, the sit-down waits for pl to finish, through
-    /// point_166fd82a_After. If pl is null, the sit-down starts at once.
+    /// plays so that sceneVar_Global_AutoWalkOnly_5 can read it. If sceneVar_Global_AutoWalkOnly_5 exists, the sit-down waits for sceneVar_Global_AutoWalkOnly_5 to finish, through
+    /// point_166fd82a_After. If sceneVar_Global_AutoWalkOnly_5 is null, the sit-down starts at once.
     /// </summary>
     public void point_6bfd1710_7d4c_4fd3_823b_7563179afca0_Set([In] object sender, [In] EventArgs args) { //point:6bfd1710_7d4c_4fd3_823b_7563179afca0
         var Di = this;
         _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiComputerUse"; //variablewrite:AutoWalkMarker
-        if (pl != null) { //if:false:p1697
-            pl.Play(new SequenceEnded(point_166fd82a_f5d1_4c81_b286_21b052f81344_After)); //play:false:p1697_doSequenceAwaitCompletion
+        if (sceneVar_Global_AutoWalkOnly_5 != null) { //if:false:p1697
+            sceneVar_Global_AutoWalkOnly_5.Play(new SequenceEnded(point_166fd82a_f5d1_4c81_b286_21b052f81344_After)); //play:false:p1697_doSequenceAwaitCompletion
         } else {
             Debug.Log("Play Sequence: null sequence"); //play:true:p1697_default_unspecified
         // This block mirrors point_166fd82a_After. Keep the two in step, because either one can be
-        // the path that runs, depending on whether pl is null.
+        // the path that runs, depending on whether sceneVar_Global_AutoWalkOnly_5 is null.
         if (sceneVar_Paris_Bibliotheque_ComputerChair_SitDown != null) { //if:false:p1698
             sceneVar_Paris_Bibliotheque_ComputerChair_SitDown.Play(new SequenceEnded(point_2f83f10f_b869_4e8e_96d9_68bcbda0aa74_After)); //play:false:p1698_doSequenceAwaitCompletion
         // point_d6ed8b1a starts as soon as the sit-down begins, without waiting for it.
@@ -70,7 +70,7 @@ namespace AlvoDor.Generated {
     }
 
     /// <summary>
-    /// Continues the computer walk once pl has ended. The branches match the inline branch in
+    /// Continues the computer walk once sceneVar_Global_AutoWalkOnly_5 has ended. The branches match the inline branch in
     /// point_6bfd1710_Set.
     /// </summary>
     public void point_166fd82a_f5d1_4c81_b286_21b052f81344_After([In] object sender, [In] EventArgs args) { //point:166fd82a_f5d1_4c81_b286_21b052f81344
@@ -130,7 +130,7 @@ namespace AlvoDor.Generated {
     /// <summary>
     /// Chooses the librarian's "look" line. The first visit always plays the FirstTime sequence.
     /// Later visits pick in this order of priority: distracted, then password wanted and already
-    /// obtained, then password wanted but not yet obtained, and finally the fallback po.
+    /// obtained, then password wanted but not yet obtained, and finally the fallback sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_FirstTime_2.
     /// </summary>
     public void point_44700256_92a9_46f3_be74_8541d2333483_In([In] object sender, [In] EventArgs args) { //point:44700256_92a9_46f3_be74_8541d2333483
         flow_44700256_92a9_46f3_be74_8541d2333483_.In(); //flow:44700256_92a9_46f3_be74_8541d2333483
@@ -152,7 +152,7 @@ namespace AlvoDor.Generated {
                 }
             } else {
                 // PasswordObtained is read only when PasswordDesired is set. With PasswordDesired
-                // false, po plays even if PasswordObtained is true.
+                // false, sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_FirstTime_2 plays even if PasswordObtained is true.
                 if (_GlobalVariables_.Paris_Bibliotheque_PasswordDesired /*variableread:global/Paris_Bibliotheque_PasswordDesired*/) { //if:false:p1704
                     if (_GlobalVariables_.Paris_Bibliotheque_PasswordObtained /*variableread:global/Paris_Bibliotheque_PasswordObtained*/) { //if:false:p1709
                         if (sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_AfterDavidFlirts != null) { //if:true:p1709
@@ -168,8 +168,8 @@ namespace AlvoDor.Generated {
                         }
                     }
                 } else {
-                    if (po != null) { //if:true:p1704
-                        po.Play(); //play:true:p1704_default_unspecified
+                    if (sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_FirstTime_2 != null) { //if:true:p1704
+                        sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_FirstTime_2.Play(); //play:true:p1704_default_unspecified
                     } else {
                         Debug.Log("Play Sequence: null sequence"); //play:false:p1704_default_unspecified
                     }
@@ -304,7 +304,7 @@ namespace AlvoDor.Generated {
 
     /// <summary>
     /// Using the coffee on the librarian plays the right-cup line only when
-    /// Paris_HotelLobby_MadeCorrectCoffee is set. Every other case falls back to pp.
+    /// Paris_HotelLobby_MadeCorrectCoffee is set. Every other case falls back to sceneVar_Paris_Bibliotheque_TalkMalachi_David_UseItem_CoffeeCup_WrongCoffee_2.
     /// </summary>
     public void point_a25c38fb_51c2_4171_b4a7_71968ac63181_In([In] object sender, [In] EventArgs args) { //point:a25c38fb_51c2_4171_b4a7_71968ac63181
         if (_GlobalVariables_.Paris_HotelLobby_MadeCorrectCoffee /*variableread:global/Paris_HotelLobby_MadeCorrectCoffee*/) { //if:false:p4702
@@ -314,8 +314,8 @@ namespace AlvoDor.Generated {
                 Debug.Log("Play Sequence: null sequence"); //play:false:p4703_default_unspecified
             }
         } else {
-            if (pp != null) { //if:true:p4702
-                pp.Play(); //play:true:p4702_default_unspecified
+            if (sceneVar_Paris_Bibliotheque_TalkMalachi_David_UseItem_CoffeeCup_WrongCoffee_2 != null) { //if:true:p4702
+                sceneVar_Paris_Bibliotheque_TalkMalachi_David_UseItem_CoffeeCup_WrongCoffee_2.Play(); //play:true:p4702_default_unspecified
             } else {
                 Debug.Log("Play Sequence: null sequence"); //play:false:p4702_default_unspecified
             }
@@ -421,7 +421,7 @@ namespace AlvoDor.Generated {
     /// <summary>
     /// Handles "talk to librarian". The LibrarianTopicsExhausted flag takes precedence over the
     /// topic count. A count of 0 plays the same exhausted line. A positive count walks to the talk
-    /// marker and plays pt. A negative count matches neither case and plays nothing.
+    /// marker and plays sceneVar_Global_AutoWalkOnly_8. A negative count matches neither case and plays nothing.
     /// </summary>
     public void point_a87e25ff_990e_4359_aec4_a58344c35628_In([In] object sender, [In] EventArgs args) { //point:a87e25ff_990e_4359_aec4_a58344c35628
         var Di = this;
@@ -443,14 +443,14 @@ namespace AlvoDor.Generated {
                     break;
                 default:
                     if (PotentialTopics > 0) {
-                    // The marker is written before pt plays, so the walk targets the librarian
+                    // The marker is written before sceneVar_Global_AutoWalkOnly_8 plays, so the walk targets the librarian
                     // rather than the computer marker set in point_6bfd1710_Set.
                     _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkLibrarian"; //variablewrite:AutoWalkMarker
-                    if (pt != null) { //if:true:p5625
-                        pt.Play(new SequenceEnded(point_8d44f914_1f42_4aba_bcc1_f4afc3f7d31e_After)); //play:true:p5625_doSequenceAwaitCompletion
+                    if (sceneVar_Global_AutoWalkOnly_8 != null) { //if:true:p5625
+                        sceneVar_Global_AutoWalkOnly_8.Play(new SequenceEnded(point_8d44f914_1f42_4aba_bcc1_f4afc3f7d31e_After)); //play:true:p5625_doSequenceAwaitCompletion
                     } else {
                         Debug.Log("Play Sequence: null sequence"); //play:false:p5625_default_unspecified
-                    // This is the same logic as point_8d44f914_After, run inline because pt is
+                    // This is the same logic as point_8d44f914_After, run inline because sceneVar_Global_AutoWalkOnly_8 is
                     // null. Changes must be made in both places.
                     if (localVar_LibrarianDistracted /*variableread:LibrarianDistracted*/) { //if:false:p5782
                         InventoryItemStatus Ch4_Password__var_to_local0 = _GlobalVariables_.Ch4_Password.Status; //variableread:Ch4_Password
@@ -466,8 +466,8 @@ namespace AlvoDor.Generated {
                         }
                         break;
                         case (int)InventoryItemStatus.DoesntExist:
-                            if (pv != null) { //if:true:p5780
-                                pv.Play(); //play:true:p5780_default_unspecified
+                            if (sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_WhileDavidFlirts_2 != null) { //if:true:p5780
+                                sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_WhileDavidFlirts_2.Play(); //play:true:p5780_default_unspecified
                             } else {
                                 Debug.Log("Play Sequence: null sequence"); //play:false:p5780_default_unspecified
                             }
@@ -489,7 +489,7 @@ namespace AlvoDor.Generated {
     }
 
     /// <summary>
-    /// Runs after the walk-and-greet sequence pt. A distracted librarian is handled by password
+    /// Runs after the walk-and-greet sequence sceneVar_Global_AutoWalkOnly_8. A distracted librarian is handled by password
     /// state. Otherwise the not-exhausted talk line plays, and the topic refresh happens after it,
     /// or at once if that sequence is missing.
     /// </summary>
@@ -497,7 +497,7 @@ namespace AlvoDor.Generated {
     var Di = this;
         if (localVar_LibrarianDistracted /*variableread:LibrarianDistracted*/) { //if:false:p5782
             InventoryItemStatus Ch4_Password__var_to_local0 = _GlobalVariables_.Ch4_Password.Status; //variableread:Ch4_Password
-            // Only InPlayerHand and InPocket end the flirting. DoesntExist plays pv and leaves the
+            // Only InPlayerHand and InPocket end the flirting. DoesntExist plays sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_WhileDavidFlirts_2 and leaves the
             // librarian distracted, with no topic refresh. Any other status does nothing at all.
             switch ((int)Ch4_Password__var_to_local0) { //if:false:p5782
             case (int)InventoryItemStatus.InPlayerHand:
@@ -513,8 +513,8 @@ namespace AlvoDor.Generated {
             }
             break;
             case (int)InventoryItemStatus.DoesntExist:
-                if (pv != null) { //if:true:p5780
-                    pv.Play(); //play:true:p5780_default_unspecified
+                if (sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_WhileDavidFlirts_2 != null) { //if:true:p5780
+                    sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_WhileDavidFlirts_2.Play(); //play:true:p5780_default_unspecified
                 } else {
                     Debug.Log("Play Sequence: null sequence"); //play:false:p5780_default_unspecified
                 }

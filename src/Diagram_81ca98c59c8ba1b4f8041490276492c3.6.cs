@@ -93,13 +93,13 @@ namespace AlvoDor.Generated {
 		// The exhausted sequence chains into the follow-up sequence through its After handler, and
 		// the follow-up's After handler sets the flag. A null sequence at any step falls through
 		// to the next step, so the flag still gets evaluated.
-		if ((object)pu != null) {
-			((ISequence)pu)
+		if ((object)sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2 != null) {
+			((ISequence)sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2)
 			    .Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
 		} else {
 			Debug.Log("Play Sequence: null sequence");
-		if ((object)px != null) {
-			((ISequence)px)
+		if ((object)sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2 != null) {
+			((ISequence)sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2)
 			    .Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
 		} else {
 			Debug.Log("Play Sequence: null sequence");
@@ -136,13 +136,13 @@ namespace AlvoDor.Generated {
 		}
 		if (__value__ == 0)
 		{
-		if ((object)pu != null) {
-			((ISequence)pu)
+		if ((object)sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2 != null) {
+			((ISequence)sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2)
 			    .Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
 		} else {
 			Debug.Log("Play Sequence: null sequence");
-		if ((object)px != null) {
-			((ISequence)px)
+		if ((object)sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2 != null) {
+			((ISequence)sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2)
 			    .Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
 		} else {
 			Debug.Log("Play Sequence: null sequence");
@@ -170,8 +170,8 @@ namespace AlvoDor.Generated {
 		{
 		// This runs after the exhausted sequence and continues the chain into the follow-up, with
 		// the same null fallback.
-		if ((object)px != null) {
-			((ISequence)px)
+		if ((object)sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2 != null) {
+			((ISequence)sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2)
 			    .Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
 		} else {
 			Debug.Log("Play Sequence: null sequence");
@@ -226,13 +226,13 @@ namespace AlvoDor.Generated {
 		}
 		if (__value__ == 0)
 		{
-		if ((object)pu != null) {
-			((ISequence)pu)
+		if ((object)sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2 != null) {
+			((ISequence)sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2)
 			    .Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
 		} else {
 			Debug.Log("Play Sequence: null sequence");
-		if ((object)px != null) {
-			((ISequence)px)
+		if ((object)sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2 != null) {
+			((ISequence)sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2)
 			    .Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
 		} else {
 			Debug.Log("Play Sequence: null sequence");
@@ -575,13 +575,13 @@ namespace AlvoDor.Generated {
 		}
 		if (__value__ == 0)
 		{
-		if ((object)pu != null) {
-			((ISequence)pu)
+		if ((object)sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2 != null) {
+			((ISequence)sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2)
 			    .Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
 		} else {
 			Debug.Log("Play Sequence: null sequence");
-		if ((object)px != null) {
-			((ISequence)px)
+		if ((object)sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2 != null) {
+			((ISequence)sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2)
 			    .Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
 		} else {
 			Debug.Log("Play Sequence: null sequence");
@@ -616,13 +616,13 @@ namespace AlvoDor.Generated {
 		}
 		if (__value__ == 0)
 		{
-		if ((object)pu != null) {
-			((ISequence)pu)
+		if ((object)sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2 != null) {
+			((ISequence)sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2)
 			    .Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
 		} else {
 			Debug.Log("Play Sequence: null sequence");
-		if ((object)px != null) {
-			((ISequence)px)
+		if ((object)sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2 != null) {
+			((ISequence)sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2)
 			    .Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
 		} else {
 			Debug.Log("Play Sequence: null sequence");

@@ -352,18 +352,18 @@ namespace AlvoDor.Generated
 					{
 					// Code for the 'Play Sequence' instruction.
 					#region Instruction #117 - Play Sequence
-					if (pu != null)
+					if (sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2 != null)
 						{
-						pu.Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
+						sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2.Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
 						}
 					else
 						{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						// Code for the 'Play Sequence' instruction.
 						#region Instruction #120 - Play Sequence: Librarian topics exhausted
-						if (px != null)
+						if (sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2 != null)
 							{
-							px.Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
+							sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2.Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
 							}
 						else
 							{
@@ -372,8 +372,8 @@ namespace AlvoDor.Generated
 							#region Instruction #116 - Case
 							int librarianTopics = localVar_LibrarianTopics;
 
-							// LibrarianTopicsExhausted is set on this path only when both pu and
-							// px are null. When either one plays, nothing more happens in this
+							// LibrarianTopicsExhausted is set on this path only when both sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2 and
+							// sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2 are null. When either one plays, nothing more happens in this
 							// method and the next step is left to that sequence's SequenceEnded
 							// handler. The test is >= 4, so a count of four or more sets the flag,
 							// and a count of three or less leaves it unchanged.
@@ -446,24 +446,24 @@ namespace AlvoDor.Generated
 				#endregion
 				}
 
-			// Reaching exactly 0 plays pu, with px as the fallback. Negative values take neither
+			// Reaching exactly 0 plays sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2, with sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2 as the fallback. Negative values take neither
 			// branch.
 			if (potentialTopics == 0)
 				{
 				// Code for the 'Play Sequence' instruction.
 				#region Instruction #123 - Play Sequence
-				if (pu != null)
+				if (sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2 != null)
 					{
-					pu.Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
+					sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2.Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
 					}
 				else
 					{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// Code for the 'Play Sequence' instruction.
 					#region Instruction #125 - Play Sequence: Librarian topics exhausted
-					if (px != null)
+					if (sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2 != null)
 						{
-						px.Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
+						sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2.Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
 						}
 					else
 						{
@@ -888,18 +888,18 @@ namespace AlvoDor.Generated
 						{
 						// Code for the 'Play Sequence' instruction.
 						#region Instruction #164 - Play Sequence
-						if (pu != null)
+						if (sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2 != null)
 							{
-							pu.Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
+							sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2.Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
 							}
 						else
 							{
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 							// Code for the 'Play Sequence' instruction.
 							#region Instruction #167 - Play Sequence: Librarian topics exhausted
-							if (px != null)
+							if (sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2 != null)
 								{
-								px.Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
+								sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2.Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
 								}
 							else
 								{
@@ -1001,18 +1001,18 @@ namespace AlvoDor.Generated
 					{
 					// Code for the 'Play Sequence' instruction.
 					#region Instruction #170 - Play Sequence
-					if (pu != null)
+					if (sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2 != null)
 						{
-						pu.Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
+						sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2.Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
 						}
 					else
 						{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
 						// Code for the 'Play Sequence' instruction.
 						#region Instruction #172 - Play Sequence: Librarian topics exhausted
-						if (px != null)
+						if (sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2 != null)
 							{
-							px.Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
+							sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2.Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
 							}
 						else
 							{
@@ -1095,24 +1095,24 @@ namespace AlvoDor.Generated
 				#endregion
 				}
 
-			// pu plays first. px is tried only if pu is null, and the flag check runs only if both
+			// sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2 plays first. sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2 is tried only if sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2 is null, and the flag check runs only if both
 			// are null.
 			if (potentialTopics == 0)
 				{
 				// Code for the 'Play Sequence' instruction.
 				#region Instruction #178 - Play Sequence
-				if (pu != null)
+				if (sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2 != null)
 					{
-					pu.Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
+					sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2.Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
 					}
 				else
 					{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 					// Code for the 'Play Sequence' instruction.
 					#region Instruction #179 - Play Sequence: Librarian topics exhausted
-					if (px != null)
+					if (sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2 != null)
 						{
-						px.Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
+						sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2.Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
 						}
 					else
 						{

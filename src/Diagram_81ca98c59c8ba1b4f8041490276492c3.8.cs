@@ -22,8 +22,8 @@ namespace AlvoDor.Generated
 		        // depending on the distracted flag; this branch repeats the _After handler for
 		        // when the goodbye sequence is missing.
 		        if (localVar_LibrarianDistracted) {
-		            if (pw != null) {
-		                ((ISequence)pw).Play(null);
+		            if (sceneVar_Global_SwitchToMainCam_4 != null) {
+		                ((ISequence)sceneVar_Global_SwitchToMainCam_4).Play(null);
 		                if (sceneVar_Paris_Bibliotheque_Librarian_FlirtStart != null) {
 		                    ((ISequence)sceneVar_Paris_Bibliotheque_Librarian_FlirtStart).Play(null);
 		                } else {
@@ -38,8 +38,8 @@ namespace AlvoDor.Generated
 		                }
 		            }
 		        } else
-		        if (pq != null) {
-		            ((ISequence)pq).Play(null);
+		        if (sceneVar_Global_SwitchToMainCam_3 != null) {
+		            ((ISequence)sceneVar_Global_SwitchToMainCam_3).Play(null);
 		            if (sceneVar_Paris_Bibliotheque_Librarian_WorkStart != null) {
 		                ((ISequence)sceneVar_Paris_Bibliotheque_Librarian_WorkStart).Play(null);
 		            } else {
@@ -62,8 +62,8 @@ namespace AlvoDor.Generated
 		public void point_9b4d3646_b5a0_46e0_847b_51b2096c7da7_After([In]object sender, [In]EventArgs args)
 		{
 		    if (localVar_LibrarianDistracted) {
-		        if (pw != null) {
-		            ((ISequence)pw).Play(null);
+		        if (sceneVar_Global_SwitchToMainCam_4 != null) {
+		            ((ISequence)sceneVar_Global_SwitchToMainCam_4).Play(null);
 		            if (sceneVar_Paris_Bibliotheque_Librarian_FlirtStart != null) {
 		                ((ISequence)sceneVar_Paris_Bibliotheque_Librarian_FlirtStart).Play(null);
 		            } else {
@@ -78,8 +78,8 @@ namespace AlvoDor.Generated
 		            }
 		        }
 		    } else
-		    if (pq != null) {
-		        ((ISequence)pq).Play(null);
+		    if (sceneVar_Global_SwitchToMainCam_3 != null) {
+		        ((ISequence)sceneVar_Global_SwitchToMainCam_3).Play(null);
 		        if (sceneVar_Paris_Bibliotheque_Librarian_WorkStart != null) {
 		            ((ISequence)sceneVar_Paris_Bibliotheque_Librarian_WorkStart).Play(null);
 		        } else {
@@ -189,21 +189,21 @@ namespace AlvoDor.Generated
 		            ((ISequence)sceneVar_Paris_Bibliotheque_TalkMalachi_TrashInset_CoffeeCup_Pickup_AfterAnalyze).Play(new SequenceEnded(point_7b33e702_a272_4c40_950a_948fabba09d2_After));
 		        } else {
 		            Debug.Log("Play Sequence: null sequence");
-		            if (py != null) {
-		                ((ISequence)py).Play(new SequenceEnded(point_b43be524_c3c3_42e1_9e50_06c9cd3601c1_After));
-		                if (pz != null) {
-		                    ((ISequence)pz).Play(null);
+		            if (sceneVar_Paris_Bibliotheque_CoffeeCup_Remove_2 != null) {
+		                ((ISequence)sceneVar_Paris_Bibliotheque_CoffeeCup_Remove_2).Play(new SequenceEnded(point_b43be524_c3c3_42e1_9e50_06c9cd3601c1_After));
+		                if (sceneVar_Global_TakeItemAudio_2 != null) {
+		                    ((ISequence)sceneVar_Global_TakeItemAudio_2).Play(null);
 		                } else {
 		                    Debug.Log("Play Sequence: null sequence");
 		                }
 		            } else {
 		                Debug.Log("Play Sequence: null sequence");
-		                if (pz != null) {
-		                    ((ISequence)pz).Play(null);
+		                if (sceneVar_Global_TakeItemAudio_2 != null) {
+		                    ((ISequence)sceneVar_Global_TakeItemAudio_2).Play(null);
 		                } else {
 		                    Debug.Log("Play Sequence: null sequence");
 		                }
-		                // When py is missing, the cup is granted directly so the pickup still
+		                // When sceneVar_Paris_Bibliotheque_CoffeeCup_Remove_2 is missing, the cup is granted directly so the pickup still
 		                // completes.
 		                diagram.point_61ba9030_9477_4f9b_8437_4ddcfcb5a612_In(sender, null);
 		            }
@@ -218,17 +218,17 @@ namespace AlvoDor.Generated
 		public void point_7b33e702_a272_4c40_950a_948fabba09d2_After([In]object sender, [In]EventArgs args)
 		{
 		    Diagram_81ca98c59c8ba1b4f8041490276492c3 diagram = this;
-		    if (py != null) {
-		        ((ISequence)py).Play(new SequenceEnded(point_b43be524_c3c3_42e1_9e50_06c9cd3601c1_After));
-		        if (pz != null) {
-		            ((ISequence)pz).Play(null);
+		    if (sceneVar_Paris_Bibliotheque_CoffeeCup_Remove_2 != null) {
+		        ((ISequence)sceneVar_Paris_Bibliotheque_CoffeeCup_Remove_2).Play(new SequenceEnded(point_b43be524_c3c3_42e1_9e50_06c9cd3601c1_After));
+		        if (sceneVar_Global_TakeItemAudio_2 != null) {
+		            ((ISequence)sceneVar_Global_TakeItemAudio_2).Play(null);
 		        } else {
 		            Debug.Log("Play Sequence: null sequence");
 		        }
 		    } else {
 		        Debug.Log("Play Sequence: null sequence");
-		        if (pz != null) {
-		            ((ISequence)pz).Play(null);
+		        if (sceneVar_Global_TakeItemAudio_2 != null) {
+		            ((ISequence)sceneVar_Global_TakeItemAudio_2).Play(null);
 		        } else {
 		            Debug.Log("Play Sequence: null sequence");
 		        }
@@ -266,12 +266,12 @@ namespace AlvoDor.Generated
 		        diagram.point_a5a60c44_02e6_4e8c_a2e2_9c4d2601a4ad_In(sender, null);
 		    }
 		    if (potentialTopics == 0) {
-		        if (pu != null) {
-		            ((ISequence)pu).Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
+		        if (sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2 != null) {
+		            ((ISequence)sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2).Play(new SequenceEnded(point_53228283_bcc6_4672_b73c_94945635fa6b_After));
 		        } else {
 		            Debug.Log("Play Sequence: null sequence");
-		            if (px != null) {
-		                ((ISequence)px).Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
+		            if (sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2 != null) {
+		                ((ISequence)sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2).Play(new SequenceEnded(point_688b0aa3_154d_47df_baad_e06e4a88c88b_After));
 		            } else {
 		                Debug.Log("Play Sequence: null sequence");
 		                // The exhausted flag is set only on this path, where both closing
@@ -354,8 +354,8 @@ namespace AlvoDor.Generated
 		            // The auto-walk marker is set before the sequence plays, so the walk inside
 		            // that sequence has a target.
 		            _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkLibrarian";
-		            if (ph != null) {
-		                ((ISequence)ph).Play(new SequenceEnded(point_54e1697a_ee19_40cc_ba6b_caa6ad5d3614_After));
+		            if (sceneVar_Global_AutoWalkOnly_2 != null) {
+		                ((ISequence)sceneVar_Global_AutoWalkOnly_2).Play(new SequenceEnded(point_54e1697a_ee19_40cc_ba6b_caa6ad5d3614_After));
 		            } else {
 		                Debug.Log("Play Sequence: null sequence");
 		                if (sceneVar_Paris_Bibliotheque_Password_Take != null) {

@@ -253,9 +253,9 @@ namespace AlvoDor.Generated
 				if(_GlobalVariables_.Paris_Bibliotheque_PasswordDesired) {
 					if(_GlobalVariables_.Paris_Bibliotheque_PasswordObtained) {
 						if(localVar_MontFroiRequested) {
-							if(pg != null)
+							if(sceneVar_Paris_Bibliotheque_TalkMalachi_ArchiveSign_Look_OtherTimes_2 != null)
 							{
-								pg.Play(null);
+								sceneVar_Paris_Bibliotheque_TalkMalachi_ArchiveSign_Look_OtherTimes_2.Play(null);
 							}
 							else
 							{
@@ -263,9 +263,9 @@ namespace AlvoDor.Generated
 							}
 						} else {
 							if(localVar_StArmandRequested) {
-								if(pg != null)
+								if(sceneVar_Paris_Bibliotheque_TalkMalachi_ArchiveSign_Look_OtherTimes_2 != null)
 								{
-									pg.Play(null);
+									sceneVar_Paris_Bibliotheque_TalkMalachi_ArchiveSign_Look_OtherTimes_2.Play(null);
 								}
 								else
 								{
@@ -399,9 +399,9 @@ namespace AlvoDor.Generated
 				// - CommentAction - "DiskSlot: EventMarker_MalachiBookDrop, Paris_Bibliotheque_TalkMalachi_BookDrop_Pickup_MontFroiDelivered"
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiBookDrop";
 				_GlobalVariables_.EventArg1 = "Paris_Bibliotheque_TalkMalachi_BookDrop_Pickup_MontFroiDelivered";
-				if(pi != null)
+				if(sceneVar_Global_AutoWalkOnly_3 != null)
 				{
-					pi.Play(point_c179d7a0_d16a_499a_967a_16df80d65b39_After);
+					sceneVar_Global_AutoWalkOnly_3.Play(point_c179d7a0_d16a_499a_967a_16df80d65b39_After);
 				}
 				else
 				{
@@ -593,16 +593,16 @@ namespace AlvoDor.Generated
 				// - CommentAction - "DiskSlot: EventMarker_MalachiBookDrop, Paris_Bibliotheque_TalkMalachi_BookDrop_Pickup_StAmandDelivered"
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiBookDrop";
 				_GlobalVariables_.EventArg1 = "Paris_Bibliotheque_TalkMalachi_BookDrop_Pickup_StAmandDelivered";
-				if(pj != null)
+				if(sceneVar_Global_AutoWalkOnly_4 != null)
 				{
-					pj.Play(point_189ced15_ae19_420d_b005_1697cafd5d9d_After);
+					sceneVar_Global_AutoWalkOnly_4.Play(point_189ced15_ae19_420d_b005_1697cafd5d9d_After);
 				}
 				else
 				{
 					global::UnityEngine.Debug.Log("Play Sequence: null sequence");
-					if(pk != null)
+					if(sceneVar_Paris_Bibliotheque_BookDrop_BookTake_2 != null)
 					{
-						pk.Play(point_bcc8a649_8445_4ad8_b01d_6dc8d68526b6_After);
+						sceneVar_Paris_Bibliotheque_BookDrop_BookTake_2.Play(point_bcc8a649_8445_4ad8_b01d_6dc8d68526b6_After);
 					}
 					else
 					{
@@ -624,9 +624,9 @@ namespace AlvoDor.Generated
 			// EntryPoint: ShowBookDropStAmand
 			var self = this;
 			// --> GetStAmandBook
-			if(pk != null)
+			if(sceneVar_Paris_Bibliotheque_BookDrop_BookTake_2 != null)
 			{
-				pk.Play(point_bcc8a649_8445_4ad8_b01d_6dc8d68526b6_After);
+				sceneVar_Paris_Bibliotheque_BookDrop_BookTake_2.Play(point_bcc8a649_8445_4ad8_b01d_6dc8d68526b6_After);
 			}
 			else
 			{
@@ -693,11 +693,11 @@ namespace AlvoDor.Generated
 							global::UnityEngine.Debug.Log("Play Sequence: null sequence");
 							// Only reached when every sequence in the chain is missing. In that
 							// case the topic count is raised here directly, and the librarian is
-							// marked as no longer distracted whether or not pm can play.
+							// marked as no longer distracted whether or not sceneVar_Paris_Bibliotheque_David_WaitIdle_2 can play.
 							localVar_PotentialTopics = localVar_PotentialTopics + 1;
-							if(pm != null)
+							if(sceneVar_Paris_Bibliotheque_David_WaitIdle_2 != null)
 							{
-								pm.Play(null);
+								sceneVar_Paris_Bibliotheque_David_WaitIdle_2.Play(null);
 								localVar_LibrarianDistracted = false;
 							}
 							else
@@ -735,9 +735,9 @@ namespace AlvoDor.Generated
 						{
 							global::UnityEngine.Debug.Log("Play Sequence: null sequence");
 							localVar_PotentialTopics = localVar_PotentialTopics + 1;
-							if(pm != null)
+							if(sceneVar_Paris_Bibliotheque_David_WaitIdle_2 != null)
 							{
-								pm.Play(null);
+								sceneVar_Paris_Bibliotheque_David_WaitIdle_2.Play(null);
 								localVar_LibrarianDistracted = false;
 							}
 							else

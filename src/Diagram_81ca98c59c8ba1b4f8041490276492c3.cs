@@ -50,7 +50,7 @@ namespace AlvoDor.Generated
         /// Short names such as this one are kept exactly as they are. Other code may read or assign
         /// the field by this name, so renaming it can break that link.
         /// </summary>
-        public global::Sequence pg;
+        public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_ArchiveSign_Look_OtherTimes_2;
         public GameObject sceneVar_ArchiveDrop_Interaction;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_BookDrop_Look_Empty;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_BookDrop_Look_StAmandDelivered;
@@ -70,13 +70,13 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_RequestBookMontFroi;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_RequestBookStAmand;
         public global::Sequence sceneVar_Global_AutoWalkOnly;
-        public global::Sequence ph;
+        public global::Sequence sceneVar_Global_AutoWalkOnly_2;
         public global::Sequence sceneVar_Paris_Bibliotheque_Password_Take;
-        public global::Sequence pi;
-        public global::Sequence pj;
+        public global::Sequence sceneVar_Global_AutoWalkOnly_3;
+        public global::Sequence sceneVar_Global_AutoWalkOnly_4;
         public global::Sequence sceneVar_Paris_Bibliotheque_BookDrop_BookTake;
-        public global::Sequence pk;
-        public global::Sequence pl;
+        public global::Sequence sceneVar_Paris_Bibliotheque_BookDrop_BookTake_2;
+        public global::Sequence sceneVar_Global_AutoWalkOnly_5;
         public global::Sequence sceneVar_Paris_Bibliotheque_ComputerChair_SitDown;
         public global::Sequence sceneVar_Paris_Bibliotheque_ComputerChair_StandUp;
         public global::Sequence sceneVar_HintBook_AddPage_Dossier_CarolineAlfonse_DataPoint_Married;
@@ -109,7 +109,7 @@ namespace AlvoDor.Generated
         /// decrements it.
         /// </summary>
         public int localVar_PotentialTopics;
-        public global::Sequence pm;
+        public global::Sequence sceneVar_Paris_Bibliotheque_David_WaitIdle_2;
         public global::Sequence sceneVar_Global_TakeItemAudio;
         public GameObject sceneVar_David;
         /// <summary>
@@ -122,14 +122,14 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_David_Look_WhileFlirting_NotTalkedAboutFlirting;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_David_Talk_ExhaustedTopics;
         public global::Sequence sceneVar_Paris_Bibliotheque_LobbyMalachi_David_Talk_Passphrase;
-        public global::Sequence pn;
+        public global::Sequence sceneVar_Global_SwitchToMainCam_2;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachiDavid_TopicFlirt_FirstTime;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachiDavid_TopicFlirt_SecondTime;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_David_UseItem_CoffeeCup_WrongCoffee;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachiDavid_TopicCoffee;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_FirstTime;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_AfterDavidFlirts;
-        public global::Sequence po;
+        public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_FirstTime_2;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_BeforeDavidFlirts;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_WhileDavidFlirts;
         /// <summary>
@@ -140,29 +140,29 @@ namespace AlvoDor.Generated
         public bool localVar_LibrarianTopicsExhausted;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Talk_ExhaustedTopics;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_UseItem_Coffee_RightCup;
-        public global::Sequence pp;
+        public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_David_UseItem_CoffeeCup_WrongCoffee_2;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_Librarian_Talk_NotExhaustedTopics;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicCarolineAlfonse;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicMontFroi;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicCoffee;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicStAmand;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicCatacombs;
-        public global::Sequence pq;
+        public global::Sequence sceneVar_Global_SwitchToMainCam_3;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye;
         public GameObject sceneVar_Librarian_Interaction;
         public global::Sequence sceneVar_Paris_Bibliotheque_Librarian_WorkStart;
         public global::Sequence sceneVar_Global_AutowalkDavidOnly;
         public global::Sequence sceneVar_Global_AutowalkMalachiToDavid;
         public global::Sequence sceneVar_Paris_Bibliotheque_David_LibrarianDistractStart;
-        public global::Sequence pr;
-        public global::Sequence ps;
-        public global::Sequence pt;
+        public global::Sequence sceneVar_Global_AutoWalkOnly_6;
+        public global::Sequence sceneVar_Global_AutoWalkOnly_7;
+        public global::Sequence sceneVar_Global_AutoWalkOnly_8;
         public global::Sequence sceneVar_Paris_Bibliotheque_Librarian_FlirtingStop;
         public global::Sequence sceneVar_Paris_Bibliotheque_Librarian_FlirtStart;
-        public global::Sequence pu;
-        public global::Sequence pv;
+        public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2;
+        public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_WhileDavidFlirts_2;
         public global::Sequence sceneVar_Inventory_TalkMalachi_General_UseWrongItemOnFemale;
-        public global::Sequence pw;
+        public global::Sequence sceneVar_Global_SwitchToMainCam_4;
         public global::Sequence sceneVar_HintBook_AddPage_Paris_Library_GetPassword;
         public global::Sequence sceneVar_HintBook_RemovePage_Paris_Library_DistractLibrarian;
         public global::Sequence sceneVar_HintBook_RemovePage_Paris_Library_AskAboutArmand;
@@ -172,7 +172,7 @@ namespace AlvoDor.Generated
         /// independent, and changing one never changes the other.
         /// </summary>
         public int localVar_LibrarianTopics;
-        public global::Sequence px;
+        public global::Sequence sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2;
         public global::Sequence sceneVar_Paris_Bibliotheque_David_TalkingToLibrarian;
         public GameObject sceneVar_CowBiblio_Interaction;
         public global::Sequence sceneVar_Global_TalkMalachi_Moo;
@@ -187,8 +187,8 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_TrashInset_CoffeeCup_Pickup_AfterAnalyze;
         public global::Sequence sceneVar_Paris_Bibliotheque_TalkMalachi_TrashInset_CoffeeCup_Pickup_BeforeAnalyze;
         public GameObject sceneVar_CoffeeCup_Interaction;
-        public global::Sequence py;
-        public global::Sequence pz;
+        public global::Sequence sceneVar_Paris_Bibliotheque_CoffeeCup_Remove_2;
+        public global::Sequence sceneVar_Global_TakeItemAudio_2;
 
         /// <summary>
         /// From this point on, each field is one interaction node, named by its node type plus a

@@ -85,7 +85,7 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_Manhattan_CherriesOnTop_RoseOnBench;
         public global::Sequence sceneVar_Manhattan_CherriesOnTop_SetupForChapter66;
         public global::Sequence sceneVar_Manhattan_CherriesOnTop_MalachiEnters;
-        public GameObject hc;
+        public GameObject sceneVar_DavidsDrink_Interaction_2;
         public global::Sequence sceneVar_Manhattan_CherriesOnTop_BartenderCustomer_Discussion;
 
         /// <summary>
@@ -347,7 +347,7 @@ namespace AlvoDor.Generated
             // subroutine.
             point_230dd5d8_5c3d_44d0_8467_118c2f76f710_Out(null, null);
             (flow_903ebbf3_d606_4fed_a76d_b85816cb970f_ as PosScriptLogic).Loaded();
-            // Only in chapter 6 is the collider on hc disabled.
+            // Only in chapter 6 is the collider on sceneVar_DavidsDrink_Interaction_2 disabled.
             point_86604656_ff37_4ac5_af01_1c223f24dc9b_Out(null, null);
             point_3ab6fc8e_228d_46a3_a64e_0681a8f3e5e1_Out(null, null);
             (flow_de104a2b_da2f_4111_8923_d27a1c064058_ as PosScriptLogic).Loaded();
@@ -507,9 +507,9 @@ namespace AlvoDor.Generated
             sceneVar_Manhattan_CherriesOnTop_RoseOnBench = FindSceneBehaviorObject<ISequence>("Manhattan_CherriesOnTop_RoseOnBench");
             sceneVar_Manhattan_CherriesOnTop_SetupForChapter66 = FindSceneBehaviorObject<ISequence>("Manhattan_CherriesOnTop_SetupForChapter66");
             sceneVar_Manhattan_CherriesOnTop_MalachiEnters = FindSceneBehaviorObject<ISequence>("Manhattan_CherriesOnTop_MalachiEnters");
-            // hc refers to the same scene object as sceneVar_DavidsDrink_Interaction. Disabling
+            // sceneVar_DavidsDrink_Interaction_2 refers to the same scene object as sceneVar_DavidsDrink_Interaction. Disabling
             // its collider in chapter 6 therefore also stops the hover hotspot on David's drink.
-            hc = FindSceneObject("DavidsDrink_Interaction");
+            sceneVar_DavidsDrink_Interaction_2 = FindSceneObject("DavidsDrink_Interaction");
             sceneVar_Manhattan_CherriesOnTop_BartenderCustomer_Discussion = FindSceneBehaviorObject<ISequence>("Manhattan_CherriesOnTop_BartenderCustomer_Discussion");
 
             /// Init context local variables
@@ -695,9 +695,9 @@ namespace AlvoDor.Generated
 
         public void point_de104a2b_da2f_4111_8923_d27a1c064058_In([In] System.Object sender, [In] System.EventArgs args)
         {
-            // hc is looked up by name in Reset. If that object is absent, null is passed on to the
+            // sceneVar_DavidsDrink_Interaction_2 is looked up by name in Reset. If that object is absent, null is passed on to the
             // collider node.
-            flow_de104a2b_da2f_4111_8923_d27a1c064058_.In(hc);
+            flow_de104a2b_da2f_4111_8923_d27a1c064058_.In(sceneVar_DavidsDrink_Interaction_2);
         }
 
         public void point_3ab6fc8e_228d_46a3_a64e_0681a8f3e5e1_Out([In] System.Object sender, [In] System.EventArgs args)

@@ -34,20 +34,20 @@ namespace AlvoDor.Generated {
           } else {
             // Without a climb-end sequence, this inlines point_6528cbab..._After.
             Debug.Log ("Play Sequence: null sequence");
-          // The panic-attack flag and the climb reset are set right after kq starts, not when it
+          // The panic-attack flag and the climb reset are set right after sceneVar_Manhattan_MalachiApartment_FadeOutBalconyAmbience_2 starts, not when it
           // finishes. Only the move to the video scene waits for kq's completion callback.
-          if (kq != null) {
-            (kq as ISequence).Play(point_21e5db96_935a_4d8c_b82f_87aff5bb156b_After);
+          if (sceneVar_Manhattan_MalachiApartment_FadeOutBalconyAmbience_2 != null) {
+            (sceneVar_Manhattan_MalachiApartment_FadeOutBalconyAmbience_2 as ISequence).Play(point_21e5db96_935a_4d8c_b82f_87aff5bb156b_After);
             diagram.point_a7f4c2be_2f5f_48ce_a56b_d718e1010f2c_In(sender, null);
             // This flag is set before the scene change so that it is already true when the video
             // scene sequence plays.
             _GlobalVariables_.VideoScene_PlayCh3PanicAttack = true;
             localVar_ClimbInProgress = false;
             localVar_ClimbStarted = false;
-          // localVar_DavidOutside is cleared on both the kp and null paths, so the climb-end state
-          // does not depend on kp being assigned.
-          if (kp != null) {
-            (kp as ISequence).Play();
+          // localVar_DavidOutside is cleared on both the sceneVar_General_Walking_Enable_2 and null paths, so the climb-end state
+          // does not depend on sceneVar_General_Walking_Enable_2 being assigned.
+          if (sceneVar_General_Walking_Enable_2 != null) {
+            (sceneVar_General_Walking_Enable_2 as ISequence).Play();
             localVar_DavidOutside = false;
             diagram.point_0d5a804f_97c5_4af2_87d3_5379077dfd48_In(sender, null);
           } else {
@@ -56,15 +56,15 @@ namespace AlvoDor.Generated {
             diagram.point_0d5a804f_97c5_4af2_87d3_5379077dfd48_In(sender, null);
           }
           } else {
-            // With no kq there is no completion callback. The video scene sequence is therefore
+            // With no sceneVar_Manhattan_MalachiApartment_FadeOutBalconyAmbience_2 there is no completion callback. The video scene sequence is therefore
             // played at the end of this branch rather than from point_21e5db96..._After.
             Debug.Log ("Play Sequence: null sequence");
             diagram.point_a7f4c2be_2f5f_48ce_a56b_d718e1010f2c_In(sender, null);
             _GlobalVariables_.VideoScene_PlayCh3PanicAttack = true;
             localVar_ClimbInProgress = false;
             localVar_ClimbStarted = false;
-          if (kp != null) {
-            (kp as ISequence).Play();
+          if (sceneVar_General_Walking_Enable_2 != null) {
+            (sceneVar_General_Walking_Enable_2 as ISequence).Play();
             localVar_DavidOutside = false;
             diagram.point_0d5a804f_97c5_4af2_87d3_5379077dfd48_In(sender, null);
           } else {
@@ -73,7 +73,7 @@ namespace AlvoDor.Generated {
             diagram.point_0d5a804f_97c5_4af2_87d3_5379077dfd48_In(sender, null);
           }
           // This plays only on the null-kq path. Otherwise point_21e5db96..._After starts it once
-          // kq completes.
+          // sceneVar_Manhattan_MalachiApartment_FadeOutBalconyAmbience_2 completes.
           if (sceneVar_Manhattan_MalachiApartment_ToVideoScene != null) {
             (sceneVar_Manhattan_MalachiApartment_ToVideoScene as ISequence).Play();
           } else {
@@ -105,14 +105,14 @@ namespace AlvoDor.Generated {
             (sceneVar_Manhattan_MalachiApartment_David_ClimbEnd as ISequence).Play(point_6528cbab_a0bc_4b56_b391_72b30385a65a_After);
           } else {
             Debug.Log ("Play Sequence: null sequence");
-          if (kq != null) {
-            (kq as ISequence).Play(point_21e5db96_935a_4d8c_b82f_87aff5bb156b_After);
+          if (sceneVar_Manhattan_MalachiApartment_FadeOutBalconyAmbience_2 != null) {
+            (sceneVar_Manhattan_MalachiApartment_FadeOutBalconyAmbience_2 as ISequence).Play(point_21e5db96_935a_4d8c_b82f_87aff5bb156b_After);
             diagram.point_a7f4c2be_2f5f_48ce_a56b_d718e1010f2c_In(sender, null);
             _GlobalVariables_.VideoScene_PlayCh3PanicAttack = true;
             localVar_ClimbInProgress = false;
             localVar_ClimbStarted = false;
-          if (kp != null) {
-            (kp as ISequence).Play();
+          if (sceneVar_General_Walking_Enable_2 != null) {
+            (sceneVar_General_Walking_Enable_2 as ISequence).Play();
             localVar_DavidOutside = false;
             diagram.point_0d5a804f_97c5_4af2_87d3_5379077dfd48_In(sender, null);
           } else {
@@ -126,8 +126,8 @@ namespace AlvoDor.Generated {
             _GlobalVariables_.VideoScene_PlayCh3PanicAttack = true;
             localVar_ClimbInProgress = false;
             localVar_ClimbStarted = false;
-          if (kp != null) {
-            (kp as ISequence).Play();
+          if (sceneVar_General_Walking_Enable_2 != null) {
+            (sceneVar_General_Walking_Enable_2 as ISequence).Play();
             localVar_DavidOutside = false;
             diagram.point_0d5a804f_97c5_4af2_87d3_5379077dfd48_In(sender, null);
           } else {
@@ -167,14 +167,14 @@ namespace AlvoDor.Generated {
           (sceneVar_Manhattan_MalachiApartment_David_ClimbEnd as ISequence).Play(point_6528cbab_a0bc_4b56_b391_72b30385a65a_After);
         } else {
           Debug.Log ("Play Sequence: null sequence");
-          if (kq != null) {
-            (kq as ISequence).Play(point_21e5db96_935a_4d8c_b82f_87aff5bb156b_After);
+          if (sceneVar_Manhattan_MalachiApartment_FadeOutBalconyAmbience_2 != null) {
+            (sceneVar_Manhattan_MalachiApartment_FadeOutBalconyAmbience_2 as ISequence).Play(point_21e5db96_935a_4d8c_b82f_87aff5bb156b_After);
             diagram.point_a7f4c2be_2f5f_48ce_a56b_d718e1010f2c_In(sender, null);
             _GlobalVariables_.VideoScene_PlayCh3PanicAttack = true;
             localVar_ClimbInProgress = false;
             localVar_ClimbStarted = false;
-            if (kp != null) {
-              (kp as ISequence).Play();
+            if (sceneVar_General_Walking_Enable_2 != null) {
+              (sceneVar_General_Walking_Enable_2 as ISequence).Play();
               localVar_DavidOutside = false;
               diagram.point_0d5a804f_97c5_4af2_87d3_5379077dfd48_In(sender, null);
             } else {
@@ -188,8 +188,8 @@ namespace AlvoDor.Generated {
             _GlobalVariables_.VideoScene_PlayCh3PanicAttack = true;
             localVar_ClimbInProgress = false;
             localVar_ClimbStarted = false;
-            if (kp != null) {
-              (kp as ISequence).Play();
+            if (sceneVar_General_Walking_Enable_2 != null) {
+              (sceneVar_General_Walking_Enable_2 as ISequence).Play();
               localVar_DavidOutside = false;
               diagram.point_0d5a804f_97c5_4af2_87d3_5379077dfd48_In(sender, null);
             } else {
@@ -216,20 +216,20 @@ namespace AlvoDor.Generated {
     }
 
     /// <summary>
-    /// Runs after the climb-end sequence. It starts kq, sets the panic-attack state, resets the
+    /// Runs after the climb-end sequence. It starts sceneVar_Manhattan_MalachiApartment_FadeOutBalconyAmbience_2, sets the panic-attack state, resets the
     /// climb flags, and leads to the video scene.
     /// </summary>
     public void point_6528cbab_a0bc_4b56_b391_72b30385a65a_After([In]object sender, [In]EventArgs args)  {
       Diagram_9b4f806d9fa85c742aac20e5ad864c51 diagram = this;
 
-      if (kq != null) {
-        (kq as ISequence).Play(point_21e5db96_935a_4d8c_b82f_87aff5bb156b_After);
+      if (sceneVar_Manhattan_MalachiApartment_FadeOutBalconyAmbience_2 != null) {
+        (sceneVar_Manhattan_MalachiApartment_FadeOutBalconyAmbience_2 as ISequence).Play(point_21e5db96_935a_4d8c_b82f_87aff5bb156b_After);
         diagram.point_a7f4c2be_2f5f_48ce_a56b_d718e1010f2c_In(sender, null);
         _GlobalVariables_.VideoScene_PlayCh3PanicAttack = true;
         localVar_ClimbInProgress = false;
         localVar_ClimbStarted = false;
-        if (kp != null) {
-          (kp as ISequence).Play();
+        if (sceneVar_General_Walking_Enable_2 != null) {
+          (sceneVar_General_Walking_Enable_2 as ISequence).Play();
           localVar_DavidOutside = false;
           diagram.point_0d5a804f_97c5_4af2_87d3_5379077dfd48_In(sender, null);
         } else {
@@ -243,8 +243,8 @@ namespace AlvoDor.Generated {
         _GlobalVariables_.VideoScene_PlayCh3PanicAttack = true;
         localVar_ClimbInProgress = false;
         localVar_ClimbStarted = false;
-        if (kp != null) {
-          (kp as ISequence).Play();
+        if (sceneVar_General_Walking_Enable_2 != null) {
+          (sceneVar_General_Walking_Enable_2 as ISequence).Play();
           localVar_DavidOutside = false;
           diagram.point_0d5a804f_97c5_4af2_87d3_5379077dfd48_In(sender, null);
         } else {
@@ -261,7 +261,7 @@ namespace AlvoDor.Generated {
     }
 
     /// <summary>
-    /// Scene change after kq. When kq is null, callers play this sequence inline instead.
+    /// Scene change after sceneVar_Manhattan_MalachiApartment_FadeOutBalconyAmbience_2. When sceneVar_Manhattan_MalachiApartment_FadeOutBalconyAmbience_2 is null, callers play this sequence inline instead.
     /// </summary>
     public void point_21e5db96_935a_4d8c_b82f_87aff5bb156b_After([In]object sender, [In]EventArgs args)  {
       if (sceneVar_Manhattan_MalachiApartment_ToVideoScene != null) {
@@ -378,8 +378,8 @@ namespace AlvoDor.Generated {
 
       if (flow_a22f785e_b005_4557_975a_9f02fd2edd36_.Otherwise) {
         _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiKnock";
-        if (kb != null) {
-          (kb as ISequence).Play(point_d5ba00a5_d6ad_41f3_96ca_92d502d0799d_After);
+        if (sceneVar_Global_AutoWalkOnly_2 != null) {
+          (sceneVar_Global_AutoWalkOnly_2 as ISequence).Play(point_d5ba00a5_d6ad_41f3_96ca_92d502d0799d_After);
         } else {
           Debug.Log ("Play Sequence: null sequence");
         // This is the null-kb path. It inlines point_d5ba00a5..._After.

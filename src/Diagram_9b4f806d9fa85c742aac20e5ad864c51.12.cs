@@ -185,9 +185,9 @@ namespace AlvoDor.Generated {
         public void point_4cf91428_396a_4981_9358_f0c08a4cad9c_In([In()] object sender, [In()] System.EventArgs args) {
             // if _GlobalVariables_.Ch6_DuringPanicAttack ->  
             if (_GlobalVariables_.Ch6_DuringPanicAttack) {
-                // if le -> Play 
-                if ((le != null)) {
-                    le.Play(null);
+                // if sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_9 -> Play 
+                if ((sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_9 != null)) {
+                    sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_9.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -456,18 +456,18 @@ namespace AlvoDor.Generated {
             if (_GlobalVariables_.Manhattan_InCh6) {
                 // if _GlobalVariables_.Ch6_DuringPanicAttack -> Play 
                 if (_GlobalVariables_.Ch6_DuringPanicAttack) {
-                    // if ju -> Play 
-                    if ((ju != null)) {
-                        ju.Play(null);
+                    // if sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Windows_Look_2 -> Play 
+                    if ((sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Windows_Look_2 != null)) {
+                        sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Windows_Look_2.Play(null);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                     }
                 }
                 else {
-                    // if kh -> Play 
-                    if ((kh != null)) {
-                        kh.Play(null);
+                    // if sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Windows_Look_2 -> Play 
+                    if ((sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Windows_Look_2 != null)) {
+                        sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Windows_Look_2.Play(null);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -512,9 +512,9 @@ namespace AlvoDor.Generated {
         public void point_be0aeed2_baf8_4723_913e_dbe630f3cc11_In([In()] object sender, [In()] System.EventArgs args) {
             // if _GlobalVariables_.Ch3_DuringPanicAttack ->  
             if (_GlobalVariables_.Ch3_DuringPanicAttack) {
-                // if kd -> Play 
-                if ((kd != null)) {
-                    kd.Play(null);
+                // if sceneVar_Manhattan_MalachiApartment_TalkDavid_Table_Look_DuringPanicAttack_2 -> Play 
+                if ((sceneVar_Manhattan_MalachiApartment_TalkDavid_Table_Look_DuringPanicAttack_2 != null)) {
+                    sceneVar_Manhattan_MalachiApartment_TalkDavid_Table_Look_DuringPanicAttack_2.Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -618,9 +618,9 @@ namespace AlvoDor.Generated {
             if (_GlobalVariables_.Manhattan_InCh6) {
                 // if _GlobalVariables_.Ch6_DuringPanicAttack -> Play 
                 if (_GlobalVariables_.Ch6_DuringPanicAttack) {
-                    // if jv -> Play 
-                    if ((jv != null)) {
-                        jv.Play(null);
+                    // if sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_2 -> Play 
+                    if ((sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_2 != null)) {
+                        sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_2.Play(null);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -680,9 +680,9 @@ namespace AlvoDor.Generated {
         /// Signal Handler
         /// </summary>
         public void point_00b6cd5d_ccc2_4f11_a1e7_253c5bea52e4_In([In()] object sender, [In()] System.EventArgs args) {
-            // if jt -> Play with 
-            if ((jt != null)) {
-                jt.Play(new SequenceEnded(this.point_00b6cd5d_ccc2_4f11_a1e7_253c5bea52e4_After));
+            // if sceneVar_Manhattan_MalachiApartment_SwitchToCounterCloseupCam_2 -> Play with 
+            if ((sceneVar_Manhattan_MalachiApartment_SwitchToCounterCloseupCam_2 != null)) {
+                sceneVar_Manhattan_MalachiApartment_SwitchToCounterCloseupCam_2.Play(new SequenceEnded(this.point_00b6cd5d_ccc2_4f11_a1e7_253c5bea52e4_After));
             }
             else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");

@@ -73,9 +73,9 @@ namespace AlvoDor.Generated
         if (_GlobalVariables_.Ch6_DuringPanicAttack)
         {
           // True
-          // Sequence (jw) DiagRef=58f07857-c931-4ef7-88e9-61a7a8c3f4cf
-          if ( jw != null)
-            jw.Play();
+          // Sequence (sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_3) DiagRef=58f07857-c931-4ef7-88e9-61a7a8c3f4cf
+          if ( sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_3 != null)
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_3.Play();
           else
             Debug.Log("Play Sequence: null sequence");
           return;
@@ -107,7 +107,7 @@ namespace AlvoDor.Generated
     /// <summary>
     /// A null sequence field only logs, and the branch ends there. The Ch6 panic flag is read here
     /// without the Manhattan_InCh6 check that other points make, so that flag alone picks between
-    /// ka and the counter close-up.
+    /// sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_5 and the counter close-up.
     /// </summary>
     public void point_b85251c9_c005_4bd2_88fd_e817fc69b53e_In([In]object sender, [In]System.EventArgs args)
     {
@@ -115,9 +115,9 @@ namespace AlvoDor.Generated
       if (_GlobalVariables_.Ch6_DuringPanicAttack)
       {
         // True
-        // Sequence (ka) DiagRef=4dbec87b-91b5-4e3f-b8d8-31863ed4a455
-        if ( ka != null)
-          ka.Play();
+        // Sequence (sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_5) DiagRef=4dbec87b-91b5-4e3f-b8d8-31863ed4a455
+        if ( sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_5 != null)
+          sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_5.Play();
         else
           Debug.Log("Play Sequence: null sequence");
       }
@@ -377,7 +377,7 @@ namespace AlvoDor.Generated
   
     /// <summary>
     /// Once gate for knife-block pickups outside Ch3. It keeps its own count, apart from the Ch3
-    /// scissors gate. If the first use falls during the Ch6 panic attack, jz plays in place of the
+    /// scissors gate. If the first use falls during the Ch6 panic attack, sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Knives_Look_2 plays in place of the
     /// knife step, and later uses reach only the Otherwise branch.
     /// </summary>
     public void point_c72acb1c_bef2_493c_be28_6f5def7db9b8_In([In]object sender, [In]System.EventArgs args)
@@ -391,9 +391,9 @@ namespace AlvoDor.Generated
         if (_GlobalVariables_.Ch6_DuringPanicAttack)
         {
           // True
-          // Sequence (jz) DiagRef=4dbec87b-91b5-4e3f-b8d8-31863ed4a455
-          if ( jz != null)
-            jz.Play();
+          // Sequence (sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Knives_Look_2) DiagRef=4dbec87b-91b5-4e3f-b8d8-31863ed4a455
+          if ( sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Knives_Look_2 != null)
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Knives_Look_2.Play();
           else
             Debug.Log("Play Sequence: null sequence");
         }
@@ -493,7 +493,7 @@ namespace AlvoDor.Generated
     }
   
     /// <summary>
-    /// During the Ch3 panic attack kf plays in place of the card pickup.
+    /// During the Ch3 panic attack sceneVar_Manhattan_MalachiApartment_TalkDavid_KitchenCloseup_BirthdayCard_Look_DuringPanicAttack_2 plays in place of the card pickup.
     /// </summary>
     public void point_0c8205c9_827e_43a8_b6a8_8b032a022727_In([In]object sender, [In]System.EventArgs args)
     {
@@ -501,9 +501,9 @@ namespace AlvoDor.Generated
       if (_GlobalVariables_.Ch3_DuringPanicAttack)
       {
         // True
-        // Sequence (kf) DiagRef=4dbec87b-91b5-4e3f-b8d8-31863ed4a455
-        if ( kf != null)
-          kf.Play();
+        // Sequence (sceneVar_Manhattan_MalachiApartment_TalkDavid_KitchenCloseup_BirthdayCard_Look_DuringPanicAttack_2) DiagRef=4dbec87b-91b5-4e3f-b8d8-31863ed4a455
+        if ( sceneVar_Manhattan_MalachiApartment_TalkDavid_KitchenCloseup_BirthdayCard_Look_DuringPanicAttack_2 != null)
+          sceneVar_Manhattan_MalachiApartment_TalkDavid_KitchenCloseup_BirthdayCard_Look_DuringPanicAttack_2.Play();
         else
           Debug.Log("Play Sequence: null sequence");
       }
@@ -625,7 +625,7 @@ namespace AlvoDor.Generated
     }
   
     /// <summary>
-    /// Ch6 picks between jy during the panic attack and jx otherwise. Every other chapter plays the
+    /// Ch6 picks between sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_4 during the panic attack and sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Couches_Look_2 otherwise. Every other chapter plays the
     /// plain couch look.
     /// </summary>
     public void point_58075d1d_c08b_44b5_b8f5_cb43856fcb74_In([In]object sender, [In]System.EventArgs args)
@@ -638,18 +638,18 @@ namespace AlvoDor.Generated
         if (_GlobalVariables_.Ch6_DuringPanicAttack)
         {
           // True
-          // Sequence (jy) DiagRef=6e47c0bf-0b44-4c00-bf0a-c2f7f2f478c7
-          if ( jy != null)
-            jy.Play();
+          // Sequence (sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_4) DiagRef=6e47c0bf-0b44-4c00-bf0a-c2f7f2f478c7
+          if ( sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_4 != null)
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_4.Play();
           else
             Debug.Log("Play Sequence: null sequence");
         }
         else
         {
           // False
-          // Sequence (jx) DiagRef=2bcfab2f-c9e7-4ed5-a859-9495efccb9eb
-          if ( jx != null)
-            jx.Play();
+          // Sequence (sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Couches_Look_2) DiagRef=2bcfab2f-c9e7-4ed5-a859-9495efccb9eb
+          if ( sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Couches_Look_2 != null)
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Couches_Look_2.Play();
           else
             Debug.Log("Play Sequence: null sequence");
         }
@@ -806,7 +806,7 @@ namespace AlvoDor.Generated
     }
   
     /// <summary>
-    /// Plays ks only when localVar_QuartersTaken is set. Otherwise nothing happens.
+    /// Plays sceneVar_Manhattan_MalachiApartment_Destroy_JarOfCoins_2 only when localVar_QuartersTaken is set. Otherwise nothing happens.
     /// </summary>
     public void point_22cce334_1479_4a7d_8976_e87c36faadcf_Out([In]object sender, [In]System.EventArgs args)
     {
@@ -815,8 +815,8 @@ namespace AlvoDor.Generated
       {
         // If
         // Sequence (f6f7a4fe-cb71-45b3-84c7-59f60a429d80) DiagRef=300010e8-9c4e-4dee-b87a-ac1e82d41b2b
-        if ( ks != null)
-          ks.Play();
+        if ( sceneVar_Manhattan_MalachiApartment_Destroy_JarOfCoins_2 != null)
+          sceneVar_Manhattan_MalachiApartment_Destroy_JarOfCoins_2.Play();
         else
           Debug.Log("Play Sequence: null sequence");
       }

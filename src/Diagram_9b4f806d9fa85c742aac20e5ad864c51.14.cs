@@ -8,7 +8,7 @@ namespace AlvoDor.Generated
 public partial class Diagram_9b4f806d9fa85c742aac20e5ad864c51 : AlvoDor.Context
 {
 	/// <summary>
-	/// Fires only once the climb has started. kl is given no completion handler, so only the
+	/// Fires only once the climb has started. sceneVar_Manhattan_MalachiApartment_Interaction_BalconyDeactivate_2 is given no completion handler, so only the
 	/// restore sequence chains onward, into the After handler.
 	/// </summary>
 	public void point_dc467206_8f21_4463_bf22_83e9ea503e50_Out([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
@@ -16,9 +16,9 @@ public partial class Diagram_9b4f806d9fa85c742aac20e5ad864c51 : AlvoDor.Context
 		var context = this;
 		if (localVar_ClimbStarted)
 		{
-			if (null != (object)kl)
+			if (null != (object)sceneVar_Manhattan_MalachiApartment_Interaction_BalconyDeactivate_2)
 			{
-				((Melnoro.Sequence.ISequence)kl).Play(null);
+				((Melnoro.Sequence.ISequence)sceneVar_Manhattan_MalachiApartment_Interaction_BalconyDeactivate_2).Play(null);
 				// A missing sequence is logged and skipped rather than stopping the chain. Every
 				// branch below still reaches the restore step.
 				if (null != (object)sceneVar_Manhattan_MalachiApartment_David_ClimbSetupForRestore)
@@ -38,7 +38,7 @@ public partial class Diagram_9b4f806d9fa85c742aac20e5ad864c51 : AlvoDor.Context
 			}
 			else
 			{
-				// Same fallback as the branch above, taken when kl itself is missing.
+				// Same fallback as the branch above, taken when sceneVar_Manhattan_MalachiApartment_Interaction_BalconyDeactivate_2 itself is missing.
 				Debug.Log("Play Sequence: null sequence");
 				if (null != (object)sceneVar_Manhattan_MalachiApartment_David_ClimbSetupForRestore)
 				{
@@ -97,9 +97,9 @@ public partial class Diagram_9b4f806d9fa85c742aac20e5ad864c51 : AlvoDor.Context
 	{
 		if (localVar_iPodTaken)
 		{
-			if (null != (object)kt)
+			if (null != (object)sceneVar_Manhattan_MalachiApartment_Destroy_iPod_2)
 			{
-				((Melnoro.Sequence.ISequence)kt).Play(null);
+				((Melnoro.Sequence.ISequence)sceneVar_Manhattan_MalachiApartment_Destroy_iPod_2).Play(null);
 			}
 			else
 			{
@@ -338,7 +338,7 @@ public partial class Diagram_9b4f806d9fa85c742aac20e5ad864c51 : AlvoDor.Context
 	}
 
 	/// <summary>
-	/// Chain in order: kg, then the balcony ambience, then the panic-attack step. A missing
+	/// Chain in order: sceneVar_General_Walking_Disable_2, then the balcony ambience, then the panic-attack step. A missing
 	/// sequence at any link falls through to the next link, so the later steps still run.
 	/// </summary>
 	public void point_19544a06_1ee6_442d_9e06_48653946684f_Out([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)
@@ -346,9 +346,9 @@ public partial class Diagram_9b4f806d9fa85c742aac20e5ad864c51 : AlvoDor.Context
 		var context = this;
 		if (localVar_DavidOutside)
 		{
-			if (null != (object)kg)
+			if (null != (object)sceneVar_General_Walking_Disable_2)
 			{
-				((Melnoro.Sequence.ISequence)kg).Play(point_a7680e1a_7980_4a61_b24f_1e3f9a5718c8_After);
+				((Melnoro.Sequence.ISequence)sceneVar_General_Walking_Disable_2).Play(point_a7680e1a_7980_4a61_b24f_1e3f9a5718c8_After);
 			}
 			else
 			{
@@ -372,7 +372,7 @@ public partial class Diagram_9b4f806d9fa85c742aac20e5ad864c51 : AlvoDor.Context
 	}
 
 	/// <summary>
-	/// Runs after kg completes. It mirrors the fallback above so both paths reach the same ambience
+	/// Runs after sceneVar_General_Walking_Disable_2 completes. It mirrors the fallback above so both paths reach the same ambience
 	/// and panic steps.
 	/// </summary>
 	public void point_a7680e1a_7980_4a61_b24f_1e3f9a5718c8_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] EventArgs args)

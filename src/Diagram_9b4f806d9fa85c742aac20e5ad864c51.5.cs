@@ -86,7 +86,7 @@ namespace AlvoDor.Generated
             sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_EnterDuringPanicAttack = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachiDavid_EnterDuringPanicAttack");
             sceneVar_Manhattan_MalachiApartment_SwitchToCounterCloseupCam = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_SwitchToCounterCloseupCam");
             sceneVar_ExitCloseupButton = FindSceneObject("ExitCloseupButton");
-            jt = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_SwitchToCounterCloseupCam");
+            sceneVar_Manhattan_MalachiApartment_SwitchToCounterCloseupCam_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_SwitchToCounterCloseupCam");
             sceneVar_Manhattan_MalachiApartment_HideScissors = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_HideScissors");
             sceneVar_Manhattan_MalachiApartment_HideMalachi = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_HideMalachi");
             sceneVar_Manhattan_MalachiApartment_SwitchToDaytime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_SwitchToDaytime");
@@ -122,25 +122,25 @@ namespace AlvoDor.Generated
             sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Coatrack_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6_Coatrack_Look");
             sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
             sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Windows_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Windows_Look");
-            ju = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Windows_Look");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Windows_Look_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Windows_Look");
             sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Couches_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6_Couches_Look");
-            jv = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
             sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Kitchen_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6_Kitchen_Look");
-            jw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
-            jx = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6_Couches_Look");
-            jy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
-            jz = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Knives_Look");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Couches_Look_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6_Couches_Look");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Knives_Look_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Knives_Look");
             sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Windows_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6_Windows_Look");
-            ka = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_5 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
             sceneVar_Manhattan_MalachiApartment_TalkMalachi_KitchenCloseup_KnifeBlock_Pickup_NoNeed = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_KitchenCloseup_KnifeBlock_Pickup_NoNeed");
             sceneVar_Global_AutoWalkOnly = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-            kb = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             sceneVar_Manhattan_MalachiTakeMedication = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiTakeMedication");
-            kc = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkDavid_Coatrack_Pickup_DuringPanicAttack");
-            kd = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkDavid_Table_Look_DuringPanicAttack");
+            sceneVar_Manhattan_MalachiApartment_TalkDavid_Coatrack_Pickup_DuringPanicAttack_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkDavid_Coatrack_Pickup_DuringPanicAttack");
+            sceneVar_Manhattan_MalachiApartment_TalkDavid_Table_Look_DuringPanicAttack_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkDavid_Table_Look_DuringPanicAttack");
             sceneVar_Manhattan_MalachiApartment_TopicPills_DavidSetUp_Part1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TopicPills_DavidSetUp_Part1");
-            ke = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_PlaceDavidPacking");
-            kf = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkDavid_KitchenCloseup_BirthdayCard_Look_DuringPanicAttack");
+            sceneVar_Manhattan_MalachiApartment_PlaceDavidPacking_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_PlaceDavidPacking");
+            sceneVar_Manhattan_MalachiApartment_TalkDavid_KitchenCloseup_BirthdayCard_Look_DuringPanicAttack_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkDavid_KitchenCloseup_BirthdayCard_Look_DuringPanicAttack");
             sceneVar_Manhattan_MalachiApartment_SwitchToTensionMusic = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_SwitchToTensionMusic");
             sceneVar_Manhattan_MalachiApartment_TeleportDavidToKitchenCloseup = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TeleportDavidToKitchenCloseup");
             sceneVar_Manhattan_MalachiApartment_TeleportMalachiToKitchenCloseup = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TeleportMalachiToKitchenCloseup");
@@ -148,11 +148,11 @@ namespace AlvoDor.Generated
             sceneVar_Manhattan_MalachiApartment_Ch6SwitchToPanicMusic = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Ch6SwitchToPanicMusic");
             // David starts counted as not outside.
             localVar_DavidOutside = false;
-            kg = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
+            sceneVar_General_Walking_Disable_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
             sceneVar_Manhattan_MalachiApartment_FadeInBalconyAmbience = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_FadeInBalconyAmbience");
             sceneVar_BGMesh_MalachiApartment_MainRoom_Coat_mesh = FindSceneObject("BGMesh_MalachiApartment_MainRoom_Coat_mesh");
             sceneVar_Manhattan_MalachiApartment_TalkMalachi_Coatrack_Look_AfterDavidLeaves = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Coatrack_Look_AfterDavidLeaves");
-            kh = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6_Windows_Look");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Windows_Look_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6_Windows_Look");
             sceneVar_Manhattan_MalachiApartment_SwitchtoPanicAttackWalk = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_SwitchtoPanicAttackWalk");
             sceneVar_BalconyDoorBalcony_Interaction = FindSceneObject("BalconyDoorBalcony_Interaction");
             sceneVar_Manhattan_MalachiAppartment_DoorBalconyBalcony_Hand = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiAppartment_DoorBalconyBalcony_Hand");
@@ -182,8 +182,8 @@ namespace AlvoDor.Generated
             sceneVar_Manhattan_MalachiApartment_TalkDavid_MalachiBalcony_UseItem_HookNoRope = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkDavid_MalachiBalcony_UseItem_HookNoRope");
             sceneVar_Manhattan_MalachiApartment_TalkDavid_MalachiBalcony_UseItem_HookAndRope_NoWeapon = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkDavid_MalachiBalcony_UseItem_HookAndRope_NoWeapon");
             sceneVar_Manhattan_MalachiApartment_TalkDavid_MalachiBalcony_UseItem_RopeHook_NoTable = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkDavid_MalachiBalcony_UseItem_RopeHook_NoTable");
-            ki = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Table_Remove");
-            kj = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_JumpRopesHook_OnBalcony");
+            sceneVar_Manhattan_MalachiApartment_Table_Remove_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Table_Remove");
+            sceneVar_Manhattan_MalachiApartment_JumpRopesHook_OnBalcony_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_JumpRopesHook_OnBalcony");
             // The climb state is cleared together: not in progress, counter at zero. Setting only
             // some of these after a reload could leave the climb half-restored.
             localVar_ClimbInProgress = false;
@@ -199,7 +199,7 @@ namespace AlvoDor.Generated
             sceneVar_Manhattan_MalachiApartment_Interaction_ClimbLeanLeftActivate = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Interaction_ClimbLeanLeftActivate");
             sceneVar_Manhattan_MalachiApartment_David_ClimbLookAround = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_David_ClimbLookAround");
             sceneVar_Manhattan_MalachiApartment_David_BalanceRegain = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_David_BalanceRegain");
-            kk = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_David_BalanceRegain");
+            sceneVar_Manhattan_MalachiApartment_David_BalanceRegain_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_David_BalanceRegain");
             sceneVar_Manhattan_MalachiApartment_David_BalanceRegainRight = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_David_BalanceRegainRight");
             sceneVar_Manhattan_MalachiApartment_Interaction_ClimbLeanRightDeactivate = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Interaction_ClimbLeanRightDeactivate");
             sceneVar_Manhattan_MalachiApartment_Interaction_ClimbLeanLeftDeactivate = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Interaction_ClimbLeanLeftDeactivate");
@@ -217,24 +217,24 @@ namespace AlvoDor.Generated
             // The climb-started flag starts false, separate from the in-progress flag above, so
             // the two can be told apart.
             localVar_ClimbStarted = false;
-            kl = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Interaction_BalconyDeactivate");
+            sceneVar_Manhattan_MalachiApartment_Interaction_BalconyDeactivate_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Interaction_BalconyDeactivate");
             // Two sequences are used to set up the climb when a saved game is restored. The second
             // one is named for restoring while a climb is in progress.
             sceneVar_Manhattan_MalachiApartment_David_ClimbSetupForRestore = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_David_ClimbSetupForRestore");
             sceneVar_Manhattan_MalachiApartment_David_ClimbSetupOnRestoreClimbInProgress = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_David_ClimbSetupOnRestoreClimbInProgress");
-            km = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutowalkDavidOnly");
-            kn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutowalkDavidOnly");
-            ko = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutowalkDavidOnly");
+            sceneVar_Global_AutowalkDavidOnly_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutowalkDavidOnly");
+            sceneVar_Global_AutowalkDavidOnly_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutowalkDavidOnly");
+            sceneVar_Global_AutowalkDavidOnly_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutowalkDavidOnly");
             sceneVar_General_Walking_Enable = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
-            kp = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
+            sceneVar_General_Walking_Enable_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
             sceneVar_Manhattan_MalachiApartment_FadeOutBalconyAmbience = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_FadeOutBalconyAmbience");
-            kq = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_FadeOutBalconyAmbience");
+            sceneVar_Manhattan_MalachiApartment_FadeOutBalconyAmbience_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_FadeOutBalconyAmbience");
             sceneVar_MalachiDoor2_Interaction = FindSceneObject("MalachiDoor2_Interaction");
             sceneVar_Manhattan_MalachiApartment_Malachi_LeaveBedroom = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Malachi_LeaveBedroom");
             sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Monologue_AfterCh3PanicAttack = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartmentBedroom_TalkMalachi_Monologue_AfterCh3PanicAttack");
             sceneVar_MalachiBalconyDoor_Interaction = FindSceneObject("MalachiBalconyDoor_Interaction");
             sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Balcony_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartmentBedroom_TalkMalachi_Balcony_Look");
-            kr = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_BalconyDoors_Operate");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_BalconyDoors_Operate_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_BalconyDoors_Operate");
             sceneVar_MalachiBathroomDoor_Interaction = FindSceneObject("MalachiBathroomDoor_Interaction");
             sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Bathroom_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartmentBedroom_TalkMalachi_Bathroom_Look");
             sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Bathroom_Operate = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartmentBedroom_TalkMalachi_Bathroom_Operate");
@@ -264,20 +264,20 @@ namespace AlvoDor.Generated
             // The quarters and iPod flags start false, so the nightstand items count as not taken.
             localVar_QuartersTaken = false;
             localVar_iPodTaken = false;
-            ks = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Destroy_JarOfCoins");
-            kt = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Destroy_iPod");
+            sceneVar_Manhattan_MalachiApartment_Destroy_JarOfCoins_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Destroy_JarOfCoins");
+            sceneVar_Manhattan_MalachiApartment_Destroy_iPod_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Destroy_iPod");
             sceneVar_Manhattan_MalachiApartment_DrawerClose = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_DrawerClose");
-            ku = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Door_Operate");
-            kv = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Windows_Look");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Door_Operate_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Door_Operate");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Windows_Look_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Windows_Look");
             sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_AnythingButRings_Operate = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_AnythingButRings_Operate");
             sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_Bathroom_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_Bathroom_Look");
-            kw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6_Couches_Look");
-            kx = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
-            ky = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_AnythingButRings_Operate");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Couches_Look_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6_Couches_Look");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_6 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
+            sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_AnythingButRings_Operate_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_AnythingButRings_Operate");
             sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6_Closet_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6_Closet_Look");
-            kz = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
-            la = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
-            lb = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_AnythingButRings_Operate");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_7 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_8 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
+            sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_AnythingButRings_Operate_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_AnythingButRings_Operate");
             sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6_MetalRings_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6_MetalRings_Look");
             sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_Rings_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_Rings_Look");
             sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_Rings_Operate = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_Rings_Operate");
@@ -292,17 +292,17 @@ namespace AlvoDor.Generated
             sceneVar_Global_FadeOutAndBackIn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeOutAndBackIn");
             sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6_Suitcase_Operate_AfterPanicAttack_BeforeDC_Part2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6_Suitcase_Operate_AfterPanicAttack_BeforeDC_Part2");
             sceneVar_Manhattan_MalachiApartment_Backpack_Show = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Backpack_Show");
-            lc = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TopicPills_DavidSetUp_Part1");
+            sceneVar_Manhattan_MalachiApartment_TopicPills_DavidSetUp_Part1_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TopicPills_DavidSetUp_Part1");
             sceneVar_MalachiSuitcase_Interaction = FindSceneObject("MalachiSuitcase_Interaction");
-            ld = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             // This lookup uses a name from another location's naming scheme. It is still resolved
             // from this scene by name.
             sceneVar_Manhattan_RectorAntiques_TalkMalachi_Suitcase_Look_HavePassport = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_RectorAntiques_TalkMalachi_Suitcase_Look_HavePassport");
             sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6_Suitcase_PickUp_AfterPanicAttack = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6_Suitcase_PickUp_AfterPanicAttack");
-            le = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
-            lf = FindSceneObject("MalachiBathroomDoor_Interaction");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_9 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look");
+            sceneVar_MalachiBathroomDoor_Interaction_2 = FindSceneObject("MalachiBathroomDoor_Interaction");
             sceneVar_Manhattan_MalachiApartment_DestroySuitcase = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_DestroySuitcase");
-            lg = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6_Windows_Look");
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Windows_Look_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachi_Ch6_Windows_Look");
             sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime");
             // David starts as not partly appeased, and the pill topic counter starts at zero, so
             // the pill conversation starts from its first state.
@@ -316,18 +316,18 @@ namespace AlvoDor.Generated
             sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_MeetingToday = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_MeetingToday");
             sceneVar_Manhattan_MalachiApartment_ToFISTLobby = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_ToFISTLobby");
             sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part2");
-            lh = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part3");
             sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_FirstTime_Part4");
             sceneVar_Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_MeetingToday_Part2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkMalachiDavid_TopicPills_MeetingToday_Part2");
             sceneVar_Manhattan_MalachiApartment_WalkToKitchen = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_WalkToKitchen");
-            li = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Backpack_Show");
-            lj = FindSceneObject("BGMesh_MalachiApartment_MainRoom_Coat_mesh");
-            lk = FindSceneObject("BGMesh_MalachiApartment_MainRoom_Coat_mesh");
-            ll = FindSceneObject("BGMesh_MalachiApartment_MainRoom_Coat_mesh");
-            lm = FindSceneObject("ExitCloseupButton");
-            ln = FindSceneObject("ExitCloseupButton");
-            lo = FindSceneObject("ExitCloseupButton");
+            sceneVar_Manhattan_MalachiApartment_Backpack_Show_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_Backpack_Show");
+            sceneVar_BGMesh_MalachiApartment_MainRoom_Coat_mesh_2 = FindSceneObject("BGMesh_MalachiApartment_MainRoom_Coat_mesh");
+            sceneVar_BGMesh_MalachiApartment_MainRoom_Coat_mesh_3 = FindSceneObject("BGMesh_MalachiApartment_MainRoom_Coat_mesh");
+            sceneVar_BGMesh_MalachiApartment_MainRoom_Coat_mesh_4 = FindSceneObject("BGMesh_MalachiApartment_MainRoom_Coat_mesh");
+            sceneVar_ExitCloseupButton_2 = FindSceneObject("ExitCloseupButton");
+            sceneVar_ExitCloseupButton_3 = FindSceneObject("ExitCloseupButton");
+            sceneVar_ExitCloseupButton_4 = FindSceneObject("ExitCloseupButton");
             sceneVar_Manhattan_MalachiApartment_SwitchToElectricMusic = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_SwitchToElectricMusic");
         }
     }

@@ -645,7 +645,7 @@ namespace AlvoDor.Generated
 		}
 		public void point_9946a414_a6df_4d8e_aba2_8a2ad545f295_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			flow_9946a414_a6df_4d8e_aba2_8a2ad545f295_.@In(lf);
+			flow_9946a414_a6df_4d8e_aba2_8a2ad545f295_.@In(sceneVar_MalachiBathroomDoor_Interaction_2);
 		}
 		/// <summary>
 		/// Passes the flow node itself as sender to three following points, in a fixed order. Each
@@ -771,16 +771,16 @@ namespace AlvoDor.Generated
 		public void point_a42dd9e2_ad2c_4a20_ab9b_0237f4fe4db6_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
 			Diagram_9b4f806d9fa85c742aac20e5ad864c51 @this = this;
-			flow_a42dd9e2_ad2c_4a20_ab9b_0237f4fe4db6_.@In(lj, false);
+			flow_a42dd9e2_ad2c_4a20_ab9b_0237f4fe4db6_.@In(sceneVar_BGMesh_MalachiApartment_MainRoom_Coat_mesh_2, false);
 			@this.point_a120221e_90c4_47c2_bd41_1c6bb7c4c46d_In(flow_a42dd9e2_ad2c_4a20_ab9b_0237f4fe4db6_, null);
 		}
 		public void point_a120221e_90c4_47c2_bd41_1c6bb7c4c46d_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			flow_a120221e_90c4_47c2_bd41_1c6bb7c4c46d_.@In(ln, false);
+			flow_a120221e_90c4_47c2_bd41_1c6bb7c4c46d_.@In(sceneVar_ExitCloseupButton_3, false);
 		}
 		public void point_626ed611_9207_4929_8a20_3623bee3fe98_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
-			flow_626ed611_9207_4929_8a20_3623bee3fe98_.@In(lm, false);
+			flow_626ed611_9207_4929_8a20_3623bee3fe98_.@In(sceneVar_ExitCloseupButton_2, false);
 		}
 		public void point_80765d7b_9fe7_41d2_9a5e_a0a153363011_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
@@ -798,9 +798,9 @@ namespace AlvoDor.Generated
 		public void point_840a76e5_ea63_4b0b_84cb_8c5f23bcbb4e_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
 		{
 			Diagram_9b4f806d9fa85c742aac20e5ad864c51 @this = this;
-			if (li != null)
+			if (sceneVar_Manhattan_MalachiApartment_Backpack_Show_2 != null)
 			{
-				li.Play(point_840a76e5_ea63_4b0b_84cb_8c5f23bcbb4e_After);
+				sceneVar_Manhattan_MalachiApartment_Backpack_Show_2.Play(point_840a76e5_ea63_4b0b_84cb_8c5f23bcbb4e_After);
 			}
 			else
 			{
@@ -809,9 +809,9 @@ namespace AlvoDor.Generated
 				// set in the completion callback. Both copies keep the marker in place however the
 				// chain was reached.
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavidKitchen";
-				if (lh != null)
+				if (sceneVar_Global_AutoWalkOnly_4 != null)
 				{
-					lh.Play(point_6a5e7ff6_bdd8_483a_adc0_3cb2ef774cac_After);
+					sceneVar_Global_AutoWalkOnly_4.Play(point_6a5e7ff6_bdd8_483a_adc0_3cb2ef774cac_After);
 				}
 				else
 				{
@@ -862,9 +862,9 @@ namespace AlvoDor.Generated
 		{
 			Diagram_9b4f806d9fa85c742aac20e5ad864c51 @this = this;
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavidKitchen";
-			if (lh != null)
+			if (sceneVar_Global_AutoWalkOnly_4 != null)
 			{
-				lh.Play(point_6a5e7ff6_bdd8_483a_adc0_3cb2ef774cac_After);
+				sceneVar_Global_AutoWalkOnly_4.Play(point_6a5e7ff6_bdd8_483a_adc0_3cb2ef774cac_After);
 			}
 			else
 			{

@@ -8,7 +8,7 @@ namespace AlvoDor.Generated
     public partial class Diagram_9b4f806d9fa85c742aac20e5ad864c51 : Context
     {
         /// <summary>
-        /// Continues the pills chain after the sequence started through lh. Parts run in the fixed
+        /// Continues the pills chain after the sequence started through sceneVar_Global_AutoWalkOnly_4. Parts run in the fixed
         /// order FirstTime, Part2, Part3, Part4. Each existing part hands the rest of the chain to
         /// its own After callback. Each missing part is logged and skipped, and point_83723634 is
         /// reached directly only when every remaining part is missing.
@@ -113,7 +113,7 @@ namespace AlvoDor.Generated
             // never consulted.
             if (_GlobalVariables_.Ch6_DuringPanicAttack)
             {
-                if ((object)ku != null) ((ISequence)ku).Play(null);
+                if ((object)sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Door_Operate_2 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Door_Operate_2).Play(null);
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
@@ -190,35 +190,35 @@ namespace AlvoDor.Generated
             // true; on any other entry this method does nothing after recording the entry.
             if (flow_15a136a9_759a_479c_9805_943543710b4c_.FirstTime)
             {
-                // All four branches below differ only in which of the backpack sequence and lc
+                // All four branches below differ only in which of the backpack sequence and sceneVar_Manhattan_MalachiApartment_TopicPills_DavidSetUp_Part1_2
                 // were present. After those, the music, point_626ed611, conversation and argument
                 // steps are identical.
                 if ((object)sceneVar_Manhattan_MalachiApartment_Backpack_Show != null)
                 {
                     ((ISequence)sceneVar_Manhattan_MalachiApartment_Backpack_Show).Play(null);
-                    if ((object)lc != null)
+                    if ((object)sceneVar_Manhattan_MalachiApartment_TopicPills_DavidSetUp_Part1_2 != null)
                     {
-                        ((ISequence)lc).Play(null);
+                        ((ISequence)sceneVar_Manhattan_MalachiApartment_TopicPills_DavidSetUp_Part1_2).Play(null);
                         if ((object)sceneVar_Manhattan_MalachiApartment_SwitchToElectricMusic != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_SwitchToElectricMusic).Play(null);
                         else
                         {
                             Debug.Log("Play Sequence: null sequence");
                         }
-                        // Called whether or not li exists, and before li is started.
+                        // Called whether or not sceneVar_Manhattan_MalachiApartment_Backpack_Show_2 exists, and before sceneVar_Manhattan_MalachiApartment_Backpack_Show_2 is started.
                         currentDiagram.point_626ed611_9207_4929_8a20_3623bee3fe98_In(sender, null);
-                        // If li exists, the rest of the conversation is handed to
+                        // If sceneVar_Manhattan_MalachiApartment_Backpack_Show_2 exists, the rest of the conversation is handed to
                         // point_840a76e5_After. The marker assignment and the pills chain in the
-                        // else branch then run only when li is missing.
-                        if ((object)li != null) ((ISequence)li).Play(point_840a76e5_ea63_4b0b_84cb_8c5f23bcbb4e_After);
+                        // else branch then run only when sceneVar_Manhattan_MalachiApartment_Backpack_Show_2 is missing.
+                        if ((object)sceneVar_Manhattan_MalachiApartment_Backpack_Show_2 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_Backpack_Show_2).Play(point_840a76e5_ea63_4b0b_84cb_8c5f23bcbb4e_After);
                         else
                         {
                             Debug.Log("Play Sequence: null sequence");
-                            // The walk-to marker is assigned before lh is started, so it is
+                            // The walk-to marker is assigned before sceneVar_Global_AutoWalkOnly_4 is started, so it is
                             // already in place when that sequence runs.
                             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavidKitchen";
-                            // If lh exists, the pills chain continues from point_6a5e7ff6_After
+                            // If sceneVar_Global_AutoWalkOnly_4 exists, the pills chain continues from point_6a5e7ff6_After
                             // instead of the inline fallback below.
-                            if ((object)lh != null) ((ISequence)lh).Play(point_6a5e7ff6_bdd8_483a_adc0_3cb2ef774cac_After);
+                            if ((object)sceneVar_Global_AutoWalkOnly_4 != null) ((ISequence)sceneVar_Global_AutoWalkOnly_4).Play(point_6a5e7ff6_bdd8_483a_adc0_3cb2ef774cac_After);
                             else
                             {
                                 Debug.Log("Play Sequence: null sequence");
@@ -245,7 +245,7 @@ namespace AlvoDor.Generated
                                 }
                             }
                         }
-                        // Runs as soon as the calls above return, whichever of li, lh or the pills
+                        // Runs as soon as the calls above return, whichever of sceneVar_Manhattan_MalachiApartment_Backpack_Show_2, sceneVar_Global_AutoWalkOnly_4 or the pills
                         // parts were started. It does not wait for their After callbacks.
                         currentDiagram.point_014a8485_f456_42aa_aec7_9b6e4273b29e_In(sender, null);
                     }
@@ -258,12 +258,12 @@ namespace AlvoDor.Generated
                             Debug.Log("Play Sequence: null sequence");
                         }
                         currentDiagram.point_626ed611_9207_4929_8a20_3623bee3fe98_In(sender, null);
-                        if ((object)li != null) ((ISequence)li).Play(point_840a76e5_ea63_4b0b_84cb_8c5f23bcbb4e_After);
+                        if ((object)sceneVar_Manhattan_MalachiApartment_Backpack_Show_2 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_Backpack_Show_2).Play(point_840a76e5_ea63_4b0b_84cb_8c5f23bcbb4e_After);
                         else
                         {
                             Debug.Log("Play Sequence: null sequence");
                             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavidKitchen";
-                            if ((object)lh != null) ((ISequence)lh).Play(point_6a5e7ff6_bdd8_483a_adc0_3cb2ef774cac_After);
+                            if ((object)sceneVar_Global_AutoWalkOnly_4 != null) ((ISequence)sceneVar_Global_AutoWalkOnly_4).Play(point_6a5e7ff6_bdd8_483a_adc0_3cb2ef774cac_After);
                             else
                             {
                                 Debug.Log("Play Sequence: null sequence");
@@ -295,24 +295,24 @@ namespace AlvoDor.Generated
                 }
                 else
                 {
-                    // The backpack sequence is missing. lc is still tried, and the flow from there
+                    // The backpack sequence is missing. sceneVar_Manhattan_MalachiApartment_TopicPills_DavidSetUp_Part1_2 is still tried, and the flow from there
                     // matches the branch above.
                     Debug.Log("Play Sequence: null sequence");
-                    if ((object)lc != null)
+                    if ((object)sceneVar_Manhattan_MalachiApartment_TopicPills_DavidSetUp_Part1_2 != null)
                     {
-                        ((ISequence)lc).Play(null);
+                        ((ISequence)sceneVar_Manhattan_MalachiApartment_TopicPills_DavidSetUp_Part1_2).Play(null);
                         if ((object)sceneVar_Manhattan_MalachiApartment_SwitchToElectricMusic != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_SwitchToElectricMusic).Play(null);
                         else
                         {
                             Debug.Log("Play Sequence: null sequence");
                         }
                         currentDiagram.point_626ed611_9207_4929_8a20_3623bee3fe98_In(sender, null);
-                        if ((object)li != null) ((ISequence)li).Play(point_840a76e5_ea63_4b0b_84cb_8c5f23bcbb4e_After);
+                        if ((object)sceneVar_Manhattan_MalachiApartment_Backpack_Show_2 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_Backpack_Show_2).Play(point_840a76e5_ea63_4b0b_84cb_8c5f23bcbb4e_After);
                         else
                         {
                             Debug.Log("Play Sequence: null sequence");
                             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavidKitchen";
-                            if ((object)lh != null) ((ISequence)lh).Play(point_6a5e7ff6_bdd8_483a_adc0_3cb2ef774cac_After);
+                            if ((object)sceneVar_Global_AutoWalkOnly_4 != null) ((ISequence)sceneVar_Global_AutoWalkOnly_4).Play(point_6a5e7ff6_bdd8_483a_adc0_3cb2ef774cac_After);
                             else
                             {
                                 Debug.Log("Play Sequence: null sequence");
@@ -350,12 +350,12 @@ namespace AlvoDor.Generated
                             Debug.Log("Play Sequence: null sequence");
                         }
                         currentDiagram.point_626ed611_9207_4929_8a20_3623bee3fe98_In(sender, null);
-                        if ((object)li != null) ((ISequence)li).Play(point_840a76e5_ea63_4b0b_84cb_8c5f23bcbb4e_After);
+                        if ((object)sceneVar_Manhattan_MalachiApartment_Backpack_Show_2 != null) ((ISequence)sceneVar_Manhattan_MalachiApartment_Backpack_Show_2).Play(point_840a76e5_ea63_4b0b_84cb_8c5f23bcbb4e_After);
                         else
                         {
                             Debug.Log("Play Sequence: null sequence");
                             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavidKitchen";
-                            if ((object)lh != null) ((ISequence)lh).Play(point_6a5e7ff6_bdd8_483a_adc0_3cb2ef774cac_After);
+                            if ((object)sceneVar_Global_AutoWalkOnly_4 != null) ((ISequence)sceneVar_Global_AutoWalkOnly_4).Play(point_6a5e7ff6_bdd8_483a_adc0_3cb2ef774cac_After);
                             else
                             {
                                 Debug.Log("Play Sequence: null sequence");

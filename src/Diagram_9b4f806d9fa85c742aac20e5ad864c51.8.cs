@@ -389,9 +389,9 @@ namespace AlvoDor.Generated
     ///
     public void point_ba9c034f_36f5_4566_9e20_b83a66c3750e_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      // The two mimic flows take different arguments: the one below passes lk, while this one
-      // passes lo with false.
-      this.flow_ba9c034f_36f5_4566_9e20_b83a66c3750e_.In(lo, (Boolean)((System.Boolean)(false)));
+      // The two mimic flows take different arguments: the one below passes sceneVar_BGMesh_MalachiApartment_MainRoom_Coat_mesh_3, while this one
+      // passes sceneVar_ExitCloseupButton_4 with false.
+      this.flow_ba9c034f_36f5_4566_9e20_b83a66c3750e_.In(sceneVar_ExitCloseupButton_4, (Boolean)((System.Boolean)(false)));
     }
     ///
     /// Handler for Point 7302b910-58ba-4001-ab8e-d02a1f0f769a, (Sequencer) David Panic Attack
@@ -789,9 +789,9 @@ namespace AlvoDor.Generated
         {
           // Each branch plays at most one sequence with no callback. A missing sequence is only
           // logged, and nothing else happens.
-          if (kv != null)
+          if (sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Windows_Look_3 != null)
           {
-            kv.Play((SequenceEnded) null);
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Windows_Look_3.Play((SequenceEnded) null);
           }
       
           else
@@ -802,9 +802,9 @@ namespace AlvoDor.Generated
       
         else
         {
-          if (lg != null)
+          if (sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Windows_Look_3 != null)
           {
-            lg.Play((SequenceEnded) null);
+            sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Windows_Look_3.Play((SequenceEnded) null);
           }
       
           else
@@ -834,8 +834,8 @@ namespace AlvoDor.Generated
     ///
     public void point_e28ebe64_5614_4fc4_92e3_8c7f84351a03_In([System.Runtime.InteropServices.In] System.Object sender, [System.Runtime.InteropServices.In] System.EventArgs args)
     {
-      // This passes lk with false.
-      this.flow_e28ebe64_5614_4fc4_92e3_8c7f84351a03_.In(lk, (Boolean)((System.Boolean)(false)));
+      // This passes sceneVar_BGMesh_MalachiApartment_MainRoom_Coat_mesh_3 with false.
+      this.flow_e28ebe64_5614_4fc4_92e3_8c7f84351a03_.In(sceneVar_BGMesh_MalachiApartment_MainRoom_Coat_mesh_3, (Boolean)((System.Boolean)(false)));
     }
   }
 }

@@ -81,18 +81,18 @@ namespace AlvoDor.Generated {
             flow_c12e7b40_4d57_40ce_a50d_910d9328443e_.In();
         }
         public void point_5737660e_c14a_4f59_a569_9f28e7e0ee65_In([In] object sender, [In] System.EventArgs args) {
-            // Chapter 6 is checked before the panic-attack flag, so the panic-attack bed look (kx)
+            // Chapter 6 is checked before the panic-attack flag, so the panic-attack bed look (sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_6)
             // is only reached inside chapter 6. Outside chapter 6 the flag is ignored here.
             if (_GlobalVariables_.Manhattan_InCh6) {
                 if (_GlobalVariables_.Ch6_DuringPanicAttack) {
-                    if (kx!=null) {
-                        kx.Play(null);
+                    if (sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_6!=null) {
+                        sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_6.Play(null);
                     } else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                     }
                 } else {
-                    if (kw!=null) {
-                        kw.Play(null);
+                    if (sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Couches_Look_3!=null) {
+                        sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6_Couches_Look_3.Play(null);
                     } else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                     }
@@ -129,7 +129,7 @@ namespace AlvoDor.Generated {
             _GlobalVariables_.IsMapButtonEnabled = false;
         }
         /// <summary>
-        /// Using the table chains two sequences, this one and then ki. Each null sequence is
+        /// Using the table chains two sequences, this one and then sceneVar_Manhattan_MalachiApartment_Table_Remove_2. Each null sequence is
         /// skipped and falls through to the next step, so TableInPlace is always set in the end.
         /// </summary>
         public void point_7eff8df7_1371_404e_b058_95bff1f9642a_In([In] object sender, [In] System.EventArgs args) {
@@ -138,8 +138,8 @@ namespace AlvoDor.Generated {
                 sceneVar_Manhattan_MalachiApartment_TalkDavid_MalachiBalcony_UseItem_Table.Play(point_7eff8df7_1371_404e_b058_95bff1f9642a_After);
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if (ki!=null) {
-                    ki.Play(point_873f1557_21e3_4560_bb1f_a6ed81e1466c_After);
+                if (sceneVar_Manhattan_MalachiApartment_Table_Remove_2!=null) {
+                    sceneVar_Manhattan_MalachiApartment_Table_Remove_2.Play(point_873f1557_21e3_4560_bb1f_a6ed81e1466c_After);
                 } else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     // This duplicates the tail of the callbacks below, so a change to the
@@ -150,12 +150,12 @@ namespace AlvoDor.Generated {
             }
         }
         /// <summary>
-        /// Runs when the UseItem_Table sequence completes and continues the same chain with ki.
+        /// Runs when the UseItem_Table sequence completes and continues the same chain with sceneVar_Manhattan_MalachiApartment_Table_Remove_2.
         /// </summary>
         public void point_7eff8df7_1371_404e_b058_95bff1f9642a_After([In] object sender, [In] System.EventArgs args) {
             Diagram_9b4f806d9fa85c742aac20e5ad864c51 d = this;
-            if (ki!=null) {
-                ki.Play(point_873f1557_21e3_4560_bb1f_a6ed81e1466c_After);
+            if (sceneVar_Manhattan_MalachiApartment_Table_Remove_2!=null) {
+                sceneVar_Manhattan_MalachiApartment_Table_Remove_2.Play(point_873f1557_21e3_4560_bb1f_a6ed81e1466c_After);
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 localVar_TableInPlace = true;
@@ -213,8 +213,8 @@ namespace AlvoDor.Generated {
         }
         public void point_8ca85ab7_756b_43d7_83d8_e55938a0e782_In([In] object sender, [In] System.EventArgs args) {
             if (_GlobalVariables_.Ch6_DuringPanicAttack) {
-                if (ky!=null) {
-                    ky.Play(null);
+                if (sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_AnythingButRings_Operate_2!=null) {
+                    sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_AnythingButRings_Operate_2.Play(null);
                 } else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
@@ -276,8 +276,8 @@ namespace AlvoDor.Generated {
         public void point_c5c4d877_6f7e_4aea_b8fd_a32be145881b_In([In] object sender, [In] System.EventArgs args) {
             if (_GlobalVariables_.Manhattan_InCh6) {
                 if (_GlobalVariables_.Ch6_DuringPanicAttack) {
-                    if (kz!=null) {
-                        kz.Play(null);
+                    if (sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_7!=null) {
+                        sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_7.Play(null);
                     } else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
                     }
@@ -364,22 +364,22 @@ namespace AlvoDor.Generated {
             Diagram_9b4f806d9fa85c742aac20e5ad864c51 d = this;
             if (localVar_TableInPlace) {
                 // The auto-walk marker is set before any sequence plays, so walking to the throw
-                // spot has a target even when km is null.
+                // spot has a target even when sceneVar_Global_AutowalkDavidOnly_2 is null.
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_DavidBalconyRopeThrow";
-                if (km!=null) {
-                    // The chain is km, then RopeWithHook, then kj. Each null sequence is skipped
+                if (sceneVar_Global_AutowalkDavidOnly_2!=null) {
+                    // The chain is sceneVar_Global_AutowalkDavidOnly_2, then RopeWithHook, then sceneVar_Manhattan_MalachiApartment_JumpRopesHook_OnBalcony_2. Each null sequence is skipped
                     // and falls through to the next step, so RopeInPlace is always set in the end.
-                    km.Play(point_cbea1f88_7f2f_4be8_bebc_5a65e35ded7c_After);
+                    sceneVar_Global_AutowalkDavidOnly_2.Play(point_cbea1f88_7f2f_4be8_bebc_5a65e35ded7c_After);
                 } else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                     if (sceneVar_Manhattan_MalachiApartment_TalkDavid_MalachiBalcony_UseItem_RopeWithHook!=null) {
                         sceneVar_Manhattan_MalachiApartment_TalkDavid_MalachiBalcony_UseItem_RopeWithHook.Play(point_debc184c_42bf_4480_a9c0_48f27582632b_After);
                     } else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        if (kj!=null) {
-                            // kj is started with no callback, and RopeInPlace plus the progress
-                            // node follow straight away without waiting for kj to end.
-                            kj.Play(null);
+                        if (sceneVar_Manhattan_MalachiApartment_JumpRopesHook_OnBalcony_2!=null) {
+                            // sceneVar_Manhattan_MalachiApartment_JumpRopesHook_OnBalcony_2 is started with no callback, and RopeInPlace plus the progress
+                            // node follow straight away without waiting for sceneVar_Manhattan_MalachiApartment_JumpRopesHook_OnBalcony_2 to end.
+                            sceneVar_Manhattan_MalachiApartment_JumpRopesHook_OnBalcony_2.Play(null);
                             localVar_RopeInPlace = true;
                             d.point_04a02ffe_1b50_4539_9435_62c5361def79_In(sender, null);
                         } else {
@@ -398,7 +398,7 @@ namespace AlvoDor.Generated {
             }
         }
         /// <summary>
-        /// Runs when km completes and picks up the rope chain at RopeWithHook. It has the same
+        /// Runs when sceneVar_Global_AutowalkDavidOnly_2 completes and picks up the rope chain at RopeWithHook. It has the same
         /// fall-through as the inline branches above, so edits must be mirrored here.
         /// </summary>
         public void point_cbea1f88_7f2f_4be8_bebc_5a65e35ded7c_After([In] object sender, [In] System.EventArgs args) {
@@ -407,8 +407,8 @@ namespace AlvoDor.Generated {
                 sceneVar_Manhattan_MalachiApartment_TalkDavid_MalachiBalcony_UseItem_RopeWithHook.Play(point_debc184c_42bf_4480_a9c0_48f27582632b_After);
             } else {
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if (kj!=null) {
-                    kj.Play(null);
+                if (sceneVar_Manhattan_MalachiApartment_JumpRopesHook_OnBalcony_2!=null) {
+                    sceneVar_Manhattan_MalachiApartment_JumpRopesHook_OnBalcony_2.Play(null);
                     localVar_RopeInPlace = true;
                     d.point_04a02ffe_1b50_4539_9435_62c5361def79_In(sender, null);
                 } else {
@@ -423,8 +423,8 @@ namespace AlvoDor.Generated {
         /// </summary>
         public void point_debc184c_42bf_4480_a9c0_48f27582632b_After([In] object sender, [In] System.EventArgs args) {
             Diagram_9b4f806d9fa85c742aac20e5ad864c51 d = this;
-            if (kj!=null) {
-                kj.Play(null);
+            if (sceneVar_Manhattan_MalachiApartment_JumpRopesHook_OnBalcony_2!=null) {
+                sceneVar_Manhattan_MalachiApartment_JumpRopesHook_OnBalcony_2.Play(null);
                 localVar_RopeInPlace = true;
                 d.point_04a02ffe_1b50_4539_9435_62c5361def79_In(sender, null);
             } else {

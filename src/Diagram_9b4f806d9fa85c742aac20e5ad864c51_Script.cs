@@ -218,8 +218,8 @@ namespace AlvoDor.Generated {
     public void point_4eaf64ab_3d92_4b8e_93a9_f9b9086b1522_In([In]System.Object sender, [In]EventArgs args) {
       //Malachi: nightstand
       if (_GlobalVariables_.Ch6_DuringPanicAttack) {
-        if (la != null) {
-          la.Play(null);
+        if (sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_8 != null) {
+          sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_8.Play(null);
         } else {
           Debug.Log("Play Sequence: null sequence");
         }
@@ -271,13 +271,13 @@ namespace AlvoDor.Generated {
     }
 
     /// <summary>
-    /// During the chapter 6 panic attack, the drawer plays lb instead and never enters the
+    /// During the chapter 6 panic attack, the drawer plays sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_AnythingButRings_Operate_3 instead and never enters the
     /// close-up. InDrawerCloseup is left unchanged.
     /// </summary>
     public void point_3c1a8e4d_d60c_4c39_866a_01b1b24f15a3_In([In]System.Object sender, [In]EventArgs args) {
       if (_GlobalVariables_.Ch6_DuringPanicAttack) {
-        if (lb != null) {
-          lb.Play(null);
+        if (sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_AnythingButRings_Operate_3 != null) {
+          sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_AnythingButRings_Operate_3.Play(null);
         } else {
           Debug.Log("Play Sequence: null sequence");
         }
@@ -337,8 +337,8 @@ namespace AlvoDor.Generated {
     public void point_0a94e311_fe1f_43b8_9ff7_a6d989eee712_In([In]System.Object sender, [In]EventArgs args) {
       //David: coatrack
       if (_GlobalVariables_.Ch3_DuringPanicAttack) {
-        if (kc != null) {
-          kc.Play(null);
+        if (sceneVar_Manhattan_MalachiApartment_TalkDavid_Coatrack_Pickup_DuringPanicAttack_2 != null) {
+          sceneVar_Manhattan_MalachiApartment_TalkDavid_Coatrack_Pickup_DuringPanicAttack_2.Play(null);
         } else {
           Debug.Log("Play Sequence: null sequence");
         }
@@ -511,13 +511,13 @@ namespace AlvoDor.Generated {
 
     public void point_e0010bee_1c52_425a_b16f_ed50a428de9d_In([In]System.Object sender, [In]EventArgs args) {
       var thiss = this;
-      //Malachi: Lie a la mat
+      //Malachi: Lie a sceneVar_Manhattan_MalachiApartment_TalkMalachi_Ch6PanicAttack_Coatrack_Look_8 mat
       if (_GlobalVariables_.Ch6_DuringPanicAttack) {
         _GlobalVariables_.Ch6_DuringPanicAttack = false;
         _GlobalVariables_.AutoWalkMarker = "EventMarker_Ch6PanicAttack_MatLieDown";
         //Malachi Rings/No Rings: Lie on Mat
-        if (ld != null) {
-          ld.Play(point_4a8c7003_4d2d_4b1d_b7ac_d68a13b8a360_After);
+        if (sceneVar_Global_AutoWalkOnly_3 != null) {
+          sceneVar_Global_AutoWalkOnly_3.Play(point_4a8c7003_4d2d_4b1d_b7ac_d68a13b8a360_After);
         } else {
           Debug.Log("Play Sequence: null sequence");
           // With no lie-down sequence, the rings operation plays directly. If that is missing too,

@@ -348,12 +348,12 @@ namespace AlvoDor.Generated
                 // exists.
                 if (num >= 2)
                 {
-                    if (el != null)
+                    if (sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidIsPissed_2 != null)
                     {
                         // Once this sequence ends, its callback runs the walk-out steps. When it
                         // is missing, the same steps run inline below, so changes to one copy must
                         // be made to the other.
-                        el.Play(point_c441d905_4a69_4fc6_a714_3d30609046a0_After);
+                        sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidIsPissed_2.Play(point_c441d905_4a69_4fc6_a714_3d30609046a0_After);
                     }
                     else
                     {
@@ -408,9 +408,9 @@ namespace AlvoDor.Generated
             int num = localVar_PissedCounter;
             if (num >= 2)
             {
-                if (el != null)
+                if (sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidIsPissed_2 != null)
                 {
-                    el.Play(point_c441d905_4a69_4fc6_a714_3d30609046a0_After);
+                    sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidIsPissed_2.Play(point_c441d905_4a69_4fc6_a714_3d30609046a0_After);
                 }
                 else
                 {
@@ -528,9 +528,9 @@ namespace AlvoDor.Generated
                 sceneVar_Cairo_MalachiHotel_MalachiDavid_GeneralGoodbye.Play(null);
                 // The second sequence starts right after the goodbye without waiting for it. It
                 // also plays when the goodbye is missing.
-                if (ew != null)
+                if (sceneVar_Global_SwitchToMainCam_2 != null)
                 {
-                    ew.Play(null);
+                    sceneVar_Global_SwitchToMainCam_2.Play(null);
                 }
                 else
                 {
@@ -540,9 +540,9 @@ namespace AlvoDor.Generated
             else
             {
                 Debug.Log("Play Sequence: null sequence");
-                if (ew != null)
+                if (sceneVar_Global_SwitchToMainCam_2 != null)
                 {
-                    ew.Play(null);
+                    sceneVar_Global_SwitchToMainCam_2.Play(null);
                 }
                 else
                 {

@@ -48,13 +48,13 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 				{
 					// Interaction: Play Sequence
 					{
-						// If sequence "el" exists, it plays and the story transition moves into
+						// If sequence "sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidIsPissed_2" exists, it plays and the story transition moves into
 						// its callback, point_c441d905_..._After. In that case nothing below runs
 						// here: the flags, the map change and the fade are skipped in this method.
-						// They run inline only when "el" is null.
-						if (this.el != null)
+						// They run inline only when "sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidIsPissed_2" is null.
+						if (this.sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidIsPissed_2 != null)
 						{
-							((Melnoro.Sequence.ISequence)this.el).Play(new Melnoro.Sequence.SequenceEnded(this.point_c441d905_4a69_4fc6_a714_3d30609046a0_After));
+							((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidIsPissed_2).Play(new Melnoro.Sequence.SequenceEnded(this.point_c441d905_4a69_4fc6_a714_3d30609046a0_After));
 						}
 						else
 						{
@@ -158,11 +158,11 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 		{
 			// Interaction: Play Sequence
 			{
-				// If "el" plays, its callback takes over the transition and the inline flag and
+				// If "sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidIsPissed_2" plays, its callback takes over the transition and the inline flag and
 				// scene updates below are skipped here.
-				if (this.el != null)
+				if (this.sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidIsPissed_2 != null)
 				{
-					((Melnoro.Sequence.ISequence)this.el).Play(new Melnoro.Sequence.SequenceEnded(this.point_c441d905_4a69_4fc6_a714_3d30609046a0_After));
+					((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidIsPissed_2).Play(new Melnoro.Sequence.SequenceEnded(this.point_c441d905_4a69_4fc6_a714_3d30609046a0_After));
 				}
 				else
 				{
@@ -336,9 +336,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 											{
 												// Interaction: Play Sequence
 												{
-													if (this.ev != null)
+													if (this.sceneVar_Cairo_MalachiHotel_DestroyCloseupExit_2 != null)
 													{
-														((Melnoro.Sequence.ISequence)this.ev).Play((Melnoro.Sequence.SequenceEnded)null);
+														((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_MalachiHotel_DestroyCloseupExit_2).Play((Melnoro.Sequence.SequenceEnded)null);
 														// Interaction: Play Sequence
 														{
 															// When the off-bed teleport exists,
@@ -355,9 +355,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																UnityEngine.Debug.Log("Play Sequence: null sequence");
 																// Interaction: Play Sequence
 																{
-																	// PlaceDavidOnBed, DavidSitting and fb are each
+																	// PlaceDavidOnBed, DavidSitting and sceneVar_Cairo_HostelRoom_SwitchMusic_2 are each
 																	// started with a null callback. One missing asset
-																	// only skips that one step, and fb is attempted on
+																	// only skips that one step, and sceneVar_Cairo_HostelRoom_SwitchMusic_2 is attempted on
 																	// every branch.
 																	if (this.sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed != null)
 																	{
@@ -369,9 +369,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																				((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_DavidSitting).Play((Melnoro.Sequence.SequenceEnded)null);
 																				// Interaction: Play Sequence
 																				{
-																					if (this.fb != null)
+																					if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 																					{
-																						((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+																						((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																					}
 																					else
 																					{
@@ -384,9 +384,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																				UnityEngine.Debug.Log("Play Sequence: null sequence");
 																				// Interaction: Play Sequence
 																				{
-																					if (this.fb != null)
+																					if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 																					{
-																						((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+																						((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																					}
 																					else
 																					{
@@ -406,9 +406,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																				((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_DavidSitting).Play((Melnoro.Sequence.SequenceEnded)null);
 																				// Interaction: Play Sequence
 																				{
-																					if (this.fb != null)
+																					if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 																					{
-																						((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+																						((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																					}
 																					else
 																					{
@@ -421,9 +421,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																				UnityEngine.Debug.Log("Play Sequence: null sequence");
 																				// Interaction: Play Sequence
 																				{
-																					if (this.fb != null)
+																					if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 																					{
-																						((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+																						((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																					}
 																					else
 																					{
@@ -461,9 +461,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																				((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_DavidSitting).Play((Melnoro.Sequence.SequenceEnded)null);
 																				// Interaction: Play Sequence
 																				{
-																					if (this.fb != null)
+																					if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 																					{
-																						((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+																						((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																					}
 																					else
 																					{
@@ -476,9 +476,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																				UnityEngine.Debug.Log("Play Sequence: null sequence");
 																				// Interaction: Play Sequence
 																				{
-																					if (this.fb != null)
+																					if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 																					{
-																						((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+																						((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																					}
 																					else
 																					{
@@ -498,9 +498,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																				((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_DavidSitting).Play((Melnoro.Sequence.SequenceEnded)null);
 																				// Interaction: Play Sequence
 																				{
-																					if (this.fb != null)
+																					if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 																					{
-																						((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+																						((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																					}
 																					else
 																					{
@@ -513,9 +513,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																				UnityEngine.Debug.Log("Play Sequence: null sequence");
 																				// Interaction: Play Sequence
 																				{
-																					if (this.fb != null)
+																					if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 																					{
-																						((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+																						((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																					}
 																					else
 																					{
@@ -537,22 +537,22 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 												{
 													// The flag is set before the sequences play, so the
 													// awake state is recorded on this first pass whether
-													// or not et and eu exist. On the next pass the other
+													// or not sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed_2 and sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2 exist. On the next pass the other
 													// branch is taken.
 													this.localVar_DavidAwake = true;
 												}
 												// Interaction: Play Sequence
 												{
-													if (this.et != null)
+													if (this.sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed_2 != null)
 													{
-														((Melnoro.Sequence.ISequence)this.et).Play((Melnoro.Sequence.SequenceEnded)null);
+														((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed_2).Play((Melnoro.Sequence.SequenceEnded)null);
 														// Interaction: Play Sequence
 														{
-															if (this.eu != null)
+															if (this.sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2 != null)
 															{
-																((Melnoro.Sequence.ISequence)this.eu).Play((Melnoro.Sequence.SequenceEnded)null);
+																((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																// point_79bc435f_..._In is called on every
-																// combination of et and eu being present or null. It
+																// combination of sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed_2 and sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2 being present or null. It
 																// is called right after starting the sequences, not
 																// after they end.
 																self.point_79bc435f_f208_4583_af50_25f1e2f4f422_In(sender, null);
@@ -569,9 +569,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 														UnityEngine.Debug.Log("Play Sequence: null sequence");
 														// Interaction: Play Sequence
 														{
-															if (this.eu != null)
+															if (this.sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2 != null)
 															{
-																((Melnoro.Sequence.ISequence)this.eu).Play((Melnoro.Sequence.SequenceEnded)null);
+																((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																self.point_79bc435f_f208_4583_af50_25f1e2f4f422_In(sender, null);
 															}
 															else
@@ -612,9 +612,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 											{
 												// Interaction: Play Sequence
 												{
-													if (this.ev != null)
+													if (this.sceneVar_Cairo_MalachiHotel_DestroyCloseupExit_2 != null)
 													{
-														((Melnoro.Sequence.ISequence)this.ev).Play((Melnoro.Sequence.SequenceEnded)null);
+														((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_MalachiHotel_DestroyCloseupExit_2).Play((Melnoro.Sequence.SequenceEnded)null);
 														// Interaction: Play Sequence
 														{
 															if (this.sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed != null)
@@ -636,9 +636,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																				((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_DavidSitting).Play((Melnoro.Sequence.SequenceEnded)null);
 																				// Interaction: Play Sequence
 																				{
-																					if (this.fb != null)
+																					if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 																					{
-																						((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+																						((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																					}
 																					else
 																					{
@@ -651,9 +651,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																				UnityEngine.Debug.Log("Play Sequence: null sequence");
 																				// Interaction: Play Sequence
 																				{
-																					if (this.fb != null)
+																					if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 																					{
-																						((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+																						((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																					}
 																					else
 																					{
@@ -673,9 +673,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																				((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_DavidSitting).Play((Melnoro.Sequence.SequenceEnded)null);
 																				// Interaction: Play Sequence
 																				{
-																					if (this.fb != null)
+																					if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 																					{
-																						((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+																						((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																					}
 																					else
 																					{
@@ -688,9 +688,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																				UnityEngine.Debug.Log("Play Sequence: null sequence");
 																				// Interaction: Play Sequence
 																				{
-																					if (this.fb != null)
+																					if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 																					{
-																						((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+																						((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																					}
 																					else
 																					{
@@ -728,9 +728,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																				((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_DavidSitting).Play((Melnoro.Sequence.SequenceEnded)null);
 																				// Interaction: Play Sequence
 																				{
-																					if (this.fb != null)
+																					if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 																					{
-																						((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+																						((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																					}
 																					else
 																					{
@@ -743,9 +743,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																				UnityEngine.Debug.Log("Play Sequence: null sequence");
 																				// Interaction: Play Sequence
 																				{
-																					if (this.fb != null)
+																					if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 																					{
-																						((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+																						((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																					}
 																					else
 																					{
@@ -765,9 +765,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																				((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_DavidSitting).Play((Melnoro.Sequence.SequenceEnded)null);
 																				// Interaction: Play Sequence
 																				{
-																					if (this.fb != null)
+																					if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 																					{
-																						((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+																						((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																					}
 																					else
 																					{
@@ -780,9 +780,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 																				UnityEngine.Debug.Log("Play Sequence: null sequence");
 																				// Interaction: Play Sequence
 																				{
-																					if (this.fb != null)
+																					if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 																					{
-																						((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+																						((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																					}
 																					else
 																					{
@@ -806,14 +806,14 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 												}
 												// Interaction: Play Sequence
 												{
-													if (this.et != null)
+													if (this.sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed_2 != null)
 													{
-														((Melnoro.Sequence.ISequence)this.et).Play((Melnoro.Sequence.SequenceEnded)null);
+														((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed_2).Play((Melnoro.Sequence.SequenceEnded)null);
 														// Interaction: Play Sequence
 														{
-															if (this.eu != null)
+															if (this.sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2 != null)
 															{
-																((Melnoro.Sequence.ISequence)this.eu).Play((Melnoro.Sequence.SequenceEnded)null);
+																((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																self.point_79bc435f_f208_4583_af50_25f1e2f4f422_In(sender, null);
 															}
 															else
@@ -828,9 +828,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 														UnityEngine.Debug.Log("Play Sequence: null sequence");
 														// Interaction: Play Sequence
 														{
-															if (this.eu != null)
+															if (this.sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2 != null)
 															{
-																((Melnoro.Sequence.ISequence)this.eu).Play((Melnoro.Sequence.SequenceEnded)null);
+																((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2).Play((Melnoro.Sequence.SequenceEnded)null);
 																self.point_79bc435f_f208_4583_af50_25f1e2f4f422_In(sender, null);
 															}
 															else
@@ -871,9 +871,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 				{
 					// Interaction: Play Sequence
 					{
-						if (this.ev != null)
+						if (this.sceneVar_Cairo_MalachiHotel_DestroyCloseupExit_2 != null)
 						{
-							((Melnoro.Sequence.ISequence)this.ev).Play((Melnoro.Sequence.SequenceEnded)null);
+							((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_MalachiHotel_DestroyCloseupExit_2).Play((Melnoro.Sequence.SequenceEnded)null);
 							// Interaction: Play Sequence
 							{
 								// point_5b5ce0e8_..._After handles the rest once the off-bed
@@ -901,9 +901,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 													((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_DavidSitting).Play((Melnoro.Sequence.SequenceEnded)null);
 													// Interaction: Play Sequence
 													{
-														if (this.fb != null)
+														if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 														{
-															((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+															((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 														}
 														else
 														{
@@ -916,9 +916,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 													UnityEngine.Debug.Log("Play Sequence: null sequence");
 													// Interaction: Play Sequence
 													{
-														if (this.fb != null)
+														if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 														{
-															((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+															((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 														}
 														else
 														{
@@ -938,9 +938,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 													((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_DavidSitting).Play((Melnoro.Sequence.SequenceEnded)null);
 													// Interaction: Play Sequence
 													{
-														if (this.fb != null)
+														if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 														{
-															((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+															((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 														}
 														else
 														{
@@ -953,9 +953,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 													UnityEngine.Debug.Log("Play Sequence: null sequence");
 													// Interaction: Play Sequence
 													{
-														if (this.fb != null)
+														if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 														{
-															((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+															((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 														}
 														else
 														{
@@ -993,9 +993,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 													((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_DavidSitting).Play((Melnoro.Sequence.SequenceEnded)null);
 													// Interaction: Play Sequence
 													{
-														if (this.fb != null)
+														if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 														{
-															((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+															((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 														}
 														else
 														{
@@ -1008,9 +1008,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 													UnityEngine.Debug.Log("Play Sequence: null sequence");
 													// Interaction: Play Sequence
 													{
-														if (this.fb != null)
+														if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 														{
-															((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+															((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 														}
 														else
 														{
@@ -1030,9 +1030,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 													((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_DavidSitting).Play((Melnoro.Sequence.SequenceEnded)null);
 													// Interaction: Play Sequence
 													{
-														if (this.fb != null)
+														if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 														{
-															((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+															((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 														}
 														else
 														{
@@ -1045,9 +1045,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 													UnityEngine.Debug.Log("Play Sequence: null sequence");
 													// Interaction: Play Sequence
 													{
-														if (this.fb != null)
+														if (this.sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)
 														{
-															((Melnoro.Sequence.ISequence)this.fb).Play((Melnoro.Sequence.SequenceEnded)null);
+															((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_HostelRoom_SwitchMusic_2).Play((Melnoro.Sequence.SequenceEnded)null);
 														}
 														else
 														{
@@ -1067,22 +1067,22 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 				{
 					// Interaction: Set Variable
 					{
-						// This is set before any sequence plays, so even with et and eu both null
-						// the next pass takes the ev branch.
+						// This is set before any sequence plays, so even with sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed_2 and sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2 both null
+						// the next pass takes the sceneVar_Cairo_MalachiHotel_DestroyCloseupExit_2 branch.
 						this.localVar_DavidAwake = true;
 					}
 					// Interaction: Play Sequence
 					{
-						if (this.et != null)
+						if (this.sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed_2 != null)
 						{
-							((Melnoro.Sequence.ISequence)this.et).Play((Melnoro.Sequence.SequenceEnded)null);
+							((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed_2).Play((Melnoro.Sequence.SequenceEnded)null);
 							// Interaction: Play Sequence
 							{
-								if (this.eu != null)
+								if (this.sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2 != null)
 								{
-									((Melnoro.Sequence.ISequence)this.eu).Play((Melnoro.Sequence.SequenceEnded)null);
+									((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2).Play((Melnoro.Sequence.SequenceEnded)null);
 									// This point is always called once on this path, right after
-									// the sequences start, whichever of et and eu exist.
+									// the sequences start, whichever of sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed_2 and sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2 exist.
 									self.point_79bc435f_f208_4583_af50_25f1e2f4f422_In(sender, null);
 								}
 								else
@@ -1097,9 +1097,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 							// Interaction: Play Sequence
 							{
-								if (this.eu != null)
+								if (this.sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2 != null)
 								{
-									((Melnoro.Sequence.ISequence)this.eu).Play((Melnoro.Sequence.SequenceEnded)null);
+									((Melnoro.Sequence.ISequence)this.sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2).Play((Melnoro.Sequence.SequenceEnded)null);
 									self.point_79bc435f_f208_4583_af50_25f1e2f4f422_In(sender, null);
 								}
 								else

@@ -39,7 +39,7 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : AlvoDor.Context 
         // sceneVar_Cairo_MalachiHotel_DestroyPistol, so both fields refer to whatever the lookup
         // returns for that one name. Renaming the sequence in the scene means changing both
         // strings, or the two fields will point at different objects.
-        ek = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_DestroyPistol");
+        sceneVar_Cairo_MalachiHotel_DestroyPistol_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_DestroyPistol");
         sceneVar_Cairo_MalachiHotel_TalkMalachi_Art_Look = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachi_Art_Look");
         sceneVar_Cairo_MalachiHotel_TalkMalachi_Beds_Look_BeforeAttack = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachi_Beds_Look_BeforeAttack");
         sceneVar_Cairo_MalachiHotel_TalkMalachi_Beds_Look_AfterAttack_DavidIsHere = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachi_Beds_Look_AfterAttack_DavidIsHere");
@@ -87,7 +87,7 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : AlvoDor.Context 
         sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_TopicBusiness_ForgetIt = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachiDavid_TopicBusiness_ForgetIt");
         // Same name as sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidIsPissed; both fields
         // must change together if that sequence name changes.
-        el = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachiDavid_DavidIsPissed");
+        sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidIsPissed_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachiDavid_DavidIsPissed");
         sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidTakesTheJob = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachiDavid_DavidTakesTheJob");
         sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidTakesTheJob_DidHireHasim = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachiDavid_DavidTakesTheJob_DidHireHasim");
         sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_TopicMasrisGun = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachiDavid_TopicMasrisGun");
@@ -96,11 +96,11 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : AlvoDor.Context 
         sceneVar_Cairo_MalachiHotel_ExitToDayStreet = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_ExitToDayStreet");
         sceneVar_Cairo_MalachiHotel_ExitToStreet = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_ExitToStreet");
         sceneVar_Global_AutoWalkOnly = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-        // em, en, eo, ep, ex and ey are all bound to "Global_AutoWalkOnly", the same name as
+        // sceneVar_Global_AutoWalkOnly_2, sceneVar_Global_AutoWalkOnly_3, sceneVar_Global_AutoWalkOnly_4, sceneVar_Global_AutoWalkOnly_5, sceneVar_Global_AutoWalkOnly_6 and sceneVar_Global_AutoWalkOnly_7 are all bound to "Global_AutoWalkOnly", the same name as
         // sceneVar_Global_AutoWalkOnly. That gives seven fields looking up one name; any rename of
         // that sequence has to be made in all seven lines.
-        em = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-        en = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+        sceneVar_Global_AutoWalkOnly_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+        sceneVar_Global_AutoWalkOnly_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
         sceneVar_ExitSuitcaseButton = FindSceneObject("ExitSuitcaseButton");
         sceneVar_Cairo_MalachiHotel_Malachi_OpenSuitcase = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_Malachi_OpenSuitcase");
         // Like the other counter, this goes back to zero on every reset.
@@ -109,9 +109,9 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : AlvoDor.Context 
         sceneVar_Cairo_MalachiHotel_Malachi_ClosetClose = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_Malachi_ClosetClose");
         sceneVar_Cairo_MalachiHotel_SuitcaseOnBed = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_SuitcaseOnBed");
         sceneVar_Cairo_MalachiHotel_TalkMalachi_Suitcase_Inset_Look_HaveGun = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachi_Suitcase_Inset_Look_HaveGun");
-        eo = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+        sceneVar_Global_AutoWalkOnly_4 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
         sceneVar_Cairo_MalachiHotel_Malachi_PickUp_Hanger = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_Malachi_PickUp_Hanger");
-        ep = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+        sceneVar_Global_AutoWalkOnly_5 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
         sceneVar_Cairo_MalachiHotel_Exit_ToMainCam = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_Exit_ToMainCam");
         sceneVar_Cairo_MalachiHotel_ShowDavidInt = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_ShowDavidInt");
         sceneVar_AnalyzeInteraction_DavidChest = FindSceneObject("AnalyzeInteraction_DavidChest");
@@ -125,23 +125,23 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : AlvoDor.Context 
         sceneVar_Cairo_MalachiHotel_ShowSuitcaseOpen = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_ShowSuitcaseOpen");
         sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidWakesUp = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachiDavid_DavidWakesUp");
         sceneVar_Cairo_MalachiHotel_ShowGunInteraction = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_ShowGunInteraction");
-        // eq repeats the ShowGunInteraction lookup and er repeats the HideSuitcaseInteraction
+        // sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2 repeats the ShowGunInteraction lookup and sceneVar_Cairo_MalachiHotel_HideSuitcaseInteraction_2 repeats the HideSuitcaseInteraction
         // lookup; each pair is bound to one scene name.
-        eq = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_ShowGunInteraction");
-        er = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_HideSuitcaseInteraction");
+        sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_ShowGunInteraction");
+        sceneVar_Cairo_MalachiHotel_HideSuitcaseInteraction_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_HideSuitcaseInteraction");
         sceneVar_Cairo_MalachiHotel_ShowSuitcaseCloseupInteraction = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_ShowSuitcaseCloseupInteraction");
         // Repeats the ShowSuitcaseCloseupInteraction lookup from the line above.
-        es = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_ShowSuitcaseCloseupInteraction");
+        sceneVar_Cairo_MalachiHotel_ShowSuitcaseCloseupInteraction_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_ShowSuitcaseCloseupInteraction");
         sceneVar_Cairo_MalachiHotel_ShowClosetOpen = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_ShowClosetOpen");
         sceneVar_Cairo_MalachiHotel_ShowHangerInteraction = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_ShowHangerInteraction");
         sceneVar_Cairo_MalachiHotel_TalkMalachi_David_CloseUp_DogTags_Operate = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachi_David_CloseUp_DogTags_Operate");
         sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixToBed = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TeleportDavidShoulderFixToBed");
         sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_PlaceDavidOnBed");
         sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed");
-        // et and eu repeat the lookups for TeleportDavidShoulderFixOffBed and PlaceDavidOnBed made
+        // sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed_2 and sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2 repeat the lookups for TeleportDavidShoulderFixOffBed and PlaceDavidOnBed made
         // just above, so each pair shares a scene name.
-        et = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed");
-        eu = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_PlaceDavidOnBed");
+        sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed");
+        sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_PlaceDavidOnBed");
         // The objects ending in "1" are looked up under separate names from their counterparts
         // without the suffix, so each pair is two distinct scene lookups, not one object bound
         // twice.
@@ -156,14 +156,14 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : AlvoDor.Context 
         localVar_DavidLeft = false;
         sceneVar_Cairo_MalachiHotel_TeleportCorrectDavidToBed = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TeleportCorrectDavidToBed");
         sceneVar_Cairo_MalachiHotel_DestroyCloseupExit = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_DestroyCloseupExit");
-        // ev repeats the DestroyCloseupExit lookup, and ew repeats the Global_SwitchToMainCam
+        // sceneVar_Cairo_MalachiHotel_DestroyCloseupExit_2 repeats the DestroyCloseupExit lookup, and sceneVar_Global_SwitchToMainCam_2 repeats the Global_SwitchToMainCam
         // lookup.
-        ev = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_DestroyCloseupExit");
-        ew = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
+        sceneVar_Cairo_MalachiHotel_DestroyCloseupExit_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_DestroyCloseupExit");
+        sceneVar_Global_SwitchToMainCam_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
         sceneVar_Global_FadeOutAndBackIn = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeOutAndBackIn");
         sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TeleportMalachiForDay");
-        ex = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-        ey = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+        sceneVar_Global_AutoWalkOnly_6 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+        sceneVar_Global_AutoWalkOnly_7 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
         sceneVar_Cairo_MalachiHotel_TeleportMalachiToDavid = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TeleportMalachiToDavid");
         sceneVar_General_Cairo_TalkMalachi_ReceiveClientTextMessage = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Cairo_TalkMalachi_ReceiveClientTextMessage");
         sceneVar_HintBook_AddPage_Dossier_CanopicChest_Abstract = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Dossier_CanopicChest_Abstract");
@@ -182,15 +182,15 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : AlvoDor.Context 
         sceneVar_Manhattan_MalachiTakeMedication = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiTakeMedication");
         // Repeats the lookup for the DogTags_Operate close-up sequence bound earlier in this
         // method.
-        ez = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachi_David_CloseUp_DogTags_Operate");
+        sceneVar_Cairo_MalachiHotel_TalkMalachi_David_CloseUp_DogTags_Operate_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachi_David_CloseUp_DogTags_Operate");
         sceneVar_Cairo_General_ZoomIntoHostelCard = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_General_ZoomIntoHostelCard");
         sceneVar_Cairo_Street_TalkMalachi_Alleyway_Operate_NoTime = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_Street_TalkMalachi_Alleyway_Operate_NoTime");
         sceneVar_Cairo_MalachiHotel_DavidSetup_LookAtMalachi = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_DavidSetup_LookAtMalachi");
         sceneVar_Cairo_MalachiHotel_TalkMalachi_Hanger_Pickup_NoNeed = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachi_Hanger_Pickup_NoNeed");
         sceneVar_Cairo_MalachiHotel_MalachiDavid_GeneralGoodbye = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_MalachiDavid_GeneralGoodbye");
-        // fa is the third field bound to "Global_SwitchToMainCam", together with
-        // sceneVar_Global_SwitchToMainCam and ew.
-        fa = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
+        // sceneVar_Global_SwitchToMainCam_3 is the third field bound to "Global_SwitchToMainCam", together with
+        // sceneVar_Global_SwitchToMainCam and sceneVar_Global_SwitchToMainCam_2.
+        sceneVar_Global_SwitchToMainCam_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
         // This flag is reset to false here, together with the other story flags such as
         // SuitcaseOnBed, SuitcaseOpen, ClosetOpen, DogtagsAndCardFound, DavidAwake,
         // DavidShirtOpened and DavidLeft. None of them carries over from an earlier run of this
@@ -198,17 +198,17 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : AlvoDor.Context 
         localVar_CanSwitchToJacketedMal = false;
         sceneVar_Cairo_HostelRoom_SwitchMusic = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_HostelRoom_SwitchMusic");
         // Repeats the SwitchMusic lookup on the line above.
-        fb = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_HostelRoom_SwitchMusic");
+        sceneVar_Cairo_HostelRoom_SwitchMusic_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_HostelRoom_SwitchMusic");
         // This lookup names a sequence from a different location than the hotel room. Its name is
         // resolved the same way as the rest, so the scene has to provide an object under that
         // exact name.
         sceneVar_Qatar_UndergroundMazeNE_StopElectricMusic = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_UndergroundMazeNE_StopElectricMusic");
-        // fc, fd, fe and ff repeat earlier lookups; fe and ff both bind TeleportMalachiForDay, so
+        // sceneVar_Cairo_MalachiHotel_TalkMalachi_Part2TimerExpires_2, sceneVar_Global_FadeOutAndBackIn_2, sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_2 and sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_3 repeat earlier lookups; sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_2 and sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_3 both bind TeleportMalachiForDay, so
         // that name is looked up three times in total.
-        fc = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachi_Part2TimerExpires");
-        fd = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeOutAndBackIn");
-        fe = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TeleportMalachiForDay");
-        ff = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TeleportMalachiForDay");
+        sceneVar_Cairo_MalachiHotel_TalkMalachi_Part2TimerExpires_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TalkMalachi_Part2TimerExpires");
+        sceneVar_Global_FadeOutAndBackIn_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeOutAndBackIn");
+        sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TeleportMalachiForDay");
+        sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_MalachiHotel_TeleportMalachiForDay");
     }
 
     /// <summary>

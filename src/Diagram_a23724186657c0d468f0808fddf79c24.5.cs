@@ -235,9 +235,9 @@ namespace AlvoDor.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if (fa != null)
+                    if (sceneVar_Global_SwitchToMainCam_3 != null)
                     {
-                        fa.Play(point_8ab4203b_2376_4509_a363_d691f4aa7bd8_After);
+                        sceneVar_Global_SwitchToMainCam_3.Play(point_8ab4203b_2376_4509_a363_d691f4aa7bd8_After);
                     }
                     else
                     {
@@ -270,9 +270,9 @@ namespace AlvoDor.Generated
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if (fa != null)
+                    if (sceneVar_Global_SwitchToMainCam_3 != null)
                     {
-                        fa.Play(point_8ab4203b_2376_4509_a363_d691f4aa7bd8_After);
+                        sceneVar_Global_SwitchToMainCam_3.Play(point_8ab4203b_2376_4509_a363_d691f4aa7bd8_After);
                     }
                     else
                     {
@@ -296,11 +296,11 @@ namespace AlvoDor.Generated
         {
             Diagram_a23724186657c0d468f0808fddf79c24 diagram_a23724186657c0d468f0808fddf79c24;
             diagram_a23724186657c0d468f0808fddf79c24 = this;
-            // Runs when the teleport sequence has finished. It resumes the chain at fa and has the
+            // Runs when the teleport sequence has finished. It resumes the chain at sceneVar_Global_SwitchToMainCam_3 and has the
             // same fallbacks as the entry method.
-            if (fa != null)
+            if (sceneVar_Global_SwitchToMainCam_3 != null)
             {
-                fa.Play(point_8ab4203b_2376_4509_a363_d691f4aa7bd8_After);
+                sceneVar_Global_SwitchToMainCam_3.Play(point_8ab4203b_2376_4509_a363_d691f4aa7bd8_After);
             }
             else
             {
@@ -322,7 +322,7 @@ namespace AlvoDor.Generated
         {
             Diagram_a23724186657c0d468f0808fddf79c24 diagram_a23724186657c0d468f0808fddf79c24;
             diagram_a23724186657c0d468f0808fddf79c24 = this;
-            // Runs after fa has finished. The wake-up talk comes next; if it is missing, the final
+            // Runs after sceneVar_Global_SwitchToMainCam_3 has finished. The wake-up talk comes next; if it is missing, the final
             // step runs inline.
             if (sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidWakesUp != null)
             {

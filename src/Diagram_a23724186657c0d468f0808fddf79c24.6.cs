@@ -11,16 +11,16 @@ namespace  AlvoDor.Generated
   {
     #region POINTS
     public void point_fd2179ad_cc54_46c6_a3d3_f40efe6c856d_In([In] object sender, [In] EventArgs args) {
-       if (null != fe) 
+       if (null != sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_2) 
       {
          // The flag is set only in the completion callback, so the switch stays unavailable while
-         // fe is still playing.
-         fe.Play(point_fd2179ad_cc54_46c6_a3d3_f40efe6c856d_After);
+         // sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_2 is still playing.
+         sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_2.Play(point_fd2179ad_cc54_46c6_a3d3_f40efe6c856d_After);
       }
       else 
       {
         Debug.Log("Play Sequence: null sequence");
-          // With no fe to play, the flag is set at once so the jacketed switch is never blocked by
+          // With no sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_2 to play, the flag is set at once so the jacketed switch is never blocked by
           // a missing sequence.
           localVar_CanSwitchToJacketedMal = true;
       }
@@ -38,14 +38,14 @@ namespace  AlvoDor.Generated
       // nothing and leaves localVar_CanSwitchToJacketedMal unchanged.
       if (flow_1ccf51f5_f654_4a04_afaa_f6c520a39015_.FirstTime)
       {
-         // With the timer already discussed, fe is played with the same completion callback as the
-         // standalone fe point, so both paths end by allowing the jacketed switch; otherwise the
-         // fc, fd, then wait chain runs.
+         // With the timer already discussed, sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_2 is played with the same completion callback as the
+         // standalone sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_2 point, so both paths end by allowing the jacketed switch; otherwise the
+         // sceneVar_Cairo_MalachiHotel_TalkMalachi_Part2TimerExpires_2, sceneVar_Global_FadeOutAndBackIn_2, then wait chain runs.
          if (_GlobalVariables_.Cairo_General_TalkedAboutTimer) 
       {
-         if (null != fe) 
+         if (null != sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_2) 
       {
-         fe.Play(point_fd2179ad_cc54_46c6_a3d3_f40efe6c856d_After);
+         sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_2.Play(point_fd2179ad_cc54_46c6_a3d3_f40efe6c856d_After);
       }
       else 
       {
@@ -55,18 +55,18 @@ namespace  AlvoDor.Generated
       }
       else 
       {
-         if (null != fc) 
+         if (null != sceneVar_Cairo_MalachiHotel_TalkMalachi_Part2TimerExpires_2) 
       {
-         fc.Play(point_12829aa4_d437_4431_a4a1_e99053688ec1_After);
+         sceneVar_Cairo_MalachiHotel_TalkMalachi_Part2TimerExpires_2.Play(point_12829aa4_d437_4431_a4a1_e99053688ec1_After);
       }
       else 
       {
         Debug.Log("Play Sequence: null sequence");
-          if (null != fd) 
+          if (null != sceneVar_Global_FadeOutAndBackIn_2) 
       {
-         // fd is started without a callback and the wait is entered immediately after, so the
-         // wait's timer runs alongside fd rather than after it.
-         fd.Play((SequenceEnded)null);
+         // sceneVar_Global_FadeOutAndBackIn_2 is started without a callback and the wait is entered immediately after, so the
+         // wait's timer runs alongside sceneVar_Global_FadeOutAndBackIn_2 rather than after it.
+         sceneVar_Global_FadeOutAndBackIn_2.Play((SequenceEnded)null);
          ctx.point_a37e2663_8667_419d_9926_1889444a1c61_Wait(sender, null);
       }
       else 
@@ -81,9 +81,9 @@ namespace  AlvoDor.Generated
 
     public void point_12829aa4_d437_4431_a4a1_e99053688ec1_After([In] object sender, [In] EventArgs args) {
     Diagram_a23724186657c0d468f0808fddf79c24 ctx = this;
-       if (null != fd) 
+       if (null != sceneVar_Global_FadeOutAndBackIn_2) 
       {
-         fd.Play((SequenceEnded)null);
+         sceneVar_Global_FadeOutAndBackIn_2.Play((SequenceEnded)null);
          ctx.point_a37e2663_8667_419d_9926_1889444a1c61_Wait(sender, null);
       }
       else 
@@ -178,16 +178,16 @@ namespace  AlvoDor.Generated
 
     public void point_12829aa4_d437_4431_a4a1_e99053688ec1_In([In] object sender, [In] EventArgs args) {
     Diagram_a23724186657c0d468f0808fddf79c24 ctx = this;
-         if (null != fc) 
+         if (null != sceneVar_Cairo_MalachiHotel_TalkMalachi_Part2TimerExpires_2) 
       {
-         fc.Play(point_12829aa4_d437_4431_a4a1_e99053688ec1_After);
+         sceneVar_Cairo_MalachiHotel_TalkMalachi_Part2TimerExpires_2.Play(point_12829aa4_d437_4431_a4a1_e99053688ec1_After);
       }
       else 
       {
         Debug.Log("Play Sequence: null sequence");
-          if (null != fd) 
+          if (null != sceneVar_Global_FadeOutAndBackIn_2) 
       {
-         fd.Play((SequenceEnded)null);
+         sceneVar_Global_FadeOutAndBackIn_2.Play((SequenceEnded)null);
          ctx.point_a37e2663_8667_419d_9926_1889444a1c61_Wait(sender, null);
       }
       else 
@@ -228,16 +228,16 @@ namespace  AlvoDor.Generated
     public void point_f3a0c76c_1ebb_4998_8310_d12db71b00eb_Set([In] object sender, [In] EventArgs args) {
     Diagram_a23724186657c0d468f0808fddf79c24 ctx = this;
       _GlobalVariables_.Ch2Pt3_Started = true;
-       if (null != fc) 
+       if (null != sceneVar_Cairo_MalachiHotel_TalkMalachi_Part2TimerExpires_2) 
       {
-         fc.Play(point_12829aa4_d437_4431_a4a1_e99053688ec1_After);
+         sceneVar_Cairo_MalachiHotel_TalkMalachi_Part2TimerExpires_2.Play(point_12829aa4_d437_4431_a4a1_e99053688ec1_After);
       }
       else 
       {
         Debug.Log("Play Sequence: null sequence");
-          if (null != fd) 
+          if (null != sceneVar_Global_FadeOutAndBackIn_2) 
       {
-         fd.Play((SequenceEnded)null);
+         sceneVar_Global_FadeOutAndBackIn_2.Play((SequenceEnded)null);
          ctx.point_a37e2663_8667_419d_9926_1889444a1c61_Wait(sender, null);
       }
       else 
@@ -246,7 +246,7 @@ namespace  AlvoDor.Generated
           ctx.point_a37e2663_8667_419d_9926_1889444a1c61_Wait(sender, null);
       }
       }
-      // This runs right after the fc/fd chain has only been started, not finished, so the day-two
+      // This runs right after the sceneVar_Cairo_MalachiHotel_TalkMalachi_Part2TimerExpires_2/sceneVar_Global_FadeOutAndBackIn_2 chain has only been started, not finished, so the day-two
       // flow is entered while those sequences may still be playing; Ch2Pt3_Started is already true
       // by then, which makes the exit point pick the day street.
       ctx.point_2536364d_ecca_4858_ad43_b4e5f373e243_In(sender, null);
@@ -341,9 +341,9 @@ namespace  AlvoDor.Generated
        // absent, so later checks see the same state either way.
        localVar_SuitcaseOnBed = true;
          _GlobalVariables_.InCloseup = true;
-         if (null != es) 
+         if (null != sceneVar_Cairo_MalachiHotel_ShowSuitcaseCloseupInteraction_2) 
       {
-         es.Play((SequenceEnded)null);
+         sceneVar_Cairo_MalachiHotel_ShowSuitcaseCloseupInteraction_2.Play((SequenceEnded)null);
       }
       else 
       {
@@ -355,9 +355,9 @@ namespace  AlvoDor.Generated
         Debug.Log("Play Sequence: null sequence");
           localVar_SuitcaseOnBed = true;
           _GlobalVariables_.InCloseup = true;
-          if (null != es) 
+          if (null != sceneVar_Cairo_MalachiHotel_ShowSuitcaseCloseupInteraction_2) 
       {
-         es.Play((SequenceEnded)null);
+         sceneVar_Cairo_MalachiHotel_ShowSuitcaseCloseupInteraction_2.Play((SequenceEnded)null);
       }
       else 
       {
@@ -373,9 +373,9 @@ namespace  AlvoDor.Generated
          sceneVar_Cairo_MalachiHotel_MoveSuitCaseToBed.Play((SequenceEnded)null);
        localVar_SuitcaseOnBed = true;
          _GlobalVariables_.InCloseup = true;
-         if (null != es) 
+         if (null != sceneVar_Cairo_MalachiHotel_ShowSuitcaseCloseupInteraction_2) 
       {
-         es.Play((SequenceEnded)null);
+         sceneVar_Cairo_MalachiHotel_ShowSuitcaseCloseupInteraction_2.Play((SequenceEnded)null);
       }
       else 
       {
@@ -387,9 +387,9 @@ namespace  AlvoDor.Generated
         Debug.Log("Play Sequence: null sequence");
           localVar_SuitcaseOnBed = true;
           _GlobalVariables_.InCloseup = true;
-          if (null != es) 
+          if (null != sceneVar_Cairo_MalachiHotel_ShowSuitcaseCloseupInteraction_2) 
       {
-         es.Play((SequenceEnded)null);
+         sceneVar_Cairo_MalachiHotel_ShowSuitcaseCloseupInteraction_2.Play((SequenceEnded)null);
       }
       else 
       {
@@ -419,11 +419,11 @@ namespace  AlvoDor.Generated
       }
       }
       if (switchVar21 == InventoryItemStatus.NotCollected) {
-      // The marker must be set before en plays so the walk ends beside the suitcase on the bed.
+      // The marker must be set before sceneVar_Global_AutoWalkOnly_3 plays so the walk ends beside the suitcase on the bed.
       _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiWithSuitcaseOnBed";
-       if (null != en) 
+       if (null != sceneVar_Global_AutoWalkOnly_3) 
       {
-         en.Play(point_0d23a8be_715f_4039_98eb_f0670b3f39af_After);
+         sceneVar_Global_AutoWalkOnly_3.Play(point_0d23a8be_715f_4039_98eb_f0670b3f39af_After);
       }
       else 
       {
@@ -597,17 +597,17 @@ namespace  AlvoDor.Generated
     Diagram_a23724186657c0d468f0808fddf79c24 ctx = this;
        if (null != sceneVar_Cairo_MalachiHotel_TalkMalachi_SuitcaseInset_Gun_Take) 
       {
-         // The gun is handed over only after the take sequence ends; without that sequence ek and
+         // The gun is handed over only after the take sequence ends; without that sequence sceneVar_Cairo_MalachiHotel_DestroyPistol_2 and
          // the handover run at once.
          sceneVar_Cairo_MalachiHotel_TalkMalachi_SuitcaseInset_Gun_Take.Play(point_f33a8b49_fe43_4277_b766_554d86f2cf16_After);
       }
       else 
       {
         Debug.Log("Play Sequence: null sequence");
-          if (null != ek) 
+          if (null != sceneVar_Cairo_MalachiHotel_DestroyPistol_2) 
       {
-         ek.Play((SequenceEnded)null);
-      // ek is started without waiting, so the gun is passed to the inventory flow while ek may
+         sceneVar_Cairo_MalachiHotel_DestroyPistol_2.Play((SequenceEnded)null);
+      // sceneVar_Cairo_MalachiHotel_DestroyPistol_2 is started without waiting, so the gun is passed to the inventory flow while sceneVar_Cairo_MalachiHotel_DestroyPistol_2 may
       // still be playing.
       ctx.point_1c2f1567_e558_4928_8bb9_e9a2575d707c_In(sender, null);
       }
@@ -621,9 +621,9 @@ namespace  AlvoDor.Generated
 
     public void point_f33a8b49_fe43_4277_b766_554d86f2cf16_After([In] object sender, [In] EventArgs args) {
     Diagram_a23724186657c0d468f0808fddf79c24 ctx = this;
-       if (null != ek) 
+       if (null != sceneVar_Cairo_MalachiHotel_DestroyPistol_2) 
       {
-         ek.Play((SequenceEnded)null);
+         sceneVar_Cairo_MalachiHotel_DestroyPistol_2.Play((SequenceEnded)null);
       ctx.point_1c2f1567_e558_4928_8bb9_e9a2575d707c_In(sender, null);
       }
       else 

@@ -174,15 +174,15 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context {
 	}
 	
 	public void point_28b16fe1_9bb4_4e14_af75_f72aab9fb57a_Set([In] object sender, [In] System.EventArgs args) {
-		// The walk target is stored before em plays, so the destination is already set when the
-		// sequence starts. When em completes, point_c091ed18_..._After toggles the closet.
+		// The walk target is stored before sceneVar_Global_AutoWalkOnly_2 plays, so the destination is already set when the
+		// sequence starts. When sceneVar_Global_AutoWalkOnly_2 completes, point_c091ed18_..._After toggles the closet.
 		_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiOpenCloset";
-		if (em != null) {
-			em.Play(point_c091ed18_85ee_48af_b262_b6ddf98a3ee4_After);
+		if (sceneVar_Global_AutoWalkOnly_2 != null) {
+			sceneVar_Global_AutoWalkOnly_2.Play(point_c091ed18_85ee_48af_b262_b6ddf98a3ee4_After);
 		}
 		else {
 			Debug.Log("Play Sequence: null sequence");
-			// When em is null, the closet is toggled here with the same logic as
+			// When sceneVar_Global_AutoWalkOnly_2 is null, the closet is toggled here with the same logic as
 			// point_c091ed18_..._After. A change to one copy must be made in both.
 			if (localVar_ClosetOpen) {
 				if (sceneVar_Cairo_MalachiHotel_Malachi_ClosetClose != null) {
@@ -211,7 +211,7 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context {
 	}
 	
 	/// <summary>
-	/// Completion handler for em. It flips localVar_ClosetOpen on every call, so each open/close
+	/// Completion handler for sceneVar_Global_AutoWalkOnly_2. It flips localVar_ClosetOpen on every call, so each open/close
 	/// request must reach this handler, or the inline copy above, exactly once.
 	/// </summary>
 	public void point_c091ed18_85ee_48af_b262_b6ddf98a3ee4_After([In] object sender, [In] System.EventArgs args) {
@@ -267,8 +267,8 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context {
 			// The walk target is set only when the hanger is needed. The NoNeed branch plays a
 			// line in place and never walks.
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiOpenCloset";
-			if (eo != null) {
-				eo.Play(point_78995859_775a_4cb8_9c06_67b9315184e0_After);
+			if (sceneVar_Global_AutoWalkOnly_4 != null) {
+				sceneVar_Global_AutoWalkOnly_4.Play(point_78995859_775a_4cb8_9c06_67b9315184e0_After);
 			}
 			else {
 				Debug.Log("Play Sequence: null sequence");
@@ -475,8 +475,8 @@ public partial class Diagram_a23724186657c0d468f0808fddf79c24 : Context {
 	}
 	
 	public void point_603240c8_afb1_4cce_94ca_00d2090b47c5_In([In] object sender, [In] System.EventArgs args) {
-		if (ez != null) {
-			ez.Play(null);
+		if (sceneVar_Cairo_MalachiHotel_TalkMalachi_David_CloseUp_DogTags_Operate_2 != null) {
+			sceneVar_Cairo_MalachiHotel_TalkMalachi_David_CloseUp_DogTags_Operate_2.Play(null);
 		}
 		else {
 			Debug.Log("Play Sequence: null sequence");

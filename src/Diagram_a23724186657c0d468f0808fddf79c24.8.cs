@@ -272,11 +272,11 @@ namespace AlvoDor.Generated
 				// Set Variables.AutoWalkMarker
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavid";
 				// Condition: Null CallableSequenceVariable == false
-				if (ex != null)
+				if (sceneVar_Global_AutoWalkOnly_6 != null)
 				{
 					// Sequence Play: sceneVar_Cairo_MalachiHotel_MalachiWalksToDavid
 					// Play: Callable Sequence
-					ex.Play(point_8ee5b49a_c7c2_4b57_a17f_bb7e5294eea5_After);
+					sceneVar_Global_AutoWalkOnly_6.Play(point_8ee5b49a_c7c2_4b57_a17f_bb7e5294eea5_After);
 				}
 				else 
 				{
@@ -314,11 +314,11 @@ namespace AlvoDor.Generated
 			// Set Variables.AutoWalkMarker
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavid";
 			// Condition: Null CallableSequenceVariable == false
-			if (ex != null)
+			if (sceneVar_Global_AutoWalkOnly_6 != null)
 			{
 				// Sequence Play: sceneVar_Cairo_MalachiHotel_MalachiWalksToDavid
 				// Play: Callable Sequence
-				ex.Play(point_8ee5b49a_c7c2_4b57_a17f_bb7e5294eea5_After);
+				sceneVar_Global_AutoWalkOnly_6.Play(point_8ee5b49a_c7c2_4b57_a17f_bb7e5294eea5_After);
 			}
 			else 
 			{
@@ -403,11 +403,11 @@ namespace AlvoDor.Generated
 			// Set Variables.AutoWalkMarker
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkDavid";
 			// Condition: Null CallableSequenceVariable == false
-			if (ey != null)
+			if (sceneVar_Global_AutoWalkOnly_7 != null)
 			{
 				// Sequence Play: sceneVar_Cairo_MalachiHotel_MalachiWalksToDavis
 				// Play: Callable Sequence
-				ey.Play(point_dcc4b50e_21fa_4701_9afb_2d61cff5f5e3_After);
+				sceneVar_Global_AutoWalkOnly_7.Play(point_dcc4b50e_21fa_4701_9afb_2d61cff5f5e3_After);
 			}
 			else 
 			{

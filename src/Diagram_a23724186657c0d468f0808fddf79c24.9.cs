@@ -70,9 +70,9 @@ namespace AlvoDor.Generated
             // The setup chain is: play this sequence, then the look-at cutscene, then open the
             // topics. Each missing sequence is skipped, so the topics always open even with none
             // assigned.
-            if (ep != null)
+            if (sceneVar_Global_AutoWalkOnly_5 != null)
             {
-                ep.Play(new Melnoro.Sequence.SequenceEnded(this.point_150fca48_82cf_4bf7_b5d0_7426fdf2985f_After));
+                sceneVar_Global_AutoWalkOnly_5.Play(new Melnoro.Sequence.SequenceEnded(this.point_150fca48_82cf_4bf7_b5d0_7426fdf2985f_After));
             }
             else
             {

@@ -47,7 +47,7 @@ namespace AlvoDor.Generated
 		public UnityEngine.GameObject sceneVar_Pistol_Interaction = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachi_SuitcaseInset_Gun_Look = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachi_SuitcaseInset_Gun_Take = null;
-		public global::Sequence ek = null;
+		public global::Sequence sceneVar_Cairo_MalachiHotel_DestroyPistol_2 = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachi_Art_Look = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachi_Beds_Look_BeforeAttack = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachi_Beds_Look_AfterAttack_DavidIsHere = null;
@@ -104,7 +104,7 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_TopicBusiness_ThatsNotYourConcern = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_TopicBusiness_ItsJustBusiness = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_TopicBusiness_ForgetIt = null;
-		public global::Sequence el = null;
+		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidIsPissed_2 = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidTakesTheJob = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidTakesTheJob_DidHireHasim = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_TopicMasrisGun = null;
@@ -113,8 +113,8 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Cairo_MalachiHotel_ExitToDayStreet = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_ExitToStreet = null;
 		public global::Sequence sceneVar_Global_AutoWalkOnly = null;
-		public global::Sequence em = null;
-		public global::Sequence en = null;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_2 = null;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_3 = null;
 		public UnityEngine.GameObject sceneVar_ExitSuitcaseButton = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_Malachi_OpenSuitcase = null;
 		/// <summary>
@@ -126,9 +126,9 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Cairo_MalachiHotel_Malachi_ClosetClose = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_SuitcaseOnBed = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachi_Suitcase_Inset_Look_HaveGun = null;
-		public global::Sequence eo = null;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_4 = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_Malachi_PickUp_Hanger = null;
-		public global::Sequence ep = null;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_5 = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_Exit_ToMainCam = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_ShowDavidInt = null;
 		public UnityEngine.GameObject sceneVar_AnalyzeInteraction_DavidChest = null;
@@ -142,18 +142,18 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Cairo_MalachiHotel_ShowSuitcaseOpen = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachiDavid_DavidWakesUp = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_ShowGunInteraction = null;
-		public global::Sequence eq = null;
-		public global::Sequence er = null;
+		public global::Sequence sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2 = null;
+		public global::Sequence sceneVar_Cairo_MalachiHotel_HideSuitcaseInteraction_2 = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_ShowSuitcaseCloseupInteraction = null;
-		public global::Sequence es = null;
+		public global::Sequence sceneVar_Cairo_MalachiHotel_ShowSuitcaseCloseupInteraction_2 = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_ShowClosetOpen = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_ShowHangerInteraction = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachi_David_CloseUp_DogTags_Operate = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixToBed = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed = null;
-		public global::Sequence et = null;
-		public global::Sequence eu = null;
+		public global::Sequence sceneVar_Cairo_MalachiHotel_TeleportDavidShoulderFixOffBed_2 = null;
+		public global::Sequence sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed_2 = null;
 		/// <summary>
 		/// This field is separate from sceneVar_DavidShirt_Interaction, as are the other fields
 		/// ending in 1 from their unnumbered counterparts. Each starts null and is assigned
@@ -179,12 +179,12 @@ namespace AlvoDor.Generated
 		public bool localVar_DavidLeft = false;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TeleportCorrectDavidToBed = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_DestroyCloseupExit = null;
-		public global::Sequence ev = null;
-		public global::Sequence ew = null;
+		public global::Sequence sceneVar_Cairo_MalachiHotel_DestroyCloseupExit_2 = null;
+		public global::Sequence sceneVar_Global_SwitchToMainCam_2 = null;
 		public global::Sequence sceneVar_Global_FadeOutAndBackIn = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay = null;
-		public global::Sequence ex = null;
-		public global::Sequence ey = null;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_6 = null;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_7 = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TeleportMalachiToDavid = null;
 		public global::Sequence sceneVar_General_Cairo_TalkMalachi_ReceiveClientTextMessage = null;
 		public global::Sequence sceneVar_HintBook_AddPage_Dossier_CanopicChest_Abstract = null;
@@ -201,25 +201,25 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_HintBook_AddPage_Cairo_Walker_Research = null;
 		public global::Sequence sceneVar_HintBook_RemovePage_Cairo_Walker_Talk = null;
 		public global::Sequence sceneVar_Manhattan_MalachiTakeMedication = null;
-		public global::Sequence ez = null;
+		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachi_David_CloseUp_DogTags_Operate_2 = null;
 		public global::Sequence sceneVar_Cairo_General_ZoomIntoHostelCard = null;
 		public global::Sequence sceneVar_Cairo_Street_TalkMalachi_Alleyway_Operate_NoTime = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_DavidSetup_LookAtMalachi = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachi_Hanger_Pickup_NoNeed = null;
 		public global::Sequence sceneVar_Cairo_MalachiHotel_MalachiDavid_GeneralGoodbye = null;
-		public global::Sequence fa = null;
+		public global::Sequence sceneVar_Global_SwitchToMainCam_3 = null;
 		/// <summary>
 		/// Starts false. Since it is a public bool with no guard, it stays true once set until code
 		/// writes false or a new instance is created.
 		/// </summary>
 		public bool localVar_CanSwitchToJacketedMal = false;
 		public global::Sequence sceneVar_Cairo_HostelRoom_SwitchMusic = null;
-		public global::Sequence fb = null;
+		public global::Sequence sceneVar_Cairo_HostelRoom_SwitchMusic_2 = null;
 		public global::Sequence sceneVar_Qatar_UndergroundMazeNE_StopElectricMusic = null;
-		public global::Sequence fc = null;
-		public global::Sequence fd = null;
-		public global::Sequence fe = null;
-		public global::Sequence ff = null;
+		public global::Sequence sceneVar_Cairo_MalachiHotel_TalkMalachi_Part2TimerExpires_2 = null;
+		public global::Sequence sceneVar_Global_FadeOutAndBackIn_2 = null;
+		public global::Sequence sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_2 = null;
+		public global::Sequence sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_3 = null;
 		/// <summary>
 		/// Many flow fields share a node type; there are several PosScriptInv_RemoveItem,
 		/// PosScriptSeq_Wait and PosScriptTopic_FirstHello fields, for example. Looking up a node

@@ -64,11 +64,11 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_Cairo_Street_TalkMalachiHasim_ReadyToVisitMasri;
         public GameObject sceneVar_AbandonedCar_Interaction;
         public global::Sequence sceneVar_Cairo_Street_TalkMalachi_AbandonedCar_Look;
-        public global::Sequence fj;
+        public global::Sequence sceneVar_Cairo_Street_Enter_MasriOffice_2;
         public GameObject sceneVar_Hostel_Interaction;
         public global::Sequence sceneVar_Cairo_Street_TalkMalachi_DavidHostel_Look;
         public GameObject sceneVar_Hotel_Interaction;
-        public global::Sequence fk;
+        public global::Sequence sceneVar_Cairo_Street_TalkMalachi_MalachiHotel_Look_2;
         public global::Sequence sceneVar_Cairo_Street_TalkMalachi_MasriOffice_Look_Open;
         public GameObject sceneVar_MasriShop_Interaction;
         public global::Sequence sceneVar_Cairo_Street_Day_WalkNearMasriShop;
@@ -78,8 +78,8 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_Cairo_Street_Day_WalkDavidToOffice;
         public global::Sequence sceneVar_Manhattan_MalachiTakeMedication;
         public global::Sequence sceneVar_Global_AutoWalkOnly;
-        public global::Sequence fl;
-        public global::Sequence fm;
+        public global::Sequence sceneVar_Global_AutoWalkOnly_2;
+        public global::Sequence sceneVar_Global_AutoWalkOnly_3;
         public PosScriptSeq_Wait flow_ec3899cd_e098_46da_8f80_1a7e2f8eb429_;
         public PosScriptEvent_LoadCheck flow_9f4dc391_f244_4d8c_8fa7_fc88fe6b73fb_;
         public PosScriptTopic_FirstHello flow_735758b8_05fa_451e_81b0_858f26a0613b_;
@@ -446,15 +446,15 @@ namespace AlvoDor.Generated
             sceneVar_Cairo_Street_TalkMalachiHasim_ReadyToVisitMasri = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_Street_TalkMalachiHasim_ReadyToVisitMasri");
             sceneVar_AbandonedCar_Interaction = FindSceneObject("AbandonedCar_Interaction");
             sceneVar_Cairo_Street_TalkMalachi_AbandonedCar_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_Street_TalkMalachi_AbandonedCar_Look");
-            // fj uses the same name as sceneVar_Cairo_Street_Enter_MasriOffice. Both fields point
-            // at the same object, and the Masri shop paths use fj.
-            fj = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_Street_Enter_MasriOffice");
+            // sceneVar_Cairo_Street_Enter_MasriOffice_2 uses the same name as sceneVar_Cairo_Street_Enter_MasriOffice. Both fields point
+            // at the same object, and the Masri shop paths use sceneVar_Cairo_Street_Enter_MasriOffice_2.
+            sceneVar_Cairo_Street_Enter_MasriOffice_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_Street_Enter_MasriOffice");
             sceneVar_Hostel_Interaction = FindSceneObject("Hostel_Interaction");
             sceneVar_Cairo_Street_TalkMalachi_DavidHostel_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_Street_TalkMalachi_DavidHostel_Look");
             sceneVar_Hotel_Interaction = FindSceneObject("Hotel_Interaction");
-            // fk uses the same name as sceneVar_Cairo_Street_TalkMalachi_MalachiHotel_Look. The
+            // sceneVar_Cairo_Street_TalkMalachi_MalachiHotel_Look_2 uses the same name as sceneVar_Cairo_Street_TalkMalachi_MalachiHotel_Look. The
             // Hotel look plays it, so the Hotel and the hotel exit show the same dialogue.
-            fk = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_Street_TalkMalachi_MalachiHotel_Look");
+            sceneVar_Cairo_Street_TalkMalachi_MalachiHotel_Look_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_Street_TalkMalachi_MalachiHotel_Look");
             sceneVar_Cairo_Street_TalkMalachi_MasriOffice_Look_Open = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_Street_TalkMalachi_MasriOffice_Look_Open");
             sceneVar_MasriShop_Interaction = FindSceneObject("MasriShop_Interaction");
             sceneVar_Cairo_Street_Day_WalkNearMasriShop = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_Street_Day_WalkNearMasriShop");
@@ -464,10 +464,10 @@ namespace AlvoDor.Generated
             sceneVar_Cairo_Street_Day_WalkDavidToOffice = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_Street_Day_WalkDavidToOffice");
             sceneVar_Manhattan_MalachiTakeMedication = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiTakeMedication");
             sceneVar_Global_AutoWalkOnly = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-            // fl and fm use the same name as sceneVar_Global_AutoWalkOnly. Each Masri shop branch
+            // sceneVar_Global_AutoWalkOnly_2 and sceneVar_Global_AutoWalkOnly_3 use the same name as sceneVar_Global_AutoWalkOnly. Each Masri shop branch
             // plays its own field with its own end callback.
-            fl = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-            fm = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
         }
         /// <summary>
         /// The caller must pass a GlobalVariableContext. The cast throws on any other Context.
@@ -778,7 +778,7 @@ namespace AlvoDor.Generated
         /// <summary>
         /// Exit to Masri's shop. There are three branches: David joining, Hasim joining, and alone.
         /// Each sets the auto-walk marker, walks, plays the companion's line if there is one, then
-        /// plays fj, the enter-office sequence.
+        /// plays sceneVar_Cairo_Street_Enter_MasriOffice_2, the enter-office sequence.
         /// </summary>
         public void point_633af78c_01cf_41b5_8ede_21cb2fd9b170_In([In()] object sender, [In()] EventArgs args)
         {
@@ -801,7 +801,7 @@ namespace AlvoDor.Generated
                 // The marker must be set before the auto-walk plays, because that sequence reads
                 // the destination from this global. The same marker is used in all three branches.
                 _GlobalVariables_.AutoWalkMarker = "TempMarker_MalachiExitToMasriShop";
-                // When the auto-walk ends, it continues to David's line and then to fj. Without
+                // When the auto-walk ends, it continues to David's line and then to sceneVar_Cairo_Street_Enter_MasriOffice_2. Without
                 // it, the same steps run at once.
                 if ((sceneVar_Global_AutoWalkOnly != null))
                 {
@@ -817,9 +817,9 @@ namespace AlvoDor.Generated
                     else
                     {
                         Debug.Log("Play Sequence: null sequence");
-                        if ((fj != null))
+                        if ((sceneVar_Cairo_Street_Enter_MasriOffice_2 != null))
                         {
-                            ((Melnoro.Sequence.ISequence)(fj)).Play(((SequenceEnded)(null)));
+                            ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_Street_Enter_MasriOffice_2)).Play(((SequenceEnded)(null)));
                         }
                         else
                         {
@@ -830,14 +830,14 @@ namespace AlvoDor.Generated
             }
             else
             {
-                // Hasim branch. It uses fl, a second lookup of the same auto-walk object, with a
+                // Hasim branch. It uses sceneVar_Global_AutoWalkOnly_2, a second lookup of the same auto-walk object, with a
                 // Hasim callback. There is no extra walk here.
                 if ((_GlobalVariables_.Cairo_MasriOffice_HasimJoining == true))
                 {
                     _GlobalVariables_.AutoWalkMarker = "TempMarker_MalachiExitToMasriShop";
-                    if ((fl != null))
+                    if ((sceneVar_Global_AutoWalkOnly_2 != null))
                     {
-                        ((Melnoro.Sequence.ISequence)(fl)).Play(new SequenceEnded(point_9a8d1540_5bb5_4560_b8bb_f96364c5d9e4_After));
+                        ((Melnoro.Sequence.ISequence)(sceneVar_Global_AutoWalkOnly_2)).Play(new SequenceEnded(point_9a8d1540_5bb5_4560_b8bb_f96364c5d9e4_After));
                     }
                     else
                     {
@@ -849,9 +849,9 @@ namespace AlvoDor.Generated
                         else
                         {
                             Debug.Log("Play Sequence: null sequence");
-                            if ((fj != null))
+                            if ((sceneVar_Cairo_Street_Enter_MasriOffice_2 != null))
                             {
-                                ((Melnoro.Sequence.ISequence)(fj)).Play(((SequenceEnded)(null)));
+                                ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_Street_Enter_MasriOffice_2)).Play(((SequenceEnded)(null)));
                             }
                             else
                             {
@@ -865,9 +865,9 @@ namespace AlvoDor.Generated
                     // Neither flag is set. Malachi walks alone, and the enter-office sequence
                     // follows with no companion line.
                     _GlobalVariables_.AutoWalkMarker = "TempMarker_MalachiExitToMasriShop";
-                    if ((fm != null))
+                    if ((sceneVar_Global_AutoWalkOnly_3 != null))
                     {
-                        ((Melnoro.Sequence.ISequence)(fm)).Play(new SequenceEnded(point_4731785a_2461_4a7c_8231_a5d22d2d2769_After));
+                        ((Melnoro.Sequence.ISequence)(sceneVar_Global_AutoWalkOnly_3)).Play(new SequenceEnded(point_4731785a_2461_4a7c_8231_a5d22d2d2769_After));
                     }
                     else
                     {
@@ -885,7 +885,7 @@ namespace AlvoDor.Generated
             }
         }
         /// <summary>
-        /// After the David-branch auto-walk: David's line, then fj. If the line is missing, fj
+        /// After the David-branch auto-walk: David's line, then sceneVar_Cairo_Street_Enter_MasriOffice_2. If the line is missing, sceneVar_Cairo_Street_Enter_MasriOffice_2
         /// plays at once.
         /// </summary>
         public void point_a2d72a50_6c7b_4f05_ae53_9f71e02c2bcc_After([In()] object sender, [In()] EventArgs args)
@@ -897,9 +897,9 @@ namespace AlvoDor.Generated
             else
             {
                 Debug.Log("Play Sequence: null sequence");
-                if ((fj != null))
+                if ((sceneVar_Cairo_Street_Enter_MasriOffice_2 != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(fj)).Play(((SequenceEnded)(null)));
+                    ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_Street_Enter_MasriOffice_2)).Play(((SequenceEnded)(null)));
                 }
                 else
                 {
@@ -912,9 +912,9 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_28fd8ca2_a579_4aa7_8c92_aad46fc9b1fd_After([In()] object sender, [In()] EventArgs args)
         {
-            if ((fj != null))
+            if ((sceneVar_Cairo_Street_Enter_MasriOffice_2 != null))
             {
-                ((Melnoro.Sequence.ISequence)(fj)).Play(((SequenceEnded)(null)));
+                ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_Street_Enter_MasriOffice_2)).Play(((SequenceEnded)(null)));
             }
             else
             {
@@ -922,7 +922,7 @@ namespace AlvoDor.Generated
             }
         }
         /// <summary>
-        /// After the Hasim-branch auto-walk: Hasim's line, then fj. If the line is missing, fj
+        /// After the Hasim-branch auto-walk: Hasim's line, then sceneVar_Cairo_Street_Enter_MasriOffice_2. If the line is missing, sceneVar_Cairo_Street_Enter_MasriOffice_2
         /// plays at once.
         /// </summary>
         public void point_9a8d1540_5bb5_4560_b8bb_f96364c5d9e4_After([In()] object sender, [In()] EventArgs args)
@@ -934,9 +934,9 @@ namespace AlvoDor.Generated
             else
             {
                 Debug.Log("Play Sequence: null sequence");
-                if ((fj != null))
+                if ((sceneVar_Cairo_Street_Enter_MasriOffice_2 != null))
                 {
-                    ((Melnoro.Sequence.ISequence)(fj)).Play(((SequenceEnded)(null)));
+                    ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_Street_Enter_MasriOffice_2)).Play(((SequenceEnded)(null)));
                 }
                 else
                 {
@@ -949,9 +949,9 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_5b1f3e8e_2932_43f2_a275_37ef1dfcc2f6_After([In()] object sender, [In()] EventArgs args)
         {
-            if ((fj != null))
+            if ((sceneVar_Cairo_Street_Enter_MasriOffice_2 != null))
             {
-                ((Melnoro.Sequence.ISequence)(fj)).Play(((SequenceEnded)(null)));
+                ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_Street_Enter_MasriOffice_2)).Play(((SequenceEnded)(null)));
             }
             else
             {
@@ -960,7 +960,7 @@ namespace AlvoDor.Generated
         }
         /// <summary>
         /// After the solo auto-walk, it plays the enter-office sequence through its own field
-        /// rather than fj. Both fields refer to the same object name.
+        /// rather than sceneVar_Cairo_Street_Enter_MasriOffice_2. Both fields refer to the same object name.
         /// </summary>
         public void point_4731785a_2461_4a7c_8231_a5d22d2d2769_After([In()] object sender, [In()] EventArgs args)
         {
@@ -1334,7 +1334,7 @@ namespace AlvoDor.Generated
             flow_27b514a7_4df1_40f8_b5a9_be6ee1be4143_.In();
         }
         /// <summary>
-        /// The Hotel object offers only look. It plays fk, the same object as the hotel exit's
+        /// The Hotel object offers only look. It plays sceneVar_Cairo_Street_TalkMalachi_MalachiHotel_Look_2, the same object as the hotel exit's
         /// look.
         /// </summary>
         public void point_f6726751_4187_43d2_8cc3_13af160bc217_In([In()] object sender, [In()] EventArgs args)
@@ -1345,9 +1345,9 @@ namespace AlvoDor.Generated
         }
         public void point_41127f51_95e5_4364_8727_e3d8a5849335_In([In()] object sender, [In()] EventArgs args)
         {
-            if ((fk != null))
+            if ((sceneVar_Cairo_Street_TalkMalachi_MalachiHotel_Look_2 != null))
             {
-                ((Melnoro.Sequence.ISequence)(fk)).Play(((SequenceEnded)(null)));
+                ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_Street_TalkMalachi_MalachiHotel_Look_2)).Play(((SequenceEnded)(null)));
             }
             else
             {

@@ -104,9 +104,9 @@ namespace AlvoDor.Generated
             sceneVar_Zurich_Library_TalkMalachiKarl_Karl_UseItem_Xanax_AfterCake = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_TalkMalachiKarl_Karl_UseItem_Xanax_AfterCake");
             sceneVar_Zurich_Library_TalkMalachiKarl_Karl_UseItem_Xanax_BeforeCake = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_TalkMalachiKarl_Karl_UseItem_Xanax_BeforeCake");
             sceneVar_Zurich_Library_TalkMalachiKarl_Karl_Talk_FirstTime = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_TalkMalachiKarl_Karl_Talk_FirstTime");
-            // aga is assigned the same scene name that a named field above already looks up. The
+            // sceneVar_Zurich_Library_TalkMalachi_Karl_Look_BeforeCake_2 is assigned the same scene name that a named field above already looks up. The
             // two lookups resolve the same name independently.
-            aga = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_TalkMalachi_Karl_Look_BeforeCake");
+            sceneVar_Zurich_Library_TalkMalachi_Karl_Look_BeforeCake_2 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_TalkMalachi_Karl_Look_BeforeCake");
             localVar_KarlTopicsExhausted = (global::System.Boolean)false;
             sceneVar_Zurich_Library_TalkMalachi_Karl_Talk_TopicsExhausted = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_TalkMalachi_Karl_Talk_TopicsExhausted");
             sceneVar_Zurich_Library_TalkMalachiKarl_Karl_Talk_GivenCake = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_TalkMalachiKarl_Karl_Talk_GivenCake");
@@ -114,8 +114,8 @@ namespace AlvoDor.Generated
             sceneVar_Zurich_Library_TalkMalachi_CalligraphyPen_Look = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_TalkMalachi_CalligraphyPen_Look");
             sceneVar_Zurich_Library_DestroyPen = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_DestroyPen");
             sceneVar_Zurich_Library_TalkMalachiKarl_CalligraphyPen_Pickup = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_TalkMalachiKarl_CalligraphyPen_Pickup");
-            // agb repeats the lookup of Zurich_Library_DestroyPen.
-            agb = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_DestroyPen");
+            // sceneVar_Zurich_Library_DestroyPen_2 repeats the lookup of Zurich_Library_DestroyPen.
+            sceneVar_Zurich_Library_DestroyPen_2 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_DestroyPen");
             sceneVar_Exit_Interaction = FindSceneObject("Exit_Interaction");
             sceneVar_Zurich_Library_ExitToFoyer = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_ExitToFoyer");
             sceneVar_Zurich_Library_HideDavidAndKarl = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_HideDavidAndKarl");
@@ -125,24 +125,24 @@ namespace AlvoDor.Generated
             sceneVar_Zurich_Library_TalkHeleneKarl_EnterFirstTime_Part3 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_TalkHeleneKarl_EnterFirstTime_Part3");
             sceneVar_Zurich_Library_CharacterSetUp_AfterFirstTime = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_CharacterSetUp_AfterFirstTime");
             sceneVar_KarlLorraine_Interaction = FindSceneObject("KarlLorraine_Interaction");
-            // agc repeats the lookup of Zurich_Library_HideDavidAndKarl.
-            agc = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_HideDavidAndKarl");
-            // Global_AutoWalkOnly is looked up here and again for agd, age, agf, agg, agh and agk.
+            // sceneVar_Zurich_Library_HideDavidAndKarl_2 repeats the lookup of Zurich_Library_HideDavidAndKarl.
+            sceneVar_Zurich_Library_HideDavidAndKarl_2 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_HideDavidAndKarl");
+            // Global_AutoWalkOnly is looked up here and again for sceneVar_Global_AutoWalkOnly_2, sceneVar_Global_AutoWalkOnly_3, sceneVar_Global_AutoWalkOnly_4, sceneVar_Global_AutoWalkOnly_5, sceneVar_Global_AutoWalkOnly_6 and sceneVar_Global_AutoWalkOnly_7.
             // Each assignment is a separate call with the same name.
             sceneVar_Global_AutoWalkOnly = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-            agd = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_2 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             // Both constellation page flags start false, so neither inset counts as open after a
             // reset.
             localVar_DracoPageOpen = (global::System.Boolean)false;
             localVar_CassiopeiaPageOpen = (global::System.Boolean)false;
             sceneVar_Zurich_Library_ConstellationBook_DracoInset_Hide = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_ConstellationBook_DracoInset_Hide");
             sceneVar_Zurich_Library_ConstellationBook_CassiopeiaInset_Hide = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_ConstellationBook_CassiopeiaInset_Hide");
-            age = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-            agf = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-            agg = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_3 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_4 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_5 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             sceneVar_Zurich_Library_MalachiSitsDown = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_MalachiSitsDown");
             sceneVar_Zurich_Library_TalkMalachi_Karl_UseItem_AnythingUseless = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_TalkMalachi_Karl_UseItem_AnythingUseless");
-            agh = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_6 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             sceneVar_Zurich_Library_TalkMalachi_ConstellationBook_UseItem_PostIt_DontHaveCassiopeiaPage = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_TalkMalachi_ConstellationBook_UseItem_PostIt_DontHaveCassiopeiaPage");
             sceneVar_HintBook_AddPage_Zurich_KarlLorraine_ProvideCake = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("HintBook_AddPage_Zurich_KarlLorraine_ProvideCake");
             sceneVar_HintBook_RemovePage_Zurich_KarlLorraine_ProvideCake = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("HintBook_RemovePage_Zurich_KarlLorraine_ProvideCake");
@@ -150,31 +150,31 @@ namespace AlvoDor.Generated
             sceneVar_HintBook_RemovePage_Zurich_KarlLorraine_ProvideMeds = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("HintBook_RemovePage_Zurich_KarlLorraine_ProvideMeds");
             sceneVar_HintBook_RemovePage_Zurich_Telescope_IdentifyImages = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("HintBook_RemovePage_Zurich_Telescope_IdentifyImages");
             sceneVar_Zurich_Library_SaveLoad_CakeGiven = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_SaveLoad_CakeGiven");
-            // agi repeats the lookup of Zurich_Library_SaveLoad_CakeGiven.
-            agi = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_SaveLoad_CakeGiven");
+            // sceneVar_Zurich_Library_SaveLoad_CakeGiven_2 repeats the lookup of Zurich_Library_SaveLoad_CakeGiven.
+            sceneVar_Zurich_Library_SaveLoad_CakeGiven_2 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_SaveLoad_CakeGiven");
             sceneVar_Zurich_Library_TalkMalachi_ConstellationBook_Take_DontNeedIt = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_TalkMalachi_ConstellationBook_Take_DontNeedIt");
-            // agj repeats the lookup of Zurich_Library_MalachiSitsDown.
-            agj = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_MalachiSitsDown");
-            agk = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            // sceneVar_Zurich_Library_MalachiSitsDown_2 repeats the lookup of Zurich_Library_MalachiSitsDown.
+            sceneVar_Zurich_Library_MalachiSitsDown_2 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_MalachiSitsDown");
+            sceneVar_Global_AutoWalkOnly_7 = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             // KarlTopics starts at 5, not 0. AlessandraSubtopics starts at 0 further down. Code
             // that counts these values has to start from these numbers.
             localVar_KarlTopics = (global::System.Int32)5;
             sceneVar_ExitCloseupButton_ConstellationPages = FindSceneObject("ExitCloseupButton_ConstellationPages");
-            // agl, agm and agn each look up the same closeup button again. ago through agx repeat
+            // sceneVar_ExitCloseupButton_ConstellationPages_2, sceneVar_ExitCloseupButton_ConstellationPages_3 and sceneVar_ExitCloseupButton_ConstellationPages_4 each look up the same closeup button again. sceneVar_Bookshelf2_Interaction_2 through sceneVar_Painting_Interaction_2 repeat
             // the interaction objects found earlier.
-            agl = FindSceneObject("ExitCloseupButton_ConstellationPages");
-            agm = FindSceneObject("ExitCloseupButton_ConstellationPages");
-            agn = FindSceneObject("ExitCloseupButton_ConstellationPages");
-            ago = FindSceneObject("Bookshelf2_Interaction");
-            agp = FindSceneObject("Bookshelf3_Interaction");
-            agq = FindSceneObject("Bookshelf4_Interaction");
-            agr = FindSceneObject("BookshelfConstellations_Interaction");
-            ags = FindSceneObject("Chair_Interaction");
-            agt = FindSceneObject("CoffeeTable_Interaction");
-            agu = FindSceneObject("Couch_Interaction");
-            agv = FindSceneObject("Exit_Interaction");
-            agw = FindSceneObject("LiquorCabinet_Interaction");
-            agx = FindSceneObject("Painting_Interaction");
+            sceneVar_ExitCloseupButton_ConstellationPages_2 = FindSceneObject("ExitCloseupButton_ConstellationPages");
+            sceneVar_ExitCloseupButton_ConstellationPages_3 = FindSceneObject("ExitCloseupButton_ConstellationPages");
+            sceneVar_ExitCloseupButton_ConstellationPages_4 = FindSceneObject("ExitCloseupButton_ConstellationPages");
+            sceneVar_Bookshelf2_Interaction_2 = FindSceneObject("Bookshelf2_Interaction");
+            sceneVar_Bookshelf3_Interaction_2 = FindSceneObject("Bookshelf3_Interaction");
+            sceneVar_Bookshelf4_Interaction_2 = FindSceneObject("Bookshelf4_Interaction");
+            sceneVar_BookshelfConstellations_Interaction_2 = FindSceneObject("BookshelfConstellations_Interaction");
+            sceneVar_Chair_Interaction_2 = FindSceneObject("Chair_Interaction");
+            sceneVar_CoffeeTable_Interaction_2 = FindSceneObject("CoffeeTable_Interaction");
+            sceneVar_Couch_Interaction_2 = FindSceneObject("Couch_Interaction");
+            sceneVar_Exit_Interaction_2 = FindSceneObject("Exit_Interaction");
+            sceneVar_LiquorCabinet_Interaction_2 = FindSceneObject("LiquorCabinet_Interaction");
+            sceneVar_Painting_Interaction_2 = FindSceneObject("Painting_Interaction");
             sceneVar_Zurich_Library_TalkMalachiKarl_TopicPoliticalProblems = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_TalkMalachiKarl_TopicPoliticalProblems");
             sceneVar_Zurich_Library_TalkMalachiKarl_TopicHeleneAfterXanax = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_TalkMalachiKarl_TopicHeleneAfterXanax");
             sceneVar_Zurich_Library_TalkMalachiKarl_TopicHeleneBeforeXanax = FindSceneBehaviorObject<global::Melnoro.Sequence.ISequence>("Zurich_Library_TalkMalachiKarl_TopicHeleneBeforeXanax");

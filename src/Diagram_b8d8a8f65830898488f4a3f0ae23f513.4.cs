@@ -343,25 +343,25 @@ namespace AlvoDor.Generated
             }
             if(flow_f3131e70_2591_4419_97a0_caaa8ede18f5_.Otherwise)
             {
-                // With the cake given, agi plays first and the setup choice follows in its After
-                // handler. If agi is missing, the same choice runs at once.
+                // With the cake given, sceneVar_Zurich_Library_SaveLoad_CakeGiven_2 plays first and the setup choice follows in its After
+                // handler. If sceneVar_Zurich_Library_SaveLoad_CakeGiven_2 is missing, the same choice runs at once.
                 if(localVar_CakeGiven)
                 {
-                    if(agi != null)
+                    if(sceneVar_Zurich_Library_SaveLoad_CakeGiven_2 != null)
                     {
-                        agi.Play(point_46940bf2_c282_452c_93fe_5ef808f868cf_After);
+                        sceneVar_Zurich_Library_SaveLoad_CakeGiven_2.Play(point_46940bf2_c282_452c_93fe_5ef808f868cf_After);
                     }
                     else
                     {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
-                        // SeenVision chooses between agc and the regular after-first-time setup.
+                        // SeenVision chooses between sceneVar_Zurich_Library_HideDavidAndKarl_2 and the regular after-first-time setup.
                         // The same test is repeated in the After handler and in the no-cake
                         // branch, and all three must match.
                         if(_GlobalVariables_.Zurich_FoyerAndStairs_SeenVision)
                         {
-                            if(agc != null)
+                            if(sceneVar_Zurich_Library_HideDavidAndKarl_2 != null)
                             {
-                                agc.Play();
+                                sceneVar_Zurich_Library_HideDavidAndKarl_2.Play();
                             }
                             else
                             {
@@ -385,9 +385,9 @@ namespace AlvoDor.Generated
                 {
                     if(_GlobalVariables_.Zurich_FoyerAndStairs_SeenVision)
                     {
-                        if(agc != null)
+                        if(sceneVar_Zurich_Library_HideDavidAndKarl_2 != null)
                         {
-                            agc.Play();
+                            sceneVar_Zurich_Library_HideDavidAndKarl_2.Play();
                         }
                         else
                         {
@@ -409,16 +409,16 @@ namespace AlvoDor.Generated
             }
         }
         /// <summary>
-        /// This is the same setup choice the Otherwise branch makes without the cake, run after agi
+        /// This is the same setup choice the Otherwise branch makes without the cake, run after sceneVar_Zurich_Library_SaveLoad_CakeGiven_2
         /// finishes.
         /// </summary>
         public void point_46940bf2_c282_452c_93fe_5ef808f868cf_After([In] object sender, [In] EventArgs args)
         {
             if(_GlobalVariables_.Zurich_FoyerAndStairs_SeenVision)
             {
-                if(agc != null)
+                if(sceneVar_Zurich_Library_HideDavidAndKarl_2 != null)
                 {
-                    agc.Play();
+                    sceneVar_Zurich_Library_HideDavidAndKarl_2.Play();
                 }
                 else
                 {

@@ -277,7 +277,7 @@ public partial class Diagram_b8d8a8f65830898488f4a3f0ae23f513 : Context {
     public void point_57e88b31_d97d_4d90_8c8c_f025e3bc3f78_In([In] object sender, [In] EventArgs args) {
         Diagram_b8d8a8f65830898488f4a3f0ae23f513 by = this;
         // The four points below are called in this order, each with this flow node as sender.
-        flow_57e88b31_d97d_4d90_8c8c_f025e3bc3f78_.In(agn, false);
+        flow_57e88b31_d97d_4d90_8c8c_f025e3bc3f78_.In(sceneVar_ExitCloseupButton_ConstellationPages_4, false);
         by.point_d6fe0683_f940_413a_9e93_d7a7b89d72bf_In(flow_57e88b31_d97d_4d90_8c8c_f025e3bc3f78_, null);
         by.point_69fd77d3_c163_45fd_8624_03e28dbb4135_In(flow_57e88b31_d97d_4d90_8c8c_f025e3bc3f78_, null);
         by.point_999373ba_083c_491c_8509_786e62a1a002_In(flow_57e88b31_d97d_4d90_8c8c_f025e3bc3f78_, null);
@@ -306,7 +306,7 @@ public partial class Diagram_b8d8a8f65830898488f4a3f0ae23f513 : Context {
     //point point_76f59021_b1c4_470b_8857_cf44dae5f28a
     public void point_76f59021_b1c4_470b_8857_cf44dae5f28a_In([In] object sender, [In] EventArgs args) {
         Diagram_b8d8a8f65830898488f4a3f0ae23f513 by = this;
-        flow_76f59021_b1c4_470b_8857_cf44dae5f28a_.In(ago);
+        flow_76f59021_b1c4_470b_8857_cf44dae5f28a_.In(sceneVar_Bookshelf2_Interaction_2);
         by.point_222f63ce_e2b1_45cc_b5ae_ed7f6cbfc739_In(flow_76f59021_b1c4_470b_8857_cf44dae5f28a_, null);
     }
     //point point_d8c33a64_23f5_4c08_8420_4947df713b92
@@ -315,13 +315,13 @@ public partial class Diagram_b8d8a8f65830898488f4a3f0ae23f513 : Context {
             // This uses the same marker as the Cassiopeia path, so both page reads walk to the
             // same event marker.
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiBookRead";
-            // agd is played in the auto-walk slot here. The Draco dialogue continues from
+            // sceneVar_Global_AutoWalkOnly_2 is played in the auto-walk slot here. The Draco dialogue continues from
             // point_234eeceb..._After.
-            if (agd != null) {
-                agd.Play(point_234eeceb_528b_4a4f_832d_3a0e7b0aec81_After);
+            if (sceneVar_Global_AutoWalkOnly_2 != null) {
+                sceneVar_Global_AutoWalkOnly_2.Play(point_234eeceb_528b_4a4f_832d_3a0e7b0aec81_After);
             } else {
                 Debug.Log("Play Sequence: null sequence");
-                // When agd is missing, go straight on to the Draco dialogue inline.
+                // When sceneVar_Global_AutoWalkOnly_2 is missing, go straight on to the Draco dialogue inline.
                 if (sceneVar_Zurich_Library_TalkMalachi_ConstellationBook_UseItem_DracoPage != null) {
                     sceneVar_Zurich_Library_TalkMalachi_ConstellationBook_UseItem_DracoPage.Play(point_ed7dd9f7_11d9_4e3e_bcbc_1b7639da994e_After);
                 } else {

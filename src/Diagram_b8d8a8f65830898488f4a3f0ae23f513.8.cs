@@ -375,11 +375,11 @@ namespace AlvoDor.Generated
             // The marker must be set before the auto-walk plays, because the walk reads it to
             // choose where to stand. The aspirin and Xanax handlers set the same marker.
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSittingIdle";
-            if (age != null)
+            if (sceneVar_Global_AutoWalkOnly_3 != null)
             {
                 // CakeGiven is set only after the walk completes. It is not set when the walk
                 // starts, so a look during the walk still shows the before-cake cutscene.
-                age.Play(point_7bb3bd11_1424_464a_91d3_2fd60271293e_After);
+                sceneVar_Global_AutoWalkOnly_3.Play(point_7bb3bd11_1424_464a_91d3_2fd60271293e_After);
             }
             else
             {
@@ -496,9 +496,9 @@ namespace AlvoDor.Generated
             args)
         {
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSittingIdle";
-            if (agf != null)
+            if (sceneVar_Global_AutoWalkOnly_4 != null)
             {
-                agf.Play(point_745d7e7d_b3df_4697_940d_44974cfed7c3_After);
+                sceneVar_Global_AutoWalkOnly_4.Play(point_745d7e7d_b3df_4697_940d_44974cfed7c3_After);
             }
             else
             {
@@ -563,9 +563,9 @@ namespace AlvoDor.Generated
             args)
         {
             _GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiSittingIdle";
-            if (agg != null)
+            if (sceneVar_Global_AutoWalkOnly_5 != null)
             {
-                agg.Play(point_1c93f9fa_d26b_4736_9dac_7b7fef17ed7f_After);
+                sceneVar_Global_AutoWalkOnly_5.Play(point_1c93f9fa_d26b_4736_9dac_7b7fef17ed7f_After);
             }
             else
             {

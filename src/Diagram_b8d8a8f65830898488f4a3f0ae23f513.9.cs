@@ -65,8 +65,8 @@ public void point_fbd80a44_1fc5_4269_8a5b_1d35f2c5c68a_In([In] object sender, [I
 		// The marker is set before the intro sequence plays, so that sequence, or anything after
 		// it, can read it.
 		_GlobalVariables_.AutoWalkMarker/*@2260*/ = "EventMarker_MalachiKarlFirstTime";
-        if (agh != null) {
-            agh.Play(point_e6549ac9_f585_438a_ae02_ada3503f9aa7_After);
+        if (sceneVar_Global_AutoWalkOnly_6 != null) {
+            sceneVar_Global_AutoWalkOnly_6.Play(point_e6549ac9_f585_438a_ae02_ada3503f9aa7_After);
         }
         else {
             Debug.Log("Play Sequence: null sequence");
@@ -91,8 +91,8 @@ public void point_fbd80a44_1fc5_4269_8a5b_1d35f2c5c68a_In([In] object sender, [I
 	}
 	if ((flow_fbd80a44_1fc5_4269_8a5b_1d35f2c5c68a_/*@2047*/.Otherwise))
 	{
-        if (aga != null) {
-            aga.Play();
+        if (sceneVar_Zurich_Library_TalkMalachi_Karl_Look_BeforeCake_2 != null) {
+            sceneVar_Zurich_Library_TalkMalachi_Karl_Look_BeforeCake_2.Play();
         }
         else {
             Debug.Log("Play Sequence: null sequence");
@@ -197,8 +197,8 @@ public void point_8a7c401a_8df9_47aa_8a73_ae87501f5038_In([In] object sender, [I
 	flow_8a7c401a_8df9_47aa_8a73_ae87501f5038_/*@8012*/.In();
 	if ((flow_8a7c401a_8df9_47aa_8a73_ae87501f5038_/*@8012*/.FirstTime))
 	{
-        if (agj != null) {
-            agj.Play(point_604b1ca6_47d3_4e5d_b4fc_6a9700c8d194_After);
+        if (sceneVar_Zurich_Library_MalachiSitsDown_2 != null) {
+            sceneVar_Zurich_Library_MalachiSitsDown_2.Play(point_604b1ca6_47d3_4e5d_b4fc_6a9700c8d194_After);
         }
         else {
             Debug.Log("Play Sequence: null sequence");
@@ -211,8 +211,8 @@ public void point_8a7c401a_8df9_47aa_8a73_ae87501f5038_In([In] object sender, [I
 		// The marker is assigned before the idle-walk sequence plays, so the walk uses this
 		// destination.
 		_GlobalVariables_.AutoWalkMarker/*@2286*/ = "EventMarker_MalachiSittingIdle";
-        if (agk != null) {
-            agk.Play(point_6b73b6b0_d062_4494_8d4e_a88bb3c6a629_After);
+        if (sceneVar_Global_AutoWalkOnly_7 != null) {
+            sceneVar_Global_AutoWalkOnly_7.Play(point_6b73b6b0_d062_4494_8d4e_a88bb3c6a629_After);
         }
         else {
             Debug.Log("Play Sequence: null sequence");
@@ -346,7 +346,7 @@ public void point_0fa5c60f_61d0_4913_b59b_170e608c9d4c_In([In] object sender, [I
 	var @this = this;
 	// The controls are re-enabled after the page closes. This same point is shared by the Draco
 	// and Cassiopeia close paths.
-	flow_0fa5c60f_61d0_4913_b59b_170e608c9d4c_/*@1472*/.In(agl, false);
+	flow_0fa5c60f_61d0_4913_b59b_170e608c9d4c_/*@1472*/.In(sceneVar_ExitCloseupButton_ConstellationPages_2, false);
 	@this.point_176d0b34_9ee3_4b36_8ee6_f9cf10dd21c4_In(flow_0fa5c60f_61d0_4913_b59b_170e608c9d4c_, null);
 	return;
 }
@@ -371,9 +371,9 @@ public void point_0f3213e8_5acf_4c59_b289_c32f320cd744_In([In] object sender, [I
 public void point_7fcac0bc_b4ba_4b45_8801_3125cca57d18_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	// This starts the chain in this order: agp, agq, agr, ags, agt, agu, agv, agw, agx. Each step
+	// This starts the chain in this order: sceneVar_Bookshelf3_Interaction_2, sceneVar_Bookshelf4_Interaction_2, sceneVar_BookshelfConstellations_Interaction_2, sceneVar_Chair_Interaction_2, sceneVar_CoffeeTable_Interaction_2, sceneVar_Couch_Interaction_2, sceneVar_Exit_Interaction_2, sceneVar_LiquorCabinet_Interaction_2, sceneVar_Painting_Interaction_2. Each step
 	// passes its flow as sender to the next.
-	flow_7fcac0bc_b4ba_4b45_8801_3125cca57d18_/*@7213*/.In(ago/*@1479*/);
+	flow_7fcac0bc_b4ba_4b45_8801_3125cca57d18_/*@7213*/.In(sceneVar_Bookshelf2_Interaction_2/*@1479*/);
 	@this.point_510341bc_c73b_4f84_ae98_a26001def2fb_In(flow_7fcac0bc_b4ba_4b45_8801_3125cca57d18_, null);
 	return;
 }
@@ -410,16 +410,16 @@ public void point_952381b6_d132_4252_a6a7_1be48c27e17b_After([In] object sender,
 
 public void point_4409aac5_673a_48e1_a9c1_3e5e6f86d433_In([In] object sender, [In] EventArgs args)
 {
-	flow_4409aac5_673a_48e1_a9c1_3e5e6f86d433_/*@4162*/.In(agm/*@1464*/, false);
+	flow_4409aac5_673a_48e1_a9c1_3e5e6f86d433_/*@4162*/.In(sceneVar_ExitCloseupButton_ConstellationPages_3/*@1464*/, false);
 	return;
 }
 
 public void point_222f63ce_e2b1_45cc_b5ae_ed7f6cbfc739_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	// This second chain walks the same agp through agx order as the one reached from the
+	// This second chain walks the same sceneVar_Bookshelf3_Interaction_2 through sceneVar_Painting_Interaction_2 order as the one reached from the
 	// page-close path. Reordering a link changes the order in both chains, so keep them in step.
-	flow_222f63ce_e2b1_45cc_b5ae_ed7f6cbfc739_/*@7221*/.In(agp);
+	flow_222f63ce_e2b1_45cc_b5ae_ed7f6cbfc739_/*@7221*/.In(sceneVar_Bookshelf3_Interaction_2);
 	@this.point_55077c6a_517c_49bb_b5a0_d34354c4343d_In(flow_222f63ce_e2b1_45cc_b5ae_ed7f6cbfc739_, null);
 	return;
 }
@@ -427,7 +427,7 @@ public void point_222f63ce_e2b1_45cc_b5ae_ed7f6cbfc739_In([In] object sender, [I
 public void point_55077c6a_517c_49bb_b5a0_d34354c4343d_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	flow_55077c6a_517c_49bb_b5a0_d34354c4343d_/*@7222*/.In(agq);
+	flow_55077c6a_517c_49bb_b5a0_d34354c4343d_/*@7222*/.In(sceneVar_Bookshelf4_Interaction_2);
 	@this.point_61ea1ee7_2da5_4dd1_8d80_4a90136a62ea_In(flow_55077c6a_517c_49bb_b5a0_d34354c4343d_, null);
 	return;
 }
@@ -435,7 +435,7 @@ public void point_55077c6a_517c_49bb_b5a0_d34354c4343d_In([In] object sender, [I
 public void point_61ea1ee7_2da5_4dd1_8d80_4a90136a62ea_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	flow_61ea1ee7_2da5_4dd1_8d80_4a90136a62ea_/*@7223*/.In(agr);
+	flow_61ea1ee7_2da5_4dd1_8d80_4a90136a62ea_/*@7223*/.In(sceneVar_BookshelfConstellations_Interaction_2);
 	@this.point_d9c8e94e_2527_4680_a686_f53776811518_In(flow_61ea1ee7_2da5_4dd1_8d80_4a90136a62ea_, null);
 	return;
 }
@@ -443,7 +443,7 @@ public void point_61ea1ee7_2da5_4dd1_8d80_4a90136a62ea_In([In] object sender, [I
 public void point_d9c8e94e_2527_4680_a686_f53776811518_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	flow_d9c8e94e_2527_4680_a686_f53776811518_/*@7224*/.In(ags);
+	flow_d9c8e94e_2527_4680_a686_f53776811518_/*@7224*/.In(sceneVar_Chair_Interaction_2);
 	@this.point_0e84d19a_c486_4856_b161_53662097c1c1_In(flow_d9c8e94e_2527_4680_a686_f53776811518_, null);
 	return;
 }
@@ -451,7 +451,7 @@ public void point_d9c8e94e_2527_4680_a686_f53776811518_In([In] object sender, [I
 public void point_0e84d19a_c486_4856_b161_53662097c1c1_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	flow_0e84d19a_c486_4856_b161_53662097c1c1_/*@7225*/.In(agt);
+	flow_0e84d19a_c486_4856_b161_53662097c1c1_/*@7225*/.In(sceneVar_CoffeeTable_Interaction_2);
 	@this.point_7e15b1b4_5806_4773_b941_ba5ec5f8fe44_In(flow_0e84d19a_c486_4856_b161_53662097c1c1_, null);
 	return;
 }
@@ -459,7 +459,7 @@ public void point_0e84d19a_c486_4856_b161_53662097c1c1_In([In] object sender, [I
 public void point_7e15b1b4_5806_4773_b941_ba5ec5f8fe44_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	flow_7e15b1b4_5806_4773_b941_ba5ec5f8fe44_/*@7226*/.In(agu);
+	flow_7e15b1b4_5806_4773_b941_ba5ec5f8fe44_/*@7226*/.In(sceneVar_Couch_Interaction_2);
 	@this.point_e50ae59d_dc6a_4f8a_9ec9_cc9cf00269ad_In(flow_7e15b1b4_5806_4773_b941_ba5ec5f8fe44_, null);
 	return;
 }
@@ -467,7 +467,7 @@ public void point_7e15b1b4_5806_4773_b941_ba5ec5f8fe44_In([In] object sender, [I
 public void point_e50ae59d_dc6a_4f8a_9ec9_cc9cf00269ad_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	flow_e50ae59d_dc6a_4f8a_9ec9_cc9cf00269ad_/*@7227*/.In(agv);
+	flow_e50ae59d_dc6a_4f8a_9ec9_cc9cf00269ad_/*@7227*/.In(sceneVar_Exit_Interaction_2);
 	@this.point_332b7dd1_1a8b_4433_96d0_299e01d1341d_In(flow_e50ae59d_dc6a_4f8a_9ec9_cc9cf00269ad_, null);
 	return;
 }
@@ -475,23 +475,23 @@ public void point_e50ae59d_dc6a_4f8a_9ec9_cc9cf00269ad_In([In] object sender, [I
 public void point_332b7dd1_1a8b_4433_96d0_299e01d1341d_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	flow_332b7dd1_1a8b_4433_96d0_299e01d1341d_/*@7228*/.In(agw);
+	flow_332b7dd1_1a8b_4433_96d0_299e01d1341d_/*@7228*/.In(sceneVar_LiquorCabinet_Interaction_2);
 	@this.point_7079e90d_07dc_40ec_b36b_a3db4bf5a18f_In(flow_332b7dd1_1a8b_4433_96d0_299e01d1341d_, null);
 	return;
 }
 
 public void point_7079e90d_07dc_40ec_b36b_a3db4bf5a18f_In([In] object sender, [In] EventArgs args)
 {
-	flow_7079e90d_07dc_40ec_b36b_a3db4bf5a18f_/*@7229*/.In(agx);
+	flow_7079e90d_07dc_40ec_b36b_a3db4bf5a18f_/*@7229*/.In(sceneVar_Painting_Interaction_2);
 	return;
 }
 
 public void point_98e1f787_4076_402f_bb56_c300c6256676_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	// These points make up the chain reached from the page close: agp, agq, agr, ags, agt, agu,
-	// agv, agw, agx. The methods are listed out of order, so follow the calls.
-	flow_98e1f787_4076_402f_bb56_c300c6256676_/*@7231*/.In(agu);
+	// These points make up the chain reached from the page close: sceneVar_Bookshelf3_Interaction_2, sceneVar_Bookshelf4_Interaction_2, sceneVar_BookshelfConstellations_Interaction_2, sceneVar_Chair_Interaction_2, sceneVar_CoffeeTable_Interaction_2, sceneVar_Couch_Interaction_2,
+	// sceneVar_Exit_Interaction_2, sceneVar_LiquorCabinet_Interaction_2, sceneVar_Painting_Interaction_2. The methods are listed out of order, so follow the calls.
+	flow_98e1f787_4076_402f_bb56_c300c6256676_/*@7231*/.In(sceneVar_Couch_Interaction_2);
 	@this.point_07a59243_f3ae_4c71_9da8_be79486cd3ef_In(flow_98e1f787_4076_402f_bb56_c300c6256676_, null);
 	return;
 }
@@ -499,7 +499,7 @@ public void point_98e1f787_4076_402f_bb56_c300c6256676_In([In] object sender, [I
 public void point_07a59243_f3ae_4c71_9da8_be79486cd3ef_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	flow_07a59243_f3ae_4c71_9da8_be79486cd3ef_/*@7232*/.In(agv);
+	flow_07a59243_f3ae_4c71_9da8_be79486cd3ef_/*@7232*/.In(sceneVar_Exit_Interaction_2);
 	@this.point_3be411c7_c8c2_4491_8f5f_b9d10d065937_In(flow_07a59243_f3ae_4c71_9da8_be79486cd3ef_, null);
 	return;
 }
@@ -507,7 +507,7 @@ public void point_07a59243_f3ae_4c71_9da8_be79486cd3ef_In([In] object sender, [I
 public void point_77139457_b46e_4d0a_9136_e77e58d2cc5a_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	flow_77139457_b46e_4d0a_9136_e77e58d2cc5a_/*@7234*/.In(ags);
+	flow_77139457_b46e_4d0a_9136_e77e58d2cc5a_/*@7234*/.In(sceneVar_Chair_Interaction_2);
 	@this.point_a9a393ed_d4df_44c4_91cf_4fad29382adb_In(flow_77139457_b46e_4d0a_9136_e77e58d2cc5a_, null);
 	return;
 }
@@ -515,7 +515,7 @@ public void point_77139457_b46e_4d0a_9136_e77e58d2cc5a_In([In] object sender, [I
 public void point_a9a393ed_d4df_44c4_91cf_4fad29382adb_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	flow_a9a393ed_d4df_44c4_91cf_4fad29382adb_/*@7235*/.In(agt);
+	flow_a9a393ed_d4df_44c4_91cf_4fad29382adb_/*@7235*/.In(sceneVar_CoffeeTable_Interaction_2);
 	@this.point_98e1f787_4076_402f_bb56_c300c6256676_In(flow_a9a393ed_d4df_44c4_91cf_4fad29382adb_, null);
 	return;
 }
@@ -523,7 +523,7 @@ public void point_a9a393ed_d4df_44c4_91cf_4fad29382adb_In([In] object sender, [I
 public void point_3be411c7_c8c2_4491_8f5f_b9d10d065937_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	flow_3be411c7_c8c2_4491_8f5f_b9d10d065937_/*@7237*/.In(agw);
+	flow_3be411c7_c8c2_4491_8f5f_b9d10d065937_/*@7237*/.In(sceneVar_LiquorCabinet_Interaction_2);
 	@this.point_1c4b9d2c_61f4_4b7b_a257_b9925e203dd8_In(flow_3be411c7_c8c2_4491_8f5f_b9d10d065937_, null);
 	return;
 }
@@ -531,7 +531,7 @@ public void point_3be411c7_c8c2_4491_8f5f_b9d10d065937_In([In] object sender, [I
 public void point_059a24d2_5088_4335_9eca_a9fd62288b32_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	flow_059a24d2_5088_4335_9eca_a9fd62288b32_/*@7238*/.In(agq);
+	flow_059a24d2_5088_4335_9eca_a9fd62288b32_/*@7238*/.In(sceneVar_Bookshelf4_Interaction_2);
 	@this.point_be8c8f4f_953e_43ad_b52b_343673e2c82e_In(flow_059a24d2_5088_4335_9eca_a9fd62288b32_, null);
 	return;
 }
@@ -539,7 +539,7 @@ public void point_059a24d2_5088_4335_9eca_a9fd62288b32_In([In] object sender, [I
 public void point_be8c8f4f_953e_43ad_b52b_343673e2c82e_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	flow_be8c8f4f_953e_43ad_b52b_343673e2c82e_/*@7239*/.In(agr);
+	flow_be8c8f4f_953e_43ad_b52b_343673e2c82e_/*@7239*/.In(sceneVar_BookshelfConstellations_Interaction_2);
 	@this.point_77139457_b46e_4d0a_9136_e77e58d2cc5a_In(flow_be8c8f4f_953e_43ad_b52b_343673e2c82e_, null);
 	return;
 }
@@ -547,14 +547,14 @@ public void point_be8c8f4f_953e_43ad_b52b_343673e2c82e_In([In] object sender, [I
 public void point_510341bc_c73b_4f84_ae98_a26001def2fb_In([In] object sender, [In] EventArgs args)
 {
 	var @this = this;
-	flow_510341bc_c73b_4f84_ae98_a26001def2fb_/*@7240*/.In(agp);
+	flow_510341bc_c73b_4f84_ae98_a26001def2fb_/*@7240*/.In(sceneVar_Bookshelf3_Interaction_2);
 	@this.point_059a24d2_5088_4335_9eca_a9fd62288b32_In(flow_510341bc_c73b_4f84_ae98_a26001def2fb_, null);
 	return;
 }
 
 public void point_1c4b9d2c_61f4_4b7b_a257_b9925e203dd8_In([In] object sender, [In] EventArgs args)
 {
-	flow_1c4b9d2c_61f4_4b7b_a257_b9925e203dd8_/*@7241*/.In(agx);
+	flow_1c4b9d2c_61f4_4b7b_a257_b9925e203dd8_/*@7241*/.In(sceneVar_Painting_Interaction_2);
 	return;
 }
 
@@ -596,8 +596,8 @@ public void point_ae207e4a_f96d_4525_a682_2fbf42e762e5_Out([In] object sender, [
 	{
 		case Melnoro.Gameplay.InventoryItemStatus.Inventory:
 		case Melnoro.Gameplay.InventoryItemStatus.Showcase:
-	        if (agb != null) {
-                agb.Play();
+	        if (sceneVar_Zurich_Library_DestroyPen_2 != null) {
+                sceneVar_Zurich_Library_DestroyPen_2.Play();
             }
             else {
                 Debug.Log("Play Sequence: null sequence");

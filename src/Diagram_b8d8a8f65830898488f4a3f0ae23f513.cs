@@ -63,7 +63,7 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_Zurich_Library_TalkMalachiKarl_Karl_UseItem_Xanax_AfterCake;
         public global::Sequence sceneVar_Zurich_Library_TalkMalachiKarl_Karl_UseItem_Xanax_BeforeCake;
         public global::Sequence sceneVar_Zurich_Library_TalkMalachiKarl_Karl_Talk_FirstTime;
-        public global::Sequence aga;
+        public global::Sequence sceneVar_Zurich_Library_TalkMalachi_Karl_Look_BeforeCake_2;
         /// <summary>
         /// This flag is stored apart from localVar_KarlTopics, and nothing in this class ties the
         /// two together. They can disagree unless whatever updates one also updates the other.
@@ -79,7 +79,7 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_Zurich_Library_TalkMalachi_CalligraphyPen_Look;
         public global::Sequence sceneVar_Zurich_Library_DestroyPen;
         public global::Sequence sceneVar_Zurich_Library_TalkMalachiKarl_CalligraphyPen_Pickup;
-        public global::Sequence agb;
+        public global::Sequence sceneVar_Zurich_Library_DestroyPen_2;
         public UnityEngine.GameObject sceneVar_Exit_Interaction;
         public global::Sequence sceneVar_Zurich_Library_ExitToFoyer;
         public global::Sequence sceneVar_Zurich_Library_HideDavidAndKarl;
@@ -89,9 +89,9 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_Zurich_Library_TalkHeleneKarl_EnterFirstTime_Part3;
         public global::Sequence sceneVar_Zurich_Library_CharacterSetUp_AfterFirstTime;
         public UnityEngine.GameObject sceneVar_KarlLorraine_Interaction;
-        public global::Sequence agc;
+        public global::Sequence sceneVar_Zurich_Library_HideDavidAndKarl_2;
         public global::Sequence sceneVar_Global_AutoWalkOnly;
-        public global::Sequence agd;
+        public global::Sequence sceneVar_Global_AutoWalkOnly_2;
         /// <summary>
         /// The Draco and Cassiopeia page flags are independent bools. Nothing in this class stops
         /// both from being true at once, so any rule that only one page is open must be kept by the
@@ -101,12 +101,12 @@ namespace AlvoDor.Generated
         public bool localVar_CassiopeiaPageOpen;
         public global::Sequence sceneVar_Zurich_Library_ConstellationBook_DracoInset_Hide;
         public global::Sequence sceneVar_Zurich_Library_ConstellationBook_CassiopeiaInset_Hide;
-        public global::Sequence age;
-        public global::Sequence agf;
-        public global::Sequence agg;
+        public global::Sequence sceneVar_Global_AutoWalkOnly_3;
+        public global::Sequence sceneVar_Global_AutoWalkOnly_4;
+        public global::Sequence sceneVar_Global_AutoWalkOnly_5;
         public global::Sequence sceneVar_Zurich_Library_MalachiSitsDown;
         public global::Sequence sceneVar_Zurich_Library_TalkMalachi_Karl_UseItem_AnythingUseless;
-        public global::Sequence agh;
+        public global::Sequence sceneVar_Global_AutoWalkOnly_6;
         public global::Sequence sceneVar_Zurich_Library_TalkMalachi_ConstellationBook_UseItem_PostIt_DontHaveCassiopeiaPage;
         public global::Sequence sceneVar_HintBook_AddPage_Zurich_KarlLorraine_ProvideCake;
         public global::Sequence sceneVar_HintBook_RemovePage_Zurich_KarlLorraine_ProvideCake;
@@ -114,10 +114,10 @@ namespace AlvoDor.Generated
         public global::Sequence sceneVar_HintBook_RemovePage_Zurich_KarlLorraine_ProvideMeds;
         public global::Sequence sceneVar_HintBook_RemovePage_Zurich_Telescope_IdentifyImages;
         public global::Sequence sceneVar_Zurich_Library_SaveLoad_CakeGiven;
-        public global::Sequence agi;
+        public global::Sequence sceneVar_Zurich_Library_SaveLoad_CakeGiven_2;
         public global::Sequence sceneVar_Zurich_Library_TalkMalachi_ConstellationBook_Take_DontNeedIt;
-        public global::Sequence agj;
-        public global::Sequence agk;
+        public global::Sequence sceneVar_Zurich_Library_MalachiSitsDown_2;
+        public global::Sequence sceneVar_Global_AutoWalkOnly_7;
         /// <summary>
         /// This counter starts at 0 under C# defaults until Reset or a script node changes it. The
         /// class does not bound it, so a caller that compares it to a topic count must not assume
@@ -125,19 +125,19 @@ namespace AlvoDor.Generated
         /// </summary>
         public int localVar_KarlTopics;
         public UnityEngine.GameObject sceneVar_ExitCloseupButton_ConstellationPages;
-        public UnityEngine.GameObject agl;
-        public UnityEngine.GameObject agm;
-        public UnityEngine.GameObject agn;
-        public UnityEngine.GameObject ago;
-        public UnityEngine.GameObject agp;
-        public UnityEngine.GameObject agq;
-        public UnityEngine.GameObject agr;
-        public UnityEngine.GameObject ags;
-        public UnityEngine.GameObject agt;
-        public UnityEngine.GameObject agu;
-        public UnityEngine.GameObject agv;
-        public UnityEngine.GameObject agw;
-        public UnityEngine.GameObject agx;
+        public UnityEngine.GameObject sceneVar_ExitCloseupButton_ConstellationPages_2;
+        public UnityEngine.GameObject sceneVar_ExitCloseupButton_ConstellationPages_3;
+        public UnityEngine.GameObject sceneVar_ExitCloseupButton_ConstellationPages_4;
+        public UnityEngine.GameObject sceneVar_Bookshelf2_Interaction_2;
+        public UnityEngine.GameObject sceneVar_Bookshelf3_Interaction_2;
+        public UnityEngine.GameObject sceneVar_Bookshelf4_Interaction_2;
+        public UnityEngine.GameObject sceneVar_BookshelfConstellations_Interaction_2;
+        public UnityEngine.GameObject sceneVar_Chair_Interaction_2;
+        public UnityEngine.GameObject sceneVar_CoffeeTable_Interaction_2;
+        public UnityEngine.GameObject sceneVar_Couch_Interaction_2;
+        public UnityEngine.GameObject sceneVar_Exit_Interaction_2;
+        public UnityEngine.GameObject sceneVar_LiquorCabinet_Interaction_2;
+        public UnityEngine.GameObject sceneVar_Painting_Interaction_2;
         public global::Sequence sceneVar_Zurich_Library_TalkMalachiKarl_TopicPoliticalProblems;
         public global::Sequence sceneVar_Zurich_Library_TalkMalachiKarl_TopicHeleneAfterXanax;
         public global::Sequence sceneVar_Zurich_Library_TalkMalachiKarl_TopicHeleneBeforeXanax;

@@ -19,29 +19,29 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Manhattan_FISTLobby_ExitToDexterOffice;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_HaveNotShownPassport_AfterFirstTime;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_AfterShownPassport;
-		public global::Sequence ib;
+		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_AfterShownPassport_2;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_UseWallet;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachiGuard_Guard_UsePassport_FirstTime;
-		public global::Sequence ic;
+		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_HaveNotShownPassport_AfterFirstTime_2;
 		public UnityEngine.GameObject sceneVar_FIST_Guard;
-		public global::Sequence id;
+		public global::Sequence sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_2;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_ToManhattanMap;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachi_SecurityGate_Look;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachi_FISTLogo_Look_NotAnalyzedLogo;
 		public global::Sequence sceneVar_General_Walking_Disable;
 		public global::Sequence sceneVar_General_Walking_Enable;
-		public global::Sequence ie;
-		public global::Sequence ig;
-		public global::Sequence ih;
-		public global::Sequence ii;
+		public global::Sequence sceneVar_General_Walking_Enable_2;
+		public global::Sequence sceneVar_General_Walking_Enable_3;
+		public global::Sequence sceneVar_General_Walking_Enable_4;
+		public global::Sequence sceneVar_General_Walking_Enable_5;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_Guard_Setup;
 		public global::Sequence sceneVar_Global_AutoWalkOnly;
-		public global::Sequence ij;
-		public global::Sequence ik;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_2;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_3;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_MalachiEntersFromDexterOffice;
-		public global::Sequence il;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_4;
 		public global::Sequence sceneVar_Global_FadeIn;
-		public global::Sequence im;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_5;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachiGuard_EnterFromDextersOffice;
 		public global::Sequence sceneVar_HintBook_AddPage_Manhattan_FIST_BringID;
 		public global::Sequence sceneVar_HintBook_RemovePage_Manhattan_FIST_BringID;
@@ -59,25 +59,25 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_Manhattan_FISTLobby_Guard_LookAtMalachi;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_MalShots;
 		public global::Sequence sceneVar_Global_MapInstantFadeIn;
-		public global::Sequence io;
-		public global::Sequence ip;
+		public global::Sequence sceneVar_Manhattan_FISTLobby_GoToFISTAmbleOffice_2;
+		public global::Sequence sceneVar_Manhattan_FISTLobby_MalachiEntersFromDexterOffice_2;
 		public global::Sequence sceneVar_Global_MapInstantFadeOut;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_MalachiEntersFromReichartsOffice;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_MalachiEntersFromMap;
-		public global::Sequence iq;
-		public global::Sequence ir;
+		public global::Sequence sceneVar_Manhattan_FISTLobby_GoToFISTAmbleOffice_3;
+		public global::Sequence sceneVar_General_Walking_Enable_6;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachi_Ch6_Guard_Look;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachiGuard_Ch6_Talk_FirstTime;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachi_Ch6_Guard_Talk;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachi_Ch6_Scanner_Look;
-		public global::Sequence it;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_6;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachi_Ch6_Directory_Look;
-		public global::Sequence iu;
-		public global::Sequence iv;
+		public global::Sequence sceneVar_HintBook_AddPage_Manhattan_Research_FIST_2;
+		public global::Sequence sceneVar_Global_AutoWalkOnly_7;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachiGuard_Talk_FirstTime_Ch3_Greeting;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachiGuard_Talk_FirstTime_Ch3_Response_WithoutDavid;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachiGuardDavid_Talk_FirstTime_Ch3_Response_WithDavid;
-		public global::Sequence iw;
+		public global::Sequence sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachiDavid_Ch3_AfterCallingDavid;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_David_WalkToGuard;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachiGuardDavid_Talk_FirstTime_Ch3_Response_WithDavid_Walking;
@@ -86,7 +86,7 @@ namespace AlvoDor.Generated
 		public global::Sequence sceneVar_HintBook_RemovePage_Manhattan_Dexter_NeedSecurity;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_Ch3_NoDavid;
 		public UnityEngine.GameObject sceneVar_ReichartOffice_Interaction;
-		public UnityEngine.GameObject ix;
+		public UnityEngine.GameObject sceneVar_ReichartOffice_Interaction_2;
 		public global::Sequence sceneVar_Manhattan_FISTLobby_ExitToReichartOffice;
 		public PosScriptInv_AddItem flow_549ba0e0_eb65_44e0_a84b_3e65b0b9490e_;
 		public PosScriptMeta_DisableGameObject flow_ca607485_cb88_4b8e_ada8_dd9aa94d4289_;
@@ -164,8 +164,8 @@ namespace AlvoDor.Generated
 			flow_c38d92bf_217c_4c82_b1f5_4f58f17b8beb_ = new PosScriptAw_ProposeTalk();
 
 			// The hover component goes on the ReichartOffice_Interaction object that Reset looked
-			// up under the field ix; its Out event leads to the exit into that office.
-			flow_fe078c88_577e_47b4_a3da_c9a49e5ac03e_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, ix);
+			// up under the field sceneVar_ReichartOffice_Interaction_2; its Out event leads to the exit into that office.
+			flow_fe078c88_577e_47b4_a3da_c9a49e5ac03e_ = this.AddComponent<PosScriptEvent_HoverGameObject>(go, sceneVar_ReichartOffice_Interaction_2);
 			flow_fe078c88_577e_47b4_a3da_c9a49e5ac03e_.SetDiagramName("Manhattan_FISTLobby");
 
 			flow_0be59c9a_5e41_4aff_8fc4_2fee05a1d105_ = new PosScriptTopic_FirstHello(this, "Manhattan_FISTLobby", "0be59c9a-5e41-4aff-8fc4-2fee05a1d105");
@@ -381,37 +381,37 @@ namespace AlvoDor.Generated
 			sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_HaveNotShownPassport_AfterFirstTime = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachi_Guard_Talk_HaveNotShownPassport_AfterFirstTime");
 			sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_AfterShownPassport = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachi_Guard_Talk_AfterShownPassport");
 			// Several short-named fields are filled by the same lookup name as a named field. For
-			// example ib and the AfterShownPassport field both come from
+			// example sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_AfterShownPassport_2 and the AfterShownPassport field both come from
 			// "Manhattan_FISTLobby_TalkMalachi_Guard_Talk_AfterShownPassport". Renaming a sequence
 			// in the scene means updating every lookup that uses that name.
-			ib = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachi_Guard_Talk_AfterShownPassport");
+			sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_AfterShownPassport_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachi_Guard_Talk_AfterShownPassport");
 			sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_UseWallet = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachi_Guard_UseWallet");
 			sceneVar_Manhattan_FISTLobby_TalkMalachiGuard_Guard_UsePassport_FirstTime = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachiGuard_Guard_UsePassport_FirstTime");
-			ic = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachi_Guard_Talk_HaveNotShownPassport_AfterFirstTime");
+			sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_HaveNotShownPassport_AfterFirstTime_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachi_Guard_Talk_HaveNotShownPassport_AfterFirstTime");
 			// This object name contains a space, unlike the other lookup names.
 			sceneVar_FIST_Guard = FindSceneObject("FIST Guard");
-			id = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_ExitToDexterOffice");
+			sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_ExitToDexterOffice");
 			sceneVar_Manhattan_FISTLobby_ToManhattanMap = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_ToManhattanMap");
 			sceneVar_Manhattan_FISTLobby_TalkMalachi_SecurityGate_Look = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachi_SecurityGate_Look");
 			sceneVar_Manhattan_FISTLobby_TalkMalachi_FISTLogo_Look_NotAnalyzedLogo = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachi_FISTLogo_Look_NotAnalyzedLogo");
 			sceneVar_General_Walking_Disable = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Disable");
 			sceneVar_General_Walking_Enable = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
-			// ie, ig, ih, ii and ir are all looked up as "General_Walking_Enable", so each of
+			// sceneVar_General_Walking_Enable_2, sceneVar_General_Walking_Enable_3, sceneVar_General_Walking_Enable_4, sceneVar_General_Walking_Enable_5 and sceneVar_General_Walking_Enable_6 are all looked up as "General_Walking_Enable", so each of
 			// those calls turns walking back on.
-			ie = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
-			ig = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
-			ih = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
-			ii = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
+			sceneVar_General_Walking_Enable_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
+			sceneVar_General_Walking_Enable_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
+			sceneVar_General_Walking_Enable_4 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
+			sceneVar_General_Walking_Enable_5 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
 			sceneVar_Manhattan_FISTLobby_Guard_Setup = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_Guard_Setup");
 			sceneVar_Global_AutoWalkOnly = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-			// ij, ik, il, im, it and iv are all looked up as "Global_AutoWalkOnly". Each of those
+			// sceneVar_Global_AutoWalkOnly_2, sceneVar_Global_AutoWalkOnly_3, sceneVar_Global_AutoWalkOnly_4, sceneVar_Global_AutoWalkOnly_5, sceneVar_Global_AutoWalkOnly_6 and sceneVar_Global_AutoWalkOnly_7 are all looked up as "Global_AutoWalkOnly". Each of those
 			// calls walks to whatever AutoWalkMarker was set to just before the call.
-			ij = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-			ik = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+			sceneVar_Global_AutoWalkOnly_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+			sceneVar_Global_AutoWalkOnly_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
 			sceneVar_Manhattan_FISTLobby_MalachiEntersFromDexterOffice = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_MalachiEntersFromDexterOffice");
-			il = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+			sceneVar_Global_AutoWalkOnly_4 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
 			sceneVar_Global_FadeIn = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_FadeIn");
-			im = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+			sceneVar_Global_AutoWalkOnly_5 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
 			sceneVar_Manhattan_FISTLobby_TalkMalachiGuard_EnterFromDextersOffice = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachiGuard_EnterFromDextersOffice");
 			sceneVar_HintBook_AddPage_Manhattan_FIST_BringID = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Manhattan_FIST_BringID");
 			sceneVar_HintBook_RemovePage_Manhattan_FIST_BringID = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Manhattan_FIST_BringID");
@@ -429,25 +429,25 @@ namespace AlvoDor.Generated
 			sceneVar_Manhattan_FISTLobby_Guard_LookAtMalachi = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_Guard_LookAtMalachi");
 			sceneVar_Manhattan_FISTLobby_MalShots = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_MalShots");
 			sceneVar_Global_MapInstantFadeIn = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_MapInstantFadeIn");
-			io = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_GoToFISTAmbleOffice");
-			ip = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_MalachiEntersFromDexterOffice");
+			sceneVar_Manhattan_FISTLobby_GoToFISTAmbleOffice_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_GoToFISTAmbleOffice");
+			sceneVar_Manhattan_FISTLobby_MalachiEntersFromDexterOffice_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_MalachiEntersFromDexterOffice");
 			sceneVar_Global_MapInstantFadeOut = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_MapInstantFadeOut");
 			sceneVar_Manhattan_FISTLobby_MalachiEntersFromReichartsOffice = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_MalachiEntersFromReichartsOffice");
 			sceneVar_Manhattan_FISTLobby_MalachiEntersFromMap = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_MalachiEntersFromMap");
-			iq = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_GoToFISTAmbleOffice");
-			ir = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
+			sceneVar_Manhattan_FISTLobby_GoToFISTAmbleOffice_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_GoToFISTAmbleOffice");
+			sceneVar_General_Walking_Enable_6 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Walking_Enable");
 			sceneVar_Manhattan_FISTLobby_TalkMalachi_Ch6_Guard_Look = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachi_Ch6_Guard_Look");
 			sceneVar_Manhattan_FISTLobby_TalkMalachiGuard_Ch6_Talk_FirstTime = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachiGuard_Ch6_Talk_FirstTime");
 			sceneVar_Manhattan_FISTLobby_TalkMalachi_Ch6_Guard_Talk = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachi_Ch6_Guard_Talk");
 			sceneVar_Manhattan_FISTLobby_TalkMalachi_Ch6_Scanner_Look = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachi_Ch6_Scanner_Look");
-			it = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+			sceneVar_Global_AutoWalkOnly_6 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
 			sceneVar_Manhattan_FISTLobby_TalkMalachi_Ch6_Directory_Look = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachi_Ch6_Directory_Look");
-			iu = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Manhattan_Research_FIST");
-			iv = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+			sceneVar_HintBook_AddPage_Manhattan_Research_FIST_2 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Manhattan_Research_FIST");
+			sceneVar_Global_AutoWalkOnly_7 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
 			sceneVar_Manhattan_FISTLobby_TalkMalachiGuard_Talk_FirstTime_Ch3_Greeting = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachiGuard_Talk_FirstTime_Ch3_Greeting");
 			sceneVar_Manhattan_FISTLobby_TalkMalachiGuard_Talk_FirstTime_Ch3_Response_WithoutDavid = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachiGuard_Talk_FirstTime_Ch3_Response_WithoutDavid");
 			sceneVar_Manhattan_FISTLobby_TalkMalachiGuardDavid_Talk_FirstTime_Ch3_Response_WithDavid = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachiGuardDavid_Talk_FirstTime_Ch3_Response_WithDavid");
-			iw = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_ExitToDexterOffice");
+			sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_ExitToDexterOffice");
 			sceneVar_Manhattan_FISTLobby_TalkMalachiDavid_Ch3_AfterCallingDavid = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachiDavid_Ch3_AfterCallingDavid");
 			sceneVar_Manhattan_FISTLobby_David_WalkToGuard = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_David_WalkToGuard");
 			sceneVar_Manhattan_FISTLobby_TalkMalachiGuardDavid_Talk_FirstTime_Ch3_Response_WithDavid_Walking = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachiGuardDavid_Talk_FirstTime_Ch3_Response_WithDavid_Walking");
@@ -456,7 +456,7 @@ namespace AlvoDor.Generated
 			sceneVar_HintBook_RemovePage_Manhattan_Dexter_NeedSecurity = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Manhattan_Dexter_NeedSecurity");
 			sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_Ch3_NoDavid = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_TalkMalachi_Guard_Talk_Ch3_NoDavid");
 			sceneVar_ReichartOffice_Interaction = FindSceneObject("ReichartOffice_Interaction");
-			ix = FindSceneObject("ReichartOffice_Interaction");
+			sceneVar_ReichartOffice_Interaction_2 = FindSceneObject("ReichartOffice_Interaction");
 			sceneVar_Manhattan_FISTLobby_ExitToReichartOffice = FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_FISTLobby_ExitToReichartOffice");
 		}
 
@@ -548,8 +548,8 @@ namespace AlvoDor.Generated
 				// run are repeated inline. The nesting below copies the After handlers so that the
 				// chain still reaches its end. A change to one path has to be copied into the
 				// other.
-				if (iv != null)
-					iv.Play(point_24a8ef57_3415_42d8_9924_316c448b4d69_After);
+				if (sceneVar_Global_AutoWalkOnly_7 != null)
+					sceneVar_Global_AutoWalkOnly_7.Play(point_24a8ef57_3415_42d8_9924_316c448b4d69_After);
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -615,9 +615,9 @@ namespace AlvoDor.Generated
 										{
 											UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-											if (iw != null)
+											if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 											{
-												iw.Play();
+												sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -651,9 +651,9 @@ namespace AlvoDor.Generated
 										{
 											UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-											if (iw != null)
+											if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 											{
-												iw.Play();
+												sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -701,9 +701,9 @@ namespace AlvoDor.Generated
 										{
 											UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-											if (iw != null)
+											if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 											{
-												iw.Play();
+												sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -737,9 +737,9 @@ namespace AlvoDor.Generated
 										{
 											UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-											if (iw != null)
+											if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 											{
-												iw.Play();
+												sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -848,9 +848,9 @@ namespace AlvoDor.Generated
 								{
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-									if (iw != null)
+									if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 									{
-										iw.Play();
+										sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -884,9 +884,9 @@ namespace AlvoDor.Generated
 								{
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-									if (iw != null)
+									if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 									{
-										iw.Play();
+										sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -934,9 +934,9 @@ namespace AlvoDor.Generated
 								{
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-									if (iw != null)
+									if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 									{
-										iw.Play();
+										sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -970,9 +970,9 @@ namespace AlvoDor.Generated
 								{
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-									if (iw != null)
+									if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 									{
-										iw.Play();
+										sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -1060,9 +1060,9 @@ namespace AlvoDor.Generated
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-								if (iw != null)
+								if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 								{
-									iw.Play();
+									sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -1096,9 +1096,9 @@ namespace AlvoDor.Generated
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-								if (iw != null)
+								if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 								{
-									iw.Play();
+									sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -1146,9 +1146,9 @@ namespace AlvoDor.Generated
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-								if (iw != null)
+								if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 								{
-									iw.Play();
+									sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -1182,9 +1182,9 @@ namespace AlvoDor.Generated
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-								if (iw != null)
+								if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 								{
-									iw.Play();
+									sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -1250,9 +1250,9 @@ namespace AlvoDor.Generated
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-					if (iw != null)
+					if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 					{
-						iw.Play();
+						sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -1286,9 +1286,9 @@ namespace AlvoDor.Generated
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-					if (iw != null)
+					if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 					{
-						iw.Play();
+						sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -1321,9 +1321,9 @@ namespace AlvoDor.Generated
 		/// </summary>
 		public void point_a66f94d5_03cb_46f1_8214_31b9282d9773_After([In] object sender, [In] System.EventArgs args)
 		{
-			if (iw != null)
+			if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 			{
-				iw.Play();
+				sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -1367,8 +1367,8 @@ namespace AlvoDor.Generated
 
 
 
-				if (iv != null)
-					iv.Play(point_24a8ef57_3415_42d8_9924_316c448b4d69_After);
+				if (sceneVar_Global_AutoWalkOnly_7 != null)
+					sceneVar_Global_AutoWalkOnly_7.Play(point_24a8ef57_3415_42d8_9924_316c448b4d69_After);
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -1431,9 +1431,9 @@ namespace AlvoDor.Generated
 										{
 											UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-											if (iw != null)
+											if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 											{
-												iw.Play();
+												sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -1467,9 +1467,9 @@ namespace AlvoDor.Generated
 										{
 											UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-											if (iw != null)
+											if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 											{
-												iw.Play();
+												sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -1517,9 +1517,9 @@ namespace AlvoDor.Generated
 										{
 											UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-											if (iw != null)
+											if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 											{
-												iw.Play();
+												sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -1553,9 +1553,9 @@ namespace AlvoDor.Generated
 										{
 											UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-											if (iw != null)
+											if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3 != null)
 											{
-												iw.Play();
+												sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_3.Play();
 
 
 
@@ -1635,12 +1635,12 @@ namespace AlvoDor.Generated
 			if (string_c364ee480952496081a4d5349cea38fa.Equals("Manhattan_FISTAmbleOffice"))
 			{
 				// Coming back from Amble's office in Ch6 uses the entry sequence looked up as
-				// "MalachiEntersFromDexterOffice" under ip. After it ends, the Ch6 directory line
+				// "MalachiEntersFromDexterOffice" under sceneVar_Manhattan_FISTLobby_MalachiEntersFromDexterOffice_2. After it ends, the Ch6 directory line
 				// may play once.
 				if (_GlobalVariables_.Manhattan_InCh6)
 				{
-					if (ip != null)
-						ip.Play(point_affdf82f_a7d9_41cf_b309_710253c784e6_After);
+					if (sceneVar_Manhattan_FISTLobby_MalachiEntersFromDexterOffice_2 != null)
+						sceneVar_Manhattan_FISTLobby_MalachiEntersFromDexterOffice_2.Play(point_affdf82f_a7d9_41cf_b309_710253c784e6_After);
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -1715,9 +1715,9 @@ namespace AlvoDor.Generated
 
 
 
-					if (im != null)
+					if (sceneVar_Global_AutoWalkOnly_5 != null)
 					{
-						im.Play();
+						sceneVar_Global_AutoWalkOnly_5.Play();
 					}
 					else
 					{
@@ -1732,9 +1732,9 @@ namespace AlvoDor.Generated
 
 
 
-					if (im != null)
+					if (sceneVar_Global_AutoWalkOnly_5 != null)
 					{
-						im.Play();
+						sceneVar_Global_AutoWalkOnly_5.Play();
 					}
 					else
 					{
@@ -2160,15 +2160,15 @@ namespace AlvoDor.Generated
 		/// <summary>
 		/// Elevator click. The checks run in order: Ch6, then job accepted, then passport shown,
 		/// then everything else. Only the passport branch goes up to Amble's office. Without the
-		/// passport, the guard's reminder plays through ic, which was looked up as the
+		/// passport, the guard's reminder plays through sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_HaveNotShownPassport_AfterFirstTime_2, which was looked up as the
 		/// HaveNotShownPassport line.
 		/// </summary>
 		public void point_db56b0e6_d3e1_416c_a0b4_8959c1fd97ae_In([In] object sender, [In] System.EventArgs args)
 		{
 			if (_GlobalVariables_.Manhattan_InCh6)
 			{
-				if (io != null)
-					io.Play();
+				if (sceneVar_Manhattan_FISTLobby_GoToFISTAmbleOffice_2 != null)
+					sceneVar_Manhattan_FISTLobby_GoToFISTAmbleOffice_2.Play();
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -2191,9 +2191,9 @@ namespace AlvoDor.Generated
 
 
 
-					if (ie != null)
+					if (sceneVar_General_Walking_Enable_2 != null)
 					{
-						ie.Play();
+						sceneVar_General_Walking_Enable_2.Play();
 					}
 					else
 					{
@@ -2204,9 +2204,9 @@ namespace AlvoDor.Generated
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-					if (ie != null)
+					if (sceneVar_General_Walking_Enable_2 != null)
 					{
-						ie.Play();
+						sceneVar_General_Walking_Enable_2.Play();
 					}
 					else
 					{
@@ -2216,8 +2216,8 @@ namespace AlvoDor.Generated
 
 
 			}
-			else if (ic != null)
-				ic.Play();
+			else if (sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_HaveNotShownPassport_AfterFirstTime_2 != null)
+				sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_HaveNotShownPassport_AfterFirstTime_2.Play();
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -2345,8 +2345,8 @@ namespace AlvoDor.Generated
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiTalkToGuard";
 
 
-			if (ij != null)
-				ij.Play(point_05334c5c_2aa3_4159_ae34_2b98b86c1fff_After);
+			if (sceneVar_Global_AutoWalkOnly_2 != null)
+				sceneVar_Global_AutoWalkOnly_2.Play(point_05334c5c_2aa3_4159_ae34_2b98b86c1fff_After);
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -2414,15 +2414,15 @@ namespace AlvoDor.Generated
 									UnityEngine.Debug.Log("Play Sequence: null sequence");
 
 									// The airport becomes available and Global_BeginCh1 is cleared
-									// whether or not the walking sequence ig exists. ig was looked
+									// whether or not the walking sequence sceneVar_General_Walking_Enable_3 exists. sceneVar_General_Walking_Enable_3 was looked
 									// up as "General_Walking_Enable".
 									_GlobalVariables_.Manhattan_Map_AirportAvailable = true;
 
 
 
-									if (ig != null)
+									if (sceneVar_General_Walking_Enable_3 != null)
 									{
-										ig.Play();
+										sceneVar_General_Walking_Enable_3.Play();
 
 
 
@@ -2531,9 +2531,9 @@ namespace AlvoDor.Generated
 
 
 
-								if (ig != null)
+								if (sceneVar_General_Walking_Enable_3 != null)
 								{
-									ig.Play();
+									sceneVar_General_Walking_Enable_3.Play();
 
 
 
@@ -2590,9 +2590,9 @@ namespace AlvoDor.Generated
 
 
 
-						if (ig != null)
+						if (sceneVar_General_Walking_Enable_3 != null)
 						{
-							ig.Play();
+							sceneVar_General_Walking_Enable_3.Play();
 
 
 
@@ -2634,9 +2634,9 @@ namespace AlvoDor.Generated
 
 
 
-			if (ig != null)
+			if (sceneVar_General_Walking_Enable_3 != null)
 			{
-				ig.Play();
+				sceneVar_General_Walking_Enable_3.Play();
 
 
 
@@ -2693,7 +2693,7 @@ namespace AlvoDor.Generated
 			if (flow_a969e356_b218_4721_b8f6_675df5b12fa8_.Otherwise)
 			{
 				// After the passport is shown, the reply ends by sending Malachi to Dexter's
-				// office and turning walking back on through ih.
+				// office and turning walking back on through sceneVar_General_Walking_Enable_4.
 				if (localVar_PassportShown)
 				{
 					if (sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_AfterShownPassport != null)
@@ -2708,8 +2708,8 @@ namespace AlvoDor.Generated
 
 
 
-							if (ih != null)
-								ih.Play();
+							if (sceneVar_General_Walking_Enable_4 != null)
+								sceneVar_General_Walking_Enable_4.Play();
 							else
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -2719,8 +2719,8 @@ namespace AlvoDor.Generated
 						{
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-							if (ih != null)
-								ih.Play();
+							if (sceneVar_General_Walking_Enable_4 != null)
+								sceneVar_General_Walking_Enable_4.Play();
 							else
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -2748,8 +2748,8 @@ namespace AlvoDor.Generated
 
 
 
-				if (ih != null)
-					ih.Play();
+				if (sceneVar_General_Walking_Enable_4 != null)
+					sceneVar_General_Walking_Enable_4.Play();
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -2759,8 +2759,8 @@ namespace AlvoDor.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-				if (ih != null)
-					ih.Play();
+				if (sceneVar_General_Walking_Enable_4 != null)
+					sceneVar_General_Walking_Enable_4.Play();
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -2784,8 +2784,8 @@ namespace AlvoDor.Generated
 
 
 
-				if (it != null)
-					it.Play(point_da0aa7da_f529_48b5_88bd_4ad9a152b76d_After);
+				if (sceneVar_Global_AutoWalkOnly_6 != null)
+					sceneVar_Global_AutoWalkOnly_6.Play(point_da0aa7da_f529_48b5_88bd_4ad9a152b76d_After);
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -2835,7 +2835,7 @@ namespace AlvoDor.Generated
 
 		/// <summary>
 		/// Using the passport on the guard. Once it has been shown, only the repeat reply plays
-		/// through ib, which was looked up as the AfterShownPassport line. The first time walks to
+		/// through sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_AfterShownPassport_2, which was looked up as the AfterShownPassport line. The first time walks to
 		/// the guard, plays the first-time scene, removes the BringID and SpeakAmble pages, and
 		/// then records the passport and moves on.
 		/// </summary>
@@ -2847,8 +2847,8 @@ namespace AlvoDor.Generated
 
 			if (localVar_PassportShown)
 			{
-				if (ib != null)
-					ib.Play();
+				if (sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_AfterShownPassport_2 != null)
+					sceneVar_Manhattan_FISTLobby_TalkMalachi_Guard_Talk_AfterShownPassport_2.Play();
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -2860,8 +2860,8 @@ namespace AlvoDor.Generated
 
 
 
-				if (ik != null)
-					ik.Play(point_0226b03d_e020_4d9b_8557_494d74f4d59c_After);
+				if (sceneVar_Global_AutoWalkOnly_3 != null)
+					sceneVar_Global_AutoWalkOnly_3.Play(point_0226b03d_e020_4d9b_8557_494d74f4d59c_After);
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -2937,16 +2937,16 @@ namespace AlvoDor.Generated
 
 
 
-						// iq was looked up as the GoToFISTAmbleOffice sequence, and ir enables
+						// sceneVar_Manhattan_FISTLobby_GoToFISTAmbleOffice_3 was looked up as the GoToFISTAmbleOffice sequence, and sceneVar_General_Walking_Enable_6 enables
 						// walking.
-						if (iq != null)
+						if (sceneVar_Manhattan_FISTLobby_GoToFISTAmbleOffice_3 != null)
 						{
-							iq.Play();
+							sceneVar_Manhattan_FISTLobby_GoToFISTAmbleOffice_3.Play();
 
 
 
-							if (ir != null)
-								ir.Play();
+							if (sceneVar_General_Walking_Enable_6 != null)
+								sceneVar_General_Walking_Enable_6.Play();
 							else
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -2956,8 +2956,8 @@ namespace AlvoDor.Generated
 						{
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-							if (ir != null)
-								ir.Play();
+							if (sceneVar_General_Walking_Enable_6 != null)
+								sceneVar_General_Walking_Enable_6.Play();
 							else
 							{
 								UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -3047,14 +3047,14 @@ namespace AlvoDor.Generated
 
 
 
-				if (iq != null)
+				if (sceneVar_Manhattan_FISTLobby_GoToFISTAmbleOffice_3 != null)
 				{
-					iq.Play();
+					sceneVar_Manhattan_FISTLobby_GoToFISTAmbleOffice_3.Play();
 
 
 
-					if (ir != null)
-						ir.Play();
+					if (sceneVar_General_Walking_Enable_6 != null)
+						sceneVar_General_Walking_Enable_6.Play();
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -3064,8 +3064,8 @@ namespace AlvoDor.Generated
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-					if (ir != null)
-						ir.Play();
+					if (sceneVar_General_Walking_Enable_6 != null)
+						sceneVar_General_Walking_Enable_6.Play();
 					else
 					{
 						UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -3096,14 +3096,14 @@ namespace AlvoDor.Generated
 
 
 
-			if (iq != null)
+			if (sceneVar_Manhattan_FISTLobby_GoToFISTAmbleOffice_3 != null)
 			{
-				iq.Play();
+				sceneVar_Manhattan_FISTLobby_GoToFISTAmbleOffice_3.Play();
 
 
 
-				if (ir != null)
-					ir.Play();
+				if (sceneVar_General_Walking_Enable_6 != null)
+					sceneVar_General_Walking_Enable_6.Play();
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -3113,8 +3113,8 @@ namespace AlvoDor.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-				if (ir != null)
-					ir.Play();
+				if (sceneVar_General_Walking_Enable_6 != null)
+					sceneVar_General_Walking_Enable_6.Play();
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -3134,7 +3134,7 @@ namespace AlvoDor.Generated
 
 		/// <summary>
 		/// Wait node on the wallet path. Its Triggered event plays the exit to Dexter's office
-		/// through id and then enables walking through ii.
+		/// through sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_2 and then enables walking through sceneVar_General_Walking_Enable_5.
 		/// </summary>
 		public void point_37a6b870_e7df_452a_aaf9_f0f11d215a42_Wait([In] object sender, [In] System.EventArgs args)
 		{
@@ -3143,14 +3143,14 @@ namespace AlvoDor.Generated
 
 		public void point_e25a221a_4c05_47d0_97c2_5c09d62be70a_In([In] object sender, [In] System.EventArgs args)
 		{
-			if (id != null)
+			if (sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_2 != null)
 			{
-				id.Play();
+				sceneVar_Manhattan_FISTLobby_ExitToDexterOffice_2.Play();
 
 
 
-				if (ii != null)
-					ii.Play();
+				if (sceneVar_General_Walking_Enable_5 != null)
+					sceneVar_General_Walking_Enable_5.Play();
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -3160,8 +3160,8 @@ namespace AlvoDor.Generated
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-				if (ii != null)
-					ii.Play();
+				if (sceneVar_General_Walking_Enable_5 != null)
+					sceneVar_General_Walking_Enable_5.Play();
 				else
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -3362,8 +3362,8 @@ namespace AlvoDor.Generated
 		}
 
 		/// <summary>
-		/// Adds the research hint page through iu, looked up by that page name. Its callback, or
-		/// the fallback when iu is missing, starts a short wait, and the logo inset appears when
+		/// Adds the research hint page through sceneVar_HintBook_AddPage_Manhattan_Research_FIST_2, looked up by that page name. Its callback, or
+		/// the fallback when sceneVar_HintBook_AddPage_Manhattan_Research_FIST_2 is missing, starts a short wait, and the logo inset appears when
 		/// that wait ends.
 		/// </summary>
 		public void point_b5cdd349_36a5_473f_b01b_f5d6e0a9e72e_In([In] object sender, [In] System.EventArgs args)
@@ -3372,8 +3372,8 @@ namespace AlvoDor.Generated
 
 
 
-			if (iu != null)
-				iu.Play(point_b5cdd349_36a5_473f_b01b_f5d6e0a9e72e_After);
+			if (sceneVar_HintBook_AddPage_Manhattan_Research_FIST_2 != null)
+				sceneVar_HintBook_AddPage_Manhattan_Research_FIST_2.Play(point_b5cdd349_36a5_473f_b01b_f5d6e0a9e72e_After);
 			else
 			{
 				UnityEngine.Debug.Log("Play Sequence: null sequence");

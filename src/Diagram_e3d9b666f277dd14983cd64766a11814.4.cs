@@ -131,15 +131,15 @@ namespace AlvoDor.Generated {
             localVar_OnCart = false;
             // The same named sequences as some of the fields above are looked up a second time
             // here, into separate fields.
-            ut = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_MazeAxeWall_TalkMalachi_Wall_Operate_BeforeMakingHoles");
+            sceneVar_Qatar_MazeAxeWall_TalkMalachi_Wall_Operate_BeforeMakingHoles_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_MazeAxeWall_TalkMalachi_Wall_Operate_BeforeMakingHoles");
             sceneVar_Qatar_Maze_TalkMalachi_EnterFromSmallTunnel = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_Maze_TalkMalachi_EnterFromSmallTunnel");
-            uu = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-            uv = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             sceneVar_Qatar_UndergroundMaze_Cart_Operate = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_UndergroundMaze_Cart_Operate");
             sceneVar_Qatar_UndergroundMaze_Cart_Operate_Climb = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_UndergroundMaze_Cart_Operate_Climb");
             sceneVar_Qatar_UndergroundMaze_Cart_Operate_ClimbDown = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_UndergroundMaze_Cart_Operate_ClimbDown");
-            uw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-            ux = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_5 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             sceneVar_Qatar_MazeAxeWall_TalkMalachi_Wall_UseItem_PickAxe_MovedCartButNotOnIt = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_MazeAxeWall_TalkMalachi_Wall_UseItem_PickAxe_MovedCartButNotOnIt");
             sceneVar_Qatar_MazeAxeWall_TalkMalachi_Wall_UseItem_PickAxe_NotMovedCart = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_MazeAxeWall_TalkMalachi_Wall_UseItem_PickAxe_NotMovedCart");
             sceneVar_Qatar_MazeAxeWall_TalkMalachi_Wall_Look_StandingOnCartBeforeMakingHoles = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_MazeAxeWall_TalkMalachi_Wall_Look_StandingOnCartBeforeMakingHoles");
@@ -149,7 +149,7 @@ namespace AlvoDor.Generated {
             sceneVar_Qatar_MazeAxeWall_TalkMalachi_Opening_Operate_OnCartBeforeHoles = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_MazeAxeWall_TalkMalachi_Opening_Operate_OnCartBeforeHoles");
             sceneVar_Qatar_UndergroundMaze_HidePickaxe = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_UndergroundMaze_HidePickaxe");
             sceneVar_Qatar_UndergroundMaze_MalachiUseFlashlight = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_UndergroundMaze_MalachiUseFlashlight");
-            uy = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_UndergroundMaze_Cart_Operate_ClimbDown");
+            sceneVar_Qatar_UndergroundMaze_Cart_Operate_ClimbDown_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_UndergroundMaze_Cart_Operate_ClimbDown");
             sceneVar_Qatar_UndergroundMaze_TeleportCart = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_UndergroundMaze_TeleportCart");
             sceneVar_I11_Constellation_Interaction = this.FindSceneObject("I11_Constellation_Interaction");
             sceneVar_K9_Constellation_Interaction = this.FindSceneObject("K9_Constellation_Interaction");
@@ -162,7 +162,7 @@ namespace AlvoDor.Generated {
             sceneVar_HintBook_RemovePage_Qatar_Tunnels_LookAtConstellation = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Qatar_Tunnels_LookAtConstellation");
             sceneVar_HintBook_AddPage_Qatar_Tunnels_FindWalker = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Qatar_Tunnels_FindWalker");
             sceneVar_Qatar_UndergroundMaze_SaveLoad_MalachiFlashLightSetUp = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_UndergroundMaze_SaveLoad_MalachiFlashLightSetUp");
-            uz = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_UndergroundMaze_SaveLoad_MalachiFlashLightSetUp");
+            sceneVar_Qatar_UndergroundMaze_SaveLoad_MalachiFlashLightSetUp_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Qatar_UndergroundMaze_SaveLoad_MalachiFlashLightSetUp");
         }
         
         ///<summary>Proxy: Phoenix.Diagram.Context

@@ -217,14 +217,14 @@ namespace AlvoDor.Generated
 		} /* End */
 
 		/// <summary>
-		/// Plays the uz sequence on its own with no follow-up. A null uz is only logged.
+		/// Plays the sceneVar_Qatar_UndergroundMaze_SaveLoad_MalachiFlashLightSetUp_2 sequence on its own with no follow-up. A null sceneVar_Qatar_UndergroundMaze_SaveLoad_MalachiFlashLightSetUp_2 is only logged.
 		/// </summary>
 		public void point_92733bd7_1ba9_4c81_9e1f_0ee0da01b8ba_In([In] object sender, [In] System.EventArgs args) /* Begin */
 		{
 			/* Play Sequence : PlayCGI-Chapter1 : Begin */
-			if (uz != null)
+			if (sceneVar_Qatar_UndergroundMaze_SaveLoad_MalachiFlashLightSetUp_2 != null)
 			{
-				uz.Play(null);/* Play Sequence */
+				sceneVar_Qatar_UndergroundMaze_SaveLoad_MalachiFlashLightSetUp_2.Play(null);/* Play Sequence */
 
 			}
 			else
@@ -448,12 +448,12 @@ namespace AlvoDor.Generated
 			/* Set Variable : Set AutoWalkMarker : Begin */
 			_GlobalVariables_.AutoWalkMarker = "EventMarker_MalachiPickaxeTake";
 			/* Set Variable : Set AutoWalkMarker : End */
-			if (uw != null)
+			if (sceneVar_Global_AutoWalkOnly_4 != null)
 			{
-				// uw, then Pickaxe_Pickup, then the Precheck5_ForkTunnel trigger. Each step starts
+				// sceneVar_Global_AutoWalkOnly_4, then Pickaxe_Pickup, then the Precheck5_ForkTunnel trigger. Each step starts
 				// from the previous step's callback. Null steps are skipped, so the fork check is
 				// always reached.
-				uw.Play(point_dffbfa34_aa79_437e_97fc_85b80161504f_After);/* walk to center then pickup pickaxe if not previously done */
+				sceneVar_Global_AutoWalkOnly_4.Play(point_dffbfa34_aa79_437e_97fc_85b80161504f_After);/* walk to center then pickup pickaxe if not previously done */
 
 			}
 			else
@@ -475,7 +475,7 @@ namespace AlvoDor.Generated
 		} /* End */
 
 		/// <summary>
-		/// Runs when uw finishes and continues with the pickup sequence, or goes straight to the
+		/// Runs when sceneVar_Global_AutoWalkOnly_4 finishes and continues with the pickup sequence, or goes straight to the
 		/// fork check if that sequence is null.
 		/// </summary>
 		public void point_dffbfa34_aa79_437e_97fc_85b80161504f_After([In] object sender, [In] System.EventArgs args) /* Begin */

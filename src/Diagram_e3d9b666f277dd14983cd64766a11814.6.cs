@@ -235,9 +235,9 @@ namespace AlvoDor.Generated
                 // goes straight to the room change.
                 localVar_OnCart = false;
 
-                if (uy != null)
+                if (sceneVar_Qatar_UndergroundMaze_Cart_Operate_ClimbDown_2 != null)
                 {
-                    uy.Play(point_a4c63691_f507_4fc7_890e_13306546a1cf_After);
+                    sceneVar_Qatar_UndergroundMaze_Cart_Operate_ClimbDown_2.Play(point_a4c63691_f507_4fc7_890e_13306546a1cf_After);
                 }
                 else
                 {
@@ -580,17 +580,17 @@ namespace AlvoDor.Generated
                 // marker at start.
                 _GlobalVariables_.AutoWalkMarker = "EventMarker_G4_MalachiClimbWall";
 
-                if (uu != null)
+                if (sceneVar_Global_AutoWalkOnly_2 != null)
                 {
-                    uu.Play(point_f231cab9_24fc_4e3c_b364_82fdc03a4e5d_After);
+                    sceneVar_Global_AutoWalkOnly_2.Play(point_f231cab9_24fc_4e3c_b364_82fdc03a4e5d_After);
                 }
                 else
                 {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
 
-                    if (ut != null)
+                    if (sceneVar_Qatar_MazeAxeWall_TalkMalachi_Wall_Operate_BeforeMakingHoles_2 != null)
                     {
-                        ut.Play(null);
+                        sceneVar_Qatar_MazeAxeWall_TalkMalachi_Wall_Operate_BeforeMakingHoles_2.Play(null);
                     }
                     else
                     {
@@ -649,9 +649,9 @@ namespace AlvoDor.Generated
         /// </summary>
         public void point_f231cab9_24fc_4e3c_b364_82fdc03a4e5d_After([In] object sender, [In] EventArgs args)
         {
-            if (ut != null)
+            if (sceneVar_Qatar_MazeAxeWall_TalkMalachi_Wall_Operate_BeforeMakingHoles_2 != null)
             {
-                ut.Play(null);
+                sceneVar_Qatar_MazeAxeWall_TalkMalachi_Wall_Operate_BeforeMakingHoles_2.Play(null);
             }
             else
             {

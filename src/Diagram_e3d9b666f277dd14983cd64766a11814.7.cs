@@ -547,12 +547,12 @@ namespace AlvoDor.Generated
 				// The auto-walk marker is written before the scene that uses it starts.
 				_GlobalVariables_.AutoWalkMarker = "EventMarker_G4_MalachiCartPush";
 
-				// uv plays first, then the cart-operate scene, then completion. Each missing scene
+				// sceneVar_Global_AutoWalkOnly_3 plays first, then the cart-operate scene, then completion. Each missing scene
 				// is skipped and the chain moves straight to the next step, so completion is
 				// always reached.
-				if (uv != null)
+				if (sceneVar_Global_AutoWalkOnly_3 != null)
 				{
-					uv.Play(new SequenceEnded(point_66bbb60d_8ca3_493f_be44_3746393a7343_After));
+					sceneVar_Global_AutoWalkOnly_3.Play(new SequenceEnded(point_66bbb60d_8ca3_493f_be44_3746393a7343_After));
 				}
 				else
 				{
@@ -592,15 +592,15 @@ namespace AlvoDor.Generated
 				}
 				else
 				{
-					// The climb marker is written before ux plays, for the same reason as the push
+					// The climb marker is written before sceneVar_Global_AutoWalkOnly_5 plays, for the same reason as the push
 					// marker.
 					_GlobalVariables_.AutoWalkMarker = "EventMarker_G4_MalachiCartClimb";
 
-					// ux plays first, then the climb scene. localVar_OnCart becomes true only at
+					// sceneVar_Global_AutoWalkOnly_5 plays first, then the climb scene. localVar_OnCart becomes true only at
 					// the end of the chain.
-					if (ux != null)
+					if (sceneVar_Global_AutoWalkOnly_5 != null)
 					{
-						ux.Play(new SequenceEnded(point_5bc823c6_9c7f_4b80_8246_318a0d333518_After));
+						sceneVar_Global_AutoWalkOnly_5.Play(new SequenceEnded(point_5bc823c6_9c7f_4b80_8246_318a0d333518_After));
 					}
 					else
 					{
@@ -622,7 +622,7 @@ namespace AlvoDor.Generated
 		}
 
 		/// <summary>
-		/// End of uv: the push chain continues with the cart-operate scene, or goes straight to
+		/// End of sceneVar_Global_AutoWalkOnly_3: the push chain continues with the cart-operate scene, or goes straight to
 		/// completion if that scene is missing.
 		/// </summary>
 		public void point_66bbb60d_8ca3_493f_be44_3746393a7343_After([In] object sender, [In] EventArgs args)
@@ -662,7 +662,7 @@ namespace AlvoDor.Generated
 		}
 
 		/// <summary>
-		/// End of ux: the climb scene plays next, or localVar_OnCart is set directly if that scene
+		/// End of sceneVar_Global_AutoWalkOnly_5: the climb scene plays next, or localVar_OnCart is set directly if that scene
 		/// is missing.
 		/// </summary>
 		public void point_5bc823c6_9c7f_4b80_8246_318a0d333518_After([In] object sender, [In] EventArgs args)

@@ -161,15 +161,15 @@ namespace AlvoDor.Generated
         /// this, so the graph has to keep the two flags consistent.
         /// </summary>
         public bool localVar_OnCart;
-        public Sequence ut;
+        public Sequence sceneVar_Qatar_MazeAxeWall_TalkMalachi_Wall_Operate_BeforeMakingHoles_2;
         public Sequence sceneVar_Qatar_Maze_TalkMalachi_EnterFromSmallTunnel;
-        public Sequence uu;
-        public Sequence uv;
+        public Sequence sceneVar_Global_AutoWalkOnly_2;
+        public Sequence sceneVar_Global_AutoWalkOnly_3;
         public Sequence sceneVar_Qatar_UndergroundMaze_Cart_Operate;
         public Sequence sceneVar_Qatar_UndergroundMaze_Cart_Operate_Climb;
         public Sequence sceneVar_Qatar_UndergroundMaze_Cart_Operate_ClimbDown;
-        public Sequence uw;
-        public Sequence ux;
+        public Sequence sceneVar_Global_AutoWalkOnly_4;
+        public Sequence sceneVar_Global_AutoWalkOnly_5;
         /// <summary>
         /// This variant and the next one cover using the pickaxe on the wall when the cart is not
         /// in place under it. Line 87 covers the case where the player is on the cart.
@@ -187,7 +187,7 @@ namespace AlvoDor.Generated
         public Sequence sceneVar_Qatar_MazeAxeWall_TalkMalachi_Opening_Operate_OnCartBeforeHoles;
         public Sequence sceneVar_Qatar_UndergroundMaze_HidePickaxe;
         public Sequence sceneVar_Qatar_UndergroundMaze_MalachiUseFlashlight;
-        public Sequence uy;
+        public Sequence sceneVar_Qatar_UndergroundMaze_Cart_Operate_ClimbDown_2;
         /// <summary>
         /// This sequence moves the cart to a set position, as opposed to the Operate sequences that
         /// play the climb.
@@ -212,7 +212,7 @@ namespace AlvoDor.Generated
         /// sequence on line 122.
         /// </summary>
         public Sequence sceneVar_Qatar_UndergroundMaze_SaveLoad_MalachiFlashLightSetUp;
-        public Sequence uz;
+        public Sequence sceneVar_Qatar_UndergroundMaze_SaveLoad_MalachiFlashLightSetUp_2;
         /// <summary>
         /// Nodes from here on are graph node instances, named by their node ids. Each one stands
         /// for exactly one node in the graph, so two fields of the same type are still different

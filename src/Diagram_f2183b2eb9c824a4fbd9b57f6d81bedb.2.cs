@@ -65,7 +65,7 @@ namespace AlvoDor.Generated
 			sceneVar_SolvePuzzle_Interaction = FindSceneObject("SolvePuzzle_Interaction");
 			sceneVar_Qatar_WheelPuzzle_CameraSwitchTo_WheelPuzzle = FindSceneBehaviorObject<ISequence>("Qatar_WheelPuzzle_CameraSwitchTo_WheelPuzzle");
 			// This resolves the same sequence name as the line above.
-			we = FindSceneBehaviorObject<ISequence>("Qatar_WheelPuzzle_CameraSwitchTo_WheelPuzzle");
+			sceneVar_Qatar_WheelPuzzle_CameraSwitchTo_WheelPuzzle_2 = FindSceneBehaviorObject<ISequence>("Qatar_WheelPuzzle_CameraSwitchTo_WheelPuzzle");
 			sceneVar_WheelPuzzle_DisplayImage1_mesh = FindSceneObject("WheelPuzzle_DisplayImage1_mesh");
 			sceneVar_WheelPuzzle_DisplayImage2_mesh = FindSceneObject("WheelPuzzle_DisplayImage2_mesh");
 			sceneVar_WheelPuzzle_DisplayImage3_mesh = FindSceneObject("WheelPuzzle_DisplayImage3_mesh");
@@ -104,11 +104,11 @@ namespace AlvoDor.Generated
 			sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera = FindSceneBehaviorObject<ISequence>("Qatar_WheelPuzzle_SwitchToVideoCamera");
 			// This resolves the same sequence name as
 			// sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera.
-			wf = FindSceneBehaviorObject<ISequence>("Qatar_WheelPuzzle_SwitchToVideoCamera");
+			sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera_2 = FindSceneBehaviorObject<ISequence>("Qatar_WheelPuzzle_SwitchToVideoCamera");
 			sceneVar_VideoScene_PlayCh7MalachiSearches2 = FindSceneBehaviorObject<ISequence>("VideoScene_PlayCh7MalachiSearches2");
 			// This resolves the same name as sceneVar_Global_FadeIn. It is the field the fade-in
 			// steps of the play handlers use.
-			wg = FindSceneBehaviorObject<ISequence>("Global_FadeIn");
+			sceneVar_Global_FadeIn_2 = FindSceneBehaviorObject<ISequence>("Global_FadeIn");
 			sceneVar_Global_MapInstantFadeOut = FindSceneBehaviorObject<ISequence>("Global_MapInstantFadeOut");
 			sceneVar_Qatar_WheelPuzzle_DisplayImage1_FadeIn = FindSceneBehaviorObject<ISequence>("Qatar_WheelPuzzle_DisplayImage1_FadeIn");
 			sceneVar_Qatar_WheelPuzzle_Wheel_DisplayImage1_FadeOut = FindSceneBehaviorObject<ISequence>("Qatar_WheelPuzzle_Wheel_DisplayImage1_FadeOut");
@@ -610,11 +610,11 @@ namespace AlvoDor.Generated
 						{
 							UnityEngine.Debug.Log("Play Sequence: null sequence");
 						
-							// wg is looked up under "Global_FadeIn", the same name as
+							// sceneVar_Global_FadeIn_2 is looked up under "Global_FadeIn", the same name as
 							// sceneVar_Global_FadeIn.
-							if (wg != null)
+							if (sceneVar_Global_FadeIn_2 != null)
 							{
-								wg.Play(point_39f9c741_427d_4f69_b972_d34ec561d6f9_After);
+								sceneVar_Global_FadeIn_2.Play(point_39f9c741_427d_4f69_b972_d34ec561d6f9_After);
 							}
 							else
 							{
@@ -628,13 +628,13 @@ namespace AlvoDor.Generated
 			}
 			if (flow_bca5cd0d_4aeb_4333_a743_f9d994cc84f1_.Otherwise)
 			{
-				// we is looked up under the same name as
+				// sceneVar_Qatar_WheelPuzzle_CameraSwitchTo_WheelPuzzle_2 is looked up under the same name as
 				// sceneVar_Qatar_WheelPuzzle_CameraSwitchTo_WheelPuzzle. Its Play has no callback,
 				// so the handlers below run at once in both branches, whether or not the sequence
 				// exists.
-				if (we != null)
+				if (sceneVar_Qatar_WheelPuzzle_CameraSwitchTo_WheelPuzzle_2 != null)
 				{
-					we.Play(null);
+					sceneVar_Qatar_WheelPuzzle_CameraSwitchTo_WheelPuzzle_2.Play(null);
 					
 					that.point_46a4c1e8_b7d6_4354_a7d7_e6832d59879d_In(sender, null);
 					that.point_cb9ae05d_dc07_4b73_b386_b4381f536b5c_Wait(sender, null);
@@ -679,9 +679,9 @@ namespace AlvoDor.Generated
 				{
 					UnityEngine.Debug.Log("Play Sequence: null sequence");
 				
-					if (wg != null)
+					if (sceneVar_Global_FadeIn_2 != null)
 					{
-						wg.Play(point_39f9c741_427d_4f69_b972_d34ec561d6f9_After);
+						sceneVar_Global_FadeIn_2.Play(point_39f9c741_427d_4f69_b972_d34ec561d6f9_After);
 					}
 					else
 					{

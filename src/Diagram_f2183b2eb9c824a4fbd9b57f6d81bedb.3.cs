@@ -9,7 +9,7 @@ namespace AlvoDor.Generated
 	public partial class Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb : Context
 	{
 		/// <summary>
-		/// Entry. The camera switch comes first, then wg, then the intro flow. If a sequence is
+		/// Entry. The camera switch comes first, then sceneVar_Global_FadeIn_2, then the intro flow. If a sequence is
 		/// missing, the chain skips to the next step so entry always reaches the intro flow.
 		/// </summary>
 		public void point_d06260f6_e631_47fd_8786_479aa2d9c35a_After([In] object sender, [In] EventArgs args)
@@ -22,9 +22,9 @@ namespace AlvoDor.Generated
 			else
 			{
 				Debug.Log("Play Sequence: null sequence");
-				if (this.wg != null)
+				if (this.sceneVar_Global_FadeIn_2 != null)
 				{
-					((ISequence)this.wg).Play(new SequenceEnded(this.point_39f9c741_427d_4f69_b972_d34ec561d6f9_After));
+					((ISequence)this.sceneVar_Global_FadeIn_2).Play(new SequenceEnded(this.point_39f9c741_427d_4f69_b972_d34ec561d6f9_After));
 				}
 				else
 				{
@@ -37,9 +37,9 @@ namespace AlvoDor.Generated
 		public void point_c2915d09_3311_428e_a559_5f4bf3e7b0a5_After([In] object sender, [In] EventArgs args)
 		{
 			Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb _this = this;
-			if (this.wg != null)
+			if (this.sceneVar_Global_FadeIn_2 != null)
 			{
-				((ISequence)this.wg).Play(new SequenceEnded(this.point_39f9c741_427d_4f69_b972_d34ec561d6f9_After));
+				((ISequence)this.sceneVar_Global_FadeIn_2).Play(new SequenceEnded(this.point_39f9c741_427d_4f69_b972_d34ec561d6f9_After));
 			}
 			else
 			{

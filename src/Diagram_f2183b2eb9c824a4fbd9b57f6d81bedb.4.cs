@@ -27,9 +27,9 @@ namespace AlvoDor.Generated
                 if(sceneVar_VideoScene_PlayCh7MalachiSearches2 != null)
                 {
                     sceneVar_VideoScene_PlayCh7MalachiSearches2.Play(point_b8f717ac_ad39_4fb9_83ef_d58c4feeda94_After);
-                    if(wf != null)
+                    if(sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera_2 != null)
                     {
-                        wf.Play(null);
+                        sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera_2.Play(null);
                     }
                     else
                     {
@@ -39,9 +39,9 @@ namespace AlvoDor.Generated
                 else
                 {
                     Debug.Log("Play Sequence: null sequence");
-                    if(wf != null)
+                    if(sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera_2 != null)
                     {
-                        wf.Play(null);
+                        sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera_2.Play(null);
                     }
                     else
                     {

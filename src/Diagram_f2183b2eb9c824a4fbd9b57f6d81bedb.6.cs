@@ -184,18 +184,18 @@ namespace AlvoDor.Generated
         public void point_607ccaba_3d4f_412c_ba3c_943bc6a7d823_After([System.Runtime.InteropServices.In] object sender, [System.Runtime.InteropServices.In] global::System.EventArgs args)
         {
             // When the video sequence exists, going to the maze and changing the hint pages is
-            // deferred to its completion callback, while wf starts right away next to the video.
-            // When the video is missing, wf, the maze sequence and both hint page changes all run
+            // deferred to its completion callback, while sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera_2 starts right away next to the video.
+            // When the video is missing, sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera_2, the maze sequence and both hint page changes all run
             // at once in this call.
             Diagram_f2183b2eb9c824a4fbd9b57f6d81bedb _this = this;
             if (sceneVar_VideoScene_PlayCh7MalachiSearches2 != null)
             {
                 ((global::Melnoro.Sequence.ISequence)sceneVar_VideoScene_PlayCh7MalachiSearches2).Play(_this.point_b8f717ac_ad39_4fb9_83ef_d58c4feeda94_After);
-                // wf plays whatever the video lookup gave, so a missing wf only logs and never
+                // sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera_2 plays whatever the video lookup gave, so a missing sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera_2 only logs and never
                 // blocks the video callback.
-                if (wf != null)
+                if (sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera_2 != null)
                 {
-                    ((global::Melnoro.Sequence.ISequence)wf).Play(null);
+                    ((global::Melnoro.Sequence.ISequence)sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera_2).Play(null);
                 }
                 else
                 {
@@ -205,9 +205,9 @@ namespace AlvoDor.Generated
             else
             {
                 global::UnityEngine.Debug.Log("Play Sequence: null sequence");
-                if (wf != null)
+                if (sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera_2 != null)
                 {
-                    ((global::Melnoro.Sequence.ISequence)wf).Play(null);
+                    ((global::Melnoro.Sequence.ISequence)sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera_2).Play(null);
                 }
                 else
                 {

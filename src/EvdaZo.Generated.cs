@@ -8,15 +8,15 @@ namespace AlvoDor.Generated
         public void point_5b5ce0e8_78e1_4d8e_88fc_f32d6d56b5ec_After([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
             // Each Play is null-guarded on its own. Both branches repeat the later steps, so a
             // missing sequence only logs and never skips what follows. The order is always
-            // PlaceDavidOnBed, then DavidSitting, then fb.
+            // PlaceDavidOnBed, then DavidSitting, then sceneVar_Cairo_HostelRoom_SwitchMusic_2.
             if ((sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed != null)) {
                 ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_MalachiHotel_PlaceDavidOnBed)).Play(null);
                 if ((sceneVar_Cairo_HostelRoom_DavidSitting != null)) {
                     ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_HostelRoom_DavidSitting)).Play(null);
-                    // fb plays last in this chain, so it runs after DavidSitting whenever both are
+                    // sceneVar_Cairo_HostelRoom_SwitchMusic_2 plays last in this chain, so it runs after DavidSitting whenever both are
                     // present.
-                    if ((fb != null)) {
-                        ((Melnoro.Sequence.ISequence)(fb)).Play(null);
+                    if ((sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)) {
+                        ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_HostelRoom_SwitchMusic_2)).Play(null);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -24,8 +24,8 @@ namespace AlvoDor.Generated
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((fb != null)) {
-                        ((Melnoro.Sequence.ISequence)(fb)).Play(null);
+                    if ((sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)) {
+                        ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_HostelRoom_SwitchMusic_2)).Play(null);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -34,12 +34,12 @@ namespace AlvoDor.Generated
             }
             else {
                 // Same steps as the branch above, reached when PlaceDavidOnBed is missing, so
-                // DavidSitting and fb still play.
+                // DavidSitting and sceneVar_Cairo_HostelRoom_SwitchMusic_2 still play.
                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                 if ((sceneVar_Cairo_HostelRoom_DavidSitting != null)) {
                     ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_HostelRoom_DavidSitting)).Play(null);
-                    if ((fb != null)) {
-                        ((Melnoro.Sequence.ISequence)(fb)).Play(null);
+                    if ((sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)) {
+                        ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_HostelRoom_SwitchMusic_2)).Play(null);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -47,8 +47,8 @@ namespace AlvoDor.Generated
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
-                    if ((fb != null)) {
-                        ((Melnoro.Sequence.ISequence)(fb)).Play(null);
+                    if ((sceneVar_Cairo_HostelRoom_SwitchMusic_2 != null)) {
+                        ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_HostelRoom_SwitchMusic_2)).Play(null);
                     }
                     else {
                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -83,15 +83,15 @@ namespace AlvoDor.Generated
             // the outcome.
             self.point_353d9866_90e0_41a6_b91d_597db9f2b3b9_In(sender, default(System.EventArgs));
             if (localVar_CanSwitchToJacketedMal) {
-                if ((ff != null)) {
-                    ((Melnoro.Sequence.ISequence)(ff)).Play(null);
+                if ((sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_3 != null)) {
+                    ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_3)).Play(null);
                 }
                 else {
                     UnityEngine.Debug.Log("Play Sequence: null sequence");
                 }
             }
             else {
-                // The map button is turned on only when ff is not chosen. When ff plays, this
+                // The map button is turned on only when sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_3 is not chosen. When sceneVar_Cairo_MalachiHotel_TeleportMalachiForDay_3 plays, this
                 // method leaves the button as it was, and it never sets the button back to false.
                 _GlobalVariables_.IsMapButtonEnabled = true;
             }
@@ -132,7 +132,7 @@ namespace AlvoDor.Generated
         
         public void point_0d08349e_11bc_4780_8a7f_4d246e21cb88_Out([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args) {
             // Nothing plays unless the suitcase is on the bed, even when localVar_SuitcaseOpen is
-            // set. When open, the order is ShowSuitcaseOpen, er, then eq. When closed, only the
+            // set. When open, the order is ShowSuitcaseOpen, sceneVar_Cairo_MalachiHotel_HideSuitcaseInteraction_2, then sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2. When closed, only the
             // closeup interaction plays.
             if (localVar_SuitcaseOnBed) {
                 if ((sceneVar_Cairo_MalachiHotel_SuitcaseOnBed != null)) {
@@ -140,15 +140,15 @@ namespace AlvoDor.Generated
                     if (localVar_SuitcaseOpen) {
                         if ((sceneVar_Cairo_MalachiHotel_ShowSuitcaseOpen != null)) {
                             ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_MalachiHotel_ShowSuitcaseOpen)).Play(null);
-                            if ((er != null)) {
-                                ((Melnoro.Sequence.ISequence)(er)).Play(null);
-                                // eq depends only on the gun being OnHand. Every branch repeats
-                                // this check, so a missing ShowSuitcaseOpen or er does not stop
+                            if ((sceneVar_Cairo_MalachiHotel_HideSuitcaseInteraction_2 != null)) {
+                                ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_MalachiHotel_HideSuitcaseInteraction_2)).Play(null);
+                                // sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2 depends only on the gun being OnHand. Every branch repeats
+                                // this check, so a missing ShowSuitcaseOpen or sceneVar_Cairo_MalachiHotel_HideSuitcaseInteraction_2 does not stop
                                 // it.
                                 var tmp2 = _GlobalVariables_.Ch2_Gun.Status;
                                 if ((tmp2 == Melnoro.Gameplay.InventoryItemStatus.OnHand)) {
-                                    if ((eq != null)) {
-                                        ((Melnoro.Sequence.ISequence)(eq)).Play(null);
+                                    if ((sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2 != null)) {
+                                        ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2)).Play(null);
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -156,12 +156,12 @@ namespace AlvoDor.Generated
                                 }
                             }
                             else {
-                                // er is missing here, but the gun check still runs so eq can play.
+                                // sceneVar_Cairo_MalachiHotel_HideSuitcaseInteraction_2 is missing here, but the gun check still runs so sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2 can play.
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 var tmp3 = _GlobalVariables_.Ch2_Gun.Status;
                                 if ((tmp3 == Melnoro.Gameplay.InventoryItemStatus.OnHand)) {
-                                    if ((eq != null)) {
-                                        ((Melnoro.Sequence.ISequence)(eq)).Play(null);
+                                    if ((sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2 != null)) {
+                                        ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2)).Play(null);
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -170,15 +170,15 @@ namespace AlvoDor.Generated
                             }
                         }
                         else {
-                            // ShowSuitcaseOpen is missing, but er and the gun check still run in
+                            // ShowSuitcaseOpen is missing, but sceneVar_Cairo_MalachiHotel_HideSuitcaseInteraction_2 and the gun check still run in
                             // the same order.
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
-                            if ((er != null)) {
-                                ((Melnoro.Sequence.ISequence)(er)).Play(null);
+                            if ((sceneVar_Cairo_MalachiHotel_HideSuitcaseInteraction_2 != null)) {
+                                ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_MalachiHotel_HideSuitcaseInteraction_2)).Play(null);
                                 var tmp4 = _GlobalVariables_.Ch2_Gun.Status;
                                 if ((tmp4 == Melnoro.Gameplay.InventoryItemStatus.OnHand)) {
-                                    if ((eq != null)) {
-                                        ((Melnoro.Sequence.ISequence)(eq)).Play(null);
+                                    if ((sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2 != null)) {
+                                        ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2)).Play(null);
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -189,8 +189,8 @@ namespace AlvoDor.Generated
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 var tmp5 = _GlobalVariables_.Ch2_Gun.Status;
                                 if ((tmp5 == Melnoro.Gameplay.InventoryItemStatus.OnHand)) {
-                                    if ((eq != null)) {
-                                        ((Melnoro.Sequence.ISequence)(eq)).Play(null);
+                                    if ((sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2 != null)) {
+                                        ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2)).Play(null);
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -213,12 +213,12 @@ namespace AlvoDor.Generated
                     if (localVar_SuitcaseOpen) {
                         if ((sceneVar_Cairo_MalachiHotel_ShowSuitcaseOpen != null)) {
                             ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_MalachiHotel_ShowSuitcaseOpen)).Play(null);
-                            if ((er != null)) {
-                                ((Melnoro.Sequence.ISequence)(er)).Play(null);
+                            if ((sceneVar_Cairo_MalachiHotel_HideSuitcaseInteraction_2 != null)) {
+                                ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_MalachiHotel_HideSuitcaseInteraction_2)).Play(null);
                                 var tmp6 = _GlobalVariables_.Ch2_Gun.Status;
                                 if ((tmp6 == Melnoro.Gameplay.InventoryItemStatus.OnHand)) {
-                                    if ((eq != null)) {
-                                        ((Melnoro.Sequence.ISequence)(eq)).Play(null);
+                                    if ((sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2 != null)) {
+                                        ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2)).Play(null);
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -229,8 +229,8 @@ namespace AlvoDor.Generated
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 var tmp7 = _GlobalVariables_.Ch2_Gun.Status;
                                 if ((tmp7 == Melnoro.Gameplay.InventoryItemStatus.OnHand)) {
-                                    if ((eq != null)) {
-                                        ((Melnoro.Sequence.ISequence)(eq)).Play(null);
+                                    if ((sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2 != null)) {
+                                        ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2)).Play(null);
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -240,12 +240,12 @@ namespace AlvoDor.Generated
                         }
                         else {
                             UnityEngine.Debug.Log("Play Sequence: null sequence");
-                            if ((er != null)) {
-                                ((Melnoro.Sequence.ISequence)(er)).Play(null);
+                            if ((sceneVar_Cairo_MalachiHotel_HideSuitcaseInteraction_2 != null)) {
+                                ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_MalachiHotel_HideSuitcaseInteraction_2)).Play(null);
                                 var tmp8 = _GlobalVariables_.Ch2_Gun.Status;
                                 if ((tmp8 == Melnoro.Gameplay.InventoryItemStatus.OnHand)) {
-                                    if ((eq != null)) {
-                                        ((Melnoro.Sequence.ISequence)(eq)).Play(null);
+                                    if ((sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2 != null)) {
+                                        ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2)).Play(null);
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");
@@ -256,8 +256,8 @@ namespace AlvoDor.Generated
                                 UnityEngine.Debug.Log("Play Sequence: null sequence");
                                 var tmp9 = _GlobalVariables_.Ch2_Gun.Status;
                                 if ((tmp9 == Melnoro.Gameplay.InventoryItemStatus.OnHand)) {
-                                    if ((eq != null)) {
-                                        ((Melnoro.Sequence.ISequence)(eq)).Play(null);
+                                    if ((sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2 != null)) {
+                                        ((Melnoro.Sequence.ISequence)(sceneVar_Cairo_MalachiHotel_ShowGunInteraction_2)).Play(null);
                                     }
                                     else {
                                         UnityEngine.Debug.Log("Play Sequence: null sequence");

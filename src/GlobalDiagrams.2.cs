@@ -80,19 +80,19 @@ namespace AlvoDor.Generated
 			// The same four names looked up just above are fetched again into separate fields.
 			// Each field gets its own lookup, so removing one assignment leaves that field unset
 			// even though another field holds a result for the same name.
-			this.ag = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_TakeOut");
-			this.ah = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_HoldtoTalk");
-			this.ai = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_TalktoHold");
-			this.aj = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_PutAway");
+			this.sceneVar_General_CellPhone_TakeOut_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_TakeOut");
+			this.sceneVar_General_CellPhone_HoldtoTalk_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_HoldtoTalk");
+			this.sceneVar_General_CellPhone_TalktoHold_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_TalktoHold");
+			this.sceneVar_General_CellPhone_PutAway_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_PutAway");
 			this.sceneVar_General_Call_SFX_RingPickup = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Call_SFX_RingPickup");
 			this.sceneVar_General_Call_SFX_Hangup = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Call_SFX_Hangup");
 			// This repeats the hang-up lookup from the line above into a second field, in the same
 			// way as the cellphone fields.
-			this.ak = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Call_SFX_Hangup");
+			this.sceneVar_General_Call_SFX_Hangup_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Call_SFX_Hangup");
 			this.sceneVar_Global_SwitchToMainCam = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
-			this.al = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
+			this.sceneVar_Global_SwitchToMainCam_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
 			this.sceneVar_Global_LoadCellphone = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_LoadCellphone");
-			this.am = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_LoadCellphone");
+			this.sceneVar_Global_LoadCellphone_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_LoadCellphone");
 			this.sceneVar_General_Cellphone_Search_CaptainDavidLivingstonWalker = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Cellphone_Search_CaptainDavidLivingstonWalker");
 			this.sceneVar_General_Cellphone_Search_CaptainDavidWalker = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Cellphone_Search_CaptainDavidWalker");
 			this.sceneVar_General_Cellphone_Search_DavidLivingstonWalker = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_Cellphone_Search_DavidLivingstonWalker");
@@ -124,21 +124,21 @@ namespace AlvoDor.Generated
 			// This block of two-letter fields repeats earlier lookups, in some cases several times
 			// for the same name, such as the TakeOut name, which is fetched four times in this
 			// method. Each field keeps whatever its own call returns.
-			this.an = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_HoldtoTalk");
-			this.ao = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_PutAway");
-			this.ap = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_TakeOut");
-			this.aq = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_TalktoHold");
-			this.ar = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_HoldtoTalk");
-			this.at = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_PutAway");
-			this.au = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_TakeOut");
-			this.av = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_TalktoHold");
-			this.aw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
-			this.ax = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_LoadCellphone");
-			this.ay = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_TakeOut");
-			this.az = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_HoldtoTalk");
-			this.ba = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_TalktoHold");
-			this.bb = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_PutAway");
-			this.bc = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_LoadCellphone");
+			this.sceneVar_General_CellPhone_HoldtoTalk_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_HoldtoTalk");
+			this.sceneVar_General_CellPhone_PutAway_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_PutAway");
+			this.sceneVar_General_CellPhone_TakeOut_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_TakeOut");
+			this.sceneVar_General_CellPhone_TalktoHold_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_TalktoHold");
+			this.sceneVar_General_CellPhone_HoldtoTalk_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_HoldtoTalk");
+			this.sceneVar_General_CellPhone_PutAway_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_PutAway");
+			this.sceneVar_General_CellPhone_TakeOut_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_TakeOut");
+			this.sceneVar_General_CellPhone_TalktoHold_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_TalktoHold");
+			this.sceneVar_Global_SwitchToMainCam_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
+			this.sceneVar_Global_LoadCellphone_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_LoadCellphone");
+			this.sceneVar_General_CellPhone_TakeOut_5 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_TakeOut");
+			this.sceneVar_General_CellPhone_HoldtoTalk_5 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_HoldtoTalk");
+			this.sceneVar_General_CellPhone_TalktoHold_5 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_TalktoHold");
+			this.sceneVar_General_CellPhone_PutAway_5 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("General_CellPhone_PutAway");
+			this.sceneVar_Global_LoadCellphone_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_LoadCellphone");
 			this.sceneVar_Global_TalkMalachi_CallMale_NoNeed = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TalkMalachi_CallMale_NoNeed");
 			this.sceneVar_Paris_General_Ch4_TalkMalachi_RarickSearch = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_General_Ch4_TalkMalachi_RarickSearch");
 			this.sceneVar_Paris_General_Ch4_TalkMalachi_MontFroiSearch_AfterArchives = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_General_Ch4_TalkMalachi_MontFroiSearch_AfterArchives");
@@ -147,8 +147,8 @@ namespace AlvoDor.Generated
 			this.sceneVar_Manhattan_General_Ch3_TextDexter_Part2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_General_Ch3_TextDexter_Part2");
 			this.sceneVar_Manhattan_General_Ch3_TextDexter_Part1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_General_Ch3_TextDexter_Part1");
 			// These two repeat the "NoNeed" lookups just above into separate fields.
-			this.bd = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TalkMalachi_CallMale_NoNeed");
-			this.be = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TalkMalachi_TextMale_NoNeed");
+			this.sceneVar_Global_TalkMalachi_CallMale_NoNeed_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TalkMalachi_CallMale_NoNeed");
+			this.sceneVar_Global_TalkMalachi_TextMale_NoNeed_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TalkMalachi_TextMale_NoNeed");
 			this.sceneVar_HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Married = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Dossier_HeleneBernadotte_DataPoint_Married");
 			this.sceneVar_Zurich_General_Ch5_TalkMalachi_OpenHeleneDossier_FirstTime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_General_Ch5_TalkMalachi_OpenHeleneDossier_FirstTime");
 			this.sceneVar_Manhattan_General_Ch3_CallProfessorReed_AfterHangUp = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_General_Ch3_CallProfessorReed_AfterHangUp");
@@ -157,8 +157,8 @@ namespace AlvoDor.Generated
 			this.sceneVar_Global_CellphoneTextBuzz = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_CellphoneTextBuzz");
 			// The text-buzz sequence is fetched three times: once into the named field and once
 			// into each of these two fields.
-			this.bf = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_CellphoneTextBuzz");
-			this.bg = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_CellphoneTextBuzz");
+			this.sceneVar_Global_CellphoneTextBuzz_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_CellphoneTextBuzz");
+			this.sceneVar_Global_CellphoneTextBuzz_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_CellphoneTextBuzz");
 			this.sceneVar_Paris_General_Ch4_TalkMalachi_DavidDossier_OpenFirstTime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_General_Ch4_TalkMalachi_DavidDossier_OpenFirstTime");
 			this.sceneVar_HintBook_AddPage_Dossier_Reichart_DataPoint_Doctor = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Dossier_Reichart_DataPoint_Doctor");
 			this.sceneVar_HintBook_AddPage_Dossier_Reichart_DataPoint_Olympics = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Dossier_Reichart_DataPoint_Olympics");
@@ -174,11 +174,11 @@ namespace AlvoDor.Generated
 			this.sceneVar_HintBook_AddPage_Paris_Catacombs_AskBarista = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Paris_Catacombs_AskBarista");
 			this.sceneVar_HintBook_AddPage_Dossier_Reichart_DataPoint_Wife = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Dossier_Reichart_DataPoint_Wife");
 			this.sceneVar_HintBook_RemovePage_Zurich_HelenesCellphone_TraceNumber = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Zurich_HelenesCellphone_TraceNumber");
-			// "Global_TalkMalachi_TextMale_NoNeed" is fetched into both bi and bj, in addition to
-			// the earlier be and the named field.
-			this.bh = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TalkMalachi_CallMale_NoNeed");
-			this.bi = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TalkMalachi_TextMale_NoNeed");
-			this.bj = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TalkMalachi_TextMale_NoNeed");
+			// "Global_TalkMalachi_TextMale_NoNeed" is fetched into both sceneVar_Global_TalkMalachi_TextMale_NoNeed_3 and sceneVar_Global_TalkMalachi_TextMale_NoNeed_4, in addition to
+			// the earlier sceneVar_Global_TalkMalachi_TextMale_NoNeed_2 and the named field.
+			this.sceneVar_Global_TalkMalachi_CallMale_NoNeed_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TalkMalachi_CallMale_NoNeed");
+			this.sceneVar_Global_TalkMalachi_TextMale_NoNeed_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TalkMalachi_TextMale_NoNeed");
+			this.sceneVar_Global_TalkMalachi_TextMale_NoNeed_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TalkMalachi_TextMale_NoNeed");
 			this.sceneVar_HintBook_RemovePage_Qatar_MilitaryCamp_ResearchFortress = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Qatar_MilitaryCamp_ResearchFortress");
 			this.sceneVar_HintBook_AddPage_Qatar_MilitaryCamp_FindEntrance = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Qatar_MilitaryCamp_FindEntrance");
 			this.sceneVar_Venice_General_AnalyzeDoneBeforeFeloneFinished = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Venice_General_AnalyzeDoneBeforeFeloneFinished");
@@ -192,7 +192,7 @@ namespace AlvoDor.Generated
 			this.sceneVar_WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_EnterFirstTime_MalachiComment = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_EnterFirstTime_MalachiComment");
 			this.sceneVar_Global_MapInstantFadeOut = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_MapInstantFadeOut");
 			this.sceneVar_WashingtonDC_Map_ToDominiqueCondo = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("WashingtonDC_Map_ToDominiqueCondo");
-			this.bk = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
+			this.sceneVar_Global_SwitchToMainCam_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
 			this.sceneVar_Manhattan_General_Ch6_FinishReichartAnalysis_Part1 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_General_Ch6_FinishReichartAnalysis_Part1");
 			this.sceneVar_Manhattan_General_Ch6_FinishReichartAnalysis_Part2_AfterMoleFile = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_General_Ch6_FinishReichartAnalysis_Part2_AfterMoleFile");
 			this.sceneVar_Manhattan_General_Ch6_FinishReichartAnalysis_Part2_BeforeMoleFile = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_General_Ch6_FinishReichartAnalysis_Part2_BeforeMoleFile");
@@ -231,7 +231,7 @@ namespace AlvoDor.Generated
 			this.localVar_FreyrePointsFound = 0;
 			// This fetches the same stairs analysis name as the line two above into a two-letter
 			// field.
-			this.bl = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_Stairs_TalkMalachi_Helene_Analyze");
+			this.sceneVar_Zurich_Stairs_TalkMalachi_Helene_Analyze_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_Stairs_TalkMalachi_Helene_Analyze");
 			this.sceneVar_HintBook_AddPage_Dossier_Carter_DataPoint_Command = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Dossier_Carter_DataPoint_Command");
 			this.sceneVar_HintBook_AddPage_Manhattan_VIPBadge_GetBadge = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Manhattan_VIPBadge_GetBadge");
 			this.sceneVar_HintBook_AddPage_Manhattan_VIPBadge_DistractMan = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Manhattan_VIPBadge_DistractMan");
@@ -263,20 +263,20 @@ namespace AlvoDor.Generated
 			this.sceneVar_Global_SwitchCameraBack = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 			this.sceneVar_Cairo_General_DestroyHostelCardCloseup = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Cairo_General_DestroyHostelCardCloseup");
 			// The two-letter fields from here on again repeat names already fetched.
-			// "Global_SwitchCameraBack" alone is looked up many times, into bo, bp, bq, br, bs,
-			// bt, bu and bv, as well as the named field.
-			this.bm = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchControlToDavid");
-			this.bn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchControlToMalachi");
-			this.bo = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
-			this.bp = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
-			this.bq = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
+			// "Global_SwitchCameraBack" alone is looked up many times, into sceneVar_Global_SwitchCameraBack_2, sceneVar_Global_SwitchCameraBack_3, sceneVar_Global_SwitchCameraBack_4, sceneVar_Global_SwitchCameraBack_5, sceneVar_Global_SwitchCameraBack_6,
+			// sceneVar_Global_SwitchCameraBack_7, sceneVar_Global_SwitchCameraBack_8 and sceneVar_Global_SwitchCameraBack_9, as well as the named field.
+			this.sceneVar_Global_SwitchControlToDavid_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchControlToDavid");
+			this.sceneVar_Global_SwitchControlToMalachi_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchControlToMalachi");
+			this.sceneVar_Global_SwitchCameraBack_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
+			this.sceneVar_Global_SwitchCameraBack_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
+			this.sceneVar_Global_SwitchCameraBack_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 			this.sceneVar_Inventory_DestroyAmandPhoto = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyAmandPhoto");
 			this.sceneVar_Inventory_DestroyMontFroiPhoto = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyMontFroiPhoto");
 			this.sceneVar_Inventory_DestroyCarterNewspaper = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyCarterNewspaper");
 			this.sceneVar_Paris_Bibliotheque_BookDrop_BookTakeUsePhone = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_BookDrop_BookTakeUsePhone");
 			// This is another separate lookup of the camera-back sequence, placed just before the
 			// phone destroy sequence that follows it.
-			this.br = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
+			this.sceneVar_Global_SwitchCameraBack_5 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 			this.sceneVar_Inventory_DestroyAlessandraPhone = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyAlessandraPhone");
 			this.sceneVar_Inventory_TalkMalachi_MontFroiPhotoCloseup_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_MontFroiPhotoCloseup_Look");
 			this.sceneVar_Inventory_TalkMalachi_StArmandPhotoCloseup_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_StArmandPhotoCloseup_Look");
@@ -286,15 +286,15 @@ namespace AlvoDor.Generated
 			this.sceneVar_Inventory_TalkMalachi_AlessandraPhone_Look_NotSentMessage = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_AlessandraPhone_Look_NotSentMessage");
 			this.sceneVar_Inventory_TalkMalachi_AlessandraPhone_Look_SentMessage_HaventGivenBouquet = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_AlessandraPhone_Look_SentMessage_HaventGivenBouquet");
 			this.sceneVar_Inventory_TalkMalachi_AlessandraPhone_Look_SentMessage_GivenBouquet = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_AlessandraPhone_Look_SentMessage_GivenBouquet");
-			this.bs = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
+			this.sceneVar_Global_SwitchCameraBack_6 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 			this.sceneVar_Inventory_DestroyDivorceArticle = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyDivorceArticle");
-			this.bt = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
+			this.sceneVar_Global_SwitchCameraBack_7 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 			this.sceneVar_Inventory_DestroyEngagementBrokenArticle = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyEngagementBrokenArticle");
-			this.bu = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
+			this.sceneVar_Global_SwitchCameraBack_8 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 			this.sceneVar_Inventory_DestroyEngagementArticle = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyEngagementArticle");
 			this.sceneVar_HintBook_RemovePage_Zurich_AlessandrasMeeting_GetUnknownToMeeting = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Zurich_AlessandrasMeeting_GetUnknownToMeeting");
 			this.sceneVar_Inventory_TalkMalachi_NewspaperCarter_Zoom_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_NewspaperCarter_Zoom_Look");
-			this.bv = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
+			this.sceneVar_Global_SwitchCameraBack_9 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchCameraBack");
 			this.sceneVar_Inventory_DestroyMalachiFileCloseup = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_DestroyMalachiFileCloseup");
 			this.sceneVar_Inventory_TalkMalachi_Quarter_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Quarter_Look");
 			this.sceneVar_Inventory_TalkMalachi_IPod_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_IPod_Look");
@@ -313,7 +313,7 @@ namespace AlvoDor.Generated
 			this.sceneVar_Inventory_ZoomIntoCarterNewspaper = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_ZoomIntoCarterNewspaper");
 			// This repeats the Carter newspaper zoom lookup from earlier in the method into its
 			// own field.
-			this.bw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_NewspaperCarter_Zoom_Look");
+			this.sceneVar_Inventory_TalkMalachi_NewspaperCarter_Zoom_Look_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_NewspaperCarter_Zoom_Look");
 			this.sceneVar_Inventory_TalkDavid_JumpropesGrapplingHook_Combine = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkDavid_JumpropesGrapplingHook_Combine");
 			this.sceneVar_Inventory_TalkMalachi_VIPPass_UseSuperGlue = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_VIPPass_UseSuperGlue");
 			this.sceneVar_Inventory_TalkMalachi_Bouquet_UseItem_CalligraphyPen = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Bouquet_UseItem_CalligraphyPen");
@@ -322,10 +322,10 @@ namespace AlvoDor.Generated
 			this.sceneVar_Inventory_TalkMalachi_Bouquet_UseItem_CalligraphyPen_ForgiveMe = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Bouquet_UseItem_CalligraphyPen_ForgiveMe");
 			this.sceneVar_Inventory_TalkMalachi_Bouquet_UseItem_CalligraphyPen_LoveYou = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Bouquet_UseItem_CalligraphyPen_LoveYou");
 			this.sceneVar_Inventory_TalkMalachi_Bouquet_UseItem_CalligraphyPen_YouKnowYouWantIt = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Bouquet_UseItem_CalligraphyPen_YouKnowYouWantIt");
-			// The ribbon-combine sequence is fetched into three separate fields, bx, bz and ca.
-			this.bx = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Jasmine_UseItem_Ribbon");
-			this.bz = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Jasmine_UseItem_Ribbon");
-			this.ca = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Jasmine_UseItem_Ribbon");
+			// The ribbon-combine sequence is fetched into three separate fields, sceneVar_Inventory_TalkMalachi_Jasmine_UseItem_Ribbon_2, sceneVar_Inventory_TalkMalachi_Jasmine_UseItem_Ribbon_3 and sceneVar_Inventory_TalkMalachi_Jasmine_UseItem_Ribbon_4.
+			this.sceneVar_Inventory_TalkMalachi_Jasmine_UseItem_Ribbon_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Jasmine_UseItem_Ribbon");
+			this.sceneVar_Inventory_TalkMalachi_Jasmine_UseItem_Ribbon_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Jasmine_UseItem_Ribbon");
+			this.sceneVar_Inventory_TalkMalachi_Jasmine_UseItem_Ribbon_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Jasmine_UseItem_Ribbon");
 			this.sceneVar_HintBook_RemovePage_Zurich_AlessandrasMeeting_MakeBouquet = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Zurich_AlessandrasMeeting_MakeBouquet");
 			this.sceneVar_Manhattan_MalachiApartment_TalkDavid_MalachiBalcony_UseItem_SingleRope = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Manhattan_MalachiApartment_TalkDavid_MalachiBalcony_UseItem_SingleRope");
 			this.sceneVar_Inventory_TalkMalachi_AlfonseLedger_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_AlfonseLedger_Look");
@@ -357,8 +357,8 @@ namespace AlvoDor.Generated
 			this.sceneVar_Inventory_ZoomIntoMontFroiPhoto = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_ZoomIntoMontFroiPhoto");
 			this.sceneVar_Inventory_ZoomIntoAlessandraPhone = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_ZoomIntoAlessandraPhone");
 			this.sceneVar_Inventory_TalkMalachi_AlessandraPhone_Zoom = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_AlessandraPhone_Zoom");
-			// This repeats the phone close-up response lookup into cb.
-			this.cb = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_AlessandraPhoneCloseup_ShowMalResponse");
+			// This repeats the phone close-up response lookup into sceneVar_Inventory_AlessandraPhoneCloseup_ShowMalResponse_2.
+			this.sceneVar_Inventory_AlessandraPhoneCloseup_ShowMalResponse_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_AlessandraPhoneCloseup_ShowMalResponse");
 			this.sceneVar_Zurich_Stairs_TalkMalachi_Key_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Zurich_Stairs_TalkMalachi_Key_Look");
 			this.sceneVar_Inventory_TalkMalachi_CoordinatePostIt_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_CoordinatePostIt_Look");
 			this.sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_FoundDivorceArticle = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_ComputerInset_FoundDivorceArticle");
@@ -372,8 +372,8 @@ namespace AlvoDor.Generated
 			this.sceneVar_Inventory_TalkMalachi_Peonies_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Peonies_Look");
 			this.sceneVar_Inventory_TalkMalachi_Roses_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Roses_Look");
 			this.sceneVar_Inventory_TalkMalachi_Bouquet_NotJasmine_Look = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Bouquet_NotJasmine_Look");
-			// This repeats the "HasMessage" bouquet lookup into cc.
-			this.cc = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Bouquet_Look_HasMessage");
+			// This repeats the "HasMessage" bouquet lookup into sceneVar_Inventory_TalkMalachi_Bouquet_Look_HasMessage_2.
+			this.sceneVar_Inventory_TalkMalachi_Bouquet_Look_HasMessage_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_Bouquet_Look_HasMessage");
 			this.sceneVar_HintBook_AddPage_Zurich_AlessandrasMeeting_GetUnknownToMeeting = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Zurich_AlessandrasMeeting_GetUnknownToMeeting");
 			this.sceneVar_HintBook_AddPage_Zurich_AlessandrasMeeting_GetAlessandraToMeeting = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Zurich_AlessandrasMeeting_GetAlessandraToMeeting");
 			this.sceneVar_HintBook_AddPage_Zurich_AlessandrasMeeting_LearnThreeGongs = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Zurich_AlessandrasMeeting_LearnThreeGongs");

@@ -185,7 +185,7 @@ namespace AlvoDor.Generated
         }
         public void point_f3ba8a6f_fff4_42a2_a89d_d50d52fb179b_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
-            flow_f3ba8a6f_fff4_42a2_a89d_d50d52fb179b_.In(this.ll, false);
+            flow_f3ba8a6f_fff4_42a2_a89d_d50d52fb179b_.In(this.sceneVar_BGMesh_MalachiApartment_MainRoom_Coat_mesh_4, false);
         }
         public void point_02d28873_bcfd_443c_bae0_16c608c159a5_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
@@ -228,7 +228,7 @@ namespace AlvoDor.Generated
         public void point_705c2bca_4035_4c09_afca_dfded90d6764_In([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)
         {
             // During the Ch6 panic attack, a dedicated operate response plays. At every other
-            // time, kr plays.
+            // time, sceneVar_Manhattan_MalachiApartment_TalkMalachi_BalconyDoors_Operate_2 plays.
             if (_GlobalVariables_.Ch6_DuringPanicAttack)
             {
                 if (this.sceneVar_Manhattan_MalachiApartmentBedroom_TalkMalachi_Ch6PanicAttack_AnythingButRings_Operate != null)
@@ -242,9 +242,9 @@ namespace AlvoDor.Generated
             }
             else
             {
-                if (this.kr != null)
+                if (this.sceneVar_Manhattan_MalachiApartment_TalkMalachi_BalconyDoors_Operate_2 != null)
                 {
-                    this.kr.Play();
+                    this.sceneVar_Manhattan_MalachiApartment_TalkMalachi_BalconyDoors_Operate_2.Play();
                 }
                 else
                 {
@@ -528,16 +528,16 @@ namespace AlvoDor.Generated
                         if (System.Collections.Generic.EqualityComparer<Melnoro.Gameplay.InventoryItemStatus>.Default.Equals(knifeStatus, Melnoro.Gameplay.InventoryItemStatus.Active)
                             || System.Collections.Generic.EqualityComparer<Melnoro.Gameplay.InventoryItemStatus>.Default.Equals(knifeStatus, Melnoro.Gameplay.InventoryItemStatus.Locked))
                         {
-                            // The marker is set before kn plays, so the rope-throw autowalk reads
+                            // The marker is set before sceneVar_Global_AutowalkDavidOnly_3 plays, so the rope-throw autowalk reads
                             // it.
                             _GlobalVariables_.AutoWalkMarker = "EventMarker_DavidBalconyRopeThrow";
-                            // This is a chain of three steps: kn, then the rope-with-hook
+                            // This is a chain of three steps: sceneVar_Global_AutowalkDavidOnly_3, then the rope-with-hook
                             // operation, then balcony deactivation together with ClimbStarted and
                             // the follow-up. A null sequence is logged and skipped, and the chain
-                            // never halts. The After handler for kn repeats this tail.
-                            if (this.kn != null)
+                            // never halts. The After handler for sceneVar_Global_AutowalkDavidOnly_3 repeats this tail.
+                            if (this.sceneVar_Global_AutowalkDavidOnly_3 != null)
                             {
-                                this.kn.Play(this.point_b68904be_226a_446f_ad95_9dc3f354e2a3_After);
+                                this.sceneVar_Global_AutowalkDavidOnly_3.Play(this.point_b68904be_226a_446f_ad95_9dc3f354e2a3_After);
                             }
                             else
                             {
@@ -586,14 +586,14 @@ namespace AlvoDor.Generated
                     else
                     {
                         // With the table in place but no rope, the same rope-throw marker is set
-                        // before ko plays.
+                        // before sceneVar_Global_AutowalkDavidOnly_4 plays.
                         _GlobalVariables_.AutoWalkMarker = "EventMarker_DavidBalconyRopeThrow";
-                        // The steps run in this order: ko, then the table-without-rope operation,
+                        // The steps run in this order: sceneVar_Global_AutowalkDavidOnly_4, then the table-without-rope operation,
                         // then the step called last. A null sequence falls through to the next
                         // step.
-                        if (this.ko != null)
+                        if (this.sceneVar_Global_AutowalkDavidOnly_4 != null)
                         {
-                            this.ko.Play(this.point_8cf2ac58_5c7e_47a0_ab1d_191ed819e53a_After);
+                            this.sceneVar_Global_AutowalkDavidOnly_4.Play(this.point_8cf2ac58_5c7e_47a0_ab1d_191ed819e53a_After);
                         }
                         else
                         {
@@ -635,7 +635,7 @@ namespace AlvoDor.Generated
             }
         }
         /// <summary>
-        /// This continues the rope-throw chain after kn. It has the same skip-on-null tail as the
+        /// This continues the rope-throw chain after sceneVar_Global_AutowalkDavidOnly_3. It has the same skip-on-null tail as the
         /// inline path above, and both copies have to change together.
         /// </summary>
         public void point_b68904be_226a_446f_ad95_9dc3f354e2a3_After([System.Runtime.InteropServices.InAttribute()] object sender, [System.Runtime.InteropServices.InAttribute()] System.EventArgs args)

@@ -90,7 +90,7 @@ namespace AlvoDor.Generated
             sceneVar_Paris_Bibliotheque_TalkMalachi_ArchiveSign_Look_AfterPassword = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_ArchiveSign_Look_AfterPassword");
             // This looks up the same sequence name as the field set a few lines earlier, so both
             // fields refer to whatever the lookup returns for that one name.
-            pg = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_ArchiveSign_Look_OtherTimes");
+            sceneVar_Paris_Bibliotheque_TalkMalachi_ArchiveSign_Look_OtherTimes_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_ArchiveSign_Look_OtherTimes");
             sceneVar_ArchiveDrop_Interaction = this.FindSceneObject("ArchiveDrop_Interaction");
             sceneVar_Paris_Bibliotheque_TalkMalachi_BookDrop_Look_Empty = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_BookDrop_Look_Empty");
             sceneVar_Paris_Bibliotheque_TalkMalachi_BookDrop_Look_StAmandDelivered = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_BookDrop_Look_StAmandDelivered");
@@ -110,16 +110,16 @@ namespace AlvoDor.Generated
             sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_RequestBookMontFroi = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_ComputerInset_RequestBookMontFroi");
             sceneVar_Paris_Bibliotheque_TalkMalachi_ComputerInset_RequestBookStAmand = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_ComputerInset_RequestBookStAmand");
             sceneVar_Global_AutoWalkOnly = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-            // ph, pi, pj, pl, pr, ps and pt all look up "Global_AutoWalkOnly", the same name as
+            // sceneVar_Global_AutoWalkOnly_2, sceneVar_Global_AutoWalkOnly_3, sceneVar_Global_AutoWalkOnly_4, sceneVar_Global_AutoWalkOnly_5, sceneVar_Global_AutoWalkOnly_6, sceneVar_Global_AutoWalkOnly_7 and sceneVar_Global_AutoWalkOnly_8 all look up "Global_AutoWalkOnly", the same name as
             // sceneVar_Global_AutoWalkOnly. Changing that name means changing every one of these
             // strings.
-            ph = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             sceneVar_Paris_Bibliotheque_Password_Take = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_Password_Take");
-            pi = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-            pj = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             sceneVar_Paris_Bibliotheque_BookDrop_BookTake = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_BookDrop_BookTake");
-            pk = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_BookDrop_BookTake");
-            pl = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Paris_Bibliotheque_BookDrop_BookTake_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_BookDrop_BookTake");
+            sceneVar_Global_AutoWalkOnly_5 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             sceneVar_Paris_Bibliotheque_ComputerChair_SitDown = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_ComputerChair_SitDown");
             sceneVar_Paris_Bibliotheque_ComputerChair_StandUp = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_ComputerChair_StandUp");
             sceneVar_HintBook_AddPage_Dossier_CarolineAlfonse_DataPoint_Married = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Dossier_CarolineAlfonse_DataPoint_Married");
@@ -148,9 +148,9 @@ namespace AlvoDor.Generated
             // changes how a save without this key loads, since Load falls back to the current
             // field value.
             localVar_PotentialTopics = 2;
-            // pm repeats the lookup of "Paris_Bibliotheque_David_WaitIdle", which
+            // sceneVar_Paris_Bibliotheque_David_WaitIdle_2 repeats the lookup of "Paris_Bibliotheque_David_WaitIdle", which
             // sceneVar_Paris_Bibliotheque_David_WaitIdle already holds.
-            pm = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_David_WaitIdle");
+            sceneVar_Paris_Bibliotheque_David_WaitIdle_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_David_WaitIdle");
             sceneVar_Global_TakeItemAudio = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TakeItemAudio");
             sceneVar_David = this.FindSceneObject("David");
             localVar_TalkedAboutFlirting = false;
@@ -159,46 +159,46 @@ namespace AlvoDor.Generated
             sceneVar_Paris_Bibliotheque_TalkMalachi_David_Look_WhileFlirting_NotTalkedAboutFlirting = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_David_Look_WhileFlirting_NotTalkedAboutFlirting");
             sceneVar_Paris_Bibliotheque_TalkMalachi_David_Talk_ExhaustedTopics = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_David_Talk_ExhaustedTopics");
             sceneVar_Paris_Bibliotheque_LobbyMalachi_David_Talk_Passphrase = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_LobbyMalachi_David_Talk_Passphrase");
-            // pn, pq and pw all repeat the "Global_SwitchToMainCam" lookup already stored in
+            // sceneVar_Global_SwitchToMainCam_2, sceneVar_Global_SwitchToMainCam_3 and sceneVar_Global_SwitchToMainCam_4 all repeat the "Global_SwitchToMainCam" lookup already stored in
             // sceneVar_Global_SwitchToMainCam.
-            pn = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
+            sceneVar_Global_SwitchToMainCam_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
             sceneVar_Paris_Bibliotheque_TalkMalachiDavid_TopicFlirt_FirstTime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachiDavid_TopicFlirt_FirstTime");
             sceneVar_Paris_Bibliotheque_TalkMalachiDavid_TopicFlirt_SecondTime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachiDavid_TopicFlirt_SecondTime");
             sceneVar_Paris_Bibliotheque_TalkMalachi_David_UseItem_CoffeeCup_WrongCoffee = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_David_UseItem_CoffeeCup_WrongCoffee");
             sceneVar_Paris_Bibliotheque_TalkMalachiDavid_TopicCoffee = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachiDavid_TopicCoffee");
             sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_FirstTime = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_Librarian_Look_FirstTime");
             sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_AfterDavidFlirts = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_Librarian_Look_AfterDavidFlirts");
-            // po, pp, pu, pv, px, py and pz each repeat a lookup already held by a named field. If
+            // sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_FirstTime_2, sceneVar_Paris_Bibliotheque_TalkMalachi_David_UseItem_CoffeeCup_WrongCoffee_2, sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2, sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_WhileDavidFlirts_2, sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2, sceneVar_Paris_Bibliotheque_CoffeeCup_Remove_2 and sceneVar_Global_TakeItemAudio_2 each repeat a lookup already held by a named field. If
             // a sequence name changes, both copies of the string must be updated.
-            po = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_Librarian_Look_FirstTime");
+            sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_FirstTime_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_Librarian_Look_FirstTime");
             sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_BeforeDavidFlirts = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_Librarian_Look_BeforeDavidFlirts");
             sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_WhileDavidFlirts = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_Librarian_Look_WhileDavidFlirts");
             localVar_LibrarianTopicsExhausted = false;
             sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Talk_ExhaustedTopics = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_Librarian_Talk_ExhaustedTopics");
             sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_UseItem_Coffee_RightCup = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_Librarian_UseItem_Coffee_RightCup");
-            pp = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_David_UseItem_CoffeeCup_WrongCoffee");
+            sceneVar_Paris_Bibliotheque_TalkMalachi_David_UseItem_CoffeeCup_WrongCoffee_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_David_UseItem_CoffeeCup_WrongCoffee");
             sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_Librarian_Talk_NotExhaustedTopics = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachiLibrarian_Librarian_Talk_NotExhaustedTopics");
             sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicCarolineAlfonse = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachiLibrarian_TopicCarolineAlfonse");
             sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicMontFroi = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachiLibrarian_TopicMontFroi");
             sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicCoffee = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachiLibrarian_TopicCoffee");
             sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicStAmand = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachiLibrarian_TopicStAmand");
             sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicCatacombs = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachiLibrarian_TopicCatacombs");
-            pq = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
+            sceneVar_Global_SwitchToMainCam_3 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
             sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye");
             sceneVar_Librarian_Interaction = this.FindSceneObject("Librarian_Interaction");
             sceneVar_Paris_Bibliotheque_Librarian_WorkStart = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_Librarian_WorkStart");
             sceneVar_Global_AutowalkDavidOnly = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutowalkDavidOnly");
             sceneVar_Global_AutowalkMalachiToDavid = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutowalkMalachiToDavid");
             sceneVar_Paris_Bibliotheque_David_LibrarianDistractStart = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_David_LibrarianDistractStart");
-            pr = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-            ps = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
-            pt = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_6 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_7 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
+            sceneVar_Global_AutoWalkOnly_8 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_AutoWalkOnly");
             sceneVar_Paris_Bibliotheque_Librarian_FlirtingStop = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_Librarian_FlirtingStop");
             sceneVar_Paris_Bibliotheque_Librarian_FlirtStart = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_Librarian_FlirtStart");
-            pu = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye");
-            pv = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_Librarian_Look_WhileDavidFlirts");
+            sceneVar_Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachiLibrarian_TopicGoodbye");
+            sceneVar_Paris_Bibliotheque_TalkMalachi_Librarian_Look_WhileDavidFlirts_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_Librarian_Look_WhileDavidFlirts");
             sceneVar_Inventory_TalkMalachi_General_UseWrongItemOnFemale = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Inventory_TalkMalachi_General_UseWrongItemOnFemale");
-            pw = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
+            sceneVar_Global_SwitchToMainCam_4 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_SwitchToMainCam");
             sceneVar_HintBook_AddPage_Paris_Library_GetPassword = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_AddPage_Paris_Library_GetPassword");
             sceneVar_HintBook_RemovePage_Paris_Library_DistractLibrarian = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Paris_Library_DistractLibrarian");
             sceneVar_HintBook_RemovePage_Paris_Library_AskAboutArmand = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("HintBook_RemovePage_Paris_Library_AskAboutArmand");
@@ -206,7 +206,7 @@ namespace AlvoDor.Generated
             // LibrarianTopics starts at zero, while PotentialTopics starts at 2. These are
             // separate counters and are reset on their own.
             localVar_LibrarianTopics = 0;
-            px = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_Librarian_WorkStart");
+            sceneVar_Paris_Bibliotheque_Librarian_WorkStart_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_Librarian_WorkStart");
             sceneVar_Paris_Bibliotheque_David_TalkingToLibrarian = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_David_TalkingToLibrarian");
             sceneVar_CowBiblio_Interaction = this.FindSceneObject("CowBiblio_Interaction");
             sceneVar_Global_TalkMalachi_Moo = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TalkMalachi_Moo");
@@ -216,8 +216,8 @@ namespace AlvoDor.Generated
             sceneVar_Paris_Bibliotheque_TalkMalachi_TrashInset_CoffeeCup_Pickup_AfterAnalyze = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_TrashInset_CoffeeCup_Pickup_AfterAnalyze");
             sceneVar_Paris_Bibliotheque_TalkMalachi_TrashInset_CoffeeCup_Pickup_BeforeAnalyze = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_TalkMalachi_TrashInset_CoffeeCup_Pickup_BeforeAnalyze");
             sceneVar_CoffeeCup_Interaction = this.FindSceneObject("CoffeeCup_Interaction");
-            py = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_CoffeeCup_Remove");
-            pz = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TakeItemAudio");
+            sceneVar_Paris_Bibliotheque_CoffeeCup_Remove_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Paris_Bibliotheque_CoffeeCup_Remove");
+            sceneVar_Global_TakeItemAudio_2 = this.FindSceneBehaviorObject<Melnoro.Sequence.ISequence>("Global_TakeItemAudio");
         }
         
         /// <summary>

@@ -24,10 +24,10 @@ namespace AlvoDor
 			public UnityEngine.GameObject sceneVar_SolvePuzzle_Interaction = null;
 			public global::Sequence sceneVar_Qatar_WheelPuzzle_CameraSwitchTo_WheelPuzzle = null;
 			/// <summary>
-			/// The fields we, wf and wg hold sequences like the named sceneVar fields, and likewise
+			/// The fields sceneVar_Qatar_WheelPuzzle_CameraSwitchTo_WheelPuzzle_2, sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera_2 and sceneVar_Global_FadeIn_2 hold sequences like the named sceneVar fields, and likewise
 			/// start null.
 			/// </summary>
-			public global::Sequence we = null;
+			public global::Sequence sceneVar_Qatar_WheelPuzzle_CameraSwitchTo_WheelPuzzle_2 = null;
 			/// <summary>
 			/// The display meshes are declared out of numeric order (1, 2, 3, 5, 6, 7, 8, 4, 9 …).
 			/// Nothing in this class depends on declaration order, so reordering them here has no
@@ -84,9 +84,9 @@ namespace AlvoDor
 			public global::Sequence sceneVar_Qatar_WheelPuzzle_Wheel_DisplayImageSelected = null;
 			public global::Sequence sceneVar_VideoScene_PlayCh7MalachiSearches1 = null;
 			public global::Sequence sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera = null;
-			public global::Sequence wf = null;
+			public global::Sequence sceneVar_Qatar_WheelPuzzle_SwitchToVideoCamera_2 = null;
 			public global::Sequence sceneVar_VideoScene_PlayCh7MalachiSearches2 = null;
-			public global::Sequence wg = null;
+			public global::Sequence sceneVar_Global_FadeIn_2 = null;
 			public global::Sequence sceneVar_Global_MapInstantFadeOut = null;
 			/// <summary>
 			/// The DisplayImage1 fade-in is named without the Wheel segment that its fade-out and
