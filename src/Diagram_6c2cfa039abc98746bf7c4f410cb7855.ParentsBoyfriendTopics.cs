@@ -358,11 +358,11 @@ namespace AlvoDor.Generated
         else
         {
           Debug.Log("Play Sequence: null sequence");
-          // On this path, the topic counter and the outcome checks run before the data point is
-          // added (line 392). The data point test therefore sees the count from before this clue.
-          // For example, with 5 collected earlier, it sees 5, sets nearly-ready, and only then
-          // does the count become 6.
+          // On this path, the data point is added before the topic counter and the outcome
+          // checks, so the data point test sees the count with this clue.
           go.point_21af201d_9ff0_4a27_8148_b1619a0ba3f2_In(sender, null);
+          localVar_DataPointsCollected++;
+          go.point_77e619bd_7229_4a5c_8382_ff1a9f2e8443_In(sender, null);
           go.point_c4a1f04e_8b91_4646_a92a_bbf1ab20b2a9_In(sender, null);
           localVar_DominiqueTopics++;
           int topicCount = localVar_DominiqueTopics;
@@ -442,10 +442,6 @@ namespace AlvoDor.Generated
             go.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
             go.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
           }
-          // The data point is added after any outcome sequence has only been started. An outcome
-          // that reads the count later will see the new value.
-          localVar_DataPointsCollected++;
-          go.point_77e619bd_7229_4a5c_8382_ff1a9f2e8443_In(sender, null);
         }
       }
     }
@@ -465,6 +461,8 @@ namespace AlvoDor.Generated
       {
         Debug.Log("Play Sequence: null sequence");
         go.point_21af201d_9ff0_4a27_8148_b1619a0ba3f2_In(sender, null);
+        localVar_DataPointsCollected++;
+        go.point_77e619bd_7229_4a5c_8382_ff1a9f2e8443_In(sender, null);
         go.point_c4a1f04e_8b91_4646_a92a_bbf1ab20b2a9_In(sender, null);
         localVar_DominiqueTopics++;
         int topicCount = localVar_DominiqueTopics;
@@ -544,19 +542,19 @@ namespace AlvoDor.Generated
           go.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
           go.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
         }
-        localVar_DataPointsCollected++;
-        go.point_77e619bd_7229_4a5c_8382_ff1a9f2e8443_In(sender, null);
       }
     }
 
     /// <summary>
-    /// Runs after the jealous notebook page. It counts the topic and checks outcomes before adding
-    /// the data point, as on the other jealous paths.
+    /// Runs after the jealous notebook page. It adds the data point, then counts the topic and
+    /// checks outcomes, as on the other jealous paths.
     /// </summary>
     public void point_b3f25640_351d_4911_905c_a2521245ec72_After([In] object sender, [In] EventArgs args)
     {
       Diagram_6c2cfa039abc98746bf7c4f410cb7855 go = this;
       go.point_21af201d_9ff0_4a27_8148_b1619a0ba3f2_In(sender, null);
+      localVar_DataPointsCollected++;
+      go.point_77e619bd_7229_4a5c_8382_ff1a9f2e8443_In(sender, null);
       go.point_c4a1f04e_8b91_4646_a92a_bbf1ab20b2a9_In(sender, null);
       localVar_DominiqueTopics++;
       int topicCount = localVar_DominiqueTopics;
@@ -636,10 +634,6 @@ namespace AlvoDor.Generated
         go.point_081f61f8_c158_4075_b89d_ea8e7a6e2239_In(sender, null);
         go.point_1998e339_f962_4c7b_aeb6_5cdee5e979cc_In(sender, null);
       }
-      // This increment must stay after the outcome block. Moving it earlier would let the sixth
-      // clue reach the ==6 test on this same call.
-      localVar_DataPointsCollected++;
-      go.point_77e619bd_7229_4a5c_8382_ff1a9f2e8443_In(sender, null);
     }
 
     public void point_c4a1f04e_8b91_4646_a92a_bbf1ab20b2a9_In([In] object sender, [In] EventArgs args)

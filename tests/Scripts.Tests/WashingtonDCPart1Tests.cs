@@ -83,6 +83,28 @@ namespace Scripts.Tests
 		}
 
 		[Fact]
+		public void MainRoomJealousClueAsTheSixthDataPointOnTheEighthTopicStartsTheAnalysis()
+		{
+			LogicManager game = new LogicManager();
+			Output(() => game.LoadScene("WashingtonDC_DominiquesApartment_MainRoom"));
+			Steps(game, 20);
+			game.Diagram.Set("DominiqueTopics", 7);
+			game.Diagram.Set("FlirtLevel", 4);
+			game.Diagram.Set("DataPointsCollected", 4);
+			game.Diagram.Set("HospitalDiscussed", true);
+			Output(() => { game.Click("DominiqueFreyre"); game.Choose("Talk"); });
+			Steps(game, 5);
+
+			Output(() => Assert.True(game.ChooseTopic("College Boyfriend")));
+			Steps(game, 5);
+			Output(() => Assert.True(game.ChooseTopic("You must have been angry.")));
+			string log = Steps(game, 10);
+			Assert.Equal(1, Count(log, "Play Sequence: WashingtonDC_DominiquesApartment_MainRoom_TalkMalachi_ReadyToAnalyzeDominique"));
+			Assert.Equal(6, game.Diagram.Get<int>("DataPointsCollected"));
+			Assert.False(game.Diagram.Get<bool>("DomNearlyReadyToAnalyze"));
+		}
+
+		[Fact]
 		public void BedRoomKnifeMakesHerTalkOnlyBehindTheLockedDoor()
 		{
 			LogicManager game = new LogicManager();
